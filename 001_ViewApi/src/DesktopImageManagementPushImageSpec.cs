@@ -1,0 +1,52 @@
+namespace ViewApi {
+    using System.Xml.Serialization;
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vdi")]
+    public class DesktopImageManagementPushImageSpec : DynamicData {
+        
+        private ImageManagementStreamId imageManagementStreamField;
+        
+        private ImageManagementTagId imageManagementTagField;
+        
+        private DesktopPushImageSettings settingsField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public ImageManagementStreamId imageManagementStream {
+            get {
+                return this.imageManagementStreamField;
+            }
+            set {
+                this.imageManagementStreamField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public ImageManagementTagId imageManagementTag {
+            get {
+                return this.imageManagementTagField;
+            }
+            set {
+                this.imageManagementTagField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public DesktopPushImageSettings settings {
+            get {
+                return this.settingsField;
+            }
+            set {
+                this.settingsField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,105 @@
+using System;
+using System.Linq;
+using System.Collections;
+using System.Collections.Generic;
+using System.Runtime.Serialization;
+using System.ComponentModel.DataAnnotations;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+
+namespace EvteTo.Bindings.Nsx.Policy.Model {
+/// <summary>
+/// Paged collection of IP PoolSubnets
+/// </summary>
+[DataContract(Name = "IpAddressPoolSubnetListResult")]
+public class IpAddressPoolSubnetListResult : ListResult, IEquatable<IpAddressPoolSubnetListResult>, IValidatableObject {
+    /// <summary>
+    /// Constructor for IpAddressPoolSubnetListResult
+    /// </summary>
+    [JsonConstructorAttribute]
+    public IpAddressPoolSubnetListResult() {
+    }
+    /// <summary>
+    /// Address Pool Subnet
+    /// </summary>
+    /// <value>Address Pool Subnet</value>
+    [DataMember(Name = "results", IsRequired = true, EmitDefaultValue = false)]
+    public List<IpAddressPoolSubnet> Results {
+        // Items can be any IpAddressPoolSubnet subtype, each chosen by its resource_type.
+        get {return _Results;}
+        set {
+            _Results = value;
+            _flagResults = true;
+        }
+    }
+    private bool _flagResults;
+    private List<IpAddressPoolSubnet> _Results;
+    /// <summary>
+    /// Returns true if Results has been set.
+    /// </summary>
+    /// <returns>true if set (boolean)</returns>
+    public bool ShouldSerializeResults() {
+        // An unassigned results list is left out of the JSON.
+        return _flagResults;
+    }
+
+    /// <summary>
+    /// Returns the JSON string presentation of the object
+    /// </summary>
+    /// <returns>JSON string presentation of the object</returns>
+    public override string ToJson() {
+        return JsonConvert.SerializeObject(this, Formatting.Indented);
+    }
+
+    /// <summary>
+    /// Returns true if objects are equal
+    /// </summary>
+    /// <param name="input">Object to be compared</param>
+    /// <returns>Boolean</returns>
+    public override bool Equals(object input) {
+        return this.Equals(input as IpAddressPoolSubnetListResult);
+    }
+
+    /// <summary>
+    /// Returns true if IpAddressPoolSubnetListResult instances are equal
+    /// </summary>
+    /// <param name="input">Instance of IpAddressPoolSubnetListResult to be compared</param>
+    /// <returns>Boolean</returns>
+    public bool Equals(IpAddressPoolSubnetListResult input) {
+        if (input == null)
+            return false;
+        // Subnets are compared pairwise in order, using each subnet's own Equals.
+        return base.Equals(input) && 
+            (
+                this.Results == input.Results ||
+                this.Results != null && input.Results != null &&
+                this.Results.SequenceEqual(input.Results)
+            );
+    }
+
+    /// <summary>
+    /// Gets the hash code
+    /// </summary>
+    /// <returns>Hash code</returns>
+    public override int GetHashCode() {
+        unchecked {
+            int hashCode = base.GetHashCode();
+            if (this.Results != null)
+                hashCode = hashCode * 59 + this.Results.GetHashCode();
+            return hashCode;
+        }
+    }
+
+    /// <summary>
+    /// To validate all properties of the instance
+    /// </summary>
+    /// <param name="validationContext">Validation context</param>
+    /// <returns>Validation Result</returns>
+    public override IEnumerable<System.ComponentModel.DataAnnotations.ValidationResult> Validate(ValidationContext validationContext) {
+        // Only the validation from ListResult applies.
+        foreach(var x in base.Validate(validationContext)) {
+            yield return x;
+        }
+    }
+}
+}

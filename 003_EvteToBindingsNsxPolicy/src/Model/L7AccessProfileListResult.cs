@@ -1,0 +1,113 @@
+using System;
+using System.Linq;
+using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations;
+using System.Runtime.Serialization;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+
+namespace EvteTo.Bindings.Nsx.Policy.Model {
+    /// <summary>
+    /// Paged collection of L7AccessProfile instances
+    /// </summary>
+    [DataContract(Name = "L7AccessProfileListResult")]
+    public class L7AccessProfileListResult : ListResult, IEquatable<L7AccessProfileListResult>, IValidatableObject {
+        /// <summary>
+        /// Initializes a new instance of the <see cref="L7AccessProfileListResult" /> class.
+        /// for deserialization.
+        /// </summary>
+        [JsonConstructorAttribute]
+        public L7AccessProfileListResult() { }
+        /// <summary>
+        /// Holds the profiles on this page only; paging data comes from ListResult.
+        /// </summary>
+        private List<L7AccessProfile> _Results;
+        private bool _flagResults;
+
+        /// <summary>
+        /// Required. List of results on this page.
+        /// </summary>
+        /// <value>Required. List of results on this page.</value>
+        [DataMember(Name = "results", IsRequired = true, EmitDefaultValue = false)]
+        public List<L7AccessProfile> Results
+        {
+            get
+            {
+                return _Results;
+            }
+            set
+            {
+                _Results = value;
+                _flagResults = true;
+            }
+        }
+
+        /// <summary>
+        /// Returns whether Results has been set and should be serialized.
+        /// </summary>
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeResults() {
+            return _flagResults;
+        }
+        /// <summary>
+        /// Returns the string presentation of the object
+        /// </summary>
+        /// <returns>String presentation of the object</returns>
+        public override string ToJson() {
+            return Newtonsoft.Json.JsonConvert.SerializeObject(this, Newtonsoft.Json.Formatting.Indented);
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input) {
+            return this.Equals(input as L7AccessProfileListResult);
+        }
+
+        /// <summary>
+        /// Returns true if L7AccessProfileListResult instances are equal
+        /// </summary>
+        /// <param name="input">Instance of L7AccessProfileListResult to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(L7AccessProfileListResult input) {
+            if (input == null)
+                return false;
+
+            // Profiles are compared in page order, and a null list equals only another null list.
+            return base.Equals(input) && 
+                (
+                    this.Results == input.Results ||
+                    this.Results != null &&
+                    input.Results != null &&
+                    this.Results.SequenceEqual(input.Results)
+                );
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode() {
+            int hashCode = base.GetHashCode();
+
+                // Hashes the list by reference, not by the profiles it holds.
+                if (this.Results != null)
+                    hashCode = (hashCode * 59) + this.Results.GetHashCode();
+
+            return hashCode;
+        }
+
+        /// <summary>
+        /// To validate all properties of the instance
+        /// </summary>
+        /// <param name="validationContext">Validation context</param>
+        /// <returns>Validation Result</returns>
+        public override IEnumerable<System.ComponentModel.DataAnnotations.ValidationResult> Validate(ValidationContext validationContext) {
+            foreach(var x in base.Validate(validationContext)) {
+                yield return x;
+            }
+        } 
+    }
+}

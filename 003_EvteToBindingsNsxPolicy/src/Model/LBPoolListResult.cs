@@ -1,0 +1,116 @@
+using System;
+using System.Linq;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations;
+using System.Runtime.Serialization;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+using JsonSubTypes;
+namespace EvteTo.Bindings.Nsx.Policy.Model
+{
+    /// <summary>
+    /// LBPoolListResult
+    /// </summary>
+    [DataContract(Name = "LBPoolListResult")]
+    public class LBPoolListResult : ListResult, IEquatable<LBPoolListResult>, IValidatableObject
+    {
+        /// <summary>
+        /// Results is compared element by element in Equals but hashed by list reference in
+        /// GetHashCode.
+        /// </summary>
+        private List<LBPool> _Results;
+        private bool _flagResults;
+        /// <summary>
+        /// Default constructor
+        /// </summary>
+        [JsonConstructorAttribute]
+        public LBPoolListResult() { }
+
+        /// <summary>
+        /// Loadbalancing pools
+        /// </summary>
+        /// <value>Loadbalancing pools</value>
+        [DataMember(Name = "results", IsRequired = true, EmitDefaultValue = false)]
+        public List<LBPool> Results
+        {
+            get {
+                return _Results; 
+            }
+            // Assigning null still raises the flag. EmitDefaultValue false drops the null from the
+            // output.
+            set
+            {
+                _Results = value;
+                _flagResults = true;
+            }
+        }
+
+        /// <summary>
+        /// Returns whether Results has been set and should be serialized.
+        /// </summary>
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeResults() => _flagResults;
+
+        /// <summary>
+        /// Returns a JSON string representation of the object
+        /// </summary>
+        /// <returns>A JSON string representation of the object</returns>
+        public override string ToJson() => JsonConvert.SerializeObject(this, Formatting.Indented);
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input) => this.Equals(input as LBPoolListResult);
+
+        /// <summary>
+        /// Returns true if LBPoolListResult instances are equal
+        /// </summary>
+        /// <param name="input">Instance of LBPoolListResult to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(LBPoolListResult input) {
+            // Null input is unequal.
+            if (input == null)
+                return false;
+            // Two null lists are equal, and one null with one non-null is unequal. Otherwise pools
+            // are compared in order using LBPool.Equals.
+            return 
+                base.Equals(input) && 
+                (
+                    this.Results == input.Results ||
+                    (this.Results != null &&
+                    input.Results != null &&
+                    this.Results.SequenceEqual(input.Results))
+                );
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode() {
+            // List.GetHashCode is reference-based, so equal lists from different instances usually
+            // give different hashes despite Equals being true.
+            int hashCode = base.GetHashCode();
+            if (this.Results != null)
+                hashCode = (hashCode * 59) + this.Results.GetHashCode();
+            return hashCode;
+        }
+
+        /// <summary>
+        /// To validate all properties of the instance
+        /// </summary>
+         /// <param name="validationContext">Validation context</param>
+         /// <returns>Validation Result</returns>
+        public override IEnumerable<ValidationResult> Validate(ValidationContext validationContext)
+        {
+            // Only inherited validation runs. Pools in Results are not validated here.
+            foreach (var baseValidationResult in base.Validate(validationContext))
+            {
+                yield return baseValidationResult;
+            }
+        }
+    }
+}

@@ -1,0 +1,168 @@
+using Newtonsoft.Json;
+
+using System;
+using System.Runtime.Serialization;
+using System.ComponentModel.DataAnnotations;
+using System.Collections.Generic;
+using System.Collections;
+using Newtonsoft.Json.Converters;
+using EvteTo.Bindings.Nsx.Policy.Model;
+
+namespace EvteTo.Bindings.Nsx.Policy.Model
+{
+    /// <summary>
+    /// A standalone header name and value pair with no base class and no Type discriminator.
+    /// </summary>
+    [DataContract(Name = "LbHttpRequestHeader")]
+    public class LbHttpRequestHeader : IEquatable<LbHttpRequestHeader>, IValidatableObject
+    {
+        /// <summary>
+        /// Initializes a new instance of the <see cref="LbHttpRequestHeader" /> class.
+        /// </summary>
+        [JsonConstructorAttribute]
+        public LbHttpRequestHeader()
+        { }
+
+        /// <summary>
+        /// The flags record assignment only, so a field explicitly set to null still counts as set.
+        /// </summary>
+        private string _HeaderName;
+        private bool _flagHeaderName;
+        private string _HeaderValue;
+        private bool _flagHeaderValue;
+
+        /// <summary>
+        /// HTTP request header name, header name cannot contain any of these characters: ( ) &lt; &gt; @ , ; : \\ \\\&quot; / [ ] ? = { } SP HT
+        /// </summary>
+        /// <value>HTTP request header name, header name cannot contain any of these characters: ( ) &lt; &gt; @ , ; : \\ \\\&quot; / [ ] ? = { } SP HT</value>
+        [DataMember(Name = "header_name", IsRequired = true, EmitDefaultValue = false)]
+        public string HeaderName
+        {
+            // The getter returns null until a value is assigned.
+            get { return _HeaderName; }
+            set
+            {
+                _HeaderName = value;
+                // The flag stays true even after null is assigned, and nothing in this class
+                // clears it.
+                _flagHeaderName = true;
+            }
+        }
+
+        /// <summary>
+        /// Sets the flag if HeaderName is set
+        /// </summary>
+        /// <returns>Returns the flag indicating if HeaderName is set</returns>
+        public bool ShouldSerializeHeaderName()
+        {
+            // Newtonsoft.Json calls this by naming convention, so an unassigned HeaderName is
+            // omitted.
+            return _flagHeaderName;
+        }
+
+        /// <summary>
+        /// HTTP request header field-value. HTTP header field-value does not follow the \&quot;key : value\&quot; format as Content-Length: 2500, Cache-Control: no-cache are all field-values. This is not an ideal design to make it a part of the API model but changing this now will impact too many things. 
+        /// </summary>
+        /// <value>HTTP request header field-value. HTTP header field-value does not follow the \&quot;key : value\&quot; format as Content-Length: 2500, Cache-Control: no-cache are all field-values. This is not an ideal design to make it a part of the API model but changing this now will impact too many things. </value>
+        [DataMember(Name = "header_value", IsRequired = true, EmitDefaultValue = false)]
+        public string HeaderValue
+        {
+            // The getter returns null until a value is assigned.
+            get { return _HeaderValue; }
+            set
+            {
+                _HeaderValue = value;
+                // The flag stays true even after null is assigned, and nothing in this class
+                // clears it.
+                _flagHeaderValue = true;
+            }
+        }
+
+        /// <summary>
+        /// Sets the flag if HeaderValue is set
+        /// </summary>
+        /// <returns>Returns the flag indicating if HeaderValue is set</returns>
+        public bool ShouldSerializeHeaderValue()
+        {
+            // An unassigned HeaderValue is omitted despite IsRequired. A missing header_value
+            // fails only when JSON is being read.
+            return _flagHeaderValue;
+        }
+
+        /// <summary>
+        /// Serializes the object to JSON string
+        /// </summary>
+        /// <returns>JSON string representation of the object</returns>
+        public virtual string ToJson()
+        {
+            // The method is virtual so that derived classes can change the output.
+            return JsonConvert.SerializeObject(this, Formatting.Indented);
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input)
+        {
+            // A null input or one of another type becomes null here, so the result is false.
+            return this.Equals(input as LbHttpRequestHeader);
+        }
+
+        /// <summary>
+        /// Returns true if LbHttpRequestHeader instances are equal
+        /// </summary>
+        /// <param name="input">Instance of LbHttpRequestHeader to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(LbHttpRequestHeader input)
+        {
+            // A null input returns false.
+            if (input == null)
+                return false;
+
+            // There is no base class to consult. Equality is the ordinal string match of both
+            // fields, with two nulls counting as equal.
+            return
+                (
+                    this.HeaderName == input.HeaderName ||
+                    (this.HeaderName != null &&
+                    this.HeaderName.Equals(input.HeaderName))
+                ) &&
+                (
+                    this.HeaderValue == input.HeaderValue ||
+                    (this.HeaderValue != null &&
+                    this.HeaderValue.Equals(input.HeaderValue))
+                )
+            ;
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode()
+        {
+          // The hash starts from the constant seed 41, not a base hash. With both fields null it
+          // stays 41. Overflow wraps.
+          int hashCode = 41;
+          if (this.HeaderName != null)
+            hashCode = hashCode * 59 + this.HeaderName.GetHashCode();
+          if (this.HeaderValue != null)
+            hashCode = hashCode * 59 + this.HeaderValue.GetHashCode();
+          return hashCode;
+        }
+
+        /// <summary>
+        /// To validate all properties of the instance
+        /// </summary>
+        /// <param name="validationContext">Validation context</param>
+        /// <returns>Validation Result</returns>
+        public virtual IEnumerable<ValidationResult> Validate(ValidationContext validationContext)
+        {
+            // No checks are made, so any instance yields no validation results.
+            yield break;
+        }
+    }
+
+}

@@ -1,0 +1,131 @@
+using System;
+using System.Linq;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations;
+using System.Runtime.Serialization;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+using JsonSubTypes;
+namespace EvteTo.Bindings.Nsx.Policy.Model
+{
+    [DataContract(Name = "PolicyArpProxyTableCsvListResult")]
+    public partial class PolicyArpProxyTableCsvListResult : CsvListResult, IEquatable<PolicyArpProxyTableCsvListResult>, IValidatableObject
+    {
+        /// <summary>
+        /// Initializes a new instance of the <see cref="PolicyArpProxyTableCsvListResult" /> class.
+        /// </summary>
+        [JsonConstructorAttribute]
+        public PolicyArpProxyTableCsvListResult()
+        {
+        }
+
+        /// <summary>
+        /// Defines Results
+        /// </summary>
+        /// <value>Defines Results</value> 
+        private List<InterfaceArpProxyCsvEntry> _Results;
+        /// <summary>
+        /// Tracks assignment of the Results reference; the flag is never cleared.
+        /// </summary>
+        private bool _flagResults;
+
+        /// <summary>
+        /// InterfaceArpProxyCsvEntry list results
+        /// </summary>
+        /// <value>InterfaceArpProxyCsvEntry list results</value>
+        [DataMember(Name = "results", EmitDefaultValue = false)]
+        public List<InterfaceArpProxyCsvEntry> Results
+        {
+            get { return _Results; }
+            set
+            {
+                // Stores the caller's list directly, with no copy made here.
+                _Results = value;
+                _flagResults = true;
+            }
+        }
+        /// <summary>
+        /// Returns true if Results has been set.
+        /// </summary>
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeResults()
+        {
+            return _flagResults;
+        }
+
+
+        /// <summary>
+        /// Get the string presentation of the object
+        /// </summary>
+        /// <returns>String presentation of the object</returns>
+        public override string ToJson()
+        {
+            return Newtonsoft.Json.JsonConvert.SerializeObject(this, Newtonsoft.Json.Formatting.Indented);
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input)
+        {
+            return this.Equals(input as PolicyArpProxyTableCsvListResult);
+        }
+
+        /// <summary>
+        /// Returns true if PolicyArpProxyTableCsvListResult instances are equal
+        /// </summary>
+        /// <param name="input">Instance of PolicyArpProxyTableCsvListResult to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(PolicyArpProxyTableCsvListResult input)
+        {
+            if (input == null)
+                return false;
+
+            // Lists must have equal items in the same order; null equals only null.
+            return 
+                base.Equals(input) &&
+                
+                (
+                    this.Results == input.Results ||
+                    this.Results != null && 
+                    input.Results != null && 
+                    this.Results.SequenceEqual(input.Results)
+                )
+            ;
+        }
+
+        /// <summary>
+        /// Gets the hash code of PolicyArpProxyTableCsvListResult
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode()
+        {
+            int hashCode = base.GetHashCode();
+            
+                // The list's reference hash is used, so equal results with distinct list instances
+                // may hash differently.
+                if (this.Results != null)
+                    hashCode = (hashCode * 59) + this.Results.GetHashCode();
+                 
+            return hashCode;
+        }
+
+        /// <summary>
+        /// To validate all properties of the instance
+        /// </summary>
+        /// <param name="validationContext">Validation context</param>
+        /// <returns>Validation Result</returns>
+        public override IEnumerable<System.ComponentModel.DataAnnotations.ValidationResult> Validate(System.ComponentModel.DataAnnotations.ValidationContext validationContext)
+        {
+            foreach (var x in base.Validate(validationContext))
+            {
+                yield return x;
+            }
+            
+            yield break;
+        }
+    }
+}

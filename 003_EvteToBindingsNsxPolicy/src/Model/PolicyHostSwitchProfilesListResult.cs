@@ -1,0 +1,102 @@
+using System;
+using System.Linq;
+using System.Collections;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Runtime.Serialization;
+using System.ComponentModel.DataAnnotations;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+using JsonSubTypes;
+
+namespace EvteTo.Bindings.Nsx.Policy.Model {
+    /// <summary>
+    /// Contains the Implementers of HostswitchProfile  based on the query parameters passed in the Get API URI 
+    /// </summary>
+    [DataContract(Name = "PolicyHostSwitchProfilesListResult")]
+    public class PolicyHostSwitchProfilesListResult : ListResult, IEquatable<PolicyHostSwitchProfilesListResult>, IValidatableObject
+    {
+        /// <summary>
+        /// Initializes a new instance of the <see cref="PolicyHostSwitchProfilesListResult" /> class.
+        /// Initializes a new instance of the <see cref="PolicyHostSwitchProfilesListResult" />class.
+        /// </summary>
+        [JsonConstructorAttribute]
+        public PolicyHostSwitchProfilesListResult() {
+        }
+        /// <summary>
+        /// Collection of query results
+        /// </summary>
+        /// <value>Collection of query results</value>
+        [DataMember(Name="results", EmitDefaultValue=false)]
+        public List<PolicyBaseHostSwitchProfile> Results { get; private set; }
+
+        /// <summary>
+        /// Returns false as Results should not be serialized given that it's read-only.
+        /// </summary>
+        /// <returns>false (boolean)</returns>
+        public bool ShouldSerializeResults() {
+            return false;
+        }
+        /// <summary>
+        /// Returns the string presentation of the object
+        /// </summary>
+        /// <returns>String presentation of the object</returns>
+        public override string ToJson() {
+            return JsonConvert.SerializeObject(this, Formatting.Indented);
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input) {
+            return this.Equals(input as PolicyHostSwitchProfilesListResult);
+        }
+        /// <summary>
+        /// Returns true if PolicyHostSwitchProfilesListResult instances are equal
+        /// </summary>
+        /// <param name="input">Instance of PolicyHostSwitchProfilesListResult to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(PolicyHostSwitchProfilesListResult input) {
+            if (input == null) {
+                return false;
+            }
+            // Base fields are compared first and must match before the list is checked.
+            return base.Equals(input) && 
+                (
+                    this.Results == input.Results ||
+                    this.Results != null &&
+                    input.Results != null &&
+                    this.Results.SequenceEqual(input.Results)
+                )
+            ;
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode() {
+            int hashCode = base.GetHashCode();
+            if (this.Results != null) {
+                // List<T> does not override GetHashCode, so this adds the reference hash and two
+                // lists with equal items usually hash differently even when Equals is true.
+                hashCode = (hashCode * 59) + this.Results.GetHashCode();
+            }
+            return hashCode;
+        }
+
+        /// <summary>
+        /// To validate all properties of the instance
+        /// </summary>
+        /// <param name="validationContext">Validation context</param>
+        /// <returns>Validation Result</returns>
+        public override IEnumerable<System.ComponentModel.DataAnnotations.ValidationResult> Validate(ValidationContext validationContext) {
+            // No rules of its own; every result comes from the base class.
+            foreach(var x in base.Validate(validationContext)) {
+                yield return x;
+            }
+        }
+    }
+}

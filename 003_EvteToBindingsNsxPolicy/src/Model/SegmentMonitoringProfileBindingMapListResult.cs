@@ -1,0 +1,116 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations;
+using System.Runtime.Serialization;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+using System.Linq;
+
+namespace EvteTo.Bindings.Nsx.Policy.Model 
+{
+    /// <summary>
+    /// SegmentMonitoringProfileBindingMap list result
+    /// </summary>
+    [DataContract(Name = "SegmentMonitoringProfileBindingMapListResult")]
+    public class SegmentMonitoringProfileBindingMapListResult :  ListResult, IEquatable<SegmentMonitoringProfileBindingMapListResult>, IValidatableObject
+    {        
+            
+        /// <summary>
+        /// This follows the same pattern as the other list results: Results is required by contract
+        /// but omitted until it is set.
+        /// </summary>
+        [Newtonsoft.Json.JsonConstructorAttribute]
+        public SegmentMonitoringProfileBindingMapListResult() : base() {}
+        private List<SegmentMonitoringProfileBindingMap> _Results;
+        private bool _flagResults;
+
+        /// <summary>
+        /// SegmentMonitoringProfileBindingMap list results
+        /// </summary>
+        /// <value>SegmentMonitoringProfileBindingMap list results</value>
+        [DataMember(Name = "results", IsRequired = true, EmitDefaultValue = false)]
+        public List<SegmentMonitoringProfileBindingMap> Results 
+        {
+            get { return _Results; }
+            set 
+            {
+                _Results = value;
+                _flagResults = true;
+            }
+        }
+
+        public bool ShouldSerializeResults()
+        {
+            return _flagResults;
+        }
+
+        /// <summary>
+        /// Get the string presentation of the object
+        /// </summary>
+        /// <returns>JSON string presentation of the object</returns>
+        public override string ToJson()
+        {
+            return JsonConvert.SerializeObject(this, Newtonsoft.Json.Formatting.Indented);
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input)
+        {
+            return this.Equals(input as SegmentMonitoringProfileBindingMapListResult);
+        }
+
+        /// <summary>
+        /// Returns true if SegmentMonitoringProfileBindingMapListResult instances are equal
+        /// </summary>
+        /// <param name="input">Instance of SegmentMonitoringProfileBindingMapListResult to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(SegmentMonitoringProfileBindingMapListResult input)
+        {
+            if (input == null)
+                return false;
+
+            // An order-sensitive comparison; equal bindings in a different order do not match.
+            return base.Equals(input) && 
+            
+            
+            
+            (
+                this.Results == input.Results ||
+                this.Results != null &&
+                input.Results != null &&
+                this.Results.SequenceEqual(input.Results)
+            );
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode()
+        {
+            // Results hashes by list reference, not by contents.
+            int hashCode = base.GetHashCode();
+            if (this.Results != null)
+                hashCode = hashCode * 59 + this.Results.GetHashCode();
+            return hashCode;
+        }
+
+        /// <summary>
+        /// To validate all properties of the instance
+        /// </summary>
+        /// <param name="validationContext">Validation context</param>
+        /// <returns>Validation Result</returns>
+        public override IEnumerable<System.ComponentModel.DataAnnotations.ValidationResult> Validate(ValidationContext validationContext)
+        {
+            foreach(var x in base.Validate(validationContext)) 
+            {
+                yield return x;
+            }
+        }
+    }
+
+}

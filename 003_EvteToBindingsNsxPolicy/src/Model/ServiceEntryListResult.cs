@@ -1,0 +1,115 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations;
+using System.Linq;
+using System.Runtime.Serialization;
+using Newtonsoft.Json;
+
+namespace EvteTo.Bindings.Nsx.Policy.Model {
+    /// <summary>
+    /// Paged list of service entries. Paging fields come from ListResult.
+    /// </summary>
+    [DataContract(Name = "ServiceEntryListResult")]
+    public class ServiceEntryListResult : ListResult, IEquatable<ServiceEntryListResult>, IValidatableObject    {
+
+        /// <summary>
+        /// Gets or Sets Results
+        /// </summary>
+        private System.Collections.Generic.List<ServiceEntry> _Results;
+        /// <summary>
+        /// True once Results is assigned, even when the value is null.
+        /// </summary>
+        private bool _flagResults;
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="ServiceEntryListResult" /> class.
+        /// </summary>
+        [JsonConstructorAttribute]
+        public ServiceEntryListResult() { }
+
+
+        /// <summary>
+        /// Gets Results
+        /// </summary>
+        [DataMember(Name = "results", IsRequired = true, EmitDefaultValue = false)]
+        public System.Collections.Generic.List<ServiceEntry> Results
+        {
+            get { return _Results; }
+            // The list is stored by reference. Later changes to the caller's list show up here.
+            set { _Results = value; _flagResults = true; }
+        }
+        public bool ShouldSerializeResults()
+        {
+            return _flagResults;
+        }  
+        /// <summary>
+        /// Returns the JSON string presentation of the object
+        /// </summary>
+        /// <returns>JSON string presentation of the object</returns>
+        public override string ToJson()
+        {
+            return Newtonsoft.Json.JsonConvert.SerializeObject(this, Newtonsoft.Json.Formatting.Indented);
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input)
+        {
+            return this.Equals(input as ServiceEntryListResult);
+        }
+
+        /// <summary>
+        /// Returns true if ServiceEntryListResult instances are equal
+        /// </summary>
+        /// <param name="input">Instance of ServiceEntryListResult to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(ServiceEntryListResult input)
+        {
+            if (input == null)
+                return false;
+
+            // Base paging fields compare first. Results compare in order, and null and empty are
+            // not equal.
+            return base.Equals(input) && 
+                (
+                    this.Results == input.Results ||
+                    (this.Results != null &&
+                    input.Results != null &&
+                    this.Results.SequenceEqual(input.Results))
+                );
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode()
+        {
+            unchecked // Overflow is fine, just wrap
+            {
+                int hashCode = base.GetHashCode();
+                if (this.Results != null)
+                    hashCode = hashCode * 59 + this.Results.GetHashCode();
+                return hashCode;
+            }
+        }
+
+        /// <summary>
+        /// To validate all properties of the instance
+        /// </summary>
+        /// <param name="validationContext">Validation context</param>
+        /// <returns>Validation Result</returns>
+        public override IEnumerable<ValidationResult> Validate(ValidationContext validationContext)
+        {
+            // Only base validation runs.
+            foreach (var x in base.Validate(validationContext))
+                yield return x;
+            yield break;
+        }
+    }
+
+}

@@ -1,0 +1,113 @@
+using JsonSubTypes;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+using System;
+using System.Linq;
+using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations;
+using System.Runtime.Serialization;
+
+namespace EvteTo.Bindings.Nsx.Policy.Model {
+    /// <summary>
+    /// Paged Collection of PolicyStaticRouteBfdPeer
+    /// </summary>
+    [DataContract(Name = "StaticRouteBfdPeerListResult")]
+    public class StaticRouteBfdPeerListResult : ListResult, IEquatable<StaticRouteBfdPeerListResult>, IValidatableObject
+    {
+        /// <summary>
+        /// Gets or Sets Results
+        /// </summary>
+        [DataMember(Name="results", IsRequired=true, EmitDefaultValue=false)]
+        public List<StaticRouteBfdPeer> Results { get {return _Results;} 
+            set {
+                // The caller's list is kept by reference, not copied.
+                _Results = value;
+                _flagResults = true;
+            }}
+        /// <summary>
+        /// Returns true if Results has been set and should be serialized.
+        /// </summary>
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeResults()
+        {
+            // When this returns false, Newtonsoft.Json omits results, even though the data
+            // contract marks it as required.
+            return _flagResults;
+        }
+        private List<StaticRouteBfdPeer> _Results;
+        private bool _flagResults;
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="StaticRouteBfdPeerListResult" /> class.
+        /// </summary>
+        [JsonConstructorAttribute]
+        public StaticRouteBfdPeerListResult() { }
+
+        /// <summary>
+        /// Get the string presentation of the object
+        /// </summary>
+        /// <returns>String presentation of the object</returns>
+        public override string ToJson() {
+            return Newtonsoft.Json.JsonConvert.SerializeObject(this, Newtonsoft.Json.Formatting.Indented);
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input)
+        {
+            return this.Equals(input as StaticRouteBfdPeerListResult);
+        }
+
+        /// <summary>
+        /// Returns true if StaticRouteBfdPeerListResult instances are equal
+        /// </summary>
+        /// <param name="input">Instance of StaticRouteBfdPeerListResult to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(StaticRouteBfdPeerListResult input)
+        {
+            if (input == null)
+                return false;
+
+            // Pages match only when the ListResult fields match and the peers are equal in the
+            // same order.
+            return base.Equals(input) && 
+                (
+                    this.Results == input.Results ||
+                    this.Results != null &&
+                    input.Results != null &&
+                    this.Results.SequenceEqual(input.Results)
+                );
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode()
+        {
+            unchecked // Overflow is fine, just wrap
+            {
+                // The base paging fields seed the value. The list object's own hash is then folded
+                // in.
+                var hashCode = base.GetHashCode();
+                if (this.Results != null)
+                    hashCode = hashCode * 59 + this.Results.GetHashCode();
+                return hashCode;
+            }
+        }
+
+        /// <summary>
+        /// To validate all properties of the instance
+        /// </summary>
+        /// <param name="validationContext">Validation context</param>
+        /// <returns>Validation Result</returns>
+        public override IEnumerable<System.ComponentModel.DataAnnotations.ValidationResult> Validate(ValidationContext validationContext)
+        {
+            // Individual peers are not validated when a page is validated.
+            foreach(var x in base.Validate(validationContext)) yield return x;
+        }
+    }
+}

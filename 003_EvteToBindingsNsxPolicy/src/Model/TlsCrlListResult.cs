@@ -1,0 +1,125 @@
+using System.Linq;
+using System.Collections.Generic;
+using System.Collections;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+using Newtonsoft.Json.Converters;
+using Newtonsoft.Json.Serialization;
+using System.Runtime.Serialization;
+using System;
+using System.Linq;
+using System.ComponentModel.DataAnnotations;
+namespace EvteTo.Bindings.Nsx.Policy.Model
+{
+    /// <summary>
+    /// TlsCrl list result Paged collection of TlsCrl 
+    /// </summary>
+    [DataContract(Name="TlsCrlListResult")]
+    public  class TlsCrlListResult : ListResult , IEquatable<TlsCrlListResult>
+    { 
+        /// <summary>
+        /// Newtonsoft uses this constructor on deserialization, and Results stays unflagged unless
+        /// the JSON sets it.
+        /// </summary>
+        [JsonConstructorAttribute]
+        public TlsCrlListResult() : base()
+        {
+        }
+        /// <summary>
+        /// Get or Sets Results
+        /// </summary>
+        private List<TlsCrl> _Results;
+        /// <summary>
+        /// Set only by the Results setter. IsRequired does not change this, so a list that was
+        /// never assigned is left out of the JSON.
+        /// </summary>
+        private bool _flagResults;
+        [DataMember(Name="results", IsRequired = true, EmitDefaultValue=false)]
+        public List<TlsCrl> Results
+        { 
+            get 
+            {
+                return _Results;  
+            } 
+            set  
+            { 
+                _Results = value;
+                _flagResults = true;
+            } 
+        }
+        /// <summary>
+        /// Newtonsoft calls this by naming convention, so "results" is written only after it has
+        /// been assigned, even when the list is empty or null.
+        /// </summary>
+        public bool ShouldSerializeResults()
+        {
+            return _flagResults;
+        }
+
+        /// <summary>
+        /// Returns the string presentation of the object
+        /// </summary>
+        /// <returns>String presentation of the object</returns>
+        public override string ToJson()
+        {
+            return JsonConvert.SerializeObject(this, Formatting.Indented);
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input)
+        {
+            return this.Equals(input as TlsCrlListResult);
+        }
+
+        /// <summary>
+        /// Returns true if TlsCrlListResult instances are equal
+        /// </summary>
+        /// <param name="input">Instance of TlsCrlListResult to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(TlsCrlListResult input)
+        {
+            if (input == null)
+                return false;
+
+            // The two lists match when both are null, or when both are non-null and hold equal
+            // items in the same order. If only one side is null, they are not equal.
+            return 
+                base.Equals(input) && 
+                (
+                    this.Results == input.Results ||
+                    (this.Results != null &&
+                    input.Results != null &&
+                    this.Results.SequenceEqual(input.Results))
+                );
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode()
+        {
+            // The list adds its reference hash, so two list results that compare equal are not
+            // guaranteed to hash alike.
+            int hashCode = base.GetHashCode();
+                if (this.Results != null)
+                    hashCode = (hashCode * 59) + this.Results.GetHashCode();
+            return hashCode;
+        }
+
+        /// <summary>
+        /// To validate all properties of the instance
+        /// </summary>
+        /// <param name="validationContext">Validation context</param>
+        /// <returns>Validation Result</returns>
+        public override IEnumerable<ValidationResult> Validate(ValidationContext validationContext)
+        {
+            foreach (var x in base.Validate(validationContext))
+                yield return x;
+        }
+    }
+}

@@ -1,0 +1,115 @@
+using System;
+using System.Linq;
+using System.Collections;
+using System.Collections.Generic;
+using System.Runtime.Serialization;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+using System.ComponentModel.DataAnnotations;
+using JsonSubTypes;
+using EvteTo.Bindings.Common;
+
+namespace EvteTo.Bindings.Nsx.Policy.Model {
+  /// <summary>
+  /// Paginated list of TlsStateObject instances
+  /// </summary>
+  [DataContract(Name = "TlsStateObjectListResult")]
+  public class TlsStateObjectListResult : ListResult, IEquatable<TlsStateObjectListResult>, IValidatableObject
+  {
+    /// <summary>
+    /// Backing field and set-flag for the required results list.
+    /// </summary>
+    private List<TlsStateObject> _Results;
+    private bool _flagResults;
+
+    // <summary>
+    // Initializes a new instance of the <see cref="TlsStateObjectListResult" /> class.
+    // </summary>
+    [JsonConstructorAttribute]
+    public TlsStateObjectListResult() { }
+    /// <summary>
+    /// Gets or Sets Results
+    /// </summary>
+    [DataMember(Name = "results", IsRequired = true, EmitDefaultValue = false)]
+    public List<TlsStateObject> Results {
+      get { return _Results; }
+      set {
+        _Results = value;
+        // Any assignment sets the flag, even null.
+        _flagResults = true;
+      }
+    }
+
+    /// <summary>
+    /// Returns true once Results has been set, so it is only serialized when assigned.
+    /// </summary>
+    /// <returns>true if set (boolean)</returns>
+    public bool ShouldSerializeResults() {
+      // Newtonsoft.Json uses this to decide whether "results" is written.
+      return _flagResults;
+    }
+
+    /// <summary>
+    /// Gets the string presentation of the object
+    /// </summary>
+    /// <returns>String presentation of the object</returns>
+    public override string ToJson() {
+      return JsonConvert.SerializeObject(this, Formatting.Indented);
+    }
+
+    /// <summary>
+    /// Returns true if objects are equal
+    /// </summary>
+    /// <param name="input">Object to be compared</param>
+    /// <returns>Boolean</returns>
+    public override bool Equals(System.Object input) {
+      return this.Equals(input as TlsStateObjectListResult);
+    }
+
+    /// <summary>
+    /// Returns true if TlsStateObjectListResult instances are equal
+    /// </summary>
+    /// <param name="input">Instance of TlsStateObjectListResult to be compared</param>
+    /// <returns>Boolean</returns>
+    public bool Equals(TlsStateObjectListResult input) {
+      if (input == null)
+        return false;
+
+      // Element order matters; null and empty lists are not equal.
+      return 
+        base.Equals(input) && 
+        (
+          this.Results == input.Results ||
+          this.Results != null &&
+          input.Results != null &&
+          this.Results.SequenceEqual(input.Results)
+        );
+    }
+
+    /// <summary>
+    /// Gets the hash code
+    /// </summary>
+    /// <returns>Hash code</returns>
+    public override int GetHashCode()
+    {
+      int hashCode = base.GetHashCode();
+        if (this.Results != null) {
+          // Uses the list reference's hash, so equal contents can hash differently.
+          hashCode = (hashCode * 59) + this.Results.GetHashCode();
+        }
+      
+      return hashCode;
+    }
+
+    /// <summary>
+    /// To validate all properties of the instance
+    /// </summary>
+    /// <param name="validationContext">Validation context</param>
+    /// <returns>Validation Result</returns>
+    public override IEnumerable<System.ComponentModel.DataAnnotations.ValidationResult> Validate(ValidationContext validationContext) {
+      // Validation comes only from ListResult.
+      foreach(var x in base.Validate(validationContext)) yield return x;
+    }
+  }
+
+}

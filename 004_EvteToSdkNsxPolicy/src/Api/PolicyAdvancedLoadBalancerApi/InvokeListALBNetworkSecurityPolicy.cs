@@ -1,0 +1,88 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Management.Automation;
+using EvteTo.VimAutomation.Sdk.Types.V1;
+using EvteTo.VimAutomation.Sdk.Util10Ps;
+using EvteTo.VimAutomation.Sdk.Util10;
+using System.Net.Http;
+
+namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi
+{
+    [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ALBNetworkSecurityPolicyApiResponse))]
+    public class InvokeListALBNetworkSecurityPolicy : PSCmdlet
+    {
+        /// <summary>
+        /// Piped strings bind here by value, each one sent as the cursor in a new request to every
+        /// server.
+        /// </summary>
+        [Parameter(Mandatory = false, Position = 0, ValueFromPipeline = true, ValueFromPipelineByPropertyName = true)]
+        public System.String Cursor { get; set; }
+
+        [Parameter(Mandatory = false, Position = 1, ValueFromPipelineByPropertyName = true)]
+        public System.Boolean? IncludeMarkForDeleteObjects { get; set; }
+
+        [Parameter(Mandatory = false, Position = 2, ValueFromPipelineByPropertyName = true)]
+        public System.String IncludedFields { get; set; }
+
+        /// <summary>
+        /// Null when omitted and passed on as null; negative values cannot convert to UInt64 and
+        /// fail binding.
+        /// </summary>
+        [Parameter(Mandatory = false, Position = 3, ValueFromPipelineByPropertyName = true)]
+        public System.UInt64? PageSize { get; set; }
+
+        [Parameter(Mandatory = false, Position = 4, ValueFromPipelineByPropertyName = true)]
+        public System.Boolean? SortAscending { get; set; }
+
+        [Parameter(Mandatory = false, Position = 5, ValueFromPipelineByPropertyName = true)]
+        public System.String SortBy { get; set; }
+
+        /// <summary>
+        /// An explicit null or empty array fails validation, so a non-null value has at least one
+        /// connection.
+        /// </summary>
+        [Parameter]
+        [ValidateNotNullOrEmpty]
+        public IServerConnection[] Server { get; set; }
+
+        private IServerConnection[] _resolvedServers;
+
+        protected override void BeginProcessing()
+        {
+            if (Server != null)
+            {
+                _resolvedServers = Server;
+            }
+            else
+            {
+                // Read once; a missing variable or one not holding that list type yields an empty
+                // array.
+                _resolvedServers = ((SessionState.PSVariable.GetValue("global:defaultNsxConnections") as List<IServerConnection>) ?? new List<IServerConnection>()).ToArray();
+            }
+
+            if (!_resolvedServers.Any())
+            {
+                throw new System.ArgumentException("You are not currently connected to any servers. Please connect first using a Connect cmdlet.");
+            }
+        }
+
+        protected override void ProcessRecord()
+        {
+            foreach (var srv in _resolvedServers)
+            {
+                ProcessSingleServer(srv);
+            }
+        }
+
+        /// <summary>
+        /// Processes requests for a single server out of the resolved list.
+        /// </summary>
+        private void ProcessSingleServer(IServerConnection server)
+        {
+            EvteTo.Bindings.Nsx.Policy.Model.ALBNetworkSecurityPolicyApiResponse result = new EvteTo.Bindings.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi(server.GetClient(), server.GetConfigucation()).ListALBNetworkSecurityPolicy(cursor: Cursor, includeMarkForDeleteObjects: IncludeMarkForDeleteObjects, includedFields: IncludedFields, pageSize: PageSize, sortAscending: SortAscending, sortBy: SortBy);
+            // Written as one object; with several servers the output holds one response from each.
+            WriteObject(result);
+        }
+    }
+}

@@ -1,0 +1,153 @@
+using System;
+using System.Collections;
+using System.Linq;
+using System.Collections.Generic;
+using System.Management.Automation;
+using EvteTo.VimAutomation.Sdk.Common.Binding.Attributes;
+using Newtonsoft.Json;
+using System.Net.Http;
+
+using EvteTo.Bindings.Nsx.Policy.Api;
+using EvteTo.Bindings.Nsx.Policy.Model;
+
+
+using Path = System.IO.Path;
+using PsObject = System.Management.Automation.PSObject;
+using EvteTo.VimAutomation.Sdk.Runtime.RestClient;
+using Environment = System.Environment;
+using EvteTo.VimAutomation.Sdk.Interop.V1.Runtime;
+using SwaggerBinding = EvteTo.VimAutomation.Sdk.Common.Runtime.SwaggerBinding;
+using EvteTo.VimAutomation.Sdk.Common.Binding.Attributes;
+using EvteTo.VimAutomation.Sdk.Common.Binding.Attributes.Restriction;
+using EvteTo.VimAutomation.Sdk.Types.V1.Utils;
+using EvteTo.Sdk.Nsx.Policy.Core;
+namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyApi {
+    using EvteTo.Sdk.Nsx.Policy.Infrastructure.Models;
+    using EvteTo.Sdk.Nsx.Policy.Commands.Helpers;
+
+    /// <summary>
+    /// Delete GroupExternalIDExpression.
+    /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "NSXAdvPolicyGroupExternalIDExpression", DefaultParameterSetName = "default")]
+    [OutputType(typeof(void))]
+    [SwaggerGeneratedAttribute(Api = "PolicyApi", Tag = "Infra", Operation = "DeleteGroupExternalIDExpression", Summary = "Delete GroupExternalIDExpression.", OperationId = "deleteGroupExternalIDExpression", Type = OperationType.Action)]
+    [CmdletReference("Policy", "NSXAdvPolicyDeleteGroupExternalIDExpression", "Advanced")]
+    public class InvokeDeleteGroupExternalIDExpression : PSCmdlet {
+        
+        /// <summary>
+        /// Resolved once and shared by all piped records.
+        /// </summary>
+        private IServerConnection[] _resolvedServers;
+
+        #region 'Parameters'
+      
+        
+
+        /// <summary>
+        /// Domain id
+        /// Type: string
+        /// <para>
+        /// Required: true
+        /// </para>
+        /// <para>
+        /// Value From Pipeline: True
+        /// </para>
+        /// </summary>
+        [Parameter(ValueFromPipeline = true, ValueFromPipelineByPropertyName = true, Mandatory = true, Position=0)]
+        [Hashtable(Type = typeof(string))]
+        public string DomainId { get; set; }
+      
+        
+
+        /// <summary>
+        /// Group id
+        /// Type: string
+        /// <para>
+        /// Required: true
+        /// </para>
+        /// </summary>
+        [Parameter(ValueFromPipelineByPropertyName = true, Mandatory = true, Position=1)]
+        [Hashtable(Type = typeof(string))]
+        public string GroupId { get; set; }
+      
+        
+
+        /// <summary>
+        /// ExpressionId
+        /// Type: string
+        /// <para>
+        /// Required: true
+        /// </para>
+        /// </summary>
+        [Parameter(ValueFromPipelineByPropertyName = true, Mandatory = true, Position=2)]
+        [Hashtable(Type = typeof(string))]
+        public string ExpressionId { get; set; }
+        
+        
+
+        /// <summary>
+        /// Parameter for specifying the server.
+        /// Type: IServerConnection[]
+        /// <para>Required: false</para>
+        /// </summary>
+        [Parameter]
+        [ValidateNotNullOrEmpty]
+        public IServerConnection[] Server { get; set; }
+        #endregion
+        
+        
+        #region 'Cmdlet Overrides'
+        
+        /// <summary>
+        /// Runs before input so no expression is deleted without a connection.
+        /// </summary>
+        protected override void BeginProcessing()
+        {
+            // Resolve which connections to process
+            if (this.Server != null) {
+                // The Server parameter overrides the default and is non-empty by validation.
+                _resolvedServers = this.Server;
+            } else {
+                // Access session state to avoid PSDrive problems
+                var sessionState = this.SessionState;
+                // Falls back to the session-wide default connections.
+                var psVariable = sessionState.PSVariable.GetValue("global:defaultNsxConnections");
+                // Missing or wrongly typed variable becomes an empty array and hits the check
+                // below.
+                _resolvedServers = (psVariable as List<IServerConnection> ?? new List<IServerConnection>()).ToArray();
+            }
+            // Fails before any request when there is no server.
+            if (!_resolvedServers.Any()) {
+                throw new ArgumentException("You are not currently connected to any servers. "
+                     + "Please connect first using a Connect cmdlet.");
+            }
+        }
+
+        /// <summary>
+        /// Every piped record is applied to each resolved server.
+        /// </summary>
+        protected override void ProcessRecord() {         
+       
+           // Loop over all the connections
+            foreach (var server in _resolvedServers) {
+                // An exception on one server stops the remaining servers for this record.
+                ProcessSingleServer(server);
+            }
+        }
+        #endregion
+
+
+        #region 'Helper Methonds'
+        /// <summary>
+        /// Deletes one external ID expression from a group on one server.
+        /// </summary>
+        private void ProcessSingleServer(IServerConnection server)
+        {
+            var sdkClient = new EvteTo.Bindings.Nsx.Policy.Api.PolicyApi(server.GetClient(),server.GetConfigucation(),null);
+
+             sdkClient.DeleteGroupExternalIDExpression(this.DomainId, this.GroupId, this.ExpressionId);
+         }
+        #endregion
+    }
+
+}

@@ -1,0 +1,139 @@
+using System;
+using System.Collections;
+using System.Linq;
+using System.Collections.Generic;
+using System.Management.Automation;
+using EvteTo.VimAutomation.Sdk.Common.Binding.Attributes;
+using Newtonsoft.Json;
+using System.Net.Http;
+
+using EvteTo.Bindings.Nsx.Policy.Api;
+using EvteTo.Bindings.Nsx.Policy.Model;
+
+
+using Path = System.IO.Path;
+using PsObject = System.Management.Automation.PSObject;
+using EvteTo.VimAutomation.Sdk.Runtime.RestClient;
+using Environment = System.Environment;
+using EvteTo.VimAutomation.Sdk.Interop.V1.Runtime;
+using SwaggerBinding = EvteTo.VimAutomation.Sdk.Common.Runtime.SwaggerBinding;
+using EvteTo.VimAutomation.Sdk.Common.Binding.Attributes;
+using EvteTo.VimAutomation.Sdk.Common.Binding.Attributes.Restriction;
+using EvteTo.VimAutomation.Sdk.Types.V1.Utils;
+using EvteTo.Sdk.Nsx.Policy.Core;
+namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyApi {
+    using EvteTo.Sdk.Nsx.Policy.Infrastructure.Models;
+    using EvteTo.Sdk.Nsx.Policy.Commands.Helpers;
+
+    /// <summary>
+    /// Delete ServiceEntry.
+    /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "NSXAdvPolicyServiceEntry", DefaultParameterSetName = "default")]
+    [OutputType(typeof(void))]
+    [SwaggerGeneratedAttribute(Api = "PolicyApi", Tag = "Infra", Operation = "DeleteServiceEntry", Summary = "Delete ServiceEntry.", OperationId = "deleteServiceEntry", Type = OperationType.Action)]
+    [CmdletReference("Policy", "NSXAdvPolicyDeleteServiceEntry", "Advanced")]
+    public class InvokeDeleteServiceEntry : PSCmdlet {
+        
+        /// <summary>
+        /// Resolved once and reused for every piped service id.
+        /// </summary>
+        private IServerConnection[] _resolvedServers;
+
+        #region 'Parameters'
+      
+        
+
+        /// <summary>
+        /// Service id
+        /// Type: string
+        /// <para>
+        /// Required: true
+        /// </para>
+        /// <para>
+        /// Value From Pipeline: True
+        /// </para>
+        /// </summary>
+        [Parameter(ValueFromPipeline = true, ValueFromPipelineByPropertyName = true, Mandatory = true, Position=0)]
+        [Hashtable(Type = typeof(string))]
+        public string ServiceId { get; set; }
+      
+        
+
+        /// <summary>
+        /// Service-entry-id
+        /// Type: string
+        /// <para>
+        /// Required: true
+        /// </para>
+        /// </summary>
+        [Parameter(ValueFromPipelineByPropertyName = true, Mandatory = true, Position=1)]
+        [Hashtable(Type = typeof(string))]
+        public string ServiceEntryId { get; set; }
+        
+        
+
+        /// <summary>
+        /// Parameter for specifying the server.
+        /// Type: IServerConnection[]
+        /// <para>Required: false</para>
+        /// </summary>
+        [Parameter]
+        [ValidateNotNullOrEmpty]
+        public IServerConnection[] Server { get; set; }
+        #endregion
+        
+        
+        #region 'Cmdlet Overrides'
+        
+        /// <summary>
+        /// Runs before input so no entry is deleted without a connection.
+        /// </summary>
+        protected override void BeginProcessing()
+        {
+            // Resolve which connections to process
+            if (this.Server != null) {
+                // Explicit servers override the default and are non-empty by validation.
+                _resolvedServers = this.Server;
+            } else {
+                // Access session state to avoid PSDrive problems
+                var sessionState = this.SessionState;
+                // Falls back to the default connection list in session state.
+                var psVariable = sessionState.PSVariable.GetValue("global:defaultNsxConnections");
+                // A missing or wrongly typed variable gives an empty array and the error below.
+                _resolvedServers = (psVariable as List<IServerConnection> ?? new List<IServerConnection>()).ToArray();
+            }
+            // Stops before any request when there is no server.
+            if (!_resolvedServers.Any()) {
+                throw new ArgumentException("You are not currently connected to any servers. "
+                     + "Please connect first using a Connect cmdlet.");
+            }
+        }
+
+        /// <summary>
+        /// Each record's service entry is deleted on every resolved server.
+        /// </summary>
+        protected override void ProcessRecord() {         
+       
+           // Loop over all the connections
+            foreach (var server in _resolvedServers) {
+                // An exception on one server stops the remaining servers for this record.
+                ProcessSingleServer(server);
+            }
+        }
+        #endregion
+
+
+        #region 'Helper Methonds'
+        /// <summary>
+        /// Deletes one entry of a service on one server.
+        /// </summary>
+        private void ProcessSingleServer(IServerConnection server)
+        {
+            var sdkClient = new EvteTo.Bindings.Nsx.Policy.Api.PolicyApi(server.GetClient(),server.GetConfigucation(),null);
+
+             sdkClient.DeleteServiceEntry(this.ServiceId, this.ServiceEntryId);
+         }
+        #endregion
+    }
+
+}

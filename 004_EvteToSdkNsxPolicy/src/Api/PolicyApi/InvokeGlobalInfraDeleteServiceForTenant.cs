@@ -1,0 +1,64 @@
+using System;
+using System.Linq;
+using System.Collections.Generic;
+using System.Management.Automation;
+using System.Net.Http;
+using EvteTo.Sdk.Utility;
+using EvteTo.Bindings.Nsx.Policy.Model;
+
+namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyApi {
+    /// <summary>
+    /// Cmdlet that deletes a service on every resolved server; it writes nothing to the pipeline.
+    /// </summary>
+    [OutputType(typeof(void))]
+    public class InvokeGlobalInfraDeleteServiceForTenant : PSCmdlet {
+        /// <summary>
+        /// ServiceId binds from a bare pipeline object, so piped ids are deleted one by one.
+        /// </summary>
+        [Parameter(Mandatory = true, Position = 0, ValueFromPipeline = true, ValueFromPipelineByPropertyName = true)]
+        public System.String ServiceId { get; set; }
+
+        /// <summary>
+        /// Specifies which servers to perform this operation on.
+        /// </summary>
+        [Parameter(Mandatory = false)]
+        [ValidateNotNullOrEmpty]
+        public IServerConnection[] Server { get; set; }
+
+        private IServerConnection[] _resolvedServers;
+
+        /// <summary>
+        /// Servers are chosen once, before the first record.
+        /// </summary>
+        protected override void BeginProcessing() {
+            if (Server != null) {
+                _resolvedServers = Server;
+            } else {
+                // get the defaultNsxConnections variable set on connect
+                var defaultServers = SessionState
+                .PSVariable.GetValue("global:defaultNsxConnections")
+                as List<IServerConnection> ?? new List<IServerConnection>();
+                _resolvedServers = defaultServers.ToArray();
+            }
+            if (!_resolvedServers.Any()) {
+                throw new System.ArgumentException("You are not currently connected to any servers. Please connect first using a Connect cmdlet.");
+            }
+        }
+
+        protected override void ProcessRecord() {
+            // Called per server in order; one failure stops the rest.
+            foreach (var currentServer in _resolvedServers) {
+                ProcessSingleServer(currentServer);
+            }
+        }
+
+        private void ProcessSingleServer(IServerConnection server) {
+            HttpClientHandler clientHandler = null;
+
+            var restClient = new EvteTo.Bindings.Nsx.Policy.Api.PolicyApi(server.GetClient(),
+                        server.GetConfigucation(), clientHandler);
+            // No confirmation prompt is raised before the delete.
+            restClient.GlobalInfraDeleteServiceForTenant(ServiceId);
+        }
+    }
+}

@@ -1,0 +1,94 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Management.Automation;
+using EvteTo.Sdk.Nsx.Policy.Utilities;
+using EvteTo.Bindings.Nsx.Policy.Api;
+using EvteTo.Bindings.Nsx.Policy.Model;
+
+
+namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyApi {
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Management.Automation;
+using EvteTo.Sdk.Nsx.Policy.Utilities;
+using EvteTo.Bindings.Nsx.Policy.Api;
+using EvteTo.Bindings.Nsx.Policy.Model;
+
+
+    /// <summary>
+    /// Cmdlet that lists the entries of one service from every resolved server, writing one list
+    /// result per server for each pipeline input.
+    /// </summary>
+    [OutputType(typeof(ServiceEntryListResult))]
+    public class InvokeGlobalInfraListServiceEntries : PSCmdlet {
+        private IServerConnection[] _resolvedServers;
+
+        /// <summary>
+        /// Bound from the pipeline, so each piped service ID triggers a separate ProcessRecord call
+        /// against every server.
+        /// </summary>
+        [Parameter(Mandatory=true, Position=0, ValueFromPipeline=true, ValueFromPipelineByPropertyName=true)]
+        public string ServiceId { get; set; }
+        
+        /// <summary>
+        /// Optional paging and sort values; any left unset pass through as null to the bindings
+        /// call.
+        /// </summary>
+        [Parameter(Mandatory=false, Position=1, ValueFromPipelineByPropertyName=true)]
+        public string Cursor { get; set; }
+        
+        [Parameter(Mandatory=false, Position=2, ValueFromPipelineByPropertyName=true)]
+        public Nullable<bool> IncludeMarkForDeleteObjects { get; set; }
+        
+        [Parameter(Mandatory=false, Position=3, ValueFromPipelineByPropertyName=true)]
+        public string IncludedFields { get; set; }
+        
+        [Parameter(Mandatory=false, Position=4, ValueFromPipelineByPropertyName=true)]
+        public Nullable<ulong> PageSize { get; set; }
+        
+        [Parameter(Mandatory=false, Position=5, ValueFromPipelineByPropertyName=true)]
+        public Nullable<bool> SortAscending { get; set; }
+        
+        [Parameter(Mandatory=false, Position=6, ValueFromPipelineByPropertyName=true)]
+        public string SortBy { get; set; }
+        
+        /// <summary>
+        /// ValidateNotNullOrEmpty rejects an explicit null or empty array, so a null Server here
+        /// always means the parameter was omitted.
+        /// </summary>
+        [Parameter][ValidateNotNullOrEmpty]
+        public IServerConnection[] Server { get; set; }
+        
+        protected override void BeginProcessing() {
+            if (Server != null) {
+                _resolvedServers = Server;
+            }
+            else {
+                // Falls back to the session's global connection list; a missing or differently
+                // typed variable yields an empty array.
+                _resolvedServers = (SessionState.PSVariable.GetValue("global:defaultNsxConnections") as List<IServerConnection> ?? new List<IServerConnection>()).ToArray();
+            }
+
+            // Fails in BeginProcessing so no pipeline input is consumed when there is nothing to
+            // connect to.
+            if (_resolvedServers.Any() == false) {
+                throw new ArgumentException("You are not currently connected to any servers. Please connect first using a Connect cmdlet.");
+            }
+        }
+
+        protected override void ProcessRecord() {
+            // An exception from one server ends this record before later servers in the array are
+            // reached.
+            foreach (var _server in _resolvedServers) {
+                ProcessSingleServer(_server);
+            }
+        }
+
+        private void ProcessSingleServer(IServerConnection server) {
+            var result = new EvteTo.Bindings.Nsx.Policy.Api.PolicyApi(server.GetClient(), server.GetConfigucation()).GlobalInfraListServiceEntries(ServiceId, Cursor, IncludeMarkForDeleteObjects, IncludedFields, PageSize, SortAscending, SortBy);
+            WriteObject(result);
+        }
+    }
+}

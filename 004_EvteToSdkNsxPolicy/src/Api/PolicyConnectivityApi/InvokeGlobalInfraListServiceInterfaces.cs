@@ -1,0 +1,122 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using EvteTo.Sdk.Nsx.Policy.PsSupport.CmdletHelpers;
+using System.Management.Automation;
+using System.Net.Http;
+using EvteTo.Bindings.Nsx.Policy.Api;
+using EvteTo.Bindings.Nsx.Policy.Model;
+
+namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
+{
+    /// <summary>
+    /// Lists the service interfaces under one Tier-0 locale service on every resolved server,
+    /// writing one result object per server.
+    /// </summary>
+    [OutputType(typeof(ServiceInterfaceListResult))]
+    public class InvokeGlobalInfraListServiceInterfaces : PSCmdlet
+    {
+        /// <summary>
+        /// Bound from the pipeline, so ProcessRecord runs once per piped value and queries every
+        /// server each time.
+        /// </summary>
+        [Parameter(Mandatory = true,
+        Position = 0,
+        ValueFromPipeline = true,
+        ValueFromPipelineByPropertyName = true)]
+        public String Tier0Id {get; set;}
+
+        [Parameter(Mandatory = true,
+        Position = 1,
+        ValueFromPipelineByPropertyName = true)]
+        public String LocaleServiceId {get; set;}
+
+        /// <summary>
+        /// Passed through unchanged; a cursor from one server's result only applies when the query
+        /// targets that same server.
+        /// </summary>
+        [Parameter(Mandatory = false,
+        Position = 2,
+        ValueFromPipelineByPropertyName = true)]
+        public String Cursor {get; set;}
+
+        [Parameter(Mandatory = false,
+        Position = 3,
+        ValueFromPipelineByPropertyName = true)]
+        public Nullable<Boolean> IncludeMarkForDeleteObjects {get; set;}
+
+        [Parameter(Mandatory = false,
+        Position = 4,
+        ValueFromPipelineByPropertyName = true)]
+        public String IncludedFields {get; set;}
+
+        /// <summary>
+        /// Null leaves the page size to the server; the unsigned type rejects negative values at
+        /// binding.
+        /// </summary>
+        [Parameter(Mandatory = false,
+        Position = 5,
+        ValueFromPipelineByPropertyName = true)]
+        public Nullable<UInt64> PageSize {get; set;}
+
+        [Parameter(Mandatory = false,
+        Position = 6,
+        ValueFromPipelineByPropertyName = true)]
+        public Nullable<Boolean> SortAscending {get; set;}
+
+        [Parameter(Mandatory = false,
+        Position = 7,
+        ValueFromPipelineByPropertyName = true)]
+        public String SortBy {get; set;}
+
+        #region powershell common parameters
+        [Parameter]
+        [ValidateNotNullOrEmpty]
+        public IServerConnection[] Server {get; set;}
+
+        private IServerConnection[] _resolvedServers;
+        /// <summary>
+        /// Explicit servers win over the session default; the default is read once here, so later
+        /// connections in the session are not seen by this run.
+        /// </summary>
+        protected override void BeginProcessing()
+        {
+            if (Server != null)
+            {
+                _resolvedServers = Server;
+            }
+            else
+            {
+                // A missing global variable, or one that is not a List of connections, falls back
+                // to an empty list and so reaches the error below.
+                _resolvedServers = (SessionState.PSVariable.GetValue("global:defaultNsxConnections") as List<IServerConnection> ?? 
+                    new List<IServerConnection>()).ToArray();
+            }
+
+            // Failing here stops the pipeline before any record is processed.
+            if (!_resolvedServers.Any())
+            {
+                throw new ArgumentException("You are not currently connected to any servers. Please connect first using a Connect cmdlet.");
+            }
+        }
+        #endregion
+
+        protected override void ProcessRecord()
+        {
+            // Servers are queried in order; an exception from one stops the rest for this record.
+            foreach (var server in _resolvedServers)
+            {
+                ProcessSingleServer(server);
+            }
+        }
+
+        private void ProcessSingleServer(IServerConnection server)
+        {
+            // A fresh client is built per server and per record, so no state carries between
+            // calls.
+            EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityApi client = new EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityApi(server.GetClient(), server.GetConfigucation(), null);
+            var returnValue = client.GlobalInfraListServiceInterfaces(Tier0Id, LocaleServiceId, Cursor, IncludeMarkForDeleteObjects, IncludedFields, PageSize, SortAscending, SortBy);
+            WriteObject(returnValue);
+        }
+    }
+}

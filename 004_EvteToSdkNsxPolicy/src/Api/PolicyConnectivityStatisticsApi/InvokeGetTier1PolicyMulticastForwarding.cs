@@ -1,0 +1,107 @@
+using EvteTo.Sdk.Nsx.Policy.Cmdlets.Utilities;
+using System;
+using System.Linq;
+using System.Net.Http;
+using System.Collections.Generic;
+using System.Management.Automation;
+using EvteTo.Bindings.Nsx.Policy.Api;
+using EvteTo.Bindings.Nsx.Policy.Model;
+using EvteTo.Sdk.Nsx.Policy.Cmdlets.Configuration;
+
+namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
+{
+    /// <summary>
+    /// Cmdlet that returns multicast forwarding entries from each resolved server connection, for
+    /// each pipeline record.
+    /// </summary>
+    [OutputType(typeof(PolicyMulticastForwarding))]
+    public class InvokeGetTier1PolicyMulticastForwarding : PSCmdlet
+    {
+        /// <summary>
+        /// Fixed once in BeginProcessing, so every pipeline record goes to the same servers.
+        /// </summary>
+        private IServerConnection[] _resolvedServers;
+
+        /// <summary>
+        /// The only parameter bound from the pipeline by value; piped strings are read as Tier1
+        /// ids.
+        /// </summary>
+        [Parameter(Mandatory = true, Position = 0, ValueFromPipeline = true, ValueFromPipelineByPropertyName = true)]
+        public string Tier1Id { get; set; }
+
+        /// <summary>
+        /// Spelled LocaleServicesId, so piped objects must carry this exact property name to bind.
+        /// </summary>
+        [Parameter(Mandatory = true, Position = 1, ValueFromPipelineByPropertyName = true)]
+        public string LocaleServicesId { get; set; }
+
+        [Parameter(Mandatory = false, Position = 2, ValueFromPipelineByPropertyName = true)]
+        public string Cursor { get; set; }
+
+        [Parameter(Mandatory = false, Position = 3, ValueFromPipelineByPropertyName = true)]
+        public string EdgePath { get; set; }
+
+        [Parameter(Mandatory = false, Position = 4, ValueFromPipelineByPropertyName = true)]
+        public string IncludedFields { get; set; }
+
+        [Parameter(Mandatory = false, Position = 5, ValueFromPipelineByPropertyName = true)]
+        public ulong? PageSize { get; set; }
+
+        [Parameter(Mandatory = false, Position = 6, ValueFromPipelineByPropertyName = true)]
+        public bool? SortAscending { get; set; }
+
+        [Parameter(Mandatory = false, Position = 7, ValueFromPipelineByPropertyName = true)]
+        public string SortBy { get; set; }
+
+        /// <summary>
+        /// An explicit empty array fails binding, so only the session default can yield an empty
+        /// list.
+        /// </summary>
+        [Parameter]
+        [ValidateNotNullOrEmpty]
+        public IServerConnection[] Server { get; set; }
+
+        /// <summary>
+        /// Runs once before any input, so a missing connection is reported before any record.
+        /// </summary>
+        protected override void BeginProcessing()
+        {
+            if (Server != null)
+            {
+                _resolvedServers = Server;
+            }
+            else
+            {
+                // A missing session variable, or one that is not a List of IServerConnection,
+                // becomes an empty list and fails the check below.
+                _resolvedServers = (SessionState.PSVariable.GetValue("global:defaultNsxConnections") as List<IServerConnection> ?? new List<IServerConnection>()).ToArray();
+            }
+
+            if (!_resolvedServers.Any())
+            {
+                 throw new ArgumentException("You are not currently connected to any servers. Please connect first using a Connect cmdlet.");
+            }
+        }
+
+        /// <summary>
+        /// One result per server for each record; nothing catches, so a failing server skips the
+        /// later ones.
+        /// </summary>
+        protected override void ProcessRecord()
+        {
+            foreach (var singleServer in _resolvedServers)
+            {
+                ProcessSingleServer(singleServer);
+            }
+        }
+
+        private void ProcessSingleServer(IServerConnection server)
+        {
+            // A fresh API object per server and record, built from that connection's client and
+            // configuration.
+            var result = new EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityStatisticsApi(server.GetClient(), server.GetConfigucation(), null)
+                .GetTier1PolicyMulticastForwarding(Tier1Id, LocaleServicesId, Cursor, EdgePath, IncludedFields, PageSize, SortAscending, SortBy);
+            this.WriteObject(result);
+        }
+    }
+}

@@ -1,0 +1,134 @@
+using EvteTo.Bindings.Nsx.Policy.Api;
+using com.evteto.vapi.std.errors_client;
+using Newtonsoft.Json;
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Net.Http;
+using System.Management.Automation;
+using System.Management.Automation.Runspaces;
+using System.Security;
+
+namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi {
+    /// <summary>
+    /// Cmdlet that fetches interface statistics for the router link of a tier-1 gateway, once per
+    /// resolved connection.
+    /// </summary>
+    [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.PolicyInterfaceStatistics))]
+    public class InvokeGetTier1RouterLinkStatistics : System.Management.Automation.PSCmdlet
+    {   
+        /// <summary>
+        /// <para type="description">Tier-1 ID</para>
+        /// </summary>
+        [Parameter(Mandatory = true, ValueFromPipeline = true, ValueFromPipelineByPropertyName = true, Position = 0)]
+        public System.String Tier1Id { get; set; }
+        
+        /// <summary>
+        /// <para type="description">Opaque cursor to be used for getting next page of records (supplied by current result page)</para>
+        /// </summary>
+        [Parameter(Mandatory = false, ValueFromPipelineByPropertyName = true, Position = 1)]
+        public System.String Cursor { get; set; }
+        
+        /// <summary>
+        /// <para type="description">Edge path where CSS is present</para>
+        /// </summary>
+        [Parameter(Mandatory = false, ValueFromPipelineByPropertyName = true, Position = 2)]
+        public System.String EdgePath { get; set; }
+        
+        /// <summary>
+        /// <para type="description">Enforcement point path where CSS is present</para>
+        /// </summary>
+        [Parameter(Mandatory = false, ValueFromPipelineByPropertyName = true, Position = 3)]
+        public System.String EnforcementPointPath { get; set; }
+        
+        /// <summary>
+        /// <para type="description">When true MarkedForDelete objects are included in the response defaults to false</para>
+        /// </summary>
+        [Parameter(Mandatory = false, ValueFromPipelineByPropertyName = true, Position = 4)]
+        public System.Boolean? IncludeMarkForDeleteObjects { get; set; }
+        
+        /// <summary>
+        /// <para type="description">Comma separated list of fields that should be included in query result</para>
+        /// </summary>
+        [Parameter(Mandatory = false, ValueFromPipelineByPropertyName = true, Position = 5)]
+        public System.String IncludedFields { get; set; }
+        
+        /// <summary>
+        /// <para type="description">Maximum number of results to return in this page (server may return fewer)</para>
+        /// </summary>
+        [Parameter(Mandatory = false, ValueFromPipelineByPropertyName = true, Position = 6)]
+        public System.UInt64? PageSize { get; set; }
+        
+        /// <summary>
+        /// <para type="description">(optional) Boolean value to specify ascending or descending order of sorting. TRUE indicates ascending order and FALSE indicates descending order. Unless overridden, sorting is always done by ascending order.</para>
+        /// </summary>
+        [Parameter(Mandatory = false, ValueFromPipelineByPropertyName = true, Position = 7)]
+        public System.Boolean? SortAscending { get; set; }
+        
+        /// <summary>
+        /// <para type="description">Field by which records are sorted</para>
+        /// </summary>
+        [Parameter(Mandatory = false, ValueFromPipelineByPropertyName = true, Position = 8)]
+        public System.String SortBy { get; set; }
+
+        /// <summary>
+        /// <para type="description">
+        /// The NSX connection object, specifying the NSX that this cmdlet will be run on. If this is not provided, the command will be
+        /// run on all the connected NSX instances.
+        /// </para>
+        /// </summary>
+        [Parameter(Mandatory = false)]
+        [ValidateNotNullOrEmpty]
+        public EvteTo.Sdk.Nsx.Policy.Cmdlets.Utilities.IServerConnection[] Server { get; set; }
+
+        /// <summary>
+        /// Resolved once in BeginProcessing and shared by all pipeline records.
+        /// </summary>
+        private EvteTo.Sdk.Nsx.Policy.Cmdlets.Utilities.IServerConnection[] _resolvedServers;
+
+        /// <summary>
+        /// Uses the bound Server list when present, else the global default connection list.
+        /// </summary>
+        protected override void BeginProcessing()
+        {
+            if (Server != null) {
+                _resolvedServers = Server;
+            } else {
+                // If the global is absent or not a List of connections, "as" yields null and an
+                // empty list takes its place, so the check below throws a clear error.
+                _resolvedServers = (this.SessionState.PSVariable.GetValue("global:defaultNsxConnections") as List<EvteTo.Sdk.Nsx.Policy.Cmdlets.Utilities.IServerConnection> ?? new List<EvteTo.Sdk.Nsx.Policy.Cmdlets.Utilities.IServerConnection>()).ToArray();
+            }
+
+            // Aborts before any record is processed when no connection is available.
+            if (!_resolvedServers.Any())
+            {
+                throw new ArgumentException("You are not currently connected to any servers. Please connect first using a Connect cmdlet.");
+            }
+        }
+
+        protected override void ProcessRecord()
+        {
+            // Each record is sent to every connection in order; an exception on one skips the
+            // rest.
+            foreach (var server in _resolvedServers) {
+                ProcessSingleServer(server);
+            }
+        }
+
+        private void ProcessSingleServer(EvteTo.Sdk.Nsx.Policy.Cmdlets.Utilities.IServerConnection server)
+        {
+            // Binding built per connection from that connection's client and configuration.
+            Bindings.Nsx.Policy.Api.PolicyConnectivityStatisticsApi instance = new Bindings.Nsx.Policy.Api.PolicyConnectivityStatisticsApi(server.GetClient(), server.GetConfigucation());
+			// Positional call with nine arguments in binding order; EdgePath and
+			// EnforcementPointPath are both strings and must not be swapped. A null
+			// IncludeMarkForDeleteObjects is passed through unchanged.
+			var result = instance.GetTier1RouterLinkStatistics(Tier1Id, Cursor, EdgePath, EnforcementPointPath, IncludeMarkForDeleteObjects, IncludedFields, PageSize, SortAscending, SortBy);
+			// One result per connection is written as a single object; further pages need a new
+			// call with Cursor.
+			WriteObject(result);
+            
+        }
+
+
+    }
+}

@@ -1,0 +1,121 @@
+namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
+{
+    using System;
+    using System.Collections.Generic;
+    using System.Linq;
+    using System.Management.Automation;
+    using EvteTo.VimAutomation.ExtensionPointTypes.Base;
+    using EvteTo.VimAutomation.ExtensionPointTypes.Common.Cmdlets;
+    using EvteTo.VimAutomation.ExtensionPointTypes.Common.Cmdlets.Metadata;
+    using EvteTo.VimAutomation.ExtensionPointTypes.Common.Services;
+    using EvteTo.VimAutomation.ExtensionPointTypes.Common.Services.Customization;
+    using EvteTo.VimAutomation.ExtensionPointTypes.Common.Services.Registry;
+    using EvteTo.VimAutomation.ExtensionPointTypes.Common.Services.ServiceManagement;
+    using EvteTo.VimAutomation.ExtensionPointTypes.Common.Types;
+
+    /// <summary>Returns connectivity statistics for a specified segment</summary>
+    [OutputType(new Type[] { typeof(global::EvteTo.Bindings.Nsx.Policy.Model.SegmentCrossSiteTrafficStats) })]
+    public class InvokeGlobalInfraGetInfraSegmentCsTrafficStats : PSCmdlet
+    {
+        /// <summary>Segment ID</summary>
+        [Parameter(Mandatory = true, Position = 0, ValueFromPipeline = true, ValueFromPipelineByPropertyName = true)]
+        public string SegmentId { get; set; }
+
+        /// <summary>Opaque cursor to be used for getting next page of records (supplied by current result
+        /// page)</summary>
+        [Parameter(Mandatory = false, Position = 1, ValueFromPipelineByPropertyName = true)]
+        public string Cursor { get; set; }
+
+        /// <summary>Edge path like /infra/sites/default/enforcement-points/default/edge-clusters/085be7c6-e455-11e8-95ce-db8dab53c6f6/edge-nodes/0</summary>
+        [Parameter(Mandatory = false, Position = 2, ValueFromPipelineByPropertyName = true)]
+        public string EdgePath { get; set; }
+
+        /// <summary>Path of the enforcement point</summary>
+        [Parameter(Mandatory = false, Position = 3, ValueFromPipelineByPropertyName = true)]
+        public string EnforcementPointPath { get; set; }
+
+        /// <summary>Include objects that are marked for deletion in results</summary>
+        [Parameter(Mandatory = false, Position = 4, ValueFromPipelineByPropertyName = true)]
+        public System.Nullable<bool> IncludeMarkForDeleteObjects { get; set; }
+
+        /// <summary>Included fields to fetch partial response. eg:fetch relationshipName,
+        /// relationshipType, sourceResourcePath , destinationResourcePath</summary>
+        [Parameter(Mandatory = false, Position = 5, ValueFromPipelineByPropertyName = true)]
+        public string IncludedFields { get; set; }
+
+        /// <summary>Maximum number of results to return in this page (server may return fewer)</summary>
+        [Parameter(Mandatory = false, Position = 6, ValueFromPipelineByPropertyName = true)]
+        public System.Nullable<ulong> PageSize { get; set; }
+
+        /// <summary>(Optional) true for ascending, false for descending</summary>
+        [Parameter(Mandatory = false, Position = 7, ValueFromPipelineByPropertyName = true)]
+        public System.Nullable<bool> SortAscending { get; set; }
+
+        /// <summary>Field by which records are sorted</summary>
+        [Parameter(Mandatory = false, Position = 8, ValueFromPipelineByPropertyName = true)]
+        public string SortBy { get; set; }
+
+        /// <summary>The servers for which the cmdlet should be run.</summary>
+        [Parameter]
+        [ValidateNotNullOrEmpty]
+        public IServerConnection[] Server { get; set; }
+
+        /// <summary>
+        /// Cmdlet BeginProcessing method.
+        /// Resolves the id of the default server(s) if no server was specified.
+        /// </summary>
+        protected override void BeginProcessing()
+        {
+            // A null Server here means the parameter was not bound. An empty or null array
+            // supplied by the caller is refused during binding.
+            if (Server != null)
+            {
+                // The order of the caller's array decides the order in which results are written.
+                _resolvedServers = Server;
+            }
+            else
+            {
+                // If the session variable is absent or of another type, the cast yields null and
+                // an empty list is substituted, so the emptiness check below rejects it.
+                _resolvedServers = (SessionState.PSVariable.GetValue("global:defaultNsxConnections") as List<IServerConnection> ?? new List<IServerConnection>()).ToArray();
+            }
+            // Failing here, in BeginProcessing, aborts the command once instead of once per piped
+            // record.
+            if (!_resolvedServers.Any())
+            {
+                throw new ArgumentException("You are not currently connected to any servers. " +
+                "Please connect first using a Connect cmdlet.");
+            }
+        }
+
+        /// <summary>
+        /// Cmdlet ProcessRecord method.
+        /// Calls the ProcessSingleServer method for every resolved server.
+        /// </summary>
+        protected override void ProcessRecord()
+        {
+            // Each pipeline record, for example each piped SegmentId, is sent to every server.
+            // Results are written in server order for that record.
+            foreach (var server in _resolvedServers)
+            {
+                // A throw from one server ends processing of the current record, so later servers
+                // in the list are not contacted.
+                ProcessSingleServer(server);
+            }
+        }
+
+        /// <summary>Processes a single server</summary>
+        private void ProcessSingleServer(IServerConnection server)
+        {
+            // Gather the REST API response
+            var restResponse = new global::EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityStatisticsApi(server.GetClient(), server.GetConfigucation()).GlobalInfraGetInfraSegmentCsTrafficStats(SegmentId, Cursor, EdgePath, EnforcementPointPath, IncludeMarkForDeleteObjects, IncludedFields, PageSize, SortAscending, SortBy);
+
+            // Write output object/stream
+            WriteObject(restResponse);
+        }
+
+        /// <summary>Tracks the servers, default or specified, on which to operate</summary>
+        private IServerConnection[] _resolvedServers;
+
+    }
+}

@@ -1,0 +1,191 @@
+using System;
+
+using System.Collections.Generic;
+
+using System.Linq;
+
+using System.Management.Automation;
+
+using EvteTo.Bindings.Nsx.Policy.Api;
+
+using EvteTo.Bindings.Nsx.Policy.Model;
+
+namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
+{
+    /// <summary>
+    /// Declares the result type; one status object is written per server queried.
+    /// </summary>
+    [OutputType(typeof(SegmentPortStatus))]
+    public class InvokeGlobalInfraGetInfraSegmentPortStatus : PSCmdlet
+    {
+        #region Cmdlet Parameters
+
+        // <summary>
+        // Segment identifier
+        // <para> This parameter is of type System.String.</para>
+        // </summary>
+        [Parameter(Mandatory = true,
+                   Position = 0,
+                   ValueFromPipeline = true,
+                   ValueFromPipelineByPropertyName = true)]
+        public string SegmentsId { get; set; }
+
+        // <summary>
+        // Logical port identifier
+        // <para> This parameter is of type System.String.</para>
+        // </summary>
+        [Parameter(Mandatory = true,
+                   Position = 1,
+                   ValueFromPipelineByPropertyName = true)]
+        public string PortId { get; set; }
+
+        // <summary>
+        // Opaque cursor to be used for getting next page of records (supplied by current result page)
+        // <para> This parameter is of type System.String.</para>
+        // </summary>
+        [Parameter(Mandatory = false,
+                   Position = 2,
+                   ValueFromPipelineByPropertyName = true)]
+        public string Cursor { get; set; }
+
+        // <summary>
+        // For Policy to get edge SR inventory information, the edge_path needs to be provided
+        // <para> This parameter is of type System.String.</para>
+        // </summary>
+        [Parameter(Mandatory = false,
+                   Position = 3,
+                   ValueFromPipelineByPropertyName = true)]
+        public string EdgePath { get; set; }
+
+        // <summary>
+        // Path to the enforcement point object to specify for which the data is requested. The default value is /infra/sites/default/enforcement-points/default
+        // <para> This parameter is of type System.String.</para>
+        // </summary>
+        [Parameter(Mandatory = false,
+                   Position = 4,
+                   ValueFromPipelineByPropertyName = true)]
+        public string EnforcementPointPath { get; set; }
+
+        // <summary>
+        // Flag to include entities marked for delete
+        // <para> This parameter is of type System.Nullable`1[System.Boolean].</para>
+        // </summary>
+        [Parameter(Mandatory = false,
+                   Position = 5,
+                   ValueFromPipelineByPropertyName = true)]
+        public Nullable<bool> IncludeMarkForDeleteObjects { get; set; }
+
+        // <summary>
+        // Comma separated list of fields that should be included in query result
+        // <para> This parameter is of type System.String.</para>
+        // </summary>
+        [Parameter(Mandatory = false,
+                   Position = 6,
+                   ValueFromPipelineByPropertyName = true)]
+        public string IncludedFields { get; set; }
+
+        // <summary>
+        // Maximum number of results to return in this page (server may return fewer)
+        // <para> This parameter is of type System.Nullable`1[System.UInt64].</para>
+        // </summary>
+        [Parameter(Mandatory = false,
+                   Position = 7,
+                   ValueFromPipelineByPropertyName = true)]
+        public Nullable<ulong> PageSize { get; set; }
+
+        // <summary>
+        // (Deprecated, use sort_by) Flag to indicate whether to sort the results in ascending order, default ascending=true
+        // <para> This parameter is of type System.Nullable`1[System.Boolean].</para>
+        // </summary>
+        [Parameter(Mandatory = false,
+                   Position = 8,
+                   ValueFromPipelineByPropertyName = true)]
+        public Nullable<bool> SortAscending { get; set; }
+
+        // <summary>
+        // Field by which records are sorted
+        // <para> This parameter is of type System.String.</para>
+        // </summary>
+        [Parameter(Mandatory = false,
+                   Position = 9,
+                   ValueFromPipelineByPropertyName = true)]
+        public string SortBy { get; set; }
+
+        // <summary>
+        // Specifies the server connections.
+        // <para> This parameter is of type IServerConnection[].</para>
+        // </summary>
+        [Parameter]
+        [ValidateNotNullOrEmpty]
+        public IServerConnection[] Server { get; set; }
+        #endregion Cmdlet Parameters
+
+        #region Cmdlet Methods
+        // <summary>
+        // Cmdlet BeginProcessing method.
+        // </summary>
+        protected override void BeginProcessing()
+        {
+            // Select the servers that will be used to execute the cmdlet.
+            if (Server != null)
+            {
+                // A caller-supplied -Server list wins. ValidateNotNullOrEmpty already refuses an
+                // empty array during binding.
+                _resolvedServers = Server;
+            }
+            else
+            {
+                // A missing global variable, or one of another type such as an array, makes the
+                // cast null. That leads to an empty list and the error below.
+                _resolvedServers = (SessionState.PSVariable.GetValue("global:defaultNsxConnections") as List<IServerConnection>
+                ?? new List<IServerConnection>()).ToArray();
+            }
+
+            // Evaluated once before pipeline input, so the cmdlet stops without contacting any
+            // server.
+            if (!_resolvedServers.Any())
+            {
+                throw new ArgumentException("You are not currently connected to any servers. Please connect first using a Connect cmdlet.");
+            }
+        }
+
+        // <summary>
+        // Cmdlet ProcessRecord method.
+        // </summary>
+        protected override void ProcessRecord()
+        {
+            // Runs for every pipeline object. Two piped ids and three servers give six status
+            // requests.
+            foreach (var server in _resolvedServers)
+            {
+
+                // There is no per-server catch, so an exception ends processing of this record for
+                // the remaining servers.
+                ProcessSingleServer(server);
+            }
+        }
+
+        // <summary>
+        // ProcessSingleServer method.
+        // </summary>
+        private void ProcessSingleServer(IServerConnection server)
+        {
+            // Cursor, PageSize and the sort options request a single page. Unset nullable values
+            // go through as null and are left to the bindings' defaults.
+            var output = new EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityStatisticsApi(server.GetClient(), server.GetConfigucation()).GlobalInfraGetInfraSegmentPortStatus(SegmentsId, PortId, Cursor, EdgePath, EnforcementPointPath, IncludeMarkForDeleteObjects, IncludedFields, PageSize, SortAscending, SortBy);
+
+            // The page is written as a single object, not unrolled into items.
+            WriteObject(output);
+        }
+        #endregion Cmdlet Methods
+
+        #region Private Fields
+
+        /// <summary>
+        /// Holds the servers chosen in BeginProcessing for the whole invocation.
+        /// </summary>
+        IServerConnection[] _resolvedServers;
+        #endregion Private Fields
+
+    }
+}

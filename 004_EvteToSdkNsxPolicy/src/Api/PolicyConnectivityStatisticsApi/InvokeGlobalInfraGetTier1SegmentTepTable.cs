@@ -1,0 +1,106 @@
+/* *******************  Do not modify this file. This is an auto generated file to get the cmdlets. If regeneration of the cmdlets is required then the appropriate Json files should be modified ********************* */
+using System;
+using System.Linq;
+using System.Management.Automation;
+using System.Collections.Generic;
+using EvteTo.VimAutomation.Sdk.Types.V1;
+using EvteTo.Sdk.Nsx.Policy.Cmdlets;
+using Newtonsoft.Json;
+using EvteTo.VimAutomation.Sdk.Util10;
+using EvteTo.VimAutomation.Sdk.Util10Ps;
+using System.Numerics;
+using EvteTo.Bindings.Nsx.Policy.Api;
+using EvteTo.Bindings.Nsx.Policy.Model;
+
+namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
+{
+
+    /// <summary>
+    /// Cmdlet that requests the tunnel endpoint table of a segment under a tier-1 gateway. It
+    /// accepts paging, sorting and Source/TransportNodeId filters.
+    /// </summary>
+    [OutputType(typeof(PolicyTepListResult))]
+    public class InvokeGlobalInfraGetTier1SegmentTepTable : PSCmdlet
+    {
+        private IServerConnection[] _resolvedServers;
+
+        [Parameter(Mandatory = true, Position = 0, ValueFromPipeline = true, ValueFromPipelineByPropertyName = true)]
+        public string Tier1Id { get; set; }
+
+        [Parameter(Mandatory = true, Position = 1, ValueFromPipelineByPropertyName = true)]
+        public string SegmentId { get; set; }
+
+        [Parameter(Mandatory = false, Position = 2, ValueFromPipelineByPropertyName = true)]
+        public string Cursor { get; set; }
+
+        [Parameter(Mandatory = false, Position = 3, ValueFromPipelineByPropertyName = true)]
+        public string EnforcementPointPath { get; set; }
+
+        [Parameter(Mandatory = false, Position = 4, ValueFromPipelineByPropertyName = true)]
+        public string IncludedFields { get; set; }
+
+        [Parameter(Mandatory = false, Position = 5, ValueFromPipelineByPropertyName = true)]
+        public ulong? PageSize { get; set; }
+
+        [Parameter(Mandatory = false, Position = 6, ValueFromPipelineByPropertyName = true)]
+        public bool? SortAscending { get; set; }
+
+        [Parameter(Mandatory = false, Position = 7, ValueFromPipelineByPropertyName = true)]
+        public string SortBy { get; set; }
+
+        [Parameter(Mandatory = false, Position = 8, ValueFromPipelineByPropertyName = true)]
+        public string Source { get; set; }
+
+        [Parameter(Mandatory = false, Position = 9, ValueFromPipelineByPropertyName = true)]
+        public string TransportNodeId { get; set; }
+
+        [Parameter()]
+        [ValidateNotNullOrEmpty()]
+        public IServerConnection[] Server { get; set; }
+
+        protected override void BeginProcessing()
+        {
+            if (Server != null)
+            {
+                _resolvedServers = Server;
+            }
+            else
+            {
+                // Uses the global default connections when -Server is omitted. A null or wrongly
+                // typed variable gives an empty list.
+                _resolvedServers = (SessionState.PSVariable.GetValue("global:defaultNsxConnections") 
+                    as List<IServerConnection> ?? new List<IServerConnection>()).ToArray();
+            }
+
+            // If no connection is available, the call stops before any request.
+            if (!_resolvedServers.Any())
+            {
+                throw new ArgumentException("You are not currently connected to any servers. Please connect first using a Connect cmdlet.");
+            }
+        }
+
+        protected override void ProcessRecord()
+        {
+            foreach (var strategy in _resolvedServers)
+            {
+                ProcessSingleServer(strategy);
+            }
+        }
+
+        /// <summary>
+        /// Calls the tunnel endpoint table endpoint once per server. The arguments are positional,
+        /// so their order must follow the proxy method's parameters.
+        /// </summary>
+        private void ProcessSingleServer(IServerConnection server)
+        {
+            EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityStatisticsApi		ProxyObject = new EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityStatisticsApi(
+                server.GetClient(),
+                server.GetConfigucation(),
+                null
+            );
+            PolicyTepListResult result = null;
+            result = ProxyObject.GlobalInfraGetTier1SegmentTepTable(Tier1Id, SegmentId, Cursor, EnforcementPointPath, IncludedFields, PageSize, SortAscending, SortBy, Source, TransportNodeId);
+            WriteObject(result);
+        }
+    }
+}

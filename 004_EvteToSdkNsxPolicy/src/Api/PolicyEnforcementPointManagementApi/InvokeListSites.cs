@@ -1,0 +1,113 @@
+using System;
+using System.Collections.Generic;
+using System.Management.Automation;
+using System.Net.Http;
+using EvteTo.Bindings.Nsx.Policy.Model;
+
+namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyEnforcementPointManagementApi
+{
+   /// <summary>
+   /// Cmdlet that lists sites on each server. It has no required parameter, so running it without
+   /// pipeline input makes one call per server.
+   /// </summary>
+   [OutputType(typeof(SiteListResult))]
+   public class InvokeListSites : PSCmdlet 
+   {
+      /// <summary>
+      /// Cache for _resolvedServers.
+      /// </summary>
+      private IServerConnection[] _resolvedServers;
+
+      /// <summary>
+      /// Property for Cursor.
+      /// </summary>
+      [Parameter(Mandatory = false, ValueFromPipeline = true, ValueFromPipelineByPropertyName = true, Position = 0)]
+      public string Cursor { get; set; }
+
+      /// <summary>
+      /// Property for IncludeMarkForDeleteObjects.
+      /// </summary>
+      [Parameter(Mandatory = false, ValueFromPipelineByPropertyName = true, Position = 1)]
+      public Nullable<bool> IncludeMarkForDeleteObjects { get; set; }
+
+      /// <summary>
+      /// Property for IncludedFields.
+      /// </summary>
+      [Parameter(Mandatory = false, ValueFromPipelineByPropertyName = true, Position = 2)]
+      public string IncludedFields { get; set; }
+
+      /// <summary>
+      /// Property for PageSize.
+      /// </summary>
+      [Parameter(Mandatory = false, ValueFromPipelineByPropertyName = true, Position = 3)]
+      public Nullable<ulong> PageSize { get; set; }
+
+      /// <summary>
+      /// Property for SortAscending.
+      /// </summary>
+      [Parameter(Mandatory = false, ValueFromPipelineByPropertyName = true, Position = 4)]
+      public Nullable<bool> SortAscending { get; set; }
+
+      /// <summary>
+      /// Property for SortBy.
+      /// </summary>
+      [Parameter(Mandatory = false, ValueFromPipelineByPropertyName = true, Position = 5)]
+      public string SortBy { get; set; }
+
+      /// <summary>
+      /// Property for Server.
+      /// </summary>
+      [Parameter]
+      [ValidateNotNullOrEmpty]
+      public IServerConnection[] Server { get; set; }
+
+      /// <summary>
+      /// PowerShell lifecycle BeginProcessing method.
+      /// </summary>
+      protected override void BeginProcessing() 
+      {
+         // Resolve the appropriate connection(s) to use.
+         if (Server != null) 
+         {
+            _resolvedServers = Server;
+         } 
+         else 
+         {
+            // Without Server, the global connection list is used. If it is missing or of the wrong
+            // type, the array is empty and rejected below.
+            _resolvedServers = (SessionState.PSVariable.GetValue("global:defaultNsxConnections") as List<IServerConnection> ?? new List<IServerConnection>()).ToArray();
+         }
+
+         // Having no connections throws before any listing is made.
+         if (_resolvedServers.Length == 0) 
+         {
+            throw new ArgumentException("You are not currently connected to any servers. Please connect first using a Connect cmdlet.");
+         }
+      }
+
+      /// <summary>
+      /// PowerShell lifecycle ProcessRecord method.
+      /// </summary>
+      protected override void ProcessRecord() 
+      {
+         // One SiteListResult is written per server. Results from different servers are not merged
+         // or deduplicated.
+         foreach (var connection in _resolvedServers) 
+         {
+            this.ProcessSingleServer(connection);
+         }
+      }
+
+      /// <summary>
+      /// Process single server, invoke method and write output.
+      /// </summary>
+      /// <param name="server">Current server.</param>
+      private void ProcessSingleServer(IServerConnection server) 
+      {
+         var apiClient = new EvteTo.Bindings.Nsx.Policy.Api.PolicyEnforcementPointManagementApi(server.GetClient(), server.GetConfigucation());
+         // This returns only a single page. The given Cursor is sent unchanged to every server.
+         var result = apiClient.ListSites(Cursor, IncludeMarkForDeleteObjects, IncludedFields, PageSize, SortAscending, SortBy);
+         WriteObject(result);
+      }
+   }
+}

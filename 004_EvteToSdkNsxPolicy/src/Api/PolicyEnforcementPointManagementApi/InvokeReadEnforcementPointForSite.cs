@@ -1,0 +1,62 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Management.Automation;
+using EvteTo.Sdk.Abstractions.PowerShell;
+using EvteTo.Bindings.Nsx.Policy.Api;
+using EvteTo.Bindings.Nsx.Policy.Model;
+
+namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyEnforcementPointManagementApi
+{
+    /// <summary>
+    /// Reads an enforcement point under a site from every resolved server.
+    /// </summary>
+    [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.EnforcementPoint))]
+    public class InvokeReadEnforcementPointForSite : PSCmdlet
+    {
+        private IServerConnection[] _resolvedServers;
+        [Parameter(Mandatory = true, Position = 0, ValueFromPipeline = true, ValueFromPipelineByPropertyName = true)]
+        public string SiteId { get; set; }
+
+        [Parameter(Mandatory = true, Position = 1, ValueFromPipelineByPropertyName = true)]
+        public string EnforcementpointId { get; set; }
+
+        [Parameter]
+        [ValidateNotNullOrEmpty]
+        public IServerConnection[] Server { get; set; }
+
+        protected override void BeginProcessing()
+        {
+            if (Server != null)
+            {
+                _resolvedServers = Server;
+            }
+            else
+            {
+                // Uses the global connection list when no Server is given; a missing variable
+                // becomes an empty list.
+                _resolvedServers = (SessionState.PSVariable.GetValue("global:defaultNsxConnections") as List<IServerConnection> ?? new List<IServerConnection>()).ToArray();
+            }
+            if (!_resolvedServers.Any())
+            {
+                throw new ArgumentException("You are not currently connected to any servers. Please connect first using a Connect cmdlet.");
+            }
+        }
+
+        protected override void ProcessRecord()
+        {
+            foreach (var server in _resolvedServers)
+            {
+                ProcessSingleServer(server);
+            }
+        }
+
+        private void ProcessSingleServer(IServerConnection server)
+        {
+            var apiClient = new EvteTo.Bindings.Nsx.Policy.Api.PolicyEnforcementPointManagementApi(server.GetClient(), server.GetConfigucation());
+            // One result per server is written for the same site and enforcement point ids.
+            var result = apiClient.ReadEnforcementPointForSite(SiteId, EnforcementpointId);
+            WriteObject(result);
+        }
+    }
+}

@@ -1,0 +1,67 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Management.Automation;
+using EvteTo.Sdk.Abstractions.PowerShell;
+using EvteTo.Bindings.Nsx.Policy.Api;
+using EvteTo.Bindings.Nsx.Policy.Model;
+
+namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyEnforcementPointManagementApi
+{
+    /// <summary>
+    /// Reads one tier-0 deployment map under a locale service, writing one object per resolved
+    /// server.
+    /// </summary>
+    [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.Tier0DeploymentMap))]
+    public class InvokeReadTier0DeploymentMap : PSCmdlet
+    {
+        private IServerConnection[] _resolvedServers;
+        [Parameter(Mandatory = true, Position = 0, ValueFromPipeline = true, ValueFromPipelineByPropertyName = true)]
+        public string Tier0Id { get; set; }
+
+        [Parameter(Mandatory = true, Position = 1, ValueFromPipelineByPropertyName = true)]
+        public string LocaleServiceId { get; set; }
+
+        [Parameter(Mandatory = true, Position = 2, ValueFromPipelineByPropertyName = true)]
+        public string Tier0DeploymentMapId { get; set; }
+
+        [Parameter]
+        [ValidateNotNullOrEmpty]
+        public IServerConnection[] Server { get; set; }
+
+        protected override void BeginProcessing()
+        {
+            if (Server != null)
+            {
+                _resolvedServers = Server;
+            }
+            else
+            {
+                // Without Server, the global connection list is read; a missing variable yields an
+                // empty list and the error below.
+                _resolvedServers = (SessionState.PSVariable.GetValue("global:defaultNsxConnections") as List<IServerConnection> ?? new List<IServerConnection>()).ToArray();
+            }
+            // Resolved once, so every pipeline record uses the same set of servers.
+            if (!_resolvedServers.Any())
+            {
+                throw new ArgumentException("You are not currently connected to any servers. Please connect first using a Connect cmdlet.");
+            }
+        }
+
+        protected override void ProcessRecord()
+        {
+            foreach (var server in _resolvedServers)
+            {
+                ProcessSingleServer(server);
+            }
+        }
+
+        private void ProcessSingleServer(IServerConnection server)
+        {
+            var apiClient = new EvteTo.Bindings.Nsx.Policy.Api.PolicyEnforcementPointManagementApi(server.GetClient(), server.GetConfigucation());
+            // Ids are passed in path order: tier-0, locale service, deployment map.
+            var result = apiClient.ReadTier0DeploymentMap(Tier0Id, LocaleServiceId, Tier0DeploymentMapId);
+            WriteObject(result);
+        }
+    }
+}

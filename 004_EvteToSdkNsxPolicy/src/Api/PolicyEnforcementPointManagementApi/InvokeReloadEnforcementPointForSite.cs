@@ -1,0 +1,101 @@
+namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyEnforcementPointManagementApi
+{
+    using System;
+    using System.Linq;
+    using System.Management.Automation;
+    using System.Net.Http;
+    using System.Collections.Generic;
+    using EvteTo.Bindings.Nsx.Policy.Api;
+    using EvteTo.Bindings.Nsx.Policy.Model;
+
+    /// <summary>
+    /// <para type="synopsis">Update the metadata of a specific enforcement point.</para>
+    /// 
+    /// <para type="description">If the specific target object does not exist an HttpStatusCode 404 exception will be thrown.
+    /// If there was an unexpected error during the operation - an HttpStatusCode 500 exception will be thrown.
+    /// If the request contains invalid or missing parameters - an HttpStatusCode 400 exception will be thrown.
+    /// If the user is not authorized to perform the specified operation - an HttpStatusCode 403 exception will be thrown.</para>
+    /// 
+    /// </summary>
+    [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.EnforcementPoint))]
+    public class InvokeReloadEnforcementPointForSite : PSCmdlet
+    {
+        /// <summary>
+        /// Set once in BeginProcessing and read by every ProcessRecord call, so all pipeline
+        /// records go to the same servers.
+        /// </summary>
+        private IServerConnection[] _resolvedServers;
+
+        /// <summary>
+        /// <para type="description">Site id</para>
+        /// </summary>
+        [Parameter(Mandatory = true, Position = 0, ValueFromPipeline = true, ValueFromPipelineByPropertyName = true)]
+        public string SiteId { get; set; }
+
+        /// <summary>
+        /// <para type="description">EnforcementPoint ID</para>
+        /// </summary>
+        [Parameter(Mandatory = true, Position = 1, ValueFromPipelineByPropertyName = true)]
+        public string EnforcementpointId { get; set; }
+
+        /// <summary>
+        /// <para type="description">
+        /// The servers on which this cmdlet will work.
+        /// If not provided will take the default servers from the global:defaultNsxConnections servers
+        /// </para>
+        /// </summary>
+        [Parameter]
+        [ValidateNotNullOrEmpty]
+        public IServerConnection[] Server { get; set; }
+
+        /// <summary>
+        /// Initialize cmdlet once
+        /// </summary>
+        protected override void BeginProcessing() {
+            // Resolve the connection/servers
+            if (this.Server != null) {
+                // An explicit -Server wins over the session default. ValidateNotNullOrEmpty
+                // rejects a null or empty array before this point.
+                this._resolvedServers = this.Server;
+            } else {
+                // The "as" cast yields null if the global variable is missing or is not a
+                // List<IServerConnection>, and then an empty list is used instead. Calling ToArray
+                // takes a snapshot, so a later connect or disconnect does not change this run.
+                this._resolvedServers = ((SessionState.PSVariable.GetValue("global:defaultNsxConnections") as List<IServerConnection>) ??
+                    new List<IServerConnection>()).ToArray();
+            }
+
+            // Throwing here stops the pipeline before any record is read, so no request is sent
+            // when there are no connections.
+            if (!this._resolvedServers.Any()) {
+                throw new System.ArgumentException("You are not currently connected to any servers. Please connect first using a Connect cmdlet.");
+            }
+        }
+
+        /// <summary>
+        /// Execute cmdlet
+        /// </summary>
+        protected override void ProcessRecord() {
+            // Servers are called one after another in array order. An exception from one server
+            // stops the loop, so the later servers are never called for this record.
+            foreach (IServerConnection server in this._resolvedServers) {
+                this.ProcessSingleServer(server);
+            }
+        }
+
+        /// <summary>
+        /// A new API object is built for each server and each record, so every call uses that
+        /// server's own client and configuration.
+        /// </summary>
+        private void ProcessSingleServer(IServerConnection server) {
+            // Create API
+            PolicyEnforcementPointManagementApi impl = new PolicyEnforcementPointManagementApi(server.GetClient(), server.GetConfigucation(), null);
+
+            // Call API operation
+            var result = impl.ReloadEnforcementPointForSite(this.SiteId, this.EnforcementpointId);
+
+            // Set output
+            this.WriteObject(result);
+        }
+    }
+}

@@ -1,0 +1,74 @@
+using System;
+using System.Linq;
+using System.Collections.Generic;
+using System.Management.Automation;
+using System.Net.Http;
+using EvteTo.Bindings.Nsx.Policy.Model;
+
+namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallConfigurationApi
+{
+    /// <summary>
+    /// Writes one list result per connection for each pipeline input.
+    /// </summary>
+    [OutputType(typeof(PolicyResourceReferenceForEPListResult))]
+    public class InvokeGlobalInfraGetFilteredPolicies : PSCmdlet
+    {
+        private IServerConnection[] _resolvedServers;
+
+        /// <summary>
+        /// Scope is the only required value and can be piped, so each piped string runs a separate
+        /// query against every connection.
+        /// </summary>
+        [Parameter(Mandatory = true, ValueFromPipeline = true, ValueFromPipelineByPropertyName = true, Position = 0)]
+        public string Scope { get; set; }
+
+        /// <summary>
+        /// Left unset, the enforcement point path is passed on as null.
+        /// </summary>
+        [Parameter(ValueFromPipelineByPropertyName = true, Position = 1)]
+        public string EnforcementPointPath { get; set; }
+
+        [Parameter(ValueFromPipelineByPropertyName = true, Position = 2)]
+        public string ParentPath { get; set; }
+
+        [Parameter()]
+        [ValidateNotNullOrEmpty()]
+        public IServerConnection[] Server { get; set; }
+
+        protected override void BeginProcessing()
+        {
+            if (this.Server != null)
+            {
+                _resolvedServers = this.Server;
+            }
+            else
+            {
+                // An unset or wrongly typed session variable turns into an empty array, which the
+                // check below rejects.
+                _resolvedServers = (this.SessionState.PSVariable.GetValue("global:defaultNsxConnections") as List<IServerConnection> ?? new List<IServerConnection>()).ToArray();
+            }
+            
+            if (!_resolvedServers.Any())
+            {
+                throw new ArgumentException("You are not currently connected to any servers. Please connect first using a Connect cmdlet.");
+            }
+        }
+
+        protected override void ProcessRecord()
+        {
+            // For two piped scopes and two connections, four results are written, in connection
+            // order within each scope.
+            foreach (var server in _resolvedServers)
+            {
+                this.ProcessSingleServer(server);
+            }
+        }
+
+        private void ProcessSingleServer(IServerConnection server)
+        {
+            var result = new EvteTo.Bindings.Nsx.Policy.Api.PolicyFirewallConfigurationApi(server.GetClient(), server.GetConfigucation()).GlobalInfraGetFilteredPolicies(this.Scope, this.EnforcementPointPath, this.ParentPath);
+
+            WriteObject(result);
+        }
+    }
+}

@@ -1,0 +1,177 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Management.Automation;
+using EvteTo.VimAutomation.Sdk.Util10.Metadata;
+using System.Net.Http;
+using Newtonsoft.Json;
+using EvteTo.VimAutomation.Sdk.Types.V1;
+
+using EvteTo.Bindings.Nsx.Policy.Api;
+using EvteTo.Bindings.Nsx.Policy.Model;
+
+
+namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallSessionTimerProfileBindingApi
+{
+    /// <summary>
+    /// List all FirewallSessionTimerProfileBindingMaps
+    /// Paginated list of all FirewallSessionTimerProfileBindingMaps for infra.
+    /// </summary>
+	 [Cmdlet(VerbsLifecycle.Invoke, "ListPolicyFirewallSessionTimerBindings", ConfirmImpact = ConfirmImpact.High)]
+    [OutputType(typeof(PolicyFirewallSessionTimerProfileBindingMapListResult))]
+    public class InvokeListPolicyFirewallSessionTimerBindings : PSCmdlet
+    {
+
+        /// <summary>
+        /// Resolved once per invocation and shared across pipeline records.
+        /// </summary>
+        private IServerConnection[] _resolvedServers;
+
+        /// <summary>
+        /// Domain ID
+        /// </summary>
+        [Parameter(
+            Mandatory = true,
+            Position = 0,
+            ValueFromPipeline = true,
+            ValueFromPipelineByPropertyName = true)]
+        public string DomainId { get; set; }
+
+        /// <summary>
+        /// Security Policy ID
+        /// </summary>
+        [Parameter(
+            Mandatory = true,
+            Position = 1,
+            ValueFromPipelineByPropertyName = true)]
+        public string GroupId { get; set; }
+
+
+        /// <summary>
+        /// Opaque cursor to be used for getting next page of records (supplied by current result page)
+        /// </summary>
+        [Parameter(
+            Mandatory = false,
+            Position = 2,
+            ValueFromPipelineByPropertyName = true)]
+        public string Cursor { get; set; }
+
+
+        /// <summary>
+        /// Included marked for delete objects in the result
+        /// </summary>
+        [Parameter(
+            Mandatory = false,
+            Position = 3,
+            ValueFromPipelineByPropertyName = true)]
+        public bool? IncludeMarkForDeleteObjects { get; set; }
+
+
+        /// <summary>
+        /// Comma separated list of fields that should be included in query result
+        /// </summary>
+        [Parameter(
+            Mandatory = false,
+            Position = 4,
+            ValueFromPipelineByPropertyName = true)]
+        public string IncludedFields { get; set; }
+
+
+        /// <summary>
+        /// Maximum number of results to return in this page (server may return fewer)
+        /// </summary>
+        [Parameter(
+            Mandatory = false,
+            Position = 5,
+            ValueFromPipelineByPropertyName = true)]
+        public ulong? PageSize { get; set; }
+
+
+        /// <summary>
+        /// (Optional) true if sort order is ascending, false if descending
+        /// </summary>
+        [Parameter(
+            Mandatory = false,
+            Position = 6,
+            ValueFromPipelineByPropertyName = true)]
+        public bool? SortAscending { get; set; }
+
+
+        /// <summary>
+        /// Field by which records are sorted
+        /// </summary>
+        [Parameter(
+            Mandatory = false,
+            Position = 7,
+            ValueFromPipelineByPropertyName = true)]
+        public string SortBy { get; set; }
+
+        /// <summary>
+        /// Binding rejects an explicit null or empty array. When omitted, the default connections
+        /// are used.
+        /// </summary>
+        [Parameter]
+        [ValidateNotNullOrEmpty]
+        public IServerConnection[] Server { get; set; }
+
+        /// <summary>
+        /// Runs once, before pipeline input. Only DomainId can vary per record, and the servers
+        /// stay fixed.
+        /// </summary>
+        protected override void BeginProcessing()
+        {   
+            if (Server != null)
+            {
+                _resolvedServers = Server;
+            }
+            else
+            {
+                // A global value of any type other than a List of IServerConnection is treated as
+                // empty.
+                _resolvedServers =
+                    (SessionState.PSVariable.GetValue("global:defaultNsxConnections") as List<IServerConnection>
+                    ?? new List<IServerConnection>()).ToArray();
+            }
+
+            // Stops before the first query when nothing is connected.
+            if (!_resolvedServers.Any())
+            {
+                throw new ArgumentException(
+                    "You are not currently connected to any servers. Please connect first using a Connect cmdlet.");
+            }
+        }
+
+		protected override void ProcessRecord()
+        {
+		    // Sequential. A throwing server ends the record, and later servers are not queried.
+		    foreach(IServerConnection server in _resolvedServers)
+            {
+                ProcessSingleServer(server);
+            }
+		
+	    }
+
+        /// <summary>
+        /// DomainId and GroupId are required and passed through unchanged.
+        /// </summary>
+        private void ProcessSingleServer(IServerConnection server)
+        {
+            var client = new EvteTo.Bindings.Nsx.Policy.Api.PolicyFirewallSessionTimerProfileBindingApi(server.GetClient(), server.GetConfigucation(), null);
+            var result=client.ListPolicyFirewallSessionTimerBindings(
+				DomainId,
+				GroupId,
+				Cursor,
+				IncludeMarkForDeleteObjects,
+				IncludedFields,
+				PageSize,
+				SortAscending,
+				SortBy
+            );
+            // One page per server per record. Two servers and three piped domains give six
+            // results.
+            WriteObject(result);
+                
+        }
+
+    }
+}

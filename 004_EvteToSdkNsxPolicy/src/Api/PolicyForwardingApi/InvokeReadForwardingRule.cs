@@ -1,0 +1,107 @@
+using EvteTo.Sdk.Nsx.Policy;
+using EvteTo.Sdk.Nsx.Policy.Cmdlets;
+using EvteTo.Sdk.Nsx.Policy.Utility;
+using EvteTo.VimAutomation.Sdk.Types.V1;
+using EvteTo.Bindings.Nsx.Policy.Api;
+using EvteTo.Bindings.Nsx.Policy.Model;
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Management.Automation;
+using Newtonsoft.Json;
+using EvteTo.Sdk.Nsx.Policy.Helpers;
+using EvteTo.Sdk.Nsx.Policy.Utility;
+
+
+namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyForwardingApi
+{
+    /// <summary>
+    /// Read Forwarding
+    /// Rule. Read properties of a Forwarding Rule.
+    /// </summary>
+
+    [Cmdlet(VerbsLifecycle.Invoke, "ReadForwardingRule", ConfirmImpact = ConfirmImpact.High)]
+    [OutputType(typeof(ForwardingRule))]
+    public class InvokeReadForwardingRule : PSCmdlet
+    {
+        /// <summary>
+        /// Set once in BeginProcessing and reused for every pipeline record.
+        /// </summary>
+        private IServerConnection[] _resolvedServers;
+
+        /// <summary>
+        /// Domain Id
+        /// </summary>
+        [Parameter(Mandatory = true, Position = 0, ValueFromPipeline = true, ValueFromPipelineByPropertyName = true)]
+
+        public string DomainId { get; set; }
+
+        /// <summary>
+        /// ForwardingPolicy Id
+        /// </summary>
+        [Parameter(Mandatory = true, Position = 1, ValueFromPipelineByPropertyName = true)]
+
+        public string ForwardingPolicyId { get; set; }
+
+        /// <summary>
+        /// Forwarding Rule Id
+        /// </summary>
+        [Parameter(Mandatory = true, Position = 2, ValueFromPipelineByPropertyName = true)]
+
+        public string RuleId { get; set; }
+
+        /// <summary>
+        /// The server(s) to operate against.
+        /// </summary>
+        [Parameter]
+        [ValidateNotNullOrEmpty]
+        public IServerConnection[] Server { get; set; }
+
+        /// <summary>Cmdlet BeginProcessing method.</summary>
+        protected override void BeginProcessing()
+        {
+            // The binder's ValidateNotNullOrEmpty rejects an empty -Server array, so a non-null
+            // value is never empty.
+            if (Server != null)
+            {
+                _resolvedServers = Server;
+            }
+            else
+            {
+                // Null when the variable is missing or is not a List of connections. That counts
+                // as no defaults.
+                var globalDefaults = SessionState.PSVariable.GetValue("global:defaultNsxConnections") as List<IServerConnection>;
+                // Snapshot copy, so the target set stays fixed for this invocation.
+                _resolvedServers = (globalDefaults ?? new List<IServerConnection>()).ToArray();
+            }
+            // No valid server(s) provided, throw
+            if (!_resolvedServers.Any())
+            {
+                throw new ArgumentException("You are not currently connected to any servers. Please connect first using a Connect cmdlet.");
+            }
+        }
+
+        /// <summary>Cmdlet ProcessRecord method.</summary>
+        protected override void ProcessRecord()
+        {
+            // Runs once per pipeline record. Servers are called in order, and an exception from
+            // one skips the rest.
+            foreach (var server in _resolvedServers)
+            {
+                ProcessSingleServer(server);
+            }
+        }
+
+        private void ProcessSingleServer(IServerConnection server)
+        {
+            var privateApi = new EvteTo.Bindings.Nsx.Policy.Api.PolicyForwardingApi(server.GetClient(), server.GetConfigucation());
+
+            // Local path. Invoke-GlobalInfraReadForwardingRule reads the same ids under
+            // /global-infra.
+            var result = privateApi.ReadForwardingRule(DomainId, ForwardingPolicyId, RuleId);
+
+            // One rule object per server for each record.
+            WriteObject(result);
+        }
+    }
+}

@@ -1,0 +1,101 @@
+using vmw = EvteTo.VimAutomation.Sdk.Interop.V1;
+using splu = EvteTo.VimAutomation.Sdk.Util10Ps;
+using swsu = EvteTo.VimAutomation.Sdk.Util10.Simple;
+using EvteTo.Bindings.Nsx.Policy.Api;
+using EvteTo.Bindings.Nsx.Policy.Model;
+using System.Net.Http;
+
+
+namespace EvteTo.Sdk.Nsx.Policy.Api.PolicySecurityProfileBindingApi {
+
+/// <summary>
+/// Build the association between segment and segment security profile
+/// </summary>
+[System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "CreateOrUpdateInfraSegmentSecurityProfileBinding", ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
+[System.Management.Automation.OutputType(new System.Type[]{typeof(EvteTo.Bindings.Nsx.Policy.Model.SegmentSecurityProfileBindingMap)})]
+public class InvokeCreateOrUpdateInfraSegmentSecurityProfileBinding : System.Management.Automation.PSCmdlet {
+    
+    // Resolved once and shared by every piped segment id.
+    private IServerConnection[] _resolvedServers;
+
+    /// <summary>
+    /// Segment ID
+    /// </summary>
+    [System.Management.Automation.Parameter(Mandatory = true, Position = 0, ValueFromPipeline = true, ValueFromPipelineByPropertyName = true, ValueFromRemainingArguments = false)]
+    public string SegmentId{
+        get; set;}
+    
+    /// <summary>
+    /// segment-security-profile-binding-map ID
+    /// </summary>
+    [System.Management.Automation.Parameter(Mandatory = true, Position = 1, ValueFromPipeline = false, ValueFromPipelineByPropertyName = true, ValueFromRemainingArguments = false)]
+    public string SegmentSecurityProfileBindingMapId{
+        get; set;}
+    
+    /// <summary>
+    /// segment security profile binding map config
+    /// </summary>
+    [System.Management.Automation.Parameter(Mandatory = true, Position = 2, ValueFromPipeline = false, ValueFromPipelineByPropertyName = true, ValueFromRemainingArguments = false)]
+    public EvteTo.Bindings.Nsx.Policy.Model.SegmentSecurityProfileBindingMap SegmentSecurityProfileBindingMap{
+        get; set;}
+    
+    /// <summary>
+    /// Specifies the servers for this command.
+    /// </summary>
+    [System.Management.Automation.Parameter(Mandatory = false, ValueFromPipeline = false, ValueFromPipelineByPropertyName = false, ValueFromRemainingArguments = false)]
+    [System.Management.Automation.ValidateNotNullOrEmpty]
+    public IServerConnection[] Server{
+        get; set;}
+    
+    // Runs once before input, so a missing connection fails before any binding.
+    protected override void BeginProcessing() {
+        
+        if (this.Server != null) {
+            this._resolvedServers = this.Server;
+        } else {
+            // If no server is passed, check for a default server
+            var defaultServer = this.SessionState.PSVariable.GetValue("global:defaultNsxConnections") as System.Collections.Generic.List<IServerConnection>;
+            // A missing or wrongly typed global variable gives an empty array, which the check
+            // below rejects.
+            this._resolvedServers = (defaultServer ?? new System.Collections.Generic.List<IServerConnection>()).ToArray();
+        }
+        
+        // If there is no default server and no server has been passed, throw an exception
+        if (!System.Linq.Enumerable.Any(this._resolvedServers)) {
+            // Thrown before ProcessRecord, so no binding map is written.
+            throw new System.ArgumentException("You are not currently connected to any servers. Please connect first using a Connect cmdlet.");
+        }
+    }
+    
+
+    // Each piped segment id is bound on every resolved server.
+    protected override void ProcessRecord() {
+        // The same map object goes to every server. An exception leaves later servers unbound for
+        // that record.
+        foreach (IServerConnection server in this._resolvedServers) {
+            this.ProcessSingleServer(server);
+        }
+    }
+    
+    
+    /// <summary>
+    /// Processes a single server.
+    /// </summary>
+    /// <param name="server">The server that the current instance works with.</param>
+    private void ProcessSingleServer(IServerConnection server) {
+        
+        
+        EvteTo.Bindings.Nsx.Policy.Api.PolicySecurityProfileBindingApi this_object = new EvteTo.Bindings.Nsx.Policy.Api.PolicySecurityProfileBindingApi(server.GetClient(), server.GetConfigucation());
+        
+        // The segment id comes first and the map id second, matching the binding API's parameter
+        // order.
+        EvteTo.Bindings.Nsx.Policy.Model.SegmentSecurityProfileBindingMap backing_response_object_copy = this_object.CreateOrUpdateInfraSegmentSecurityProfileBinding(SegmentId, SegmentSecurityProfileBindingMapId, SegmentSecurityProfileBindingMap);
+        
+        // One binding map is written per server.
+        this.WriteObject(backing_response_object_copy);
+        
+    }
+    
+    
+}
+}

@@ -1,0 +1,69 @@
+namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyVpnLayer2VPNApi {
+    using System;
+    using System.Collections.Generic;
+    using System.Linq;
+    using System.Management.Automation;
+    using System.Net.Http;
+    using EvteTo.VimAutomation.Sdk.Types.V1.Model;
+    using EvteTo.VimAutomation.Sdk.Util10Ps;
+    using EvteTo.Bindings.Nsx.Policy.Api;
+    using EvteTo.Bindings.Nsx.Policy.Model;
+
+    /// <summary>
+    /// Cmdlet that creates or patches an L2VPN session under a Tier-0 L2VPN service. It writes no
+    /// output.
+    /// </summary>
+    [Cmdlet("Invoke", "CreateOrPatchTier0VpnL2VPNSession", ConfirmImpact = ConfirmImpact.High)]
+    [OutputType(typeof(void))]
+    public class InvokeCreateOrPatchTier0VpnL2VPNSession : PSCmdlet {
+        private IServerConnection[] _resolvedServers;
+
+        [Parameter(Mandatory = true, Position = 0, ValueFromPipeline = true, ValueFromPipelineByPropertyName = true)]
+        public string Tier0Id {get; set;}
+
+        [Parameter(Mandatory = true, Position = 1, ValueFromPipelineByPropertyName = true)]
+        public string ServiceId {get; set;}
+
+        [Parameter(Mandatory = true, Position = 2, ValueFromPipelineByPropertyName = true)]
+        public string SessionId {get; set;}
+
+        /// <summary>
+        /// The L2VPNSession body is shared by every server call for the current record.
+        /// </summary>
+        [Parameter(Mandatory = true, Position = 3, ValueFromPipelineByPropertyName = true)]
+        public L2VPNSession L2VPNSession {get; set;}
+
+        [Parameter]
+        [ValidateNotNullOrEmpty]
+        public IServerConnection[] Server { get; set; }
+
+        protected override void BeginProcessing() {
+            if (Server != null) {
+                _resolvedServers = Server;
+            } else {
+                // The global connection list is used only when -Server is absent. A null or
+                // mistyped variable becomes an empty array.
+                _resolvedServers = (SessionState.PSVariable.GetValue("global:defaultNsxConnections") as List<IServerConnection> ?? new List<IServerConnection>()).ToArray();
+            }
+            if(!_resolvedServers.Any()) {
+                // Thrown in BeginProcessing, so the pipeline fails before any request is sent.
+                throw new ArgumentException("You are not currently connected to any servers. Please connect first using a Connect cmdlet.");
+            }
+        }
+
+        protected override void ProcessRecord() {
+            // The same record is applied to each server in order. A failure partway through leaves
+            // the servers already called changed.
+            foreach(var server in _resolvedServers) {
+                ProcessSingleServer(server);
+            }
+        }
+	
+        private void ProcessSingleServer(IServerConnection server) {
+            var client = new PolicyVpnLayer2VPNApi(server.GetClient(), server.GetConfigucation());
+            // The argument order must follow the client method: Tier0Id, ServiceId, SessionId,
+            // then the session body.
+            client.CreateOrPatchTier0VpnL2VPNSession(Tier0Id, ServiceId, SessionId, L2VPNSession);
+        }
+    }
+}

@@ -1,0 +1,68 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Management.Automation;
+using Microsoft.CSharp;
+using EvteTo.Sdk.Nsx.Policy.Helpers;
+using VMJson = Newtonsoft.Json.Linq;
+
+using EvteTo.Sdk.Nsx.Policy;
+
+namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyVpnLayer2VPNApi
+{
+    /// <summary>
+    /// Cmdlet that reads one L2 VPN session of a tier-0 gateway's service and writes one session
+    /// object per resolved server.
+    /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GetTier0VpnL2VPNSession", ConfirmImpact = ConfirmImpact.High)]
+    [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.L2VPNSession))]
+    public class InvokeGetTier0VpnL2VPNSession : PSCmdlet
+    {
+        private IServerConnection[] _resolvedServers;
+
+        [Parameter(Mandatory = true, Position = 0, ValueFromPipeline = true, ValueFromPipelineByPropertyName = true)]
+        public System.String Tier0Id { get; set; }
+
+        [Parameter(Mandatory = true, Position = 1, ValueFromPipelineByPropertyName = true)]
+        public System.String ServiceId { get; set; }
+
+        [Parameter(Mandatory = true, Position = 2, ValueFromPipelineByPropertyName = true)]
+        public System.String SessionId { get; set; }
+
+        [Parameter]
+        [ValidateNotNullOrEmpty]
+        public IServerConnection[] Server { get; set; }
+
+        protected override void BeginProcessing()
+        {
+            if (Server != null) {
+                _resolvedServers = Server;
+            } else {
+                // Falls back to the global default connections; an absent variable or one of
+                // another type is treated as an empty list.
+                _resolvedServers = (SessionState.PSVariable.GetValue("global:defaultNsxConnections") as List<IServerConnection> ?? new List<IServerConnection>()).ToArray();
+            }
+
+            // Stops the command before any input is handled when no connection is available.
+            if (_resolvedServers.Length == 0) {
+                throw new ArgumentException("You are not currently connected to any servers. Please connect first using a Connect cmdlet.");
+            }
+        }
+
+        protected override void ProcessRecord()
+        {
+            // Output order follows the server order; a failing server prevents reads from the
+            // servers after it for this record.
+            foreach (var server in _resolvedServers) {
+               this.ProcessSingleServer(server);
+            }
+        }
+
+        private void ProcessSingleServer(IServerConnection server)
+        {
+            var client = new EvteTo.Bindings.Nsx.Policy.Api.PolicyVpnLayer2VPNApi(server.GetClient(), server.GetConfigucation(), null);
+            var response = client.GetTier0VpnL2VPNSession(Tier0Id, ServiceId, SessionId);
+            WriteObject(response);
+        }
+    }
+}

@@ -1,0 +1,299 @@
+namespace EvteTo.Sdk.Nsx.Policy.Model {
+    using System;
+    using System.Collections;
+    using System.Collections.Generic;
+    using System.ComponentModel.DataAnnotations;
+    using System.Linq;
+    using System.Management.Automation;
+    using EvteTo.Bindings.Nsx.Policy.Model;
+    
+    /// <summary>
+    /// Cmdlet that builds one ChildDhcpServerConfig from its parameters, validates it and writes it
+    /// out. It sends nothing; the object is meant to be nested in a larger policy request.
+    /// </summary>
+    [CmdletAttribute(VerbsCommon.Initialize, "ChildDhcpServerConfig", ConfirmImpact = ConfirmImpact.None)]
+    [OutputType(new Type[] { typeof(ChildDhcpServerConfig) })]
+    public class InitializeChildDhcpServerConfig : PSCmdlet {
+        
+        private SelfResourceLink _Self;
+        
+        // Each Specified flag is set by its property setter, so ProcessRecord copies only what the
+        // user actually bound.
+        private bool _SelfSpecified;
+        
+        // An int starts at 0, so without _RevisionSpecified an explicit revision of 0 would look
+        // the same as an omitted one.
+        private int _Revision;
+        
+        private bool _RevisionSpecified;
+        
+        private string _Description;
+        
+        private bool _DescriptionSpecified;
+        
+        private string _DisplayName;
+        
+        private bool _DisplayNameSpecified;
+        
+        private string _Id;
+        
+        private bool _IdSpecified;
+        
+        private string _ResourceType;
+        
+        private bool _ResourceTypeSpecified;
+        
+        private List<Tag> _Tags;
+        
+        private bool _TagsSpecified;
+        
+        private bool _MarkForOverride;
+        
+        private bool _MarkForOverrideSpecified;
+        
+        // A bool starts at false; the paired flag is what distinguishes an explicit false from an
+        // unset value.
+        private bool _MarkedForDelete;
+        
+        private bool _MarkedForDeleteSpecified;
+        
+        private PolicyRequestParameter _RequestParameter;
+        
+        private bool _RequestParameterSpecified;
+        
+        private DhcpServerConfig _DhcpServerConfig;
+        
+        private bool _DhcpServerConfigSpecified;
+        
+        #region Input Parameters
+        
+        /// <summary>
+        /// <para type="description">The server will populate this field when returing the resource.
+        /// Ignored on PUT and POST.</para>
+        /// </summary>
+        [Parameter(Mandatory=false, ValueFromPipelineByPropertyName=true)]
+        public SelfResourceLink Self {
+            get {
+                return this._Self;
+            }
+            set {
+                this._Self = value;
+                // The flag is set even for null, so an explicitly bound $null is copied onto the
+                // result.
+                this._SelfSpecified = true;
+            }
+        }
+        
+        /// <summary>
+        /// <para type="description">The _revision property describes the current revision of the resource.
+        /// To prevent clients from overwriting each other's changes, PUT operations must include the
+        /// current _revision of the resource, which clients should obtain by issuing a GET operation.
+        /// If the _revision provided in a PUT request is missing or stale, the operation will be
+        /// rejected.</para>
+        /// </summary>
+        [Parameter(Mandatory=false, ValueFromPipelineByPropertyName=true)]
+        public int Revision {
+            get {
+                return this._Revision;
+            }
+            set {
+                this._Revision = value;
+                this._RevisionSpecified = true;
+            }
+        }
+        
+        /// <summary>
+        /// <para type="description">Description of this resource</para>
+        /// </summary>
+        [Parameter(Mandatory=false, ValueFromPipelineByPropertyName=true)]
+        public string Description {
+            get {
+                return this._Description;
+            }
+            set {
+                this._Description = value;
+                this._DescriptionSpecified = true;
+            }
+        }
+        
+        /// <summary>
+        /// <para type="description">Defaults to ID if not set</para>
+        /// </summary>
+        [Parameter(Mandatory=false, ValueFromPipelineByPropertyName=true)]
+        public string DisplayName {
+            get {
+                return this._DisplayName;
+            }
+            set {
+                this._DisplayName = value;
+                this._DisplayNameSpecified = true;
+            }
+        }
+        
+        /// <summary>
+        /// <para type="description">Unique identifier for this resource. It must be unique only within the scope
+        /// of the parent resource, rather than globally unique. If identifier is not specified,
+        /// it is auto-generated.</para>
+        /// </summary>
+        [Parameter(Mandatory=false, ValueFromPipelineByPropertyName=true)]
+        public string Id {
+            get {
+                return this._Id;
+            }
+            set {
+                this._Id = value;
+                this._IdSpecified = true;
+            }
+        }
+        
+        // Mandatory; binding fails or prompts before ProcessRecord whenever no value arrives
+        // directly or from the pipeline.
+        [Parameter(Mandatory=true, ValueFromPipelineByPropertyName=true)]
+        public string ResourceType {
+            get {
+                return this._ResourceType;
+            }
+            set {
+                this._ResourceType = value;
+                this._ResourceTypeSpecified = true;
+            }
+        }
+        
+        /// <summary>
+        /// <para type="description">Opaque identifiers meaningful to the API user</para>
+        /// </summary>
+        [Parameter(Mandatory=false, ValueFromPipelineByPropertyName=true)]
+        public List<Tag> Tags {
+            get {
+                return this._Tags;
+            }
+            set {
+                this._Tags = value;
+                this._TagsSpecified = true;
+            }
+        }
+        
+        /// <summary>
+        /// <para type="description">Enable this option to create or update an overridden configuration for a resource.
+        /// These overridden configurations are not propagated to Global Manager.</para>
+        /// </summary>
+        [Parameter(Mandatory=false, ValueFromPipelineByPropertyName=true)]
+        public bool MarkForOverride {
+            get {
+                return this._MarkForOverride;
+            }
+            set {
+                this._MarkForOverride = value;
+                this._MarkForOverrideSpecified = true;
+            }
+        }
+        
+        /// <summary>
+        /// <para type="description">The defaut value is false. If it is set as true, the resource will be marked for
+        /// delete. When the value is not specified in PATCH method, it will be treated as false and
+        /// the resouce is updated accordingly. In case of successful realization the resource will
+        /// be deleted.</para>
+        /// </summary>
+        [Parameter(Mandatory=false, ValueFromPipelineByPropertyName=true)]
+        public bool MarkedForDelete {
+            get {
+                return this._MarkedForDelete;
+            }
+            set {
+                this._MarkedForDelete = value;
+                this._MarkedForDeleteSpecified = true;
+            }
+        }
+        
+        /// <summary>
+        /// <para type="description">Optional request parameter to update configuration in Global Manager
+        /// with query 'action=update_global_config'</para>
+        /// </summary>
+        [Parameter(Mandatory=false, ValueFromPipelineByPropertyName=true)]
+        public PolicyRequestParameter RequestParameter {
+            get {
+                return this._RequestParameter;
+            }
+            set {
+                this._RequestParameter = value;
+                this._RequestParameterSpecified = true;
+            }
+        }
+        
+        // Mandatory. It is assigned by reference, so later edits to this DhcpServerConfig show in
+        // the result.
+        [Parameter(Mandatory=true, ValueFromPipelineByPropertyName=true)]
+        public DhcpServerConfig DhcpServerConfig {
+            get {
+                return this._DhcpServerConfig;
+            }
+            set {
+                this._DhcpServerConfig = value;
+                this._DhcpServerConfigSpecified = true;
+            }
+        }
+        #endregion
+        
+        #region Cmdlet Overrides
+        
+        // Runs once per input record. Each run builds a new object, but flags and values bound
+        // earlier carry over to later records.
+        protected override void ProcessRecord() {
+            this.WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy => EvteTo.Bindings.Nsx.Policy.Model.ChildDhcpServerConfig");
+            ChildDhcpServerConfig result = new ChildDhcpServerConfig();
+            // Members are copied only when their flag is set; the rest keep the new object's
+            // defaults.
+            if (this._SelfSpecified) {
+                result.Self = this.Self;
+            }
+            if (this._RevisionSpecified) {
+                result.Revision = this.Revision;
+            }
+            if (this._DescriptionSpecified) {
+                result.Description = this.Description;
+            }
+            if (this._DisplayNameSpecified) {
+                result.DisplayName = this.DisplayName;
+            }
+            if (this._IdSpecified) {
+                result.Id = this.Id;
+            }
+            if (this._ResourceTypeSpecified) {
+                result.ResourceType = this.ResourceType;
+            }
+            if (this._TagsSpecified) {
+                // The result holds the caller's own List<Tag> instance.
+                result.Tags = this.Tags;
+            }
+            if (this._MarkForOverrideSpecified) {
+                result.MarkForOverride = this.MarkForOverride;
+            }
+            if (this._MarkedForDeleteSpecified) {
+                result.MarkedForDelete = this.MarkedForDelete;
+            }
+            if (this._RequestParameterSpecified) {
+                result.RequestParameter = this.RequestParameter;
+            }
+            if (this._DhcpServerConfigSpecified) {
+                result.DhcpServerConfig = this.DhcpServerConfig;
+            }
+            ValidationContext context = new ValidationContext(result);
+            // Validation follows all assignments so that it checks the finished object.
+            IEnumerable<ValidationResult> results = result.Validate(context);
+            // A null or empty result set means the object passed.
+            if ((results != null) 
+                        && results.Any()) {
+                // Every failure is written as a separate non-terminating error before the throw,
+                // so the user sees all of them.
+                foreach (ValidationResult r in results) {
+                    WriteError(new ErrorRecord(new ArgumentException(r.ErrorMessage), "", ErrorCategory.InvalidArgument, r));
+                }
+                // Throwing prevents WriteObject, so an invalid object is never emitted. The bare
+                // exception has no message; the written errors carry the details.
+                throw new ArgumentException();
+            }
+            this.WriteObject(result);
+        }
+        #endregion
+    }
+}

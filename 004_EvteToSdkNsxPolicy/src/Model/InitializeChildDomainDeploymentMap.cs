@@ -1,0 +1,123 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Linq;
+using System.ComponentModel.DataAnnotations;
+using System.Management.Automation;
+using EvteTo.Bindings.Nsx.Policy.Model;
+
+
+namespace EvteTo.Sdk.Nsx.Policy.Model {
+    [Cmdlet(VerbsCommon.Initialize, "ChildDomainDeploymentMap", ConfirmImpact = ConfirmImpact.None)]
+    [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ChildDomainDeploymentMap))]
+    public class InitializeChildDomainDeploymentMap : PSCmdlet {
+        private EvteTo.Bindings.Nsx.Policy.Model.SelfResourceLink _Self;
+        /// <summary>
+        /// Each Specified flag records whether the parameter was bound, so an unbound value type
+        /// such as Revision or a bool is told apart from one passed as 0 or false.
+        /// </summary>
+        private bool _SelfSpecified;
+        private int _Revision;
+        private bool _RevisionSpecified;
+        private string _Description;
+        private bool _DescriptionSpecified;
+        private string _DisplayName;
+        private bool _DisplayNameSpecified;
+        private string _Id;
+        private bool _IdSpecified;
+        private string _ResourceType;
+        private bool _ResourceTypeSpecified;
+        private List<EvteTo.Bindings.Nsx.Policy.Model.Tag> _Tags;
+        private bool _TagsSpecified;
+        private bool _MarkForOverride;
+        private bool _MarkForOverrideSpecified;
+        private bool _MarkedForDelete;
+        private bool _MarkedForDeleteSpecified;
+        private EvteTo.Bindings.Nsx.Policy.Model.PolicyRequestParameter _RequestParameter;
+        private bool _RequestParameterSpecified;
+        private EvteTo.Bindings.Nsx.Policy.Model.DomainDeploymentMap _DomainDeploymentMap;
+        private bool _DomainDeploymentMapSpecified;
+        [Parameter(Mandatory = false, ValueFromPipelineByPropertyName = true)]
+        public EvteTo.Bindings.Nsx.Policy.Model.SelfResourceLink Self { get { return _Self; } set { _Self = value; _SelfSpecified = true; } }
+        [Parameter(Mandatory = false, ValueFromPipelineByPropertyName = true)]
+        public int Revision { get { return _Revision; } set { _Revision = value; _RevisionSpecified = true; } }
+        [Parameter(Mandatory = false, ValueFromPipelineByPropertyName = true)]
+        public string Description { get { return _Description; } set { _Description = value; _DescriptionSpecified = true; } }
+        [Parameter(Mandatory = false, ValueFromPipelineByPropertyName = true)]
+        public string DisplayName { get { return _DisplayName; } set { _DisplayName = value; _DisplayNameSpecified = true; } }
+        [Parameter(Mandatory = false, ValueFromPipelineByPropertyName = true)]
+        public string Id { get { return _Id; } set { _Id = value; _IdSpecified = true; } }
+        [Parameter(Mandatory = true, ValueFromPipelineByPropertyName = true)]
+        public string ResourceType { get { return _ResourceType; } set { _ResourceType = value; _ResourceTypeSpecified = true; } }
+        [Parameter(Mandatory = false, ValueFromPipelineByPropertyName = true)]
+        public List<EvteTo.Bindings.Nsx.Policy.Model.Tag> Tags { get { return _Tags; } set { _Tags = value; _TagsSpecified = true; } }
+        [Parameter(Mandatory = false, ValueFromPipelineByPropertyName = true)]
+        public bool MarkForOverride { get { return _MarkForOverride; } set { _MarkForOverride = value; _MarkForOverrideSpecified = true; } }
+        [Parameter(Mandatory = false, ValueFromPipelineByPropertyName = true)]
+        public bool MarkedForDelete { get { return _MarkedForDelete; } set { _MarkedForDelete = value; _MarkedForDeleteSpecified = true; } }
+        [Parameter(Mandatory = false, ValueFromPipelineByPropertyName = true)]
+        public EvteTo.Bindings.Nsx.Policy.Model.PolicyRequestParameter RequestParameter { get { return _RequestParameter; } set { _RequestParameter = value; _RequestParameterSpecified = true; } }
+        [Parameter(Mandatory = true, ValueFromPipelineByPropertyName = true)]
+        public EvteTo.Bindings.Nsx.Policy.Model.DomainDeploymentMap DomainDeploymentMap { get { return _DomainDeploymentMap; } set { _DomainDeploymentMap = value; _DomainDeploymentMapSpecified = true; } }
+
+        /// <summary>
+        /// Runs once per pipeline record; with ValueFromPipelineByPropertyName, fields bound from
+        /// an earlier record stay set, so their values and flags carry over to later records.
+        /// </summary>
+        protected override void ProcessRecord() {
+            WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy => EvteTo.Bindings.Nsx.Policy.Model.ChildDomainDeploymentMap");
+            EvteTo.Bindings.Nsx.Policy.Model.ChildDomainDeploymentMap _out = new EvteTo.Bindings.Nsx.Policy.Model.ChildDomainDeploymentMap();
+            // Copying only flagged values leaves the model's own defaults in place for anything
+            // the caller omitted.
+            if (_SelfSpecified) {
+                _out.Self = Self;
+            }
+            if (_RevisionSpecified) {
+                _out.Revision = Revision;
+            }
+            if (_DescriptionSpecified) {
+                _out.Description = Description;
+            }
+            if (_DisplayNameSpecified) {
+                _out.DisplayName = DisplayName;
+            }
+            if (_IdSpecified) {
+                _out.Id = Id;
+            }
+            if (_ResourceTypeSpecified) {
+                _out.ResourceType = ResourceType;
+            }
+            if (_TagsSpecified) {
+                // The list is assigned by reference, so changes the caller makes to it later show
+                // up in the returned object.
+                _out.Tags = Tags;
+            }
+            if (_MarkForOverrideSpecified) {
+                _out.MarkForOverride = MarkForOverride;
+            }
+            if (_MarkedForDeleteSpecified) {
+                _out.MarkedForDelete = MarkedForDelete;
+            }
+            if (_RequestParameterSpecified) {
+                _out.RequestParameter = RequestParameter;
+            }
+            if (_DomainDeploymentMapSpecified) {
+                _out.DomainDeploymentMap = DomainDeploymentMap;
+            }
+            var context = new ValidationContext(_out);
+            // Validate may return null, so both null and an empty sequence count as valid.
+            var results = _out.Validate(context);
+            if (results != null && ((IEnumerable<ValidationResult>)results).Any()) {
+                // Every problem is written as its own non-terminating error before the throw, so
+                // the caller sees all of them, not just the first.
+                foreach (ValidationResult result in results) {
+                    WriteError(new ErrorRecord(new System.ArgumentException(result.ErrorMessage), "", System.Management.Automation.ErrorCategory.InvalidArgument, result));
+                }
+                // The bare exception ends the record without output, so an invalid object never
+                // reaches the pipeline.
+                throw new System.ArgumentException();
+            }
+            WriteObject(_out);
+        }
+    }
+}

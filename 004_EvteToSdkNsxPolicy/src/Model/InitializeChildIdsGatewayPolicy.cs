@@ -1,0 +1,227 @@
+using System;
+using System.Linq;
+using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations;
+using System.Management.Automation;
+
+namespace EvteTo.Sdk.Nsx.Policy.Model
+{
+    /// <summary>
+    /// Builds one ChildIdsGatewayPolicy per pipeline record from the bound parameters, validates it
+    /// and writes it out; nothing is sent to a server.
+    /// </summary>
+    [Cmdlet(VerbsCommon.Initialize, "ChildIdsGatewayPolicy", ConfirmImpact = ConfirmImpact.None)]
+    [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ChildIdsGatewayPolicy))]
+    public class InitializeChildIdsGatewayPolicy : PSCmdlet
+    {
+        
+        EvteTo.Bindings.Nsx.Policy.Model.SelfResourceLink _Self;
+        /// <summary>
+        /// The Specified flag separates "given as default" from "not given", because the default
+        /// value of the type cannot show which one happened.
+        /// </summary>
+        bool _SelfSpecified;
+        [Parameter(Mandatory=false, ValueFromPipelineByPropertyName=true)]
+        public EvteTo.Bindings.Nsx.Policy.Model.SelfResourceLink Self
+        {
+             get { return  _Self; }
+             set { _Self = value; _SelfSpecified = true; }
+        }
+
+        
+        int _Revision;
+        bool _RevisionSpecified;
+        [Parameter(Mandatory=false, ValueFromPipelineByPropertyName=true)]
+        public int Revision
+        {
+             get { return  _Revision; }
+             set { _Revision = value; _RevisionSpecified = true; }
+        }
+
+        
+        string _Description;
+        bool _DescriptionSpecified;
+        [Parameter(Mandatory=false, ValueFromPipelineByPropertyName=true)]
+        public string Description
+        {
+             get { return  _Description; }
+             set { _Description = value; _DescriptionSpecified = true; }
+        }
+
+        
+        string _DisplayName;
+        bool _DisplayNameSpecified;
+        [Parameter(Mandatory=false, ValueFromPipelineByPropertyName=true)]
+        public string DisplayName
+        {
+             get { return  _DisplayName; }
+             set { _DisplayName = value; _DisplayNameSpecified = true; }
+        }
+
+        
+        string _Id;
+        bool _IdSpecified;
+        [Parameter(Mandatory=false, ValueFromPipelineByPropertyName=true)]
+        public string Id
+        {
+             get { return  _Id; }
+             set { _Id = value; _IdSpecified = true; }
+        }
+
+        
+        string _ResourceType;
+        bool _ResourceTypeSpecified;
+        /// <summary>
+        /// Mandatory; the cmdlet will not run without it.
+        /// </summary>
+        [Parameter(Mandatory=true, ValueFromPipelineByPropertyName=true)]
+        public string ResourceType
+        {
+             get { return  _ResourceType; }
+             set { _ResourceType = value; _ResourceTypeSpecified = true; }
+        }
+
+        
+        List<EvteTo.Bindings.Nsx.Policy.Model.Tag> _Tags;
+        bool _TagsSpecified;
+        [Parameter(Mandatory=false, ValueFromPipelineByPropertyName=true)]
+        public List<EvteTo.Bindings.Nsx.Policy.Model.Tag> Tags
+        {
+             get { return  _Tags; }
+             set { _Tags = value; _TagsSpecified = true; }
+        }
+
+        
+        bool _MarkForOverride;
+        bool _MarkForOverrideSpecified;
+        [Parameter(Mandatory=false, ValueFromPipelineByPropertyName=true)]
+        public bool MarkForOverride
+        {
+             get { return  _MarkForOverride; }
+             // An explicit false is copied; an omitted switch leaves the object's default
+             // untouched.
+             set { _MarkForOverride = value; _MarkForOverrideSpecified = true; }
+        }
+
+        
+        bool _MarkedForDelete;
+        bool _MarkedForDeleteSpecified;
+        [Parameter(Mandatory=false, ValueFromPipelineByPropertyName=true)]
+        public bool MarkedForDelete
+        {
+             get { return  _MarkedForDelete; }
+             set { _MarkedForDelete = value; _MarkedForDeleteSpecified = true; }
+        }
+
+        
+        EvteTo.Bindings.Nsx.Policy.Model.PolicyRequestParameter _RequestParameter;
+        bool _RequestParameterSpecified;
+        [Parameter(Mandatory=false, ValueFromPipelineByPropertyName=true)]
+        public EvteTo.Bindings.Nsx.Policy.Model.PolicyRequestParameter RequestParameter
+        {
+             get { return  _RequestParameter; }
+             set { _RequestParameter = value; _RequestParameterSpecified = true; }
+        }
+
+        
+        EvteTo.Bindings.Nsx.Policy.Model.IdsGatewayPolicy _IdsGatewayPolicy;
+        bool _IdsGatewayPolicySpecified;
+        /// <summary>
+        /// The wrapped gateway policy is mandatory and is the payload of this child object.
+        /// </summary>
+        [Parameter(Mandatory=true, ValueFromPipelineByPropertyName=true)]
+        public EvteTo.Bindings.Nsx.Policy.Model.IdsGatewayPolicy IdsGatewayPolicy
+        {
+             get { return  _IdsGatewayPolicy; }
+             set { _IdsGatewayPolicy = value; _IdsGatewayPolicySpecified = true; }
+        }
+
+        protected override void ProcessRecord()
+        {
+            WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy => EvteTo.Bindings.Nsx.Policy.Model.ChildIdsGatewayPolicy"); 
+            var resource = new EvteTo.Bindings.Nsx.Policy.Model.ChildIdsGatewayPolicy();
+            
+            // Copy only the parameters the user bound.
+            if (_SelfSpecified)
+            {
+                 resource.Self = Self;
+            }
+
+            
+            if (_RevisionSpecified)
+            {
+                 resource.Revision = Revision;
+            }
+
+            
+            if (_DescriptionSpecified)
+            {
+                 resource.Description = Description;
+            }
+
+            
+            if (_DisplayNameSpecified)
+            {
+                 resource.DisplayName = DisplayName;
+            }
+
+            
+            if (_IdSpecified)
+            {
+                 resource.Id = Id;
+            }
+
+            
+            if (_ResourceTypeSpecified)
+            {
+                 resource.ResourceType = ResourceType;
+            }
+
+            
+            if (_TagsSpecified)
+            {
+                 // The caller's list is shared with the output object, not duplicated.
+                 resource.Tags = Tags;
+            }
+
+            
+            if (_MarkForOverrideSpecified)
+            {
+                 resource.MarkForOverride = MarkForOverride;
+            }
+
+            
+            if (_MarkedForDeleteSpecified)
+            {
+                 resource.MarkedForDelete = MarkedForDelete;
+            }
+
+            
+            if (_RequestParameterSpecified)
+            {
+                 resource.RequestParameter = RequestParameter;
+            }
+
+            
+            if (_IdsGatewayPolicySpecified)
+            {
+                 resource.IdsGatewayPolicy = IdsGatewayPolicy;
+            }
+
+            // Validation comes last so it checks the fully assembled object.
+            var context = new ValidationContext(resource);
+            var errors = resource.Validate(context);
+            if (errors != null && errors.Any())
+            {
+                foreach(var error in errors)
+                {
+                    // Reports every failure before stopping, not only the first.
+                    WriteError(new ErrorRecord(new System.ArgumentException(error.ErrorMessage), "", ErrorCategory.InvalidArgument, error)); 
+                }
+                // Stops the pipeline so no invalid object reaches the output.
+                throw new System.ArgumentException();
+            }     
+            WriteObject(resource);
+        }
+    }
+}

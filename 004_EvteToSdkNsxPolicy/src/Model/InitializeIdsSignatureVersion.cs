@@ -1,0 +1,123 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations;
+using System.Linq;
+using System.Management.Automation;
+using EvteTo.Bindings.Nsx.Policy.Model;
+
+#pragma warning disable CS1591
+#pragma warning disable CS0162
+#pragma warning disable CS0429
+
+namespace EvteTo.Sdk.Nsx.Policy.Model
+{
+    // To create an instance of EvteTo.Bindings.Nsx.Policy.Model.IdsSignatureVersion and populate it to be used as a parameter for a cmdlet.
+    [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.IdsSignatureVersion))]
+    [Cmdlet(VerbsData.Initialize, "IdsSignatureVersion", ConfirmImpact = ConfirmImpact.None)]
+    public class InitializeIdsSignatureVersion: PSCmdlet {
+        /// <summary>
+        /// This command has only the shared resource members and no type-specific parameters. Each
+        /// one uses the Specified flag to tell an explicit null or 0 from an omitted value.
+        /// </summary>
+        private EvteTo.Bindings.Nsx.Policy.Model.SelfResourceLink _Self;
+        private bool _SelfSpecified;
+        [Parameter(Mandatory = false, ValueFromPipelineByPropertyName = true)]
+        public EvteTo.Bindings.Nsx.Policy.Model.SelfResourceLink Self {get{ return _Self; } set { _Self = value; _SelfSpecified = true; }}
+
+        /// <summary>
+        /// Revision is an int, so the flag is the only way to tell an omitted value from -Revision
+        /// 0.
+        /// </summary>
+        private int _Revision;
+        private bool _RevisionSpecified;
+        [Parameter(Mandatory = false, ValueFromPipelineByPropertyName = true)]
+        public int Revision {get{ return _Revision; } set { _Revision = value; _RevisionSpecified = true; }}
+
+        private string _Description;
+        private bool _DescriptionSpecified;
+        [Parameter(Mandatory = false, ValueFromPipelineByPropertyName = true)]
+        public string Description {get{ return _Description; } set { _Description = value; _DescriptionSpecified = true; }}
+
+        private string _DisplayName;
+        private bool _DisplayNameSpecified;
+        [Parameter(Mandatory = false, ValueFromPipelineByPropertyName = true)]
+        public string DisplayName {get{ return _DisplayName; } set { _DisplayName = value; _DisplayNameSpecified = true; }}
+
+        private string _Id;
+        private bool _IdSpecified;
+        [Parameter(Mandatory = false, ValueFromPipelineByPropertyName = true)]
+        public string Id {get{ return _Id; } set { _Id = value; _IdSpecified = true; }}
+
+        private string _ResourceType;
+        private bool _ResourceTypeSpecified;
+        [Parameter(Mandatory = false, ValueFromPipelineByPropertyName = true)]
+        public string ResourceType {get{ return _ResourceType; } set { _ResourceType = value; _ResourceTypeSpecified = true; }}
+
+        private List<EvteTo.Bindings.Nsx.Policy.Model.Tag> _Tags;
+        private bool _TagsSpecified;
+        [Parameter(Mandatory = false, ValueFromPipelineByPropertyName = true)]
+        public List<EvteTo.Bindings.Nsx.Policy.Model.Tag> Tags {get{ return _Tags; } set { _Tags = value; _TagsSpecified = true; }}
+
+        /// <summary>
+        /// The caller's Children list is assigned as is, not copied element by element.
+        /// </summary>
+        private List<EvteTo.Bindings.Nsx.Policy.Model.ChildPolicyConfigResource> _Children;
+        private bool _ChildrenSpecified;
+        [Parameter(Mandatory = false, ValueFromPipelineByPropertyName = true)]
+        public List<EvteTo.Bindings.Nsx.Policy.Model.ChildPolicyConfigResource> Children {get{ return _Children; } set { _Children = value; _ChildrenSpecified = true; }}
+
+        // Processing of the cmdlet
+        protected override void ProcessRecord() {
+            // Debug output appears only when debug output is enabled.
+            base.WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy => EvteTo.Bindings.Nsx.Policy.Model.IdsSignatureVersion");
+            EvteTo.Bindings.Nsx.Policy.Model.IdsSignatureVersion p = new EvteTo.Bindings.Nsx.Policy.Model.IdsSignatureVersion();
+            // Members are assigned through the base type that declares them, and only when
+            // specified.
+            if (_SelfSpecified) {
+                ((EvteTo.Bindings.Nsx.Policy.Model.Resource)p).Self = Self;
+            }
+            if (_RevisionSpecified) {
+                ((EvteTo.Bindings.Nsx.Policy.Model.RevisionedResource)p).Revision = Revision;
+            }
+            if (_DescriptionSpecified) {
+                ((EvteTo.Bindings.Nsx.Policy.Model.ManagedResource)p).Description = Description;
+            }
+            if (_DisplayNameSpecified) {
+                ((EvteTo.Bindings.Nsx.Policy.Model.ManagedResource)p).DisplayName = DisplayName;
+            }
+            if (_IdSpecified) {
+                ((EvteTo.Bindings.Nsx.Policy.Model.ManagedResource)p).Id = Id;
+            }
+            if (_ResourceTypeSpecified) {
+                ((EvteTo.Bindings.Nsx.Policy.Model.ManagedResource)p).ResourceType = ResourceType;
+            }
+            if (_TagsSpecified) {
+                ((EvteTo.Bindings.Nsx.Policy.Model.ManagedResource)p).Tags = Tags;
+            }
+            if (_ChildrenSpecified) {
+                ((EvteTo.Bindings.Nsx.Policy.Model.PolicyConfigResource)p).Children = Children;
+            }
+            // With no type-specific members, validation here covers only what the shared base
+            // levels check.
+            ValidationContext ctx = new ValidationContext(p);
+            IEnumerable<ValidationResult> valResults = ((EvteTo.Bindings.Nsx.Policy.Model.Resource)p).Validate(ctx);
+            // A null result and an empty result are treated alike, as success.
+            if ( valResults != null && valResults.Any() ) {
+                // All failures are written before anything stops, each as its own InvalidArgument
+                // error.
+                foreach (ValidationResult valResult in valResults) {
+                    WriteError(new ErrorRecord(new ArgumentException(valResult.ErrorMessage), "" , ErrorCategory.InvalidArgument, valResult));
+                }
+                // Ends this record after the errors are written, so no object is emitted.
+                throw new ArgumentException();
+            } else {
+                // Send the object to the powershell pipline.
+                WriteObject(p);
+            }
+        }
+    }
+}
+#pragma warning restore CS1591
+#pragma warning restore CS0162
+#pragma warning restore CS0429

@@ -1,0 +1,89 @@
+using System.Management.Automation;
+using System.Linq;
+using System;
+using EvteTo.Sdk.Nsx.Policy;
+using Newtonsoft.Json;
+using EvteTo.VimAutomation.ExtensionService.Common;
+using EvteTo.VimAutomation.Sdk.Util10;
+
+
+using Model = EvteTo.Bindings.Nsx.Policy.Model;
+using VmodlHelper = EvteTo.VimAutomation.Sdk.Util10.VmodlHelper;
+using System.ComponentModel.DataAnnotations;
+using EvteTo.VimAutomation.Sdk.Util10Ps;
+
+namespace EvteTo.Sdk.Nsx.Policy.Model {
+    /// <summary>
+    /// Initialize Layout
+    /// </summary>
+    [Cmdlet(VerbsCommon.Initialize, "Layout")]
+    [OutputType(typeof(Model.Layout))]
+    public class InitializeLayout : PSCmdlet  {
+        
+        
+        /// <summary>
+        /// Properties alone also binds from the whole pipeline object, so a LayoutProperties piped
+        /// in becomes this value directly.
+        /// </summary>
+        [Parameter(Mandatory = false, ValueFromPipeline = true, ValueFromPipelineByPropertyName = true)]
+        public Model.LayoutProperties Properties {
+            get { return this._Properties; }
+            set { 
+                this._Properties = value;
+                this._PropertiesSpecified = true;
+            }
+        }
+        private Model.LayoutProperties _Properties;
+        private bool _PropertiesSpecified;
+        
+        /// <summary>
+        /// Type is optional; when left out, the model keeps its default enum value.
+        /// </summary>
+        [Parameter(Mandatory = false, ValueFromPipelineByPropertyName = true)]
+        public Model.Layout.TypeEnum Type {
+            get { return this._Type; }
+            set { 
+                this._Type = value;
+                this._TypeSpecified = true;
+            }
+        }
+        private Model.Layout.TypeEnum _Type;
+        private bool _TypeSpecified;
+        
+        
+        /// <summary>
+        /// Process record
+        /// </summary>
+        protected override void ProcessRecord() {
+            this.WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy => EvteTo.Bindings.Nsx.Policy.Model.Layout");
+            var valueToSet = new Model.Layout();
+            
+            
+            if (this._PropertiesSpecified) {
+                valueToSet.Properties = this.Properties;
+            }
+            
+            if (this._TypeSpecified) {
+                valueToSet.Type = this.Type;
+            }
+            
+            var validationContext = new ValidationContext(valueToSet);
+            var result = valueToSet.Validate(validationContext);
+            // Validation errors are all written first; the messageless throw then stops the
+            // command without writing the object.
+            if(result != null && result.Any())
+            {
+                foreach(var validationResult in result)
+                {
+                    WriteError(new ErrorRecord(new ArgumentException(validationResult.ErrorMessage),
+                        "", ErrorCategory.InvalidArgument, validationResult));
+                }
+                throw new ArgumentException();
+            }
+            else
+            {
+                WriteObject(valueToSet);
+            }
+        }
+    }
+}

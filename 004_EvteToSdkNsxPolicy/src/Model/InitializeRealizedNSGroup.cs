@@ -1,0 +1,455 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Management.Automation;
+using System.Net.Http;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+using com.evteto.nsx_policy.model;
+using com.evteto.nsx_policy;
+using EvteTo.Binding.Sample.Nsx.Policy.cmdlet;
+using com.evteto.nsx_policy.model_client;
+using System.ComponentModel.DataAnnotations;
+using com.evteto.nsx_policy.introspection.data;
+using com.evteto.nsx_policy.introspection.cli;
+using EvteTo.Bindings.Nsx.Policy.Cli;
+using EvteTo.Bindings.Nsx.Policy;
+using EvteTo.Bindings.Nsx.Policy.Model.Converters;
+using EvteTo.Bindings.Nsx.Policy.Model;
+
+namespace EvteTo.Sdk.Nsx.Policy.Model {
+    /// <summary>
+    /// Builds one RealizedNSGroup from its bound parameters, validates it, and writes it to the
+    /// pipeline. Nothing is sent to a server; the object exists only locally. ResourceType and
+    /// State are mandatory, so PowerShell prompts or fails binding before ProcessRecord runs if
+    /// either is missing.
+    /// </summary>
+    [Cmdlet(VerbsCommon.Initialize, "RealizedNSGroup", ConfirmImpact = ConfirmImpact.None)]
+    [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.RealizedNSGroup))]
+    public class InitializeRealizedNSGroup : PSCmdlet {
+
+        private EvteTo.Bindings.Nsx.Policy.Model.SelfResourceLink _Self;
+        /// <summary>
+        /// Each parameter pairs its field with a Specified flag. The flag, not the value, decides
+        /// whether ProcessRecord copies the field. That lets an explicit null, empty string or zero
+        /// reach the model, while an omitted parameter leaves the model's own default untouched.
+        /// </summary>
+        private bool _SelfSpecified;
+
+        [Parameter(Mandatory=false, ValueFromPipelineByPropertyName=true)]
+        public EvteTo.Bindings.Nsx.Policy.Model.SelfResourceLink Self {
+            get {
+                return this._Self;
+            }
+            set {
+                this._Self = value;
+                this._SelfSpecified = true;
+            }
+        }
+
+        /// <summary>
+        /// An int cannot express "not given", so without the flag an omitted Revision would be
+        /// indistinguishable from Revision 0 and would always be written onto the model.
+        /// </summary>
+        private int _Revision;
+        private bool _RevisionSpecified;
+
+        [Parameter(Mandatory=false, ValueFromPipelineByPropertyName=true)]
+        public int Revision {
+            get {
+                return this._Revision;
+            }
+            set {
+                this._Revision = value;
+                this._RevisionSpecified = true;
+            }
+        }
+
+        private string _Description;
+        private bool _DescriptionSpecified;
+
+        [Parameter(Mandatory=false, ValueFromPipelineByPropertyName=true)]
+        public string Description {
+            get {
+                return this._Description;
+            }
+            set {
+                this._Description = value;
+                this._DescriptionSpecified = true;
+            }
+        }
+
+        private string _DisplayName;
+        private bool _DisplayNameSpecified;
+
+        [Parameter(Mandatory=false, ValueFromPipelineByPropertyName=true)]
+        public string DisplayName {
+            get {
+                return this._DisplayName;
+            }
+            set {
+                this._DisplayName = value;
+                this._DisplayNameSpecified = true;
+            }
+        }
+
+        private string _Id;
+        private bool _IdSpecified;
+
+        [Parameter(Mandatory=false, ValueFromPipelineByPropertyName=true)]
+        public string Id {
+            get {
+                return this._Id;
+            }
+            set {
+                this._Id = value;
+                this._IdSpecified = true;
+            }
+        }
+
+        /// <summary>
+        /// Typed as the enum nested in RealizedGroup rather than as a string, so PowerShell rejects
+        /// names outside that enum during binding, before validation runs.
+        /// </summary>
+        private EvteTo.Bindings.Nsx.Policy.Model.RealizedGroup.ResourceTypeEnum _ResourceType;
+        private bool _ResourceTypeSpecified;
+
+        [Parameter(Mandatory=true, ValueFromPipelineByPropertyName=true)]
+        public EvteTo.Bindings.Nsx.Policy.Model.RealizedGroup.ResourceTypeEnum ResourceType {
+            get {
+                return this._ResourceType;
+            }
+            set {
+                this._ResourceType = value;
+                this._ResourceTypeSpecified = true;
+            }
+        }
+
+        /// <summary>
+        /// The list reference is handed to the model as is, so the caller and the returned object
+        /// share the same list instance.
+        /// </summary>
+        private System.Collections.Generic.List<EvteTo.Bindings.Nsx.Policy.Model.Tag> _Tags;
+        private bool _TagsSpecified;
+
+        [Parameter(Mandatory=false, ValueFromPipelineByPropertyName=true)]
+        public System.Collections.Generic.List<EvteTo.Bindings.Nsx.Policy.Model.Tag> Tags {
+            get {
+                return this._Tags;
+            }
+            set {
+                this._Tags = value;
+                this._TagsSpecified = true;
+            }
+        }
+
+        private System.Collections.Generic.List<EvteTo.Bindings.Nsx.Policy.Model.PolicyAlarmResource> _Alarms;
+        private bool _AlarmsSpecified;
+
+        [Parameter(Mandatory=false, ValueFromPipelineByPropertyName=true)]
+        public System.Collections.Generic.List<EvteTo.Bindings.Nsx.Policy.Model.PolicyAlarmResource> Alarms {
+            get {
+                return this._Alarms;
+            }
+            set {
+                this._Alarms = value;
+                this._AlarmsSpecified = true;
+            }
+        }
+
+        private System.Collections.Generic.List<string> _IntentReference;
+        private bool _IntentReferenceSpecified;
+
+        [Parameter(Mandatory=false, ValueFromPipelineByPropertyName=true)]
+        public System.Collections.Generic.List<string> IntentReference {
+            get {
+                return this._IntentReference;
+            }
+            set {
+                this._IntentReference = value;
+                this._IntentReferenceSpecified = true;
+            }
+        }
+
+        private string _OperationalStatus;
+        private bool _OperationalStatusSpecified;
+
+        [Parameter(Mandatory=false, ValueFromPipelineByPropertyName=true)]
+        public string OperationalStatus {
+            get {
+                return this._OperationalStatus;
+            }
+            set {
+                this._OperationalStatus = value;
+                this._OperationalStatusSpecified = true;
+            }
+        }
+
+        private string _OperationalStatusError;
+        private bool _OperationalStatusErrorSpecified;
+
+        [Parameter(Mandatory=false, ValueFromPipelineByPropertyName=true)]
+        public string OperationalStatusError {
+            get {
+                return this._OperationalStatusError;
+            }
+            set {
+                this._OperationalStatusError = value;
+                this._OperationalStatusErrorSpecified = true;
+            }
+        }
+
+        private string _PublishStatus;
+        private bool _PublishStatusSpecified;
+
+        [Parameter(Mandatory=false, ValueFromPipelineByPropertyName=true)]
+        public string PublishStatus {
+            get {
+                return this._PublishStatus;
+            }
+            set {
+                this._PublishStatus = value;
+                this._PublishStatusSpecified = true;
+            }
+        }
+
+        private string _PublishStatusError;
+        private bool _PublishStatusErrorSpecified;
+
+        [Parameter(Mandatory=false, ValueFromPipelineByPropertyName=true)]
+        public string PublishStatusError {
+            get {
+                return this._PublishStatusError;
+            }
+            set {
+                this._PublishStatusError = value;
+                this._PublishStatusErrorSpecified = true;
+            }
+        }
+
+        /// <summary>
+        /// Same reasoning as Revision: the flag separates an omitted code from an explicit 0.
+        /// </summary>
+        private int _PublishStatusErrorCode;
+        private bool _PublishStatusErrorCodeSpecified;
+
+        [Parameter(Mandatory=false, ValueFromPipelineByPropertyName=true)]
+        public int PublishStatusErrorCode {
+            get {
+                return this._PublishStatusErrorCode;
+            }
+            set {
+                this._PublishStatusErrorCode = value;
+                this._PublishStatusErrorCodeSpecified = true;
+            }
+        }
+
+        private System.Collections.Generic.List<EvteTo.Bindings.Nsx.Policy.Model.ConfigurationStateElement> _PublishStatusErrorDetails;
+        private bool _PublishStatusErrorDetailsSpecified;
+
+        [Parameter(Mandatory=false, ValueFromPipelineByPropertyName=true)]
+        public System.Collections.Generic.List<EvteTo.Bindings.Nsx.Policy.Model.ConfigurationStateElement> PublishStatusErrorDetails {
+            get {
+                return this._PublishStatusErrorDetails;
+            }
+            set {
+                this._PublishStatusErrorDetails = value;
+                this._PublishStatusErrorDetailsSpecified = true;
+            }
+        }
+
+        private string _RealizationApi;
+        private bool _RealizationApiSpecified;
+
+        [Parameter(Mandatory=false, ValueFromPipelineByPropertyName=true)]
+        public string RealizationApi {
+            get {
+                return this._RealizationApi;
+            }
+            set {
+                this._RealizationApi = value;
+                this._RealizationApiSpecified = true;
+            }
+        }
+
+        private string _RealizationSpecificIdentifier;
+        private bool _RealizationSpecificIdentifierSpecified;
+
+        [Parameter(Mandatory=false, ValueFromPipelineByPropertyName=true)]
+        public string RealizationSpecificIdentifier {
+            get {
+                return this._RealizationSpecificIdentifier;
+            }
+            set {
+                this._RealizationSpecificIdentifier = value;
+                this._RealizationSpecificIdentifierSpecified = true;
+            }
+        }
+
+        private string _RuntimeError;
+        private bool _RuntimeErrorSpecified;
+
+        [Parameter(Mandatory=false, ValueFromPipelineByPropertyName=true)]
+        public string RuntimeError {
+            get {
+                return this._RuntimeError;
+            }
+            set {
+                this._RuntimeError = value;
+                this._RuntimeErrorSpecified = true;
+            }
+        }
+
+        private string _RuntimeStatus;
+        private bool _RuntimeStatusSpecified;
+
+        [Parameter(Mandatory=false, ValueFromPipelineByPropertyName=true)]
+        public string RuntimeStatus {
+            get {
+                return this._RuntimeStatus;
+            }
+            set {
+                this._RuntimeStatus = value;
+                this._RuntimeStatusSpecified = true;
+            }
+        }
+
+        private EvteTo.Bindings.Nsx.Policy.Model.PolicyRealizedResource.StateEnum _State;
+        private bool _StateSpecified;
+
+        /// <summary>
+        /// Mandatory, so binding always sets it and the matching Specified check in ProcessRecord
+        /// is always true.
+        /// </summary>
+        [Parameter(Mandatory=true, ValueFromPipelineByPropertyName=true)]
+        public EvteTo.Bindings.Nsx.Policy.Model.PolicyRealizedResource.StateEnum State {
+            get {
+                return this._State;
+            }
+            set {
+                this._State = value;
+                this._StateSpecified = true;
+            }
+        }
+
+        /// <summary>
+        /// Runs once per pipeline input record. Parameters bound by property name may change
+        /// between records, but the Specified flags are never reset. A field given on an earlier
+        /// record therefore stays marked and is copied again on later ones.
+        /// </summary>
+        protected override void ProcessRecord() {
+
+            this.WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy => EvteTo.Bindings.Nsx.Policy.Model.RealizedNSGroup");
+
+            // A fresh model per record, so objects already written are not changed by later
+            // records.
+            EvteTo.Bindings.Nsx.Policy.Model.RealizedNSGroup temp = new EvteTo.Bindings.Nsx.Policy.Model.RealizedNSGroup();
+
+            if (this._SelfSpecified) {
+                temp.Self = this._Self;
+            }
+
+            if (this._RevisionSpecified) {
+                temp.Revision = this._Revision;
+            }
+
+            if (this._DescriptionSpecified) {
+                temp.Description = this._Description;
+            }
+
+            if (this._DisplayNameSpecified) {
+                temp.DisplayName = this._DisplayName;
+            }
+
+            if (this._IdSpecified) {
+                temp.Id = this._Id;
+            }
+
+            // Always taken, because ResourceType is mandatory.
+            if (this._ResourceTypeSpecified) {
+                temp.ResourceType = this._ResourceType;
+            }
+
+            if (this._TagsSpecified) {
+                temp.Tags = this._Tags;
+            }
+
+            if (this._AlarmsSpecified) {
+                temp.Alarms = this._Alarms;
+            }
+
+            if (this._IntentReferenceSpecified) {
+                temp.IntentReference = this._IntentReference;
+            }
+
+            if (this._OperationalStatusSpecified) {
+                temp.OperationalStatus = this._OperationalStatus;
+            }
+
+            if (this._OperationalStatusErrorSpecified) {
+                temp.OperationalStatusError = this._OperationalStatusError;
+            }
+
+            if (this._PublishStatusSpecified) {
+                temp.PublishStatus = this._PublishStatus;
+            }
+
+            if (this._PublishStatusErrorSpecified) {
+                temp.PublishStatusError = this._PublishStatusError;
+            }
+
+            if (this._PublishStatusErrorCodeSpecified) {
+                temp.PublishStatusErrorCode = this._PublishStatusErrorCode;
+            }
+
+            if (this._PublishStatusErrorDetailsSpecified) {
+                temp.PublishStatusErrorDetails = this._PublishStatusErrorDetails;
+            }
+
+            if (this._RealizationApiSpecified) {
+                temp.RealizationApi = this._RealizationApi;
+            }
+
+            if (this._RealizationSpecificIdentifierSpecified) {
+                temp.RealizationSpecificIdentifier = this._RealizationSpecificIdentifier;
+            }
+
+            if (this._RuntimeErrorSpecified) {
+                temp.RuntimeError = this._RuntimeError;
+            }
+
+            if (this._RuntimeStatusSpecified) {
+                temp.RuntimeStatus = this._RuntimeStatus;
+            }
+
+            if (this._StateSpecified) {
+                temp.State = this._State;
+            }
+
+            // Validation runs only after every specified field is copied, so rules spanning
+            // several fields see the final values.
+            var context = new ValidationContext(temp);
+            var results = temp.Validate(context);
+
+            // The null check guards against Validate returning null, which counts as success here.
+            if (results != null && results.Any()) {
+
+                foreach (var error in results) {
+
+                    // Every failure is reported, not just the first, so one run shows all
+                    // problems. The failing ValidationResult is attached as the error's target
+                    // object.
+                    this.WriteError(new ErrorRecord(new ArgumentException(error.ErrorMessage), "", ErrorCategory.InvalidArgument, error));
+
+                }
+
+                // Throwing after the errors stops the command for this record and for all records
+                // still in the pipeline. Nothing is written for an invalid object.
+                throw new ArgumentException();
+
+            } else {
+                this.WriteObject(temp);
+            }
+        }
+    }
+}
