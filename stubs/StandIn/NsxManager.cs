@@ -1,6 +1,6 @@
 // Stand-in for the network manager's Policy API and the cloud console's token and SDDC endpoints: not the real server.
 // It keeps the JSON resources it is sent in memory, by path, and answers from them. Settings (command line --key value):
-//   --user, --password     the credentials the manager takes (Authorization: Basic); without both, any request passes
+//   --user, --password     the credentials the manager takes (Authorization: Basic); if neither is given, any request passes
 //   --global-manager true  answer the Global Manager probe and serve /global-manager/api/v1 (else both answer 404)
 //   --api-token            the API token the cloud console trades for access tokens; a token so issued (Bearer) opens
 //                          the SDDC lookup and the manager under that SDDC's own endpoint, /vmc/sddc/{sddc}/manager
