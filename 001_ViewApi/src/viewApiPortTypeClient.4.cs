@@ -5,8 +5,6 @@ namespace ViewApi
     using System.Threading.Tasks;
 
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [DebuggerStepThroughAttribute()]
     public partial class viewApiPortTypeClient : System.ServiceModel.ClientBase<ViewApi.viewApiPortType>, ViewApi.viewApiPortType
     {
 

@@ -5,19 +5,30 @@ namespace ViewApi {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     public partial class viewApiPortTypeClient : System.ServiceModel.ClientBase<viewApiPortType>, viewApiPortType {
         
-        public viewApiPortTypeClient() {
+        private static readonly System.ServiceModel.EndpointAddress DefaultEndpointAddress = new System.ServiceModel.EndpointAddress("https://localhost/view-vlsi/sdk");
+        
+        public viewApiPortTypeClient() : 
+                this((string)null, DefaultEndpointAddress) {
         }
         
         public viewApiPortTypeClient(string endpointConfigurationName) : 
-                base(endpointConfigurationName) {
+                this(endpointConfigurationName, DefaultEndpointAddress) {
         }
         
         public viewApiPortTypeClient(string endpointConfigurationName, string remoteAddress) : 
-                base(endpointConfigurationName, remoteAddress) {
+                this(endpointConfigurationName, new System.ServiceModel.EndpointAddress(remoteAddress)) {
         }
         
+        // .NET reads no configuration file: the binding is built here, with cookies on for the login session.
         public viewApiPortTypeClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
-                base(endpointConfigurationName, remoteAddress) {
+                base(GetBindingForEndpoint(remoteAddress), remoteAddress) {
+        }
+        
+        private static System.ServiceModel.Channels.Binding GetBindingForEndpoint(System.ServiceModel.EndpointAddress remoteAddress) {
+            System.ServiceModel.BasicHttpBinding binding = new System.ServiceModel.BasicHttpBinding(remoteAddress.Uri.Scheme == "https" ? System.ServiceModel.BasicHttpSecurityMode.Transport : System.ServiceModel.BasicHttpSecurityMode.None);
+            binding.AllowCookies = true;
+            binding.MaxReceivedMessageSize = int.MaxValue;
+            return binding;
         }
         
         public viewApiPortTypeClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
