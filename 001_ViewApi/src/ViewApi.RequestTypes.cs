@@ -1786,6 +1786,8 @@ namespace ViewApi {
         
         private ManagedObjectReference _thisField;
         
+        private SAMLAuthenticatorId idField;
+        
         /// <remarks/>
         [XmlElement(Order=0)]
         public ManagedObjectReference _this {
@@ -1794,6 +1796,17 @@ namespace ViewApi {
             }
             set {
                 this._thisField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [XmlElement(Order=1)]
+        public SAMLAuthenticatorId id {
+            get {
+                return this.idField;
+            }
+            set {
+                this.idField = value;
             }
         }
     }
@@ -1830,6 +1843,8 @@ namespace ViewApi {
         
         private ManagedObjectReference _thisField;
         
+        private SecurityServerId idField;
+        
         /// <remarks/>
         [XmlElement(Order=0)]
         public ManagedObjectReference _this {
@@ -1838,6 +1853,17 @@ namespace ViewApi {
             }
             set {
                 this._thisField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [XmlElement(Order=1)]
+        public SecurityServerId id {
+            get {
+                return this.idField;
+            }
+            set {
+                this.idField = value;
             }
         }
     }

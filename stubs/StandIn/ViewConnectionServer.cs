@@ -7,6 +7,8 @@
 // and _List answer several, _Update applies the MapEntry updates (dotted keys) and _Delete removes it. A service
 // without Ids (GlobalSettings, ...) keeps one object that Get answers and Update changes. An Id that is not stored
 // answers a SOAP fault. Other operations check the Ids they are given and answer an empty reply.
+// Objects are answered as stored, in the order the client sent their members; a member that an update adds is put
+// last, and the client's reader drops members that come out of schema order, so read back what was created with it.
 using System.Text;
 using System.Xml.Linq;
 using Microsoft.AspNetCore.Builder;
