@@ -32,8 +32,8 @@ Console.WriteLine($"Created desktop pool {id.Value}");
 var info = client.Desktop_Get(new Desktop_GetRequest(new Desktop_GetRequestType { _this = Service("Desktop"), id = id })).Desktop_GetResponse.returnval;
 Console.WriteLine($"Read back: id={info.id.Value} name={info.@base.name} displayName={info.@base.displayName} description={info.@base.description}");
 
-var pools = client.Desktop_GetSummaryViews(new Desktop_GetSummaryViewsRequest(new Desktop_GetSummaryViewsRequestType { _this = Service("Desktop"), ids = new[] { id } })).Desktop_GetSummaryViewsResponse1;
-Console.WriteLine($"Summary views: {string.Join(", ", pools.Select(p => p.id.Value))}");
+var pools = client.Desktop_GetSummaryViews(new Desktop_GetSummaryViewsRequest(new Desktop_GetSummaryViewsRequestType { _this = Service("Desktop") })).Desktop_GetSummaryViewsResponse1;
+Console.WriteLine($"Pools: {string.Join(", ", pools.Select(p => p.id.Value))}");
 
 client.Desktop_Update(new Desktop_UpdateRequest(new Desktop_UpdateRequestType
 {
