@@ -4,7 +4,6 @@ using System.Xml.Serialization;
 namespace IntegrityApi
 {
     [System.CodeDom.Compiler.GeneratedCode("System.ServiceModel", "4.0.0.0")]
-    [XmlSerializerAssembly]
     [ServiceContract(Namespace = "urn:integrity", ConfigurationName = "IntegrityApi.IntegrityPortType")]
     public interface IntegrityPortType
     {

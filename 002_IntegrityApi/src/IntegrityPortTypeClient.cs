@@ -11,16 +11,22 @@ namespace IntegrityApi {
         public IntegrityPortTypeClient() {
         }
         
+        // .NET reads no configuration file: the binding is built in code (GetBinding), and a configuration name
+        // given without an address is taken as the endpoint's address.
         public IntegrityPortTypeClient(string endpointConfigurationName) : 
-                base(endpointConfigurationName) {
+                this(endpointConfigurationName, new System.ServiceModel.EndpointAddress(endpointConfigurationName)) {
         }
         
         public IntegrityPortTypeClient(string endpointConfigurationName, string remoteAddress) : 
-                base(endpointConfigurationName, remoteAddress) {
+                this(endpointConfigurationName, new System.ServiceModel.EndpointAddress(remoteAddress)) {
         }
         
         public IntegrityPortTypeClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
-                base(endpointConfigurationName, remoteAddress) {
+                base(GetBinding(remoteAddress), remoteAddress) {
+        }
+        
+        private static System.ServiceModel.BasicHttpBinding GetBinding(System.ServiceModel.EndpointAddress remoteAddress) {
+            return new System.ServiceModel.BasicHttpBinding(remoteAddress.Uri.Scheme == "https" ? System.ServiceModel.BasicHttpSecurityMode.Transport : System.ServiceModel.BasicHttpSecurityMode.None) { AllowCookies = true, MaxReceivedMessageSize = int.MaxValue };
         }
         
         public IntegrityPortTypeClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
