@@ -1264,6 +1264,8 @@ namespace IntegrityApi {
         
         private int keyField;
         
+        private int releaseIdField;
+        
         private string nameField;
         
         private string vendorField;
@@ -1281,6 +1283,16 @@ namespace IntegrityApi {
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public int releaseId {
+            get {
+                return this.releaseIdField;
+            }
+            set {
+                this.releaseIdField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
         public string name {
             get {
                 return this.nameField;
@@ -1290,7 +1302,7 @@ namespace IntegrityApi {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
         public string vendor {
             get {
                 return this.vendorField;
@@ -1300,7 +1312,7 @@ namespace IntegrityApi {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=4)]
         public string version {
             get {
                 return this.versionField;

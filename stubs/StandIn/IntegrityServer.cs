@@ -561,7 +561,7 @@ namespace StandIn
                     foreach (var p in release.Elements("product"))
                     {
                         ids.Add(++next);
-                        products[next] = El("product", El("key", next), El("name", (string)p.Attribute("name")), El("vendor", (string)p.Attribute("vendor")),
+                        products[next] = El("product", El("key", next), El("releaseId", key), El("name", (string)p.Attribute("name")), El("vendor", (string)p.Attribute("vendor")),
                             El("version", (string)p.Attribute("version")));
                     }
                     releases[key] = El("release", El("key", key), El("name", (string)release.Attribute("name")), El("version", (string)release.Attribute("version")),
