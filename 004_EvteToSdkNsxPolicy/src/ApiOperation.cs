@@ -82,8 +82,9 @@ namespace EvteTo.Sdk.Nsx.Policy {
             if(parameters == null)
             {
                 // GetParameters returns the parameters in declaration order; Invoke relies on that
-                // order to build the positional argument array.
-                this.parameters = operationInfo.GetParameters()?.Select(p => new Parameter { Type = p.ParameterType, Name = p.Name });
+                // order to build the positional argument array. The list is built once, so the
+                // Parameter objects (and the values set on them) are the same at every read.
+                this.parameters = operationInfo?.GetParameters()?.Select(p => new Parameter { Type = p.ParameterType, Name = p.Name }).ToList();
                 if(parameters == null)
                 {
                     parameters = Enumerable.Empty<Parameter>();
@@ -104,7 +105,7 @@ namespace EvteTo.Sdk.Nsx.Policy {
             string[] tags,
             string[] specs,
             CommandInfo commandInfo,
-            CommandInfo[] relatedCommandInfos)
+            CommandInfo[] relatedCommandInfos = null)
         {
             this.Name = operationName;
             this.ApiName = apiName;
@@ -119,7 +120,7 @@ namespace EvteTo.Sdk.Nsx.Policy {
             this.Tags = tags;
             this.specs = specs;
             this.CommandInfo = commandInfo;
-            this.RelatedCommandInfos = relatedCommandInfos;
+            this.RelatedCommandInfos = relatedCommandInfos ?? new CommandInfo[0];
         }
 
         /// <summary>
@@ -130,8 +131,10 @@ namespace EvteTo.Sdk.Nsx.Policy {
         public object Invoke(IServerConnection connection)
         {
             // A new API accessor is created on each call from the connection's current client and
-            // server URI.
+            // server URI, and gets the connection's Configuration (its token and user agent), as
+            // the Invoke-* cmdlets give it.
             var accessor = apiAccessor(connection.GetClient(), connection.ServerUri.ToString());
+            accessor.Configuration = connection.GetConfigucation();
             object[] arguments = null;
             // A parameterless operation is invoked with a null argument array, which
             // MethodInfo.Invoke accepts for methods with no parameters.

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Security;
 using System.Management.Automation;
-using EvteTo.Sdk.Nsx.Serialization;
 
 namespace EvteTo.Sdk.Nsx.Policy {
     /// <summary>

@@ -25,5 +25,7 @@ namespace EvteTo.Sdk.Nsx.Policy
         IEnumerable<string> GetOperationNameCandidates(string nameFilter);
             
         IEnumerable<string> GetOperationTagCandidates(string tagFilter);
+
+        IEnumerable<string> GetOperationCommandCandidates(string commandFilter);
     }
 }

@@ -3,7 +3,6 @@ using System.Security;
 using System.Net.Http;
 using System;
 using Newtonsoft.Json;
-using EvteTo.VimAutomation.Common.Interop.V1.Certificate;
 using EvteTo.VimAutomation.Common.Util10;
 using EvteTo.VimAutomation.Common.Util10.Certificate;
 using EvteTo.VimAutomation.ViCore.Util10;

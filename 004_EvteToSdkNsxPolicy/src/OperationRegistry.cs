@@ -16,7 +16,6 @@ namespace EvteTo.Sdk.Nsx.Policy
     public partial class OperationRegistry : IDisposable, IOperationRegistry
     {
         private bool _initialized = false;
-        private List<ApiOperation> registry;
 
         /// <summary>
         /// Builds a fresh AAAApi client each time it is called, on the caller's HttpClient and base
