@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
-    public class ClusterNodeVMDeploymentApi : IDisposable, IClusterNodeVMDeploymentApi
+    public partial class ClusterNodeVMDeploymentApi : IDisposable, IClusterNodeVMDeploymentApi
     {
         /// <summary>
         /// The placeholder factory returns null, so no response is turned into an exception. Every

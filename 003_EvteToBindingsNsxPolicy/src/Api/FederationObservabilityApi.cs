@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
-    public class FederationObservabilityApi : IDisposable, IFederationObservabilityApi
+    public partial class FederationObservabilityApi : IDisposable, IFederationObservabilityApi
     {
         /// <summary>
         /// This initial factory never produces an exception; every constructor replaces it with the

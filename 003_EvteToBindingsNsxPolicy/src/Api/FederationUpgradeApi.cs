@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
-    public class FederationUpgradeApi : IDisposable, IFederationUpgradeApi
+    public partial class FederationUpgradeApi : IDisposable, IFederationUpgradeApi
     {
         /// <summary>
         /// This initial factory never yields an exception; every constructor below replaces it with

@@ -3,7 +3,6 @@ using System.Dynamic;
 using System.Threading;
 using System.Threading.Tasks;
 using EvteTo.Bindings.Nsx.Policy.Client;
-using EvteTo.Bindings.Nsx.Policy.Client.Auth;
 using EvteTo.Bindings.Nsx.Policy.Model;
 
 namespace EvteTo.Bindings.Nsx.Policy.Api

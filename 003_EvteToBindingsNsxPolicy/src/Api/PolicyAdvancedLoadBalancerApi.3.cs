@@ -46,7 +46,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 requestOptions.HeaderParameters.Add("Content-Type", _contentType);
 
             // to determine the Accept header
-            String[] _accepts = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderAccept(_contentTypes_);
+            String _accepts = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderAccept(_contentTypes_);
             // The Accept header is built from the JSON list, so any error body the server returns
             // can be read as JSON even though a successful delete returns nothing.
             if (_accepts != null)
@@ -156,7 +156,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 requestOptions.HeaderParameters.Add("Content-Type", _contentType);
 
             // to determine the Accept header
-            String[] _accepts = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderAccept(_contentTypes_);
+            String _accepts = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderAccept(_contentTypes_);
             // JSON is listed as acceptable so that error payloads can be parsed.
             if (_accepts != null)
                 requestOptions.HeaderParameters.Add("Accept", _accepts);
@@ -258,7 +258,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 requestOptions.HeaderParameters.Add("Content-Type", _contentType);
 
             // to determine the Accept header
-            String[] _accepts = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderAccept(_contentTypes_);
+            String _accepts = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderAccept(_contentTypes_);
             // Accept is built from the JSON list, so responses are requested as JSON.
             if (_accepts != null)
                 requestOptions.HeaderParameters.Add("Accept", _accepts);
@@ -362,7 +362,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 requestOptions.HeaderParameters.Add("Content-Type", _contentType);
 
             // to determine the Accept header
-            String[] _accepts = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderAccept(_contentTypes_);
+            String _accepts = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderAccept(_contentTypes_);
             // JSON is the only Accept type offered.
             if (_accepts != null)
                 requestOptions.HeaderParameters.Add("Accept", _accepts);
@@ -460,7 +460,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 requestOptions.HeaderParameters.Add("Content-Type", _contentType);
 
             // to determine the Accept header
-            String[] _accepts = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderAccept(_contentTypes_);
+            String _accepts = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderAccept(_contentTypes_);
             // JSON is requested so that error bodies can be parsed.
             if (_accepts != null)
                 requestOptions.HeaderParameters.Add("Accept", _accepts);
@@ -559,7 +559,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 requestOptions.HeaderParameters.Add("Content-Type", _contentType);
 
             // to determine the Accept header
-            String[] _accepts = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderAccept(_contentTypes_);
+            String _accepts = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderAccept(_contentTypes_);
             // Only JSON is accepted.
             if (_accepts != null)
                 requestOptions.HeaderParameters.Add("Accept", _accepts);
@@ -656,7 +656,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 requestOptions.HeaderParameters.Add("Content-Type", _contentType);
 
             // to determine the Accept header
-            String[] _accepts = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderAccept(_contentTypes_);
+            String _accepts = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderAccept(_contentTypes_);
             // The Accept header requests JSON.
             if (_accepts != null)
                 requestOptions.HeaderParameters.Add("Accept", _accepts);
@@ -754,7 +754,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 requestOptions.HeaderParameters.Add("Content-Type", _contentType);
 
             // to determine the Accept header
-            String[] _accepts = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderAccept(_contentTypes_);
+            String _accepts = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderAccept(_contentTypes_);
             // JSON is the only accepted type.
             if (_accepts != null)
                 requestOptions.HeaderParameters.Add("Accept", _accepts);
@@ -851,7 +851,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 requestOptions.HeaderParameters.Add("Content-Type", _contentType);
 
             // to determine the Accept header
-            String[] _accepts = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderAccept(_contentTypes_);
+            String _accepts = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderAccept(_contentTypes_);
             // Responses are requested as JSON.
             if (_accepts != null)
                 requestOptions.HeaderParameters.Add("Accept", _accepts);

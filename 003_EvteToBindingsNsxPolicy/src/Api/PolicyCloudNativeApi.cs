@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
-    public class PolicyCloudNativeApi : IDisposable, IPolicyCloudNativeApi, IPolicyCloudNativeApiSync, EvteTo.Bindings.Nsx.Policy.Client.IApiAccessor, IPolicyCloudNativeApiAsync
+    public partial class PolicyCloudNativeApi : IDisposable, IPolicyCloudNativeApi, IPolicyCloudNativeApiSync, EvteTo.Bindings.Nsx.Policy.Client.IApiAccessor, IPolicyCloudNativeApiAsync
     {
         /// <summary>
         /// Every constructor overwrites this with Configuration.DefaultExceptionFactory. A factory
@@ -40,7 +40,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // Every request later reads credentials, the API key and the base path from this
             // merged object. The second argument carries nothing but BasePath, which is null when
             // this constructor is reached through the parameterless one.
-            this.Configuration = Client.Configuration.MergeConfigurations(
+            this.Configuration = EvteTo.Bindings.Nsx.Policy.Client.Configuration.MergeConfigurations(
                 GlobalConfiguration.Instance,
                 new Client.Configuration { BasePath = basePath }
             );
@@ -51,7 +51,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // calls share it, and one Dispose releases it for both.
             this.Client = this.ApiClient;
             this.AsynchronousClient = this.ApiClient;
-            this.ExceptionFactory = Client.Configuration.DefaultExceptionFactory;
+            this.ExceptionFactory = EvteTo.Bindings.Nsx.Policy.Client.Configuration.DefaultExceptionFactory;
         }
 
         /// <summary>
@@ -68,7 +68,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
             // Here the caller's configuration takes the place of the base-path-only object used by
             // the other constructors; the merged result, not the argument itself, is stored.
-            this.Configuration = Client.Configuration.MergeConfigurations(
+            this.Configuration = EvteTo.Bindings.Nsx.Policy.Client.Configuration.MergeConfigurations(
                 GlobalConfiguration.Instance,
                 configuration
             );
@@ -79,7 +79,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             this.AsynchronousClient = this.ApiClient;
             // The factory assigned here turns responses into exceptions; the null-returning field
             // default no longer applies.
-            ExceptionFactory = Client.Configuration.DefaultExceptionFactory;
+            ExceptionFactory = EvteTo.Bindings.Nsx.Policy.Client.Configuration.DefaultExceptionFactory;
         }
 
         /// <summary>
@@ -110,7 +110,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
             // Same merge as in the basePath-only constructor: the caller's HttpClient does not
             // affect which credentials are used.
-            this.Configuration = Client.Configuration.MergeConfigurations(
+            this.Configuration = EvteTo.Bindings.Nsx.Policy.Client.Configuration.MergeConfigurations(
                 GlobalConfiguration.Instance,
                 new Client.Configuration { BasePath = basePath }
             );
@@ -120,7 +120,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             this.Client = this.ApiClient;
             this.AsynchronousClient = this.ApiClient;
 
-            ExceptionFactory = Client.Configuration.DefaultExceptionFactory;
+            ExceptionFactory = EvteTo.Bindings.Nsx.Policy.Client.Configuration.DefaultExceptionFactory;
         }
 
         /// <summary>
@@ -140,7 +140,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
             // The caller's configuration is merged with the global instance, as in the
             // configuration-only constructor.
-            this.Configuration = Client.Configuration.MergeConfigurations(
+            this.Configuration = EvteTo.Bindings.Nsx.Policy.Client.Configuration.MergeConfigurations(
                 GlobalConfiguration.Instance,
                 configuration
             );
@@ -149,7 +149,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             this.ApiClient = new ApiClient(client, this.Configuration.BasePath, handler);
             this.Client = this.ApiClient;
             this.AsynchronousClient = this.ApiClient;
-            ExceptionFactory = Client.Configuration.DefaultExceptionFactory;
+            ExceptionFactory = EvteTo.Bindings.Nsx.Policy.Client.Configuration.DefaultExceptionFactory;
         }
 
         /// <summary>

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
-    public class PolicyCloudNativeUpgradeCoordinatorApi : IDisposable, IPolicyCloudNativeUpgradeCoordinatorApi, IPolicyCloudNativeUpgradeCoordinatorApiSync, EvteTo.Bindings.Nsx.Policy.Client.IApiAccessor, IPolicyCloudNativeUpgradeCoordinatorApiAsync
+    public partial class PolicyCloudNativeUpgradeCoordinatorApi : IDisposable, IPolicyCloudNativeUpgradeCoordinatorApi, IPolicyCloudNativeUpgradeCoordinatorApiSync, EvteTo.Bindings.Nsx.Policy.Client.IApiAccessor, IPolicyCloudNativeUpgradeCoordinatorApiAsync
     {
         /// <summary>
         /// The field starts as a factory that returns null for every response, so nothing is thrown

@@ -11,27 +11,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
     /// </summary>
     public partial class PolicyConnectivityApi : IDisposable, IPolicyConnectivityApi, IPolicyConnectivityApiSync, EvteTo.Bindings.Nsx.Policy.Client.IApiAccessor, IPolicyConnectivityApiAsync
     {
-        /// <summary>
-        /// Gets or sets the API client. This default client will be used for all API calls.
-        /// </summary>
-        /// <value>An instance of the IApiClient</value>
-        public EvteTo.Bindings.Nsx.Policy.Client.ISynchronousClient Client { get; set; }
-  
-        /// <summary>
-        /// Gets or sets an instance of an IAsynchronousClient. This default client will be used for all asynchronous API calls.
-        /// </summary>
-        /// <value>An instance of an IAsynchronousClient</value>
-        public EvteTo.Bindings.Nsx.Policy.Client.IAsynchronousClient AsynchronousClient { get; set; }
-        
-        /// <summary>
-        /// Gets or sets the Configuration.
-        /// </summary>
-        public EvteTo.Bindings.Nsx.Policy.Client.IReadableConfiguration Configuration { get; set; }
-  
-        /// <summary>
-        /// Provides a factory method hook for the creation of exceptions.
-        /// </summary>
-        public EvteTo.Bindings.Nsx.Policy.Client.ExceptionFactory ExceptionFactory { get; set; }
 
         /// <summary>
         /// Read configuration for a LiveTrace

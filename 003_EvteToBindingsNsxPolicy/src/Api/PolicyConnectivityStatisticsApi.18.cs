@@ -12,28 +12,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
     /// </summary>
     public partial class PolicyConnectivityStatisticsApi : IDisposable, IPolicyConnectivityStatisticsApi, IPolicyConnectivityStatisticsApiSync, IApiAccessor, IPolicyConnectivityStatisticsApiAsync
     {
-        /// <summary>
-        /// Gets or sets an instance of an IAsynchronousClient.
-        /// </summary>
-        /// <value>An instance of an IAsynchronousClient.</value>
-        public IAsynchronousClient AsynchronousClient { get; set; }
-
-        /// <summary>
-        /// Gets or sets an instance of an ISynchronousClient.
-        /// </summary>
-        /// <value>An instance of an ISynchronousClient.</value>
-        public ISynchronousClient Client { get; set; }
-
-        /// <summary>
-        /// Gets or sets the configuration object
-        /// </summary>
-        /// <value>An instance of the Configuration</value>
-        public IReadableConfiguration Configuration { get; set; }
-
-        /// <summary>
-        /// Provides a factory method hook for the creation of exceptions.
-        /// </summary>
-        public ExceptionFactory ExceptionFactory { get; set; }
 
         /// <summary>
         /// Get gateway routing table Returns the routing table information with IPv6 routes filter based additional filter params

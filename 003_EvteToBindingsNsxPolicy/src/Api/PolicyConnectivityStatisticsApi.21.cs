@@ -799,29 +799,5 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // alongside Data.
             return localVarResponse;
         }
-
-        /// <summary>
-        /// List All ARP proxy entries on a given downlink port of type &#39;TIER1_SEGMENT&#39;.  List all ARP proxy entries on a downlink port. The port must be connected to a segment and the logical switch corresponding to the segment must have Spoofguard enabled and port security enabled. 
-        /// </summary>
-        /// <exception cref="EvteTo.Bindings.Nsx.Policy.Client.ApiException">Thrown when fails to make API call</exception>
-        /// <param name="tier1Id"></param>
-        /// <param name="segmentId"></param>
-        /// <param name="cursor">Opaque cursor to be used for getting next page of records (supplied by current result page) (optional)</param>
-        /// <param name="enforcementPointPath">Enforcement point path, if not specified defaults to default</param>
-        /// <param name="includedFields">Comma separated list of fields that should be included in query result (optional)</param>
-        /// <param name="pageSize">Maximum number of results to return in this page (server may return fewer) (optional, default to 1000)</param>
-        /// <param name="sortAscending">(optional, default to true)</param>
-        /// <param name="sortBy">Field by which records are sorted (optional)</param>
-        /// <param name="source">Source for ARP proxy entries. If not specified the realized ARP proxy entries are returned. (optional, default to cached)</param>
-        /// <param name="transportNodeId">Transport Node Id (optional)</param>
-        /// <returns>PolicyArpProxyTableListResult</returns>
-        public PolicyArpProxyTableListResult GlobalInfraGetDownlinkPortArpProxiesForTier1Segment(string tier1Id, string segmentId, string cursor = null, string enforcementPointPath = null, string includedFields = null, ulong? pageSize = null, bool? sortAscending = null, string sortBy = null, string source = null, string transportNodeId = null)
-        {
-            // The parameter order must match the WithHttpInfo signature exactly. Most parameters
-            // are strings, so swapping two of them would still compile but would send values under
-            // the wrong query names.
-            EvteTo.Bindings.Nsx.Policy.Client.ApiResponse<PolicyArpProxyTableListResult> localVarResponse = GlobalInfraGetDownlinkPortArpProxiesForTier1SegmentWithHttpInfo(tier1Id, segmentId, cursor, enforcementPointPath, includedFields, pageSize, sortAscending, sortBy, source, transportNodeId);
-            return localVarResponse.Data;
-        }
     }
 }

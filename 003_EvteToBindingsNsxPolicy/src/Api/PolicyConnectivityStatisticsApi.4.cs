@@ -3,7 +3,6 @@ using System.Net;
 using System.Net.Mime;
 
 using EvteTo.Bindings.Nsx.Policy.Client;
-using EvteTo.Bindings.Nsx.Policy.Client.Auth;
 
 using EvteTo.Bindings.Nsx.Policy.Model;
 

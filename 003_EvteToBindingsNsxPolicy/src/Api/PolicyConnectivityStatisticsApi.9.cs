@@ -7,7 +7,6 @@ using System.Threading.Tasks;
 
 using EvteTo.Bindings.Nsx.Policy.Client;
 using EvteTo.Bindings.Nsx.Policy.Model;
-using EvteTo.Bindings.Nsx.Policy.Client.Serializers;
 
 namespace EvteTo.Bindings.Nsx.Policy.Api
 {

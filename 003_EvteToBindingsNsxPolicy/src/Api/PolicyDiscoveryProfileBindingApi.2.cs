@@ -12,28 +12,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
     /// </summary>
     public partial class PolicyDiscoveryProfileBindingApi : IDisposable, IPolicyDiscoveryProfileBindingApi, IPolicyDiscoveryProfileBindingApiSync, IApiAccessor, IPolicyDiscoveryProfileBindingApiAsync
     {
-        /// <summary>
-        /// Sets the synchronous client
-        /// </summary>
-        /// <value>Synchronous client</value>
-        public ISynchronousClient Client { get; set; }
-
-        /// <summary>
-        /// Sets the asynchronous client
-        /// </summary>
-        /// <value>Asynchronous client</value>
-        public IAsynchronousClient AsynchronousClient { get; set; }
-
-        /// <summary>
-        /// Gets or sets the configuration object
-        /// </summary>
-        /// <value>An instance of the Configuration</value>
-        public IReadableConfiguration Configuration { get; set; }
-
-        /// <summary>
-        /// Provides a factory method hook for the creation of exceptions.
-        /// </summary>
-        public ExceptionFactory ExceptionFactory { get; set; }
 
         /// <summary>
         /// Deletes PortDiscoveryProfileBinding Configure a binding map to associate a discovery profile path to a port. Discovery profile could be a  IPDiscoveryProfile or MacDiscoveryProfile. 

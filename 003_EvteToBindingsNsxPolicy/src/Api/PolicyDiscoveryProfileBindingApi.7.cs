@@ -13,25 +13,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
     /// </summary>
     public partial class PolicyDiscoveryProfileBindingApi : IDisposable, IPolicyDiscoveryProfileBindingApi, IPolicyDiscoveryProfileBindingApiSync, EvteTo.Bindings.Nsx.Policy.Client.IApiAccessor, IPolicyDiscoveryProfileBindingApiAsync
     {
-        /// <summary>
-        /// Gets or sets the Asynchronous Rest Connection
-        /// </summary>
-        public EvteTo.Bindings.Nsx.Policy.Client.IAsynchronousClient AsynchronousClient { get; set; }
-
-        /// <summary>
-        /// Gets or sets the Synchronous Rest Connection
-        /// </summary>
-        public EvteTo.Bindings.Nsx.Policy.Client.ISynchronousClient Client { get; set; }
-
-        /// <summary>
-        /// Gets or sets the Application Configuration
-        /// </summary>
-        public EvteTo.Bindings.Nsx.Policy.Client.IReadableConfiguration Configuration { get; set; }
-
-        /// <summary>
-        /// Gets or sets the Exception Factory
-        /// </summary>
-        public EvteTo.Bindings.Nsx.Policy.Client.ExceptionFactory ExceptionFactory { get; set; }
 
         /// <summary>
         /// Returns a list of infra segment to profile binding map.

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
-    public class PolicyFirewallDnsSecurityProfileBindingApi : IDisposable, IPolicyFirewallDnsSecurityProfileBindingApi, IPolicyFirewallDnsSecurityProfileBindingApiSync, EvteTo.Bindings.Nsx.Policy.Client.IApiAccessor, IPolicyFirewallDnsSecurityProfileBindingApiAsync
+    public partial class PolicyFirewallDnsSecurityProfileBindingApi : IDisposable, IPolicyFirewallDnsSecurityProfileBindingApi, IPolicyFirewallDnsSecurityProfileBindingApiSync, EvteTo.Bindings.Nsx.Policy.Client.IApiAccessor, IPolicyFirewallDnsSecurityProfileBindingApiAsync
     {
         /// <summary>
         /// This default applies only until a constructor runs. It returns null for every response,

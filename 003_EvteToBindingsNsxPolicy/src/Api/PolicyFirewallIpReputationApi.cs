@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
-    public class PolicyFirewallIpReputationApi : IDisposable, IPolicyFirewallIpReputationApi, IPolicyFirewallIpReputationApiSync, EvteTo.Bindings.Nsx.Policy.Client.IApiAccessor, IPolicyFirewallIpReputationApiAsync
+    public partial class PolicyFirewallIpReputationApi : IDisposable, IPolicyFirewallIpReputationApi, IPolicyFirewallIpReputationApiSync, EvteTo.Bindings.Nsx.Policy.Client.IApiAccessor, IPolicyFirewallIpReputationApiAsync
     {
         /// <summary>
         /// Until a constructor runs, this factory returns null for every response, so it never

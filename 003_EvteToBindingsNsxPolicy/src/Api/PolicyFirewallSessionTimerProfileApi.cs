@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
-    public class PolicyFirewallSessionTimerProfileApi : IDisposable, IPolicyFirewallSessionTimerProfileApi
+    public partial class PolicyFirewallSessionTimerProfileApi : IDisposable, IPolicyFirewallSessionTimerProfileApi
     {
         /// <summary>
         /// Until a constructor runs, the factory maps every response to null, meaning no response

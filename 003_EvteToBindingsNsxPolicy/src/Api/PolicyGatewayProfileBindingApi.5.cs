@@ -12,26 +12,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
     /// </summary>
     public partial class PolicyGatewayProfileBindingApi : IDisposable, IPolicyGatewayProfileBindingApi, IPolicyGatewayProfileBindingApiSync, EvteTo.Bindings.Nsx.Policy.Client.IApiAccessor, IPolicyGatewayProfileBindingApiAsync
     {
-        /// <summary>
-        /// Gets or sets an instance of an <see cref="IAsynchronousClient"/> for making HTTP calls.
-        /// </summary>
-        public IAsynchronousClient AsynchronousClient { get; set; }
-
-        /// <summary>
-        /// Gets or sets an instance of an <see cref="ISynchronousClient"/> for making HTTP calls.
-        /// </summary>
-        public ISynchronousClient Client { get; set; }
-
-        /// <summary>
-        /// Gets or sets the configuration object
-        /// </summary>
-        /// <value>An instance of the Configuration</value>
-        public IReadableConfiguration Configuration { get; set; }
-
-        /// <summary>
-        /// Provides a factory method hook for the creation of exceptions.
-        /// </summary>
-        public EvteTo.Bindings.Nsx.Policy.Client.ExceptionFactory ExceptionFactory { get; set; }
 
         /// <summary>
         /// Protection profile binding for TIER-0

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
-    public class PolicyIDSStatsApi : IDisposable, IPolicyIDSStatsApi
+    public partial class PolicyIDSStatsApi : IDisposable, IPolicyIDSStatsApi
     {
         /// <summary>
         /// Placeholder that returns no exception. Every constructor replaces it with the default

@@ -7,7 +7,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
-    public class PolicyIPFIXDFWApi : IDisposable, IPolicyIPFIXDFWApi, IPolicyIPFIXDFWApiSync, EvteTo.Bindings.Nsx.Policy.Client.IApiAccessor, IPolicyIPFIXDFWApiAsync
+    public partial class PolicyIPFIXDFWApi : IDisposable, IPolicyIPFIXDFWApi, IPolicyIPFIXDFWApiSync, EvteTo.Bindings.Nsx.Policy.Client.IApiAccessor, IPolicyIPFIXDFWApiAsync
     {
         private EvteTo.Bindings.Nsx.Policy.Client.ExceptionFactory _exceptionFactory = (name, response) => null;
 

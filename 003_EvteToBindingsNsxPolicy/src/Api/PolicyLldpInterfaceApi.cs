@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
-    public class PolicyLldpInterfaceApi : IDisposable, IPolicyLldpInterfaceApi, IPolicyLldpInterfaceApiSync,
+    public partial class PolicyLldpInterfaceApi : IDisposable, IPolicyLldpInterfaceApi, IPolicyLldpInterfaceApiSync,
         IApiAccessor, IPolicyLldpInterfaceApiAsync
     {
         /// <summary>

@@ -8,7 +8,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
-    public class PolicyQoSApi : IDisposable, IPolicyQoSApi, IPolicyQoSApiSync, EvteTo.Bindings.Nsx.Policy.Client.IApiAccessor, IPolicyQoSApiAsync
+    public partial class PolicyQoSApi : IDisposable, IPolicyQoSApi, IPolicyQoSApiSync, EvteTo.Bindings.Nsx.Policy.Client.IApiAccessor, IPolicyQoSApiAsync
     {
         /// <summary>
         /// Every constructor below replaces this initial value with

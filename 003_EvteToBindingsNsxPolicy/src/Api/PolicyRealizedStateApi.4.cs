@@ -70,41 +70,41 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
             // The header is added only when a content type is selected, so an empty list produces
             // no Content-Type header.
-            var localVarContentType = Client.ClientUtils.SelectHeaderContentType(_contentTypes);
+            var localVarContentType = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
             if (localVarContentType != null)
                 localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarContentType);
 
             // Accept is set only when a value is selected from the list above.
-            var localVarAccept = Client.ClientUtils.SelectHeaderAccept(_accepts);
+            var localVarAccept = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderAccept(_accepts);
             if (localVarAccept != null)
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
             // The key "enforcement-point-name" must match the placeholder in the request path
             // exactly, or the template is not filled. An empty name passes the null check above
             // and is substituted as is.
-            localVarRequestOptions.PathParameters.Add("enforcement-point-name", Client.ClientUtils.ParameterToString(enforcementPointName)); // path parameter
+            localVarRequestOptions.PathParameters.Add("enforcement-point-name", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(enforcementPointName)); // path parameter
             // Each optional query argument is sent only when non-null, so an omitted argument
             // leaves the server default in force, for example the page size of 1000. An empty
             // string is not null and is still sent.
             if (cursor != null)
-                localVarRequestOptions.QueryParameters.Add(Client.ClientUtils.ParameterToMultiMap("", "cursor", cursor)); // query parameter
+                localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "cursor", cursor)); // query parameter
             if (includedFields != null)
-                localVarRequestOptions.QueryParameters.Add(Client.ClientUtils.ParameterToMultiMap("", "included_fields", includedFields)); // query parameter
+                localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "included_fields", includedFields)); // query parameter
             if (lportAttachmentId != null)
-                localVarRequestOptions.QueryParameters.Add(Client.ClientUtils.ParameterToMultiMap("", "lport_attachment_id", lportAttachmentId)); // query parameter
+                localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "lport_attachment_id", lportAttachmentId)); // query parameter
             // pageSize is unsigned, so a negative size cannot be passed, but zero can be, and the
             // server interprets it.
             if (pageSize != null)
-                localVarRequestOptions.QueryParameters.Add(Client.ClientUtils.ParameterToMultiMap("", "page_size", pageSize)); // query parameter
+                localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "page_size", pageSize)); // query parameter
             if (sortAscending != null)
-                localVarRequestOptions.QueryParameters.Add(Client.ClientUtils.ParameterToMultiMap("", "sort_ascending", sortAscending)); // query parameter
+                localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "sort_ascending", sortAscending)); // query parameter
             if (sortBy != null)
-                localVarRequestOptions.QueryParameters.Add(Client.ClientUtils.ParameterToMultiMap("", "sort_by", sortBy)); // query parameter
+                localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "sort_by", sortBy)); // query parameter
             // Basic credentials are sent when either the username or the password is non-empty, so
             // a username with an empty password still sends a header, encoding "name:" with the
             // trailing colon kept.
             if (!String.IsNullOrEmpty(this.Configuration.Username) || !String.IsNullOrEmpty(this.Configuration.Password))
-                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.Configuration.Password));
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.Configuration.Password));
             // The API key is looked up by the scheme name "ApiKeyAuth", and that name is also used
             // as the header name, so the two must match what the server expects. Any configured
             // prefix is already part of the value.
@@ -113,7 +113,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // This repeats the Basic credential check above with the same condition and the same
             // value.
             if (!String.IsNullOrEmpty(this.Configuration.Username) || !String.IsNullOrEmpty(this.Configuration.Password))
-                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.Configuration.Password));
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.Configuration.Password));
             // The bearer token goes on the same "Authorization" header name as Basic, so the
             // header collection's Add semantics decide what reaches the server when both kinds of
             // credential are configured.
@@ -199,40 +199,40 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                     "application/json"
                 };
 
-            var localVarContentType = Client.ClientUtils.SelectHeaderContentType(_contentTypes);
+            var localVarContentType = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
             if (localVarContentType != null)
                 localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarContentType);
 
-            var localVarAccept = Client.ClientUtils.SelectHeaderAccept(_accepts);
+            var localVarAccept = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderAccept(_accepts);
             if (localVarAccept != null)
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
             // The path key must match the placeholder in the virtual-machines path.
-            localVarRequestOptions.PathParameters.Add("enforcement-point-name", Client.ClientUtils.ParameterToString(enforcementPointName)); // path parameter
+            localVarRequestOptions.PathParameters.Add("enforcement-point-name", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(enforcementPointName)); // path parameter
             if (cursor != null)
-                localVarRequestOptions.QueryParameters.Add(Client.ClientUtils.ParameterToMultiMap("", "cursor", cursor)); // query parameter
+                localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "cursor", cursor)); // query parameter
             // The dsl and query strings are passed through verbatim, and any escaping is left to
             // the client layer.
             if (dsl != null)
-                localVarRequestOptions.QueryParameters.Add(Client.ClientUtils.ParameterToMultiMap("", "dsl", dsl)); // query parameter
+                localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "dsl", dsl)); // query parameter
             if (includedFields != null)
-                localVarRequestOptions.QueryParameters.Add(Client.ClientUtils.ParameterToMultiMap("", "included_fields", includedFields)); // query parameter
+                localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "included_fields", includedFields)); // query parameter
             if (pageSize != null)
-                localVarRequestOptions.QueryParameters.Add(Client.ClientUtils.ParameterToMultiMap("", "page_size", pageSize)); // query parameter
+                localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "page_size", pageSize)); // query parameter
             if (query != null)
-                localVarRequestOptions.QueryParameters.Add(Client.ClientUtils.ParameterToMultiMap("", "query", query)); // query parameter
+                localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "query", query)); // query parameter
             if (sortAscending != null)
-                localVarRequestOptions.QueryParameters.Add(Client.ClientUtils.ParameterToMultiMap("", "sort_ascending", sortAscending)); // query parameter
+                localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "sort_ascending", sortAscending)); // query parameter
             if (sortBy != null)
-                localVarRequestOptions.QueryParameters.Add(Client.ClientUtils.ParameterToMultiMap("", "sort_by", sortBy)); // query parameter
+                localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "sort_by", sortBy)); // query parameter
             // The credential order is the same in every operation: Basic, then API key, then Basic
             // again, then bearer.
             if (!String.IsNullOrEmpty(this.Configuration.Username) || !String.IsNullOrEmpty(this.Configuration.Password))
-                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.Configuration.Password));
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.Configuration.Password));
             if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth")))
                 localVarRequestOptions.HeaderParameters.Add("ApiKeyAuth", this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth"));
             if (!String.IsNullOrEmpty(this.Configuration.Username) || !String.IsNullOrEmpty(this.Configuration.Password))
-                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.Configuration.Password));
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.Configuration.Password));
             if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
@@ -303,37 +303,37 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                     "application/json"
                 };
 
-            var localVarContentType = Client.ClientUtils.SelectHeaderContentType(_contentTypes);
+            var localVarContentType = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
             if (localVarContentType != null)
                 localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarContentType);
 
-            var localVarAccept = Client.ClientUtils.SelectHeaderAccept(_accepts);
+            var localVarAccept = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderAccept(_accepts);
             if (localVarAccept != null)
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
             // The path key must match the placeholder in the path.
-            localVarRequestOptions.PathParameters.Add("enforcement-point-name", Client.ClientUtils.ParameterToString(enforcementPointName)); // path parameter
+            localVarRequestOptions.PathParameters.Add("enforcement-point-name", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(enforcementPointName)); // path parameter
             if (cursor != null)
-                localVarRequestOptions.QueryParameters.Add(Client.ClientUtils.ParameterToMultiMap("", "cursor", cursor)); // query parameter
+                localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "cursor", cursor)); // query parameter
             if (dsl != null)
-                localVarRequestOptions.QueryParameters.Add(Client.ClientUtils.ParameterToMultiMap("", "dsl", dsl)); // query parameter
+                localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "dsl", dsl)); // query parameter
             if (includedFields != null)
-                localVarRequestOptions.QueryParameters.Add(Client.ClientUtils.ParameterToMultiMap("", "included_fields", includedFields)); // query parameter
+                localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "included_fields", includedFields)); // query parameter
             if (pageSize != null)
-                localVarRequestOptions.QueryParameters.Add(Client.ClientUtils.ParameterToMultiMap("", "page_size", pageSize)); // query parameter
+                localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "page_size", pageSize)); // query parameter
             if (query != null)
-                localVarRequestOptions.QueryParameters.Add(Client.ClientUtils.ParameterToMultiMap("", "query", query)); // query parameter
+                localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "query", query)); // query parameter
             if (sortAscending != null)
-                localVarRequestOptions.QueryParameters.Add(Client.ClientUtils.ParameterToMultiMap("", "sort_ascending", sortAscending)); // query parameter
+                localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "sort_ascending", sortAscending)); // query parameter
             if (sortBy != null)
-                localVarRequestOptions.QueryParameters.Add(Client.ClientUtils.ParameterToMultiMap("", "sort_by", sortBy)); // query parameter
+                localVarRequestOptions.QueryParameters.Add(EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToMultiMap("", "sort_by", sortBy)); // query parameter
             // The Basic header rule is the same as in the async variant.
             if (!String.IsNullOrEmpty(this.Configuration.Username) || !String.IsNullOrEmpty(this.Configuration.Password))
-                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.Configuration.Password));
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.Configuration.Password));
             if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth")))
                 localVarRequestOptions.HeaderParameters.Add("ApiKeyAuth", this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth"));
             if (!String.IsNullOrEmpty(this.Configuration.Username) || !String.IsNullOrEmpty(this.Configuration.Password))
-                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.Configuration.Password));
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.Configuration.Password));
             if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
@@ -387,23 +387,23 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                     "application/json"
                 };
 
-            var localVarContentType = Client.ClientUtils.SelectHeaderContentType(_contentTypes);
+            var localVarContentType = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
             if (localVarContentType != null)
                 localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarContentType);
 
-            var localVarAccept = Client.ClientUtils.SelectHeaderAccept(_accepts);
+            var localVarAccept = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderAccept(_accepts);
             if (localVarAccept != null)
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
             // The path key must match the placeholder in the read path.
-            localVarRequestOptions.PathParameters.Add("enforcement-point-name", Client.ClientUtils.ParameterToString(enforcementPointName)); // path parameter
+            localVarRequestOptions.PathParameters.Add("enforcement-point-name", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(enforcementPointName)); // path parameter
             // The same credential sequence is used as in the listing calls.
             if (!String.IsNullOrEmpty(this.Configuration.Username) || !String.IsNullOrEmpty(this.Configuration.Password))
-                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.Configuration.Password));
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.Configuration.Password));
             if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth")))
                 localVarRequestOptions.HeaderParameters.Add("ApiKeyAuth", this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth"));
             if (!String.IsNullOrEmpty(this.Configuration.Username) || !String.IsNullOrEmpty(this.Configuration.Password))
-                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.Configuration.Password));
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.Configuration.Password));
             if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
@@ -455,22 +455,22 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                     "application/json"
                 };
 
-            var localVarContentType = Client.ClientUtils.SelectHeaderContentType(_contentTypes);
+            var localVarContentType = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
             if (localVarContentType != null)
                 localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarContentType);
 
-            var localVarAccept = Client.ClientUtils.SelectHeaderAccept(_accepts);
+            var localVarAccept = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderAccept(_accepts);
             if (localVarAccept != null)
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
             // The path key must match the placeholder in the path.
-            localVarRequestOptions.PathParameters.Add("enforcement-point-name", Client.ClientUtils.ParameterToString(enforcementPointName)); // path parameter
+            localVarRequestOptions.PathParameters.Add("enforcement-point-name", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(enforcementPointName)); // path parameter
             if (!String.IsNullOrEmpty(this.Configuration.Username) || !String.IsNullOrEmpty(this.Configuration.Password))
-                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.Configuration.Password));
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.Configuration.Password));
             if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth")))
                 localVarRequestOptions.HeaderParameters.Add("ApiKeyAuth", this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth"));
             if (!String.IsNullOrEmpty(this.Configuration.Username) || !String.IsNullOrEmpty(this.Configuration.Password))
-                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.Configuration.Password));
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.Configuration.Password));
             if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
@@ -531,25 +531,25 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                     "application/json"
                 };
 
-            var localVarContentType = Client.ClientUtils.SelectHeaderContentType(_contentTypes);
+            var localVarContentType = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
             if (localVarContentType != null)
                 localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarContentType);
 
-            var localVarAccept = Client.ClientUtils.SelectHeaderAccept(_accepts);
+            var localVarAccept = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderAccept(_accepts);
             if (localVarAccept != null)
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
             // Both placeholder keys must match the nested path, and they are substituted
             // independently of their order here.
-            localVarRequestOptions.PathParameters.Add("enforcement-point-name", Client.ClientUtils.ParameterToString(enforcementPointName)); // path parameter
+            localVarRequestOptions.PathParameters.Add("enforcement-point-name", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(enforcementPointName)); // path parameter
             // The firewall section id is the realized id, not a policy path.
-            localVarRequestOptions.PathParameters.Add("firewall-section-id", Client.ClientUtils.ParameterToString(firewallSectionId)); // path parameter
+            localVarRequestOptions.PathParameters.Add("firewall-section-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(firewallSectionId)); // path parameter
             if (!String.IsNullOrEmpty(this.Configuration.Username) || !String.IsNullOrEmpty(this.Configuration.Password))
-                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.Configuration.Password));
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.Configuration.Password));
             if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth")))
                 localVarRequestOptions.HeaderParameters.Add("ApiKeyAuth", this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth"));
             if (!String.IsNullOrEmpty(this.Configuration.Username) || !String.IsNullOrEmpty(this.Configuration.Password))
-                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.Configuration.Password));
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.Configuration.Password));
             if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
@@ -608,23 +608,23 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                     "application/json"
                 };
 
-            var localVarContentType = Client.ClientUtils.SelectHeaderContentType(_contentTypes);
+            var localVarContentType = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
             if (localVarContentType != null)
                 localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarContentType);
 
-            var localVarAccept = Client.ClientUtils.SelectHeaderAccept(_accepts);
+            var localVarAccept = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderAccept(_accepts);
             if (localVarAccept != null)
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
             // The path keys must match the placeholders in the firewall-section path.
-            localVarRequestOptions.PathParameters.Add("enforcement-point-name", Client.ClientUtils.ParameterToString(enforcementPointName)); // path parameter
-            localVarRequestOptions.PathParameters.Add("firewall-section-id", Client.ClientUtils.ParameterToString(firewallSectionId)); // path parameter
+            localVarRequestOptions.PathParameters.Add("enforcement-point-name", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(enforcementPointName)); // path parameter
+            localVarRequestOptions.PathParameters.Add("firewall-section-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(firewallSectionId)); // path parameter
             if (!String.IsNullOrEmpty(this.Configuration.Username) || !String.IsNullOrEmpty(this.Configuration.Password))
-                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.Configuration.Password));
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.Configuration.Password));
             if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth")))
                 localVarRequestOptions.HeaderParameters.Add("ApiKeyAuth", this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth"));
             if (!String.IsNullOrEmpty(this.Configuration.Username) || !String.IsNullOrEmpty(this.Configuration.Password))
-                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.Configuration.Password));
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.Configuration.Password));
             if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 

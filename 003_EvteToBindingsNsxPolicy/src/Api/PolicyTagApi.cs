@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
-    public class PolicyTagApi : IDisposable, IPolicyTagApi, IPolicyTagApiSync, EvteTo.Bindings.Nsx.Policy.Client.IApiAccessor, IPolicyTagApiAsync
+    public partial class PolicyTagApi : IDisposable, IPolicyTagApi, IPolicyTagApiSync, EvteTo.Bindings.Nsx.Policy.Client.IApiAccessor, IPolicyTagApiAsync
     {
         /// <summary>
         /// This placeholder returns null for every response, so it never raises anything. Each

@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
-    public class PolicyTaskApi : IDisposable, IPolicyTaskApi
+    public partial class PolicyTaskApi : IDisposable, IPolicyTaskApi
     {
         /// <summary>
         /// Placeholder that creates no exception. Every constructor overwrites it with the default

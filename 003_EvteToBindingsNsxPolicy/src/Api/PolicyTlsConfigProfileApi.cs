@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
-    public class PolicyTlsConfigProfileApi : IDisposable, IPolicyTlsConfigProfileApi
+    public partial class PolicyTlsConfigProfileApi : IDisposable, IPolicyTlsConfigProfileApi
     {
         /// <summary>
         /// Client for the TLS inspection profile endpoints, both local (/infra) and global
@@ -49,7 +49,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // Sync and async calls share this one ApiClient instance.
             this.Client = this.ApiClient;
             this.AsynchronousClient = this.ApiClient;
-            this.ExceptionFactory = Configuration.DefaultExceptionFactory;
+            this.ExceptionFactory = EvteTo.Bindings.Nsx.Policy.Client.Configuration.DefaultExceptionFactory;
         }
 
         /// <summary>
@@ -102,7 +102,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             this.ApiClient = new EvteTo.Bindings.Nsx.Policy.Client.ApiClient(client, this.Configuration.BasePath, handler);
             this.Client = this.ApiClient;
             this.AsynchronousClient = this.ApiClient;
-            this.ExceptionFactory = Configuration.DefaultExceptionFactory;
+            this.ExceptionFactory = EvteTo.Bindings.Nsx.Policy.Client.Configuration.DefaultExceptionFactory;
         }
 
         /// <summary>

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
-    public class RegistrationTokenEndPointApi : IDisposable, EvteTo.Bindings.Nsx.Policy.Api.IRegistrationTokenEndPointApi, EvteTo.Bindings.Nsx.Policy.Api.IRegistrationTokenEndPointApiSync, EvteTo.Bindings.Nsx.Policy.Client.IApiAccessor, EvteTo.Bindings.Nsx.Policy.Api.IRegistrationTokenEndPointApiAsync
+    public partial class RegistrationTokenEndPointApi : IDisposable, EvteTo.Bindings.Nsx.Policy.Api.IRegistrationTokenEndPointApi, EvteTo.Bindings.Nsx.Policy.Api.IRegistrationTokenEndPointApiSync, EvteTo.Bindings.Nsx.Policy.Client.IApiAccessor, EvteTo.Bindings.Nsx.Policy.Api.IRegistrationTokenEndPointApiAsync
     {
         /// <summary>
         /// Until a constructor replaces it, this factory returns null for every response, so no

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
-    public class VMTagReplicationPolicyApi : IDisposable, IVMTagReplicationPolicyApi, IVMTagReplicationPolicyApiSync, EvteTo.Bindings.Nsx.Policy.Client.IApiAccessor, IVMTagReplicationPolicyApiAsync
+    public partial class VMTagReplicationPolicyApi : IDisposable, IVMTagReplicationPolicyApi, IVMTagReplicationPolicyApiSync, EvteTo.Bindings.Nsx.Policy.Client.IApiAccessor, IVMTagReplicationPolicyApiAsync
     {
         /// <summary>
         /// Until a constructor replaces it, this factory returns null for every response. A null
