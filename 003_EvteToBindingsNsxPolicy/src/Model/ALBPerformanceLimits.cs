@@ -6,8 +6,6 @@ using System.ComponentModel.DataAnnotations;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 
-using EvteTo.Bindings.Common.Model;
-using EvteTo.Bindings.Nsx.Policy.Protocol;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// <summary>

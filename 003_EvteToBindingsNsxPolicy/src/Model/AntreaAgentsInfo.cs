@@ -6,7 +6,6 @@ using System.ComponentModel.DataAnnotations;
 
 using System;
 using System.Runtime.Serialization;
-using EvteTo.Bindings.Runtime.Protocol;
 
 
 namespace EvteTo.Bindings.Nsx.Policy.Model {

@@ -5,10 +5,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 using System.Runtime.Serialization;
-using EvteTo.Binding.Serialization.Converters;
-using EvteTo.Binding.Converters;
-using EvteTo.Binding.Contract;
-using EvteTo.Binding.Structure;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model
 {

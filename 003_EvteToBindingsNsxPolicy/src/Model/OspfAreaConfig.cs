@@ -6,7 +6,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 using System.Runtime.Serialization;
-using EvteTo.Bindings.Common;
 
 
 namespace EvteTo.Bindings.Nsx.Policy.Model

@@ -7,7 +7,6 @@ using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 using System.Linq;
 using System.Runtime.Serialization;
-using EvteTo.Bindings.Common;
 
 
 namespace EvteTo.Bindings.Nsx.Policy.Model

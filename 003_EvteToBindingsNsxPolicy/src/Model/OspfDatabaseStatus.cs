@@ -8,7 +8,6 @@ using System.ComponentModel.DataAnnotations;
 using System.Linq;
 using System.IO;
 using System.Runtime.Serialization;
-using EvteTo.Bindings.Common;
 
 
 namespace EvteTo.Bindings.Nsx.Policy.Model

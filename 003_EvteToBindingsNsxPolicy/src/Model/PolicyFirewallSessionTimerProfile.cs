@@ -4,7 +4,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     using System.Collections.Generic;
     using System.Runtime.Serialization;
     using System.ComponentModel.DataAnnotations;
-    using OpenAPIDateConverter = EvteTo.Converters.OpenAPIDateConverter;
 
     /// <summary>
     /// Firewall session timer profile.

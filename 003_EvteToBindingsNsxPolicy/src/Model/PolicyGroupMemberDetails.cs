@@ -5,7 +5,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     using System.Collections.Generic;
     using System.Runtime.Serialization;
     using System.ComponentModel.DataAnnotations;
-    using OpenAPIDateConverter = EvteTo.Converters.OpenAPIDateConverter;
 
     /// <summary>
     /// Absolute path reference for each group member

@@ -6,7 +6,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     using System.Collections.Generic;
     using System.Runtime.Serialization;
     using System.ComponentModel.DataAnnotations;
-    using OpenAPIDateConverter = EvteTo.Converters.OpenAPIDateConverter;
 
     /// <summary>
     /// Group member list result

@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using System.Runtime.Serialization;
 using System.ComponentModel.DataAnnotations;
 using Newtonsoft.Json;
-using OpenAPIDateConverter = EvteTo.Bindings.Nsx.Policy.Converters.OpenAPIDateConverter;
 using JsonKnownTypesConverter = JsonSubTypes.JsonSubtypes;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Runtime.Serialization;
 using Newtonsoft.Json;
 using System.ComponentModel.DataAnnotations;
-using EvteTo.Bindings.Nsx.Policy.Converters;
 using ClientModel = EvteTo.Bindings.Nsx.Policy.Model;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model

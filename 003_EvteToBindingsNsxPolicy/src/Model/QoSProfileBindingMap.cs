@@ -5,7 +5,6 @@ using System.ComponentModel.DataAnnotations;
 using System.Runtime.Serialization;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
-using EvteTo.Bindings.Common;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model
 {

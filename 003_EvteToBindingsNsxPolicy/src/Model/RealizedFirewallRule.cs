@@ -5,7 +5,6 @@ using System.ComponentModel.DataAnnotations;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using System.Runtime.Serialization;
-using EvteTo.Vapi.Bindings;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// <summary>

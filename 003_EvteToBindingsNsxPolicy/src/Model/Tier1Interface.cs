@@ -6,7 +6,6 @@ using Newtonsoft.Json.Converters;
 using System.IO;
 using System;
 using System.Collections.Generic;
-using EvtetoBindingsNsxPolicyModelUtils = EvteTo.Bindings.Nsx.Policy.Model.EvtetoBindingsNsxPolicyModelUtils;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model
 {

@@ -5,7 +5,6 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using System;
 using System.Collections.Generic;
-using EvtetoBindingsNsxPolicyModelUtils = EvteTo.Bindings.Nsx.Policy.Model.EvtetoBindingsNsxPolicyModelUtils;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model
 {

@@ -7,7 +7,6 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using System.ComponentModel.DataAnnotations;
 using JsonSubTypes;
-using EvteTo.Bindings.Common;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model {
   /// <summary>

@@ -1,0 +1,73 @@
+using System;
+using System.Linq;
+using System.Collections.Generic;
+using System.Runtime.Serialization;
+using System.ComponentModel.DataAnnotations;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+
+namespace EvteTo.Bindings.Nsx.Policy.Model
+{
+    /// <summary>
+    /// AggregateLBPoolStatistics
+    /// </summary>
+    [DataContract(Name = "AggregateLBPoolStatistics")]
+    public partial class AggregateLBPoolStatistics : IEquatable<AggregateLBPoolStatistics>, IValidatableObject
+    {
+        /// <summary>
+        /// Initializes a new instance of the <see cref="AggregateLBPoolStatistics" /> class.
+        /// </summary>
+        [JsonConstructorAttribute]
+        public AggregateLBPoolStatistics() { }
+
+        /// <summary>
+        /// Get the JSON string presentation of the object
+        /// </summary>
+        /// <returns>JSON string presentation of the object</returns>
+        public virtual string ToJson()
+        {
+            return JsonConvert.SerializeObject(this, Formatting.Indented);
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        public override bool Equals(object input)
+        {
+            return this.Equals(input as AggregateLBPoolStatistics);
+        }
+
+        /// <summary>
+        /// Returns true if AggregateLBPoolStatistics instances are equal
+        /// </summary>
+        public bool Equals(AggregateLBPoolStatistics input)
+        {
+            if (input == null)
+                return false;
+
+            return true;
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        public override int GetHashCode()
+        {
+            unchecked // Overflow is fine, just wrap
+            {
+                int hashCode = 41;
+                return hashCode;
+            }
+        }
+
+        /// <summary>
+        /// To validate all properties of the instance
+        /// </summary>
+        /// <param name="validationContext">Validation context</param>
+        /// <returns>Validation Result</returns>
+        public virtual IEnumerable<ValidationResult> Validate(ValidationContext validationContext)
+        {
+            yield break;
+        }
+    }
+}

@@ -1,0 +1,147 @@
+using System;
+using System.Linq;
+using System.Collections.Generic;
+using System.Runtime.Serialization;
+using System.ComponentModel.DataAnnotations;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+using JsonSubTypes;
+
+namespace EvteTo.Bindings.Nsx.Policy.Model
+{
+    /// <summary>
+    /// ChildIpv6NdraProfile
+    /// </summary>
+    [DataContract(Name = "ChildIpv6NdraProfile")]
+    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    public partial class ChildIpv6NdraProfile : ChildPolicyConfigResource, IEquatable<ChildIpv6NdraProfile>, IValidatableObject
+    {
+        /// <summary>
+        /// Initializes a new instance of the <see cref="ChildIpv6NdraProfile" /> class.
+        /// </summary>
+        [JsonConstructorAttribute]
+        public ChildIpv6NdraProfile() : base() { }
+
+        /// <summary>
+        /// Gets or Sets Ipv6NdraProfile
+        /// </summary>
+        [DataMember(Name = "Ipv6NdraProfile", EmitDefaultValue = false)]
+        public Ipv6NdraProfile Ipv6NdraProfile { get { return _Ipv6NdraProfile; } set { _Ipv6NdraProfile = value; _flagIpv6NdraProfile = true; } }
+        private Ipv6NdraProfile _Ipv6NdraProfile;
+        private bool _flagIpv6NdraProfile;
+        /// <summary>
+        /// Returns true if Ipv6NdraProfile has been set and should be serialized.
+        /// </summary>
+        public bool ShouldSerializeIpv6NdraProfile() { return _flagIpv6NdraProfile; }
+
+        /// <summary>
+        /// Gets or Sets MarkForOverride
+        /// </summary>
+        [DataMember(Name = "mark_for_override", EmitDefaultValue = true)]
+        public bool MarkForOverride { get { return _MarkForOverride; } set { _MarkForOverride = value; _flagMarkForOverride = true; } }
+        private bool _MarkForOverride;
+        private bool _flagMarkForOverride;
+        /// <summary>
+        /// Returns true if MarkForOverride has been set and should be serialized.
+        /// </summary>
+        public bool ShouldSerializeMarkForOverride() { return _flagMarkForOverride; }
+
+        /// <summary>
+        /// Gets or Sets MarkedForDelete
+        /// </summary>
+        [DataMember(Name = "marked_for_delete", EmitDefaultValue = true)]
+        public bool MarkedForDelete { get { return _MarkedForDelete; } set { _MarkedForDelete = value; _flagMarkedForDelete = true; } }
+        private bool _MarkedForDelete;
+        private bool _flagMarkedForDelete;
+        /// <summary>
+        /// Returns true if MarkedForDelete has been set and should be serialized.
+        /// </summary>
+        public bool ShouldSerializeMarkedForDelete() { return _flagMarkedForDelete; }
+
+        /// <summary>
+        /// Gets or Sets RequestParameter
+        /// </summary>
+        [DataMember(Name = "request_parameter", EmitDefaultValue = false)]
+        public PolicyRequestParameter RequestParameter { get { return _RequestParameter; } set { _RequestParameter = value; _flagRequestParameter = true; } }
+        private PolicyRequestParameter _RequestParameter;
+        private bool _flagRequestParameter;
+        /// <summary>
+        /// Returns true if RequestParameter has been set and should be serialized.
+        /// </summary>
+        public bool ShouldSerializeRequestParameter() { return _flagRequestParameter; }
+
+        /// <summary>
+        /// Get the JSON string presentation of the object
+        /// </summary>
+        /// <returns>JSON string presentation of the object</returns>
+        public override string ToJson()
+        {
+            return JsonConvert.SerializeObject(this, Formatting.Indented);
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        public override bool Equals(object input)
+        {
+            return this.Equals(input as ChildIpv6NdraProfile);
+        }
+
+        /// <summary>
+        /// Returns true if ChildIpv6NdraProfile instances are equal
+        /// </summary>
+        public bool Equals(ChildIpv6NdraProfile input)
+        {
+            if (input == null)
+                return false;
+
+            return base.Equals(input) && 
+                (
+                    this.Ipv6NdraProfile == input.Ipv6NdraProfile ||
+                    (this.Ipv6NdraProfile != null &&
+                    this.Ipv6NdraProfile.Equals(input.Ipv6NdraProfile))
+                ) && 
+                (
+                    this.MarkForOverride.Equals(input.MarkForOverride)
+                ) && 
+                (
+                    this.MarkedForDelete.Equals(input.MarkedForDelete)
+                ) && 
+                (
+                    this.RequestParameter == input.RequestParameter ||
+                    (this.RequestParameter != null &&
+                    this.RequestParameter.Equals(input.RequestParameter))
+                );
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        public override int GetHashCode()
+        {
+            unchecked // Overflow is fine, just wrap
+            {
+                int hashCode = base.GetHashCode();
+                if (this.Ipv6NdraProfile != null)
+                    hashCode = (hashCode * 59) + this.Ipv6NdraProfile.GetHashCode();
+                hashCode = (hashCode * 59) + this.MarkForOverride.GetHashCode();
+                hashCode = (hashCode * 59) + this.MarkedForDelete.GetHashCode();
+                if (this.RequestParameter != null)
+                    hashCode = (hashCode * 59) + this.RequestParameter.GetHashCode();
+                return hashCode;
+            }
+        }
+
+        /// <summary>
+        /// To validate all properties of the instance
+        /// </summary>
+        /// <param name="validationContext">Validation context</param>
+        /// <returns>Validation Result</returns>
+        public override IEnumerable<ValidationResult> Validate(ValidationContext validationContext)
+        {
+            foreach (var x in base.Validate(validationContext))
+                yield return x;
+            yield break;
+        }
+    }
+}

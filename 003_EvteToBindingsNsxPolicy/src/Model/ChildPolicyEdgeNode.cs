@@ -1,0 +1,147 @@
+using System;
+using System.Linq;
+using System.Collections.Generic;
+using System.Runtime.Serialization;
+using System.ComponentModel.DataAnnotations;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+using JsonSubTypes;
+
+namespace EvteTo.Bindings.Nsx.Policy.Model
+{
+    /// <summary>
+    /// ChildPolicyEdgeNode
+    /// </summary>
+    [DataContract(Name = "ChildPolicyEdgeNode")]
+    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    public partial class ChildPolicyEdgeNode : ChildPolicyConfigResource, IEquatable<ChildPolicyEdgeNode>, IValidatableObject
+    {
+        /// <summary>
+        /// Initializes a new instance of the <see cref="ChildPolicyEdgeNode" /> class.
+        /// </summary>
+        [JsonConstructorAttribute]
+        public ChildPolicyEdgeNode() : base() { }
+
+        /// <summary>
+        /// Gets or Sets MarkForOverride
+        /// </summary>
+        [DataMember(Name = "mark_for_override", EmitDefaultValue = true)]
+        public bool MarkForOverride { get { return _MarkForOverride; } set { _MarkForOverride = value; _flagMarkForOverride = true; } }
+        private bool _MarkForOverride;
+        private bool _flagMarkForOverride;
+        /// <summary>
+        /// Returns true if MarkForOverride has been set and should be serialized.
+        /// </summary>
+        public bool ShouldSerializeMarkForOverride() { return _flagMarkForOverride; }
+
+        /// <summary>
+        /// Gets or Sets MarkedForDelete
+        /// </summary>
+        [DataMember(Name = "marked_for_delete", EmitDefaultValue = true)]
+        public bool MarkedForDelete { get { return _MarkedForDelete; } set { _MarkedForDelete = value; _flagMarkedForDelete = true; } }
+        private bool _MarkedForDelete;
+        private bool _flagMarkedForDelete;
+        /// <summary>
+        /// Returns true if MarkedForDelete has been set and should be serialized.
+        /// </summary>
+        public bool ShouldSerializeMarkedForDelete() { return _flagMarkedForDelete; }
+
+        /// <summary>
+        /// Gets or Sets PolicyEdgeNode
+        /// </summary>
+        [DataMember(Name = "PolicyEdgeNode", EmitDefaultValue = false)]
+        public PolicyEdgeNode PolicyEdgeNode { get { return _PolicyEdgeNode; } set { _PolicyEdgeNode = value; _flagPolicyEdgeNode = true; } }
+        private PolicyEdgeNode _PolicyEdgeNode;
+        private bool _flagPolicyEdgeNode;
+        /// <summary>
+        /// Returns true if PolicyEdgeNode has been set and should be serialized.
+        /// </summary>
+        public bool ShouldSerializePolicyEdgeNode() { return _flagPolicyEdgeNode; }
+
+        /// <summary>
+        /// Gets or Sets RequestParameter
+        /// </summary>
+        [DataMember(Name = "request_parameter", EmitDefaultValue = false)]
+        public PolicyRequestParameter RequestParameter { get { return _RequestParameter; } set { _RequestParameter = value; _flagRequestParameter = true; } }
+        private PolicyRequestParameter _RequestParameter;
+        private bool _flagRequestParameter;
+        /// <summary>
+        /// Returns true if RequestParameter has been set and should be serialized.
+        /// </summary>
+        public bool ShouldSerializeRequestParameter() { return _flagRequestParameter; }
+
+        /// <summary>
+        /// Get the JSON string presentation of the object
+        /// </summary>
+        /// <returns>JSON string presentation of the object</returns>
+        public override string ToJson()
+        {
+            return JsonConvert.SerializeObject(this, Formatting.Indented);
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        public override bool Equals(object input)
+        {
+            return this.Equals(input as ChildPolicyEdgeNode);
+        }
+
+        /// <summary>
+        /// Returns true if ChildPolicyEdgeNode instances are equal
+        /// </summary>
+        public bool Equals(ChildPolicyEdgeNode input)
+        {
+            if (input == null)
+                return false;
+
+            return base.Equals(input) && 
+                (
+                    this.MarkForOverride.Equals(input.MarkForOverride)
+                ) && 
+                (
+                    this.MarkedForDelete.Equals(input.MarkedForDelete)
+                ) && 
+                (
+                    this.PolicyEdgeNode == input.PolicyEdgeNode ||
+                    (this.PolicyEdgeNode != null &&
+                    this.PolicyEdgeNode.Equals(input.PolicyEdgeNode))
+                ) && 
+                (
+                    this.RequestParameter == input.RequestParameter ||
+                    (this.RequestParameter != null &&
+                    this.RequestParameter.Equals(input.RequestParameter))
+                );
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        public override int GetHashCode()
+        {
+            unchecked // Overflow is fine, just wrap
+            {
+                int hashCode = base.GetHashCode();
+                hashCode = (hashCode * 59) + this.MarkForOverride.GetHashCode();
+                hashCode = (hashCode * 59) + this.MarkedForDelete.GetHashCode();
+                if (this.PolicyEdgeNode != null)
+                    hashCode = (hashCode * 59) + this.PolicyEdgeNode.GetHashCode();
+                if (this.RequestParameter != null)
+                    hashCode = (hashCode * 59) + this.RequestParameter.GetHashCode();
+                return hashCode;
+            }
+        }
+
+        /// <summary>
+        /// To validate all properties of the instance
+        /// </summary>
+        /// <param name="validationContext">Validation context</param>
+        /// <returns>Validation Result</returns>
+        public override IEnumerable<ValidationResult> Validate(ValidationContext validationContext)
+        {
+            foreach (var x in base.Validate(validationContext))
+                yield return x;
+            yield break;
+        }
+    }
+}

@@ -1,0 +1,147 @@
+using System;
+using System.Linq;
+using System.Collections.Generic;
+using System.Runtime.Serialization;
+using System.ComponentModel.DataAnnotations;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+using JsonSubTypes;
+
+namespace EvteTo.Bindings.Nsx.Policy.Model
+{
+    /// <summary>
+    /// ChildPolicyFirewallSessionTimerProfileBindingMap
+    /// </summary>
+    [DataContract(Name = "ChildPolicyFirewallSessionTimerProfileBindingMap")]
+    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    public partial class ChildPolicyFirewallSessionTimerProfileBindingMap : ChildPolicyConfigResource, IEquatable<ChildPolicyFirewallSessionTimerProfileBindingMap>, IValidatableObject
+    {
+        /// <summary>
+        /// Initializes a new instance of the <see cref="ChildPolicyFirewallSessionTimerProfileBindingMap" /> class.
+        /// </summary>
+        [JsonConstructorAttribute]
+        public ChildPolicyFirewallSessionTimerProfileBindingMap() : base() { }
+
+        /// <summary>
+        /// Gets or Sets MarkForOverride
+        /// </summary>
+        [DataMember(Name = "mark_for_override", EmitDefaultValue = true)]
+        public bool MarkForOverride { get { return _MarkForOverride; } set { _MarkForOverride = value; _flagMarkForOverride = true; } }
+        private bool _MarkForOverride;
+        private bool _flagMarkForOverride;
+        /// <summary>
+        /// Returns true if MarkForOverride has been set and should be serialized.
+        /// </summary>
+        public bool ShouldSerializeMarkForOverride() { return _flagMarkForOverride; }
+
+        /// <summary>
+        /// Gets or Sets MarkedForDelete
+        /// </summary>
+        [DataMember(Name = "marked_for_delete", EmitDefaultValue = true)]
+        public bool MarkedForDelete { get { return _MarkedForDelete; } set { _MarkedForDelete = value; _flagMarkedForDelete = true; } }
+        private bool _MarkedForDelete;
+        private bool _flagMarkedForDelete;
+        /// <summary>
+        /// Returns true if MarkedForDelete has been set and should be serialized.
+        /// </summary>
+        public bool ShouldSerializeMarkedForDelete() { return _flagMarkedForDelete; }
+
+        /// <summary>
+        /// Gets or Sets PolicyFirewallSessionTimerProfileBindingMap
+        /// </summary>
+        [DataMember(Name = "PolicyFirewallSessionTimerProfileBindingMap", EmitDefaultValue = false)]
+        public PolicyFirewallSessionTimerProfileBindingMap PolicyFirewallSessionTimerProfileBindingMap { get { return _PolicyFirewallSessionTimerProfileBindingMap; } set { _PolicyFirewallSessionTimerProfileBindingMap = value; _flagPolicyFirewallSessionTimerProfileBindingMap = true; } }
+        private PolicyFirewallSessionTimerProfileBindingMap _PolicyFirewallSessionTimerProfileBindingMap;
+        private bool _flagPolicyFirewallSessionTimerProfileBindingMap;
+        /// <summary>
+        /// Returns true if PolicyFirewallSessionTimerProfileBindingMap has been set and should be serialized.
+        /// </summary>
+        public bool ShouldSerializePolicyFirewallSessionTimerProfileBindingMap() { return _flagPolicyFirewallSessionTimerProfileBindingMap; }
+
+        /// <summary>
+        /// Gets or Sets RequestParameter
+        /// </summary>
+        [DataMember(Name = "request_parameter", EmitDefaultValue = false)]
+        public PolicyRequestParameter RequestParameter { get { return _RequestParameter; } set { _RequestParameter = value; _flagRequestParameter = true; } }
+        private PolicyRequestParameter _RequestParameter;
+        private bool _flagRequestParameter;
+        /// <summary>
+        /// Returns true if RequestParameter has been set and should be serialized.
+        /// </summary>
+        public bool ShouldSerializeRequestParameter() { return _flagRequestParameter; }
+
+        /// <summary>
+        /// Get the JSON string presentation of the object
+        /// </summary>
+        /// <returns>JSON string presentation of the object</returns>
+        public override string ToJson()
+        {
+            return JsonConvert.SerializeObject(this, Formatting.Indented);
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        public override bool Equals(object input)
+        {
+            return this.Equals(input as ChildPolicyFirewallSessionTimerProfileBindingMap);
+        }
+
+        /// <summary>
+        /// Returns true if ChildPolicyFirewallSessionTimerProfileBindingMap instances are equal
+        /// </summary>
+        public bool Equals(ChildPolicyFirewallSessionTimerProfileBindingMap input)
+        {
+            if (input == null)
+                return false;
+
+            return base.Equals(input) && 
+                (
+                    this.MarkForOverride.Equals(input.MarkForOverride)
+                ) && 
+                (
+                    this.MarkedForDelete.Equals(input.MarkedForDelete)
+                ) && 
+                (
+                    this.PolicyFirewallSessionTimerProfileBindingMap == input.PolicyFirewallSessionTimerProfileBindingMap ||
+                    (this.PolicyFirewallSessionTimerProfileBindingMap != null &&
+                    this.PolicyFirewallSessionTimerProfileBindingMap.Equals(input.PolicyFirewallSessionTimerProfileBindingMap))
+                ) && 
+                (
+                    this.RequestParameter == input.RequestParameter ||
+                    (this.RequestParameter != null &&
+                    this.RequestParameter.Equals(input.RequestParameter))
+                );
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        public override int GetHashCode()
+        {
+            unchecked // Overflow is fine, just wrap
+            {
+                int hashCode = base.GetHashCode();
+                hashCode = (hashCode * 59) + this.MarkForOverride.GetHashCode();
+                hashCode = (hashCode * 59) + this.MarkedForDelete.GetHashCode();
+                if (this.PolicyFirewallSessionTimerProfileBindingMap != null)
+                    hashCode = (hashCode * 59) + this.PolicyFirewallSessionTimerProfileBindingMap.GetHashCode();
+                if (this.RequestParameter != null)
+                    hashCode = (hashCode * 59) + this.RequestParameter.GetHashCode();
+                return hashCode;
+            }
+        }
+
+        /// <summary>
+        /// To validate all properties of the instance
+        /// </summary>
+        /// <param name="validationContext">Validation context</param>
+        /// <returns>Validation Result</returns>
+        public override IEnumerable<ValidationResult> Validate(ValidationContext validationContext)
+        {
+            foreach (var x in base.Validate(validationContext))
+                yield return x;
+            yield break;
+        }
+    }
+}

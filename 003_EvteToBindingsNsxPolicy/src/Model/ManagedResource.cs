@@ -1,0 +1,206 @@
+using System;
+using System.Linq;
+using System.Collections.Generic;
+using System.Runtime.Serialization;
+using System.ComponentModel.DataAnnotations;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+using JsonSubTypes;
+
+namespace EvteTo.Bindings.Nsx.Policy.Model
+{
+    /// <summary>
+    /// ManagedResource
+    /// </summary>
+    [DataContract(Name = "ManagedResource")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
+    [JsonSubtypes.KnownSubType(typeof(ALBControllerNodeVMClusterConfig), "ALBControllerNodeVMClusterConfig")]
+    [JsonSubtypes.KnownSubType(typeof(ALBControllerNodeVMDeploymentRequest), "ALBControllerNodeVMDeploymentRequest")]
+    [JsonSubtypes.KnownSubType(typeof(ActionableResource), "ActionableResource")]
+    [JsonSubtypes.KnownSubType(typeof(ApiServiceConfig), "ApiServiceConfig")]
+    [JsonSubtypes.KnownSubType(typeof(CapacityThresholdList), "CapacityThresholdList")]
+    [JsonSubtypes.KnownSubType(typeof(CapacityUsageResponse), "CapacityUsageResponse")]
+    [JsonSubtypes.KnownSubType(typeof(ChildPolicyConfigResource), "ChildPolicyConfigResource")]
+    [JsonSubtypes.KnownSubType(typeof(CommonAgentHostConfigurationInfo), "CommonAgentHostConfigurationInfo")]
+    [JsonSubtypes.KnownSubType(typeof(ConstraintExpression), "ConstraintExpression")]
+    [JsonSubtypes.KnownSubType(typeof(DirectoryDomain), "DirectoryDomain")]
+    [JsonSubtypes.KnownSubType(typeof(DirectoryEventLogServer), "DirectoryEventLogServer")]
+    [JsonSubtypes.KnownSubType(typeof(DirectoryGroup), "DirectoryGroup")]
+    [JsonSubtypes.KnownSubType(typeof(DirectoryGroupMember), "DirectoryGroupMember")]
+    [JsonSubtypes.KnownSubType(typeof(DirectoryLdapServer), "DirectoryLdapServer")]
+    [JsonSubtypes.KnownSubType(typeof(EULAAcceptance), "EULAAcceptance")]
+    [JsonSubtypes.KnownSubType(typeof(EULAContent), "EULAContent")]
+    [JsonSubtypes.KnownSubType(typeof(InfraSecurityConfig), "InfraSecurityConfig")]
+    [JsonSubtypes.KnownSubType(typeof(InterfaceNeighborProperties), "InterfaceNeighborProperties")]
+    [JsonSubtypes.KnownSubType(typeof(LdapIdentitySource), "LdapIdentitySource")]
+    [JsonSubtypes.KnownSubType(typeof(LiveTraceStatus), "LiveTraceStatus")]
+    [JsonSubtypes.KnownSubType(typeof(NvdsUpgradeTopology), "NvdsUpgradeTopology")]
+    [JsonSubtypes.KnownSubType(typeof(ObjectRolePermissionGroup), "ObjectRolePermissionGroup")]
+    [JsonSubtypes.KnownSubType(typeof(PolicyCapacityUsageResponse), "PolicyCapacityUsageResponse")]
+    [JsonSubtypes.KnownSubType(typeof(PolicyResource), "PolicyResource")]
+    [JsonSubtypes.KnownSubType(typeof(RoleBinding), "RoleBinding")]
+    [JsonSubtypes.KnownSubType(typeof(RoleWithFeatures), "RoleWithFeatures")]
+    [JsonSubtypes.KnownSubType(typeof(ServiceDefinition), "ServiceDefinition")]
+    [JsonSubtypes.KnownSubType(typeof(ServiceProfileGroups), "ServiceProfileGroups")]
+    [JsonSubtypes.KnownSubType(typeof(SiteOnboardingPreference), "SiteOnboardingPreference")]
+    [JsonSubtypes.KnownSubType(typeof(Traceflow), "Traceflow")]
+    [JsonSubtypes.KnownSubType(typeof(VdsTopology), "VdsTopology")]
+    [JsonSubtypes.KnownSubType(typeof(VersionList), "VersionList")]
+    [JsonSubtypes.KnownSubType(typeof(View), "View")]
+    [JsonSubtypes.KnownSubType(typeof(WidgetConfiguration), "WidgetConfiguration")]
+    public partial class ManagedResource : RevisionedResource, IEquatable<ManagedResource>, IValidatableObject
+    {
+        /// <summary>
+        /// Initializes a new instance of the <see cref="ManagedResource" /> class.
+        /// </summary>
+        [JsonConstructorAttribute]
+        public ManagedResource() : base() { }
+
+        /// <summary>
+        /// Gets or Sets Description
+        /// </summary>
+        [DataMember(Name = "description", EmitDefaultValue = false)]
+        public string Description { get { return _Description; } set { _Description = value; _flagDescription = true; } }
+        private string _Description;
+        private bool _flagDescription;
+        /// <summary>
+        /// Returns true if Description has been set and should be serialized.
+        /// </summary>
+        public bool ShouldSerializeDescription() { return _flagDescription; }
+
+        /// <summary>
+        /// Gets or Sets DisplayName
+        /// </summary>
+        [DataMember(Name = "display_name", EmitDefaultValue = false)]
+        public string DisplayName { get { return _DisplayName; } set { _DisplayName = value; _flagDisplayName = true; } }
+        private string _DisplayName;
+        private bool _flagDisplayName;
+        /// <summary>
+        /// Returns true if DisplayName has been set and should be serialized.
+        /// </summary>
+        public bool ShouldSerializeDisplayName() { return _flagDisplayName; }
+
+        /// <summary>
+        /// Gets or Sets Id
+        /// </summary>
+        [DataMember(Name = "id", EmitDefaultValue = false)]
+        public string Id { get { return _Id; } set { _Id = value; _flagId = true; } }
+        private string _Id;
+        private bool _flagId;
+        /// <summary>
+        /// Returns true if Id has been set and should be serialized.
+        /// </summary>
+        public bool ShouldSerializeId() { return _flagId; }
+
+        /// <summary>
+        /// Gets or Sets ResourceType
+        /// </summary>
+        [DataMember(Name = "resource_type", EmitDefaultValue = false)]
+        public string ResourceType { get { return _ResourceType; } set { _ResourceType = value; _flagResourceType = true; } }
+        private string _ResourceType;
+        private bool _flagResourceType;
+        /// <summary>
+        /// Returns true if ResourceType has been set and should be serialized.
+        /// </summary>
+        public bool ShouldSerializeResourceType() { return _flagResourceType; }
+
+        /// <summary>
+        /// Gets or Sets Tags
+        /// </summary>
+        [DataMember(Name = "tags", EmitDefaultValue = false)]
+        public List<Tag> Tags { get { return _Tags; } set { _Tags = value; _flagTags = true; } }
+        private List<Tag> _Tags;
+        private bool _flagTags;
+        /// <summary>
+        /// Returns true if Tags has been set and should be serialized.
+        /// </summary>
+        public bool ShouldSerializeTags() { return _flagTags; }
+
+        /// <summary>
+        /// Get the JSON string presentation of the object
+        /// </summary>
+        /// <returns>JSON string presentation of the object</returns>
+        public override string ToJson()
+        {
+            return JsonConvert.SerializeObject(this, Formatting.Indented);
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        public override bool Equals(object input)
+        {
+            return this.Equals(input as ManagedResource);
+        }
+
+        /// <summary>
+        /// Returns true if ManagedResource instances are equal
+        /// </summary>
+        public bool Equals(ManagedResource input)
+        {
+            if (input == null)
+                return false;
+
+            return base.Equals(input) && 
+                (
+                    this.Description == input.Description ||
+                    (this.Description != null &&
+                    this.Description.Equals(input.Description))
+                ) && 
+                (
+                    this.DisplayName == input.DisplayName ||
+                    (this.DisplayName != null &&
+                    this.DisplayName.Equals(input.DisplayName))
+                ) && 
+                (
+                    this.Id == input.Id ||
+                    (this.Id != null &&
+                    this.Id.Equals(input.Id))
+                ) && 
+                (
+                    this.ResourceType == input.ResourceType ||
+                    (this.ResourceType != null &&
+                    this.ResourceType.Equals(input.ResourceType))
+                ) && 
+                (
+                    this.Tags == input.Tags ||
+                    this.Tags != null && input.Tags != null &&
+                    this.Tags.SequenceEqual(input.Tags)
+                );
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        public override int GetHashCode()
+        {
+            unchecked // Overflow is fine, just wrap
+            {
+                int hashCode = base.GetHashCode();
+                if (this.Description != null)
+                    hashCode = (hashCode * 59) + this.Description.GetHashCode();
+                if (this.DisplayName != null)
+                    hashCode = (hashCode * 59) + this.DisplayName.GetHashCode();
+                if (this.Id != null)
+                    hashCode = (hashCode * 59) + this.Id.GetHashCode();
+                if (this.ResourceType != null)
+                    hashCode = (hashCode * 59) + this.ResourceType.GetHashCode();
+                if (this.Tags != null)
+                    hashCode = (hashCode * 59) + this.Tags.GetHashCode();
+                return hashCode;
+            }
+        }
+
+        /// <summary>
+        /// To validate all properties of the instance
+        /// </summary>
+        /// <param name="validationContext">Validation context</param>
+        /// <returns>Validation Result</returns>
+        public override IEnumerable<ValidationResult> Validate(ValidationContext validationContext)
+        {
+            foreach (var x in base.Validate(validationContext))
+                yield return x;
+            yield break;
+        }
+    }
+}
