@@ -1,0 +1,487 @@
+using System;
+using EvteTo.Bindings.Nsx.Policy.Client;
+using EvteTo.Bindings.Nsx.Policy.Model;
+
+namespace EvteTo.Bindings.Nsx.Policy.Api
+{
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IPolicyAuthzApiSync : IApiAccessor
+    {
+        void DeleteObjectPermissions(string cursor = default(string), bool? includeMarkForDeleteObjects = default(bool?), string includedFields = default(string), bool? inheritanceDisabled = default(bool?), ulong? pageSize = default(ulong?), string pathPrefix = default(string), string roleName = default(string), bool? sortAscending = default(bool?), string sortBy = default(string));
+        ApiResponse<Object> DeleteObjectPermissionsWithHttpInfo(string cursor = default(string), bool? includeMarkForDeleteObjects = default(bool?), string includedFields = default(string), bool? inheritanceDisabled = default(bool?), ulong? pageSize = default(ulong?), string pathPrefix = default(string), string roleName = default(string), bool? sortAscending = default(bool?), string sortBy = default(string));
+        EvteTo.Bindings.Nsx.Policy.Model.ObjectRolePermissionGroupListResult GetObjectPermissions(string cursor = default(string), bool? includeMarkForDeleteObjects = default(bool?), string includedFields = default(string), bool? inheritanceDisabled = default(bool?), ulong? pageSize = default(ulong?), string pathPrefix = default(string), string roleName = default(string), bool? sortAscending = default(bool?), string sortBy = default(string));
+        ApiResponse<EvteTo.Bindings.Nsx.Policy.Model.ObjectRolePermissionGroupListResult> GetObjectPermissionsWithHttpInfo(string cursor = default(string), bool? includeMarkForDeleteObjects = default(bool?), string includedFields = default(string), bool? inheritanceDisabled = default(bool?), ulong? pageSize = default(ulong?), string pathPrefix = default(string), string roleName = default(string), bool? sortAscending = default(bool?), string sortBy = default(string));
+        EvteTo.Bindings.Nsx.Policy.Model.PathPermissionGroup GetPathPermissions(string featureName = default(string), string objectPath = default(string));
+        ApiResponse<EvteTo.Bindings.Nsx.Policy.Model.PathPermissionGroup> GetPathPermissionsWithHttpInfo(string featureName = default(string), string objectPath = default(string));
+        void UpdateObjectPermissions(EvteTo.Bindings.Nsx.Policy.Model.ObjectRolePermissionGroup objectRolePermissionGroup);
+        ApiResponse<Object> UpdateObjectPermissionsWithHttpInfo(EvteTo.Bindings.Nsx.Policy.Model.ObjectRolePermissionGroup objectRolePermissionGroup);
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IPolicyAuthzApi : IPolicyAuthzApiSync
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public partial class PolicyAuthzApi : IDisposable, IPolicyAuthzApi, IPolicyAuthzApiSync, EvteTo.Bindings.Nsx.Policy.Client.IApiAccessor
+    {
+        private EvteTo.Bindings.Nsx.Policy.Client.ExceptionFactory _exceptionFactory = (name, response) => null;
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="PolicyAuthzApi"/> class
+        /// using Configuration.Default.BasePath for the base path.
+        /// </summary>
+        /// <returns></returns>
+        public PolicyAuthzApi() : this((string) null)
+        {
+        }
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="PolicyAuthzApi"/> class
+        /// using Configuration.Default.BasePath for the base path.
+        /// </summary>
+        /// <param name="basePath">The base path.</param>
+        /// <returns></returns>
+        public PolicyAuthzApi(String basePath)
+        {
+            this.Configuration = EvteTo.Bindings.Nsx.Policy.Client.Configuration.MergeConfigurations(
+                EvteTo.Bindings.Nsx.Policy.Client.GlobalConfiguration.Instance,
+                new EvteTo.Bindings.Nsx.Policy.Client.Configuration {BasePath = basePath}
+            );
+            this.ApiClient = new EvteTo.Bindings.Nsx.Policy.Client.ApiClient(this.Configuration.BasePath);
+            this.Client = this.ApiClient;
+            this.AsynchronousClient = this.ApiClient;
+            this.ExceptionFactory = EvteTo.Bindings.Nsx.Policy.Client.Configuration.DefaultExceptionFactory;
+        }
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="PolicyAuthzApi"/> class
+        /// </summary>
+        /// <returns></returns>
+        public PolicyAuthzApi(EvteTo.Bindings.Nsx.Policy.Client.Configuration configuration)
+        {
+            if (configuration == null) throw new ArgumentNullException("configuration");
+
+            this.Configuration = EvteTo.Bindings.Nsx.Policy.Client.Configuration.MergeConfigurations(
+                EvteTo.Bindings.Nsx.Policy.Client.GlobalConfiguration.Instance,
+                configuration
+            );
+            this.ApiClient = new EvteTo.Bindings.Nsx.Policy.Client.ApiClient(this.Configuration.BasePath);
+            this.Client = this.ApiClient;
+            this.AsynchronousClient = this.ApiClient;
+            this.ExceptionFactory = EvteTo.Bindings.Nsx.Policy.Client.Configuration.DefaultExceptionFactory;
+        }
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="PolicyAuthzApi"/> class
+        /// using the given HttpClient and the default base path.
+        /// </summary>
+        /// <param name="client">An instance of HttpClient.</param>
+        /// <param name="handler">An optional instance of HttpClientHandler that is used by HttpClient.</param>
+        public PolicyAuthzApi(System.Net.Http.HttpClient client, System.Net.Http.HttpClientHandler handler = null) : this(client, (string) null, handler)
+        {
+        }
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="PolicyAuthzApi"/> class
+        /// using the given HttpClient and base path.
+        /// </summary>
+        /// <param name="client">An instance of HttpClient.</param>
+        /// <param name="basePath">The base path.</param>
+        /// <param name="handler">An optional instance of HttpClientHandler that is used by HttpClient.</param>
+        public PolicyAuthzApi(System.Net.Http.HttpClient client, String basePath, System.Net.Http.HttpClientHandler handler = null)
+        {
+            if (client == null) throw new ArgumentNullException("client");
+
+            this.Configuration = EvteTo.Bindings.Nsx.Policy.Client.Configuration.MergeConfigurations(
+                EvteTo.Bindings.Nsx.Policy.Client.GlobalConfiguration.Instance,
+                new EvteTo.Bindings.Nsx.Policy.Client.Configuration {BasePath = basePath}
+            );
+            this.ApiClient = new EvteTo.Bindings.Nsx.Policy.Client.ApiClient(client, this.Configuration.BasePath, handler);
+            this.Client = this.ApiClient;
+            this.AsynchronousClient = this.ApiClient;
+            this.ExceptionFactory = EvteTo.Bindings.Nsx.Policy.Client.Configuration.DefaultExceptionFactory;
+        }
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="PolicyAuthzApi"/> class
+        /// using the given HttpClient and configuration object.
+        /// </summary>
+        /// <param name="client">An instance of HttpClient.</param>
+        /// <param name="configuration">The configuration object.</param>
+        /// <param name="handler">An optional instance of HttpClientHandler that is used by HttpClient.</param>
+        public PolicyAuthzApi(System.Net.Http.HttpClient client, EvteTo.Bindings.Nsx.Policy.Client.Configuration configuration, System.Net.Http.HttpClientHandler handler = null)
+        {
+            if (configuration == null) throw new ArgumentNullException("configuration");
+            if (client == null) throw new ArgumentNullException("client");
+
+            this.Configuration = EvteTo.Bindings.Nsx.Policy.Client.Configuration.MergeConfigurations(
+                EvteTo.Bindings.Nsx.Policy.Client.GlobalConfiguration.Instance,
+                configuration
+            );
+            this.ApiClient = new EvteTo.Bindings.Nsx.Policy.Client.ApiClient(client, this.Configuration.BasePath, handler);
+            this.Client = this.ApiClient;
+            this.AsynchronousClient = this.ApiClient;
+            this.ExceptionFactory = EvteTo.Bindings.Nsx.Policy.Client.Configuration.DefaultExceptionFactory;
+        }
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="PolicyAuthzApi"/> class
+        /// using a Configuration object and client instance.
+        /// </summary>
+        /// <param name="client">The client interface for synchronous API access.</param>
+        /// <param name="asyncClient">The client interface for asynchronous API access.</param>
+        /// <param name="configuration">The configuration object.</param>
+        public PolicyAuthzApi(
+            EvteTo.Bindings.Nsx.Policy.Client.ISynchronousClient client,
+            EvteTo.Bindings.Nsx.Policy.Client.IAsynchronousClient asyncClient,
+            EvteTo.Bindings.Nsx.Policy.Client.IReadableConfiguration configuration
+        )
+        {
+            if (client == null) throw new ArgumentNullException("client");
+            if (asyncClient == null) throw new ArgumentNullException("asyncClient");
+            if (configuration == null) throw new ArgumentNullException("configuration");
+
+            this.Client = client;
+            this.AsynchronousClient = asyncClient;
+            this.Configuration = configuration;
+            this.ExceptionFactory = EvteTo.Bindings.Nsx.Policy.Client.Configuration.DefaultExceptionFactory;
+        }
+
+        /// <summary>
+        /// Disposes resources if they were created by us
+        /// </summary>
+        public void Dispose()
+        {
+            this.ApiClient?.Dispose();
+        }
+
+        /// <summary>
+        /// Provides a factory method hook for the creation of exceptions.
+        /// </summary>
+        public EvteTo.Bindings.Nsx.Policy.Client.ExceptionFactory ExceptionFactory
+        {
+            get
+            {
+                if (_exceptionFactory != null && _exceptionFactory.GetInvocationList().Length > 1)
+                {
+                    throw new InvalidOperationException("Multicast delegate for ExceptionFactory is unsupported.");
+                }
+                return _exceptionFactory;
+            }
+            set { _exceptionFactory = value; }
+        }
+
+        /// <summary>
+        /// Gets the ApiClient
+        /// </summary>
+        public EvteTo.Bindings.Nsx.Policy.Client.ApiClient ApiClient { get; set; }
+
+        /// <summary>
+        /// Gets or sets the AsynchronousClient
+        /// </summary>
+        public EvteTo.Bindings.Nsx.Policy.Client.IAsynchronousClient AsynchronousClient { get; set; }
+
+        /// <summary>
+        /// Gets or sets the SynchronousClient
+        /// </summary>
+        public EvteTo.Bindings.Nsx.Policy.Client.ISynchronousClient Client { get; set; }
+
+        /// <summary>
+        /// Gets the base path of the API client.
+        /// </summary>
+        /// <value>The base path</value>
+        public String GetBasePath()
+        {
+            return this.Configuration.BasePath;
+        }
+
+        /// <summary>
+        /// Gets or sets the configuration object
+        /// </summary>
+        /// <value>An instance of the Configuration</value>
+        public EvteTo.Bindings.Nsx.Policy.Client.IReadableConfiguration Configuration { get; set; }
+
+        /// <summary>
+        /// DELETE /aaa/object-permissions
+        /// </summary>
+        public void DeleteObjectPermissions(string cursor = default(string), bool? includeMarkForDeleteObjects = default(bool?), string includedFields = default(string), bool? inheritanceDisabled = default(bool?), ulong? pageSize = default(ulong?), string pathPrefix = default(string), string roleName = default(string), bool? sortAscending = default(bool?), string sortBy = default(string))
+        {
+            DeleteObjectPermissionsWithHttpInfo(cursor, includeMarkForDeleteObjects, includedFields, inheritanceDisabled, pageSize, pathPrefix, roleName, sortAscending, sortBy);
+        }
+
+        /// <summary>
+        /// DELETE /aaa/object-permissions
+        /// </summary>
+        public ApiResponse<Object> DeleteObjectPermissionsWithHttpInfo(string cursor = default(string), bool? includeMarkForDeleteObjects = default(bool?), string includedFields = default(string), bool? inheritanceDisabled = default(bool?), ulong? pageSize = default(ulong?), string pathPrefix = default(string), string roleName = default(string), bool? sortAscending = default(bool?), string sortBy = default(string))
+        {
+            RequestOptions localVarRequestOptions = new RequestOptions();
+
+            string[] _contentTypes = new string[] {
+            };
+
+            string[] _accepts = new string[] {
+                "application/json"
+            };
+
+            string localVarHttpContentType = ClientUtils.SelectHeaderContentType(_contentTypes);
+            if (localVarHttpContentType != null) localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarHttpContentType);
+
+            string localVarHttpHeaderAccept = ClientUtils.SelectHeaderAccept(_accepts);
+            if (localVarHttpHeaderAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
+
+            if (cursor != null) localVarRequestOptions.QueryParameters.Add(ClientUtils.ParameterToMultiMap("", "cursor", cursor));
+            if (includeMarkForDeleteObjects != null) localVarRequestOptions.QueryParameters.Add(ClientUtils.ParameterToMultiMap("", "include_mark_for_delete_objects", includeMarkForDeleteObjects));
+            if (includedFields != null) localVarRequestOptions.QueryParameters.Add(ClientUtils.ParameterToMultiMap("", "included_fields", includedFields));
+            if (inheritanceDisabled != null) localVarRequestOptions.QueryParameters.Add(ClientUtils.ParameterToMultiMap("", "inheritance_disabled", inheritanceDisabled));
+            if (pageSize != null) localVarRequestOptions.QueryParameters.Add(ClientUtils.ParameterToMultiMap("", "page_size", pageSize));
+            if (pathPrefix != null) localVarRequestOptions.QueryParameters.Add(ClientUtils.ParameterToMultiMap("", "path_prefix", pathPrefix));
+            if (roleName != null) localVarRequestOptions.QueryParameters.Add(ClientUtils.ParameterToMultiMap("", "role_name", roleName));
+            if (sortAscending != null) localVarRequestOptions.QueryParameters.Add(ClientUtils.ParameterToMultiMap("", "sort_ascending", sortAscending));
+            if (sortBy != null) localVarRequestOptions.QueryParameters.Add(ClientUtils.ParameterToMultiMap("", "sort_by", sortBy));
+
+            // authentication (BasicAuth) required
+            if (!String.IsNullOrEmpty(this.Configuration.Username) || !String.IsNullOrEmpty(this.Configuration.Password))
+            {
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.Configuration.Password));
+            }
+            // authentication (ApiKeyAuth) required
+            if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth")))
+            {
+                localVarRequestOptions.HeaderParameters.Add("ApiKeyAuth", this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth"));
+            }
+            // authentication (BasicAuth) required
+            if (!String.IsNullOrEmpty(this.Configuration.Username) || !String.IsNullOrEmpty(this.Configuration.Password))
+            {
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.Configuration.Password));
+            }
+            // authentication (OAuth2) required
+            if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
+            {
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
+            }
+
+            // make the HTTP request
+            var localVarResponse = this.Client.Delete<Object>("/aaa/object-permissions", localVarRequestOptions, this.Configuration);
+
+            if (this.ExceptionFactory != null)
+            {
+                Exception _exception = this.ExceptionFactory("DeleteObjectPermissions", localVarResponse);
+                if (_exception != null) throw _exception;
+            }
+
+            return localVarResponse;
+        }
+
+        /// <summary>
+        /// GET /aaa/object-permissions
+        /// </summary>
+        public EvteTo.Bindings.Nsx.Policy.Model.ObjectRolePermissionGroupListResult GetObjectPermissions(string cursor = default(string), bool? includeMarkForDeleteObjects = default(bool?), string includedFields = default(string), bool? inheritanceDisabled = default(bool?), ulong? pageSize = default(ulong?), string pathPrefix = default(string), string roleName = default(string), bool? sortAscending = default(bool?), string sortBy = default(string))
+        {
+            ApiResponse<EvteTo.Bindings.Nsx.Policy.Model.ObjectRolePermissionGroupListResult> localVarResponse = GetObjectPermissionsWithHttpInfo(cursor, includeMarkForDeleteObjects, includedFields, inheritanceDisabled, pageSize, pathPrefix, roleName, sortAscending, sortBy);
+            return localVarResponse.Data;
+        }
+
+        /// <summary>
+        /// GET /aaa/object-permissions
+        /// </summary>
+        public ApiResponse<EvteTo.Bindings.Nsx.Policy.Model.ObjectRolePermissionGroupListResult> GetObjectPermissionsWithHttpInfo(string cursor = default(string), bool? includeMarkForDeleteObjects = default(bool?), string includedFields = default(string), bool? inheritanceDisabled = default(bool?), ulong? pageSize = default(ulong?), string pathPrefix = default(string), string roleName = default(string), bool? sortAscending = default(bool?), string sortBy = default(string))
+        {
+            RequestOptions localVarRequestOptions = new RequestOptions();
+
+            string[] _contentTypes = new string[] {
+            };
+
+            string[] _accepts = new string[] {
+                "application/json"
+            };
+
+            string localVarHttpContentType = ClientUtils.SelectHeaderContentType(_contentTypes);
+            if (localVarHttpContentType != null) localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarHttpContentType);
+
+            string localVarHttpHeaderAccept = ClientUtils.SelectHeaderAccept(_accepts);
+            if (localVarHttpHeaderAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
+
+            if (cursor != null) localVarRequestOptions.QueryParameters.Add(ClientUtils.ParameterToMultiMap("", "cursor", cursor));
+            if (includeMarkForDeleteObjects != null) localVarRequestOptions.QueryParameters.Add(ClientUtils.ParameterToMultiMap("", "include_mark_for_delete_objects", includeMarkForDeleteObjects));
+            if (includedFields != null) localVarRequestOptions.QueryParameters.Add(ClientUtils.ParameterToMultiMap("", "included_fields", includedFields));
+            if (inheritanceDisabled != null) localVarRequestOptions.QueryParameters.Add(ClientUtils.ParameterToMultiMap("", "inheritance_disabled", inheritanceDisabled));
+            if (pageSize != null) localVarRequestOptions.QueryParameters.Add(ClientUtils.ParameterToMultiMap("", "page_size", pageSize));
+            if (pathPrefix != null) localVarRequestOptions.QueryParameters.Add(ClientUtils.ParameterToMultiMap("", "path_prefix", pathPrefix));
+            if (roleName != null) localVarRequestOptions.QueryParameters.Add(ClientUtils.ParameterToMultiMap("", "role_name", roleName));
+            if (sortAscending != null) localVarRequestOptions.QueryParameters.Add(ClientUtils.ParameterToMultiMap("", "sort_ascending", sortAscending));
+            if (sortBy != null) localVarRequestOptions.QueryParameters.Add(ClientUtils.ParameterToMultiMap("", "sort_by", sortBy));
+
+            // authentication (BasicAuth) required
+            if (!String.IsNullOrEmpty(this.Configuration.Username) || !String.IsNullOrEmpty(this.Configuration.Password))
+            {
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.Configuration.Password));
+            }
+            // authentication (ApiKeyAuth) required
+            if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth")))
+            {
+                localVarRequestOptions.HeaderParameters.Add("ApiKeyAuth", this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth"));
+            }
+            // authentication (BasicAuth) required
+            if (!String.IsNullOrEmpty(this.Configuration.Username) || !String.IsNullOrEmpty(this.Configuration.Password))
+            {
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.Configuration.Password));
+            }
+            // authentication (OAuth2) required
+            if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
+            {
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
+            }
+
+            // make the HTTP request
+            var localVarResponse = this.Client.Get<EvteTo.Bindings.Nsx.Policy.Model.ObjectRolePermissionGroupListResult>("/aaa/object-permissions", localVarRequestOptions, this.Configuration);
+
+            if (this.ExceptionFactory != null)
+            {
+                Exception _exception = this.ExceptionFactory("GetObjectPermissions", localVarResponse);
+                if (_exception != null) throw _exception;
+            }
+
+            return localVarResponse;
+        }
+
+        /// <summary>
+        /// GET /aaa/effective-permissions
+        /// </summary>
+        public EvteTo.Bindings.Nsx.Policy.Model.PathPermissionGroup GetPathPermissions(string featureName = default(string), string objectPath = default(string))
+        {
+            ApiResponse<EvteTo.Bindings.Nsx.Policy.Model.PathPermissionGroup> localVarResponse = GetPathPermissionsWithHttpInfo(featureName, objectPath);
+            return localVarResponse.Data;
+        }
+
+        /// <summary>
+        /// GET /aaa/effective-permissions
+        /// </summary>
+        public ApiResponse<EvteTo.Bindings.Nsx.Policy.Model.PathPermissionGroup> GetPathPermissionsWithHttpInfo(string featureName = default(string), string objectPath = default(string))
+        {
+            RequestOptions localVarRequestOptions = new RequestOptions();
+
+            string[] _contentTypes = new string[] {
+            };
+
+            string[] _accepts = new string[] {
+                "application/json"
+            };
+
+            string localVarHttpContentType = ClientUtils.SelectHeaderContentType(_contentTypes);
+            if (localVarHttpContentType != null) localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarHttpContentType);
+
+            string localVarHttpHeaderAccept = ClientUtils.SelectHeaderAccept(_accepts);
+            if (localVarHttpHeaderAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
+
+            if (featureName != null) localVarRequestOptions.QueryParameters.Add(ClientUtils.ParameterToMultiMap("", "feature_name", featureName));
+            if (objectPath != null) localVarRequestOptions.QueryParameters.Add(ClientUtils.ParameterToMultiMap("", "object_path", objectPath));
+
+            // authentication (BasicAuth) required
+            if (!String.IsNullOrEmpty(this.Configuration.Username) || !String.IsNullOrEmpty(this.Configuration.Password))
+            {
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.Configuration.Password));
+            }
+            // authentication (ApiKeyAuth) required
+            if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth")))
+            {
+                localVarRequestOptions.HeaderParameters.Add("ApiKeyAuth", this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth"));
+            }
+            // authentication (BasicAuth) required
+            if (!String.IsNullOrEmpty(this.Configuration.Username) || !String.IsNullOrEmpty(this.Configuration.Password))
+            {
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.Configuration.Password));
+            }
+            // authentication (OAuth2) required
+            if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
+            {
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
+            }
+
+            // make the HTTP request
+            var localVarResponse = this.Client.Get<EvteTo.Bindings.Nsx.Policy.Model.PathPermissionGroup>("/aaa/effective-permissions", localVarRequestOptions, this.Configuration);
+
+            if (this.ExceptionFactory != null)
+            {
+                Exception _exception = this.ExceptionFactory("GetPathPermissions", localVarResponse);
+                if (_exception != null) throw _exception;
+            }
+
+            return localVarResponse;
+        }
+
+        /// <summary>
+        /// PATCH /aaa/object-permissions
+        /// </summary>
+        public void UpdateObjectPermissions(EvteTo.Bindings.Nsx.Policy.Model.ObjectRolePermissionGroup objectRolePermissionGroup)
+        {
+            UpdateObjectPermissionsWithHttpInfo(objectRolePermissionGroup);
+        }
+
+        /// <summary>
+        /// PATCH /aaa/object-permissions
+        /// </summary>
+        public ApiResponse<Object> UpdateObjectPermissionsWithHttpInfo(EvteTo.Bindings.Nsx.Policy.Model.ObjectRolePermissionGroup objectRolePermissionGroup)
+        {
+            // verify the required parameter 'objectRolePermissionGroup' is set
+            if (objectRolePermissionGroup == null)
+                throw new ApiException(400, "Missing required parameter 'objectRolePermissionGroup' when calling PolicyAuthzApi->UpdateObjectPermissions");
+
+            RequestOptions localVarRequestOptions = new RequestOptions();
+
+            string[] _contentTypes = new string[] {
+                "application/json"
+            };
+
+            string[] _accepts = new string[] {
+                "application/json"
+            };
+
+            string localVarHttpContentType = ClientUtils.SelectHeaderContentType(_contentTypes);
+            if (localVarHttpContentType != null) localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarHttpContentType);
+
+            string localVarHttpHeaderAccept = ClientUtils.SelectHeaderAccept(_accepts);
+            if (localVarHttpHeaderAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
+
+            localVarRequestOptions.Data = objectRolePermissionGroup;
+
+            // authentication (BasicAuth) required
+            if (!String.IsNullOrEmpty(this.Configuration.Username) || !String.IsNullOrEmpty(this.Configuration.Password))
+            {
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.Configuration.Password));
+            }
+            // authentication (ApiKeyAuth) required
+            if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth")))
+            {
+                localVarRequestOptions.HeaderParameters.Add("ApiKeyAuth", this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth"));
+            }
+            // authentication (BasicAuth) required
+            if (!String.IsNullOrEmpty(this.Configuration.Username) || !String.IsNullOrEmpty(this.Configuration.Password))
+            {
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.Configuration.Password));
+            }
+            // authentication (OAuth2) required
+            if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
+            {
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
+            }
+
+            // make the HTTP request
+            var localVarResponse = this.Client.Patch<Object>("/aaa/object-permissions", localVarRequestOptions, this.Configuration);
+
+            if (this.ExceptionFactory != null)
+            {
+                Exception _exception = this.ExceptionFactory("UpdateObjectPermissions", localVarResponse);
+                if (_exception != null) throw _exception;
+            }
+
+            return localVarResponse;
+        }
+    }
+}

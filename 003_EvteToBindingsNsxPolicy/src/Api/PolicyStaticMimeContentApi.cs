@@ -1,0 +1,568 @@
+using System;
+using EvteTo.Bindings.Nsx.Policy.Client;
+using EvteTo.Bindings.Nsx.Policy.Model;
+
+namespace EvteTo.Bindings.Nsx.Policy.Api
+{
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IPolicyStaticMimeContentApiSync : IApiAccessor
+    {
+        EvteTo.Bindings.Nsx.Policy.Model.StaticMimeContent CreateOrUpdatePolicyStaticMimeContent(string staticMimeContentId, EvteTo.Bindings.Nsx.Policy.Model.StaticMimeContent staticMimeContent, bool? _override = default(bool?));
+        ApiResponse<EvteTo.Bindings.Nsx.Policy.Model.StaticMimeContent> CreateOrUpdatePolicyStaticMimeContentWithHttpInfo(string staticMimeContentId, EvteTo.Bindings.Nsx.Policy.Model.StaticMimeContent staticMimeContent, bool? _override = default(bool?));
+        void DeletePolicyStaticMimeContent(string staticMimeContentId, bool? _override = default(bool?));
+        ApiResponse<Object> DeletePolicyStaticMimeContentWithHttpInfo(string staticMimeContentId, bool? _override = default(bool?));
+        EvteTo.Bindings.Nsx.Policy.Model.StaticMimeContent GetPolicyStaticMimeContent(string staticMimeContentId);
+        ApiResponse<EvteTo.Bindings.Nsx.Policy.Model.StaticMimeContent> GetPolicyStaticMimeContentWithHttpInfo(string staticMimeContentId);
+        EvteTo.Bindings.Nsx.Policy.Model.StaticMimeContentListResult ListPolicyStaticMimeContents(string cursor = default(string), bool? includeMarkForDeleteObjects = default(bool?), string includedFields = default(string), ulong? pageSize = default(ulong?), bool? sortAscending = default(bool?), string sortBy = default(string));
+        ApiResponse<EvteTo.Bindings.Nsx.Policy.Model.StaticMimeContentListResult> ListPolicyStaticMimeContentsWithHttpInfo(string cursor = default(string), bool? includeMarkForDeleteObjects = default(bool?), string includedFields = default(string), ulong? pageSize = default(ulong?), bool? sortAscending = default(bool?), string sortBy = default(string));
+        EvteTo.Bindings.Nsx.Policy.Model.StaticMimeContent PatchPolicyStaticMimeContent(string staticMimeContentId, EvteTo.Bindings.Nsx.Policy.Model.StaticMimeContent staticMimeContent, bool? _override = default(bool?));
+        ApiResponse<EvteTo.Bindings.Nsx.Policy.Model.StaticMimeContent> PatchPolicyStaticMimeContentWithHttpInfo(string staticMimeContentId, EvteTo.Bindings.Nsx.Policy.Model.StaticMimeContent staticMimeContent, bool? _override = default(bool?));
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IPolicyStaticMimeContentApi : IPolicyStaticMimeContentApiSync
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public partial class PolicyStaticMimeContentApi : IDisposable, IPolicyStaticMimeContentApi, IPolicyStaticMimeContentApiSync, EvteTo.Bindings.Nsx.Policy.Client.IApiAccessor
+    {
+        private EvteTo.Bindings.Nsx.Policy.Client.ExceptionFactory _exceptionFactory = (name, response) => null;
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="PolicyStaticMimeContentApi"/> class
+        /// using Configuration.Default.BasePath for the base path.
+        /// </summary>
+        /// <returns></returns>
+        public PolicyStaticMimeContentApi() : this((string) null)
+        {
+        }
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="PolicyStaticMimeContentApi"/> class
+        /// using Configuration.Default.BasePath for the base path.
+        /// </summary>
+        /// <param name="basePath">The base path.</param>
+        /// <returns></returns>
+        public PolicyStaticMimeContentApi(String basePath)
+        {
+            this.Configuration = EvteTo.Bindings.Nsx.Policy.Client.Configuration.MergeConfigurations(
+                EvteTo.Bindings.Nsx.Policy.Client.GlobalConfiguration.Instance,
+                new EvteTo.Bindings.Nsx.Policy.Client.Configuration {BasePath = basePath}
+            );
+            this.ApiClient = new EvteTo.Bindings.Nsx.Policy.Client.ApiClient(this.Configuration.BasePath);
+            this.Client = this.ApiClient;
+            this.AsynchronousClient = this.ApiClient;
+            this.ExceptionFactory = EvteTo.Bindings.Nsx.Policy.Client.Configuration.DefaultExceptionFactory;
+        }
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="PolicyStaticMimeContentApi"/> class
+        /// </summary>
+        /// <returns></returns>
+        public PolicyStaticMimeContentApi(EvteTo.Bindings.Nsx.Policy.Client.Configuration configuration)
+        {
+            if (configuration == null) throw new ArgumentNullException("configuration");
+
+            this.Configuration = EvteTo.Bindings.Nsx.Policy.Client.Configuration.MergeConfigurations(
+                EvteTo.Bindings.Nsx.Policy.Client.GlobalConfiguration.Instance,
+                configuration
+            );
+            this.ApiClient = new EvteTo.Bindings.Nsx.Policy.Client.ApiClient(this.Configuration.BasePath);
+            this.Client = this.ApiClient;
+            this.AsynchronousClient = this.ApiClient;
+            this.ExceptionFactory = EvteTo.Bindings.Nsx.Policy.Client.Configuration.DefaultExceptionFactory;
+        }
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="PolicyStaticMimeContentApi"/> class
+        /// using the given HttpClient and the default base path.
+        /// </summary>
+        /// <param name="client">An instance of HttpClient.</param>
+        /// <param name="handler">An optional instance of HttpClientHandler that is used by HttpClient.</param>
+        public PolicyStaticMimeContentApi(System.Net.Http.HttpClient client, System.Net.Http.HttpClientHandler handler = null) : this(client, (string) null, handler)
+        {
+        }
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="PolicyStaticMimeContentApi"/> class
+        /// using the given HttpClient and base path.
+        /// </summary>
+        /// <param name="client">An instance of HttpClient.</param>
+        /// <param name="basePath">The base path.</param>
+        /// <param name="handler">An optional instance of HttpClientHandler that is used by HttpClient.</param>
+        public PolicyStaticMimeContentApi(System.Net.Http.HttpClient client, String basePath, System.Net.Http.HttpClientHandler handler = null)
+        {
+            if (client == null) throw new ArgumentNullException("client");
+
+            this.Configuration = EvteTo.Bindings.Nsx.Policy.Client.Configuration.MergeConfigurations(
+                EvteTo.Bindings.Nsx.Policy.Client.GlobalConfiguration.Instance,
+                new EvteTo.Bindings.Nsx.Policy.Client.Configuration {BasePath = basePath}
+            );
+            this.ApiClient = new EvteTo.Bindings.Nsx.Policy.Client.ApiClient(client, this.Configuration.BasePath, handler);
+            this.Client = this.ApiClient;
+            this.AsynchronousClient = this.ApiClient;
+            this.ExceptionFactory = EvteTo.Bindings.Nsx.Policy.Client.Configuration.DefaultExceptionFactory;
+        }
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="PolicyStaticMimeContentApi"/> class
+        /// using the given HttpClient and configuration object.
+        /// </summary>
+        /// <param name="client">An instance of HttpClient.</param>
+        /// <param name="configuration">The configuration object.</param>
+        /// <param name="handler">An optional instance of HttpClientHandler that is used by HttpClient.</param>
+        public PolicyStaticMimeContentApi(System.Net.Http.HttpClient client, EvteTo.Bindings.Nsx.Policy.Client.Configuration configuration, System.Net.Http.HttpClientHandler handler = null)
+        {
+            if (configuration == null) throw new ArgumentNullException("configuration");
+            if (client == null) throw new ArgumentNullException("client");
+
+            this.Configuration = EvteTo.Bindings.Nsx.Policy.Client.Configuration.MergeConfigurations(
+                EvteTo.Bindings.Nsx.Policy.Client.GlobalConfiguration.Instance,
+                configuration
+            );
+            this.ApiClient = new EvteTo.Bindings.Nsx.Policy.Client.ApiClient(client, this.Configuration.BasePath, handler);
+            this.Client = this.ApiClient;
+            this.AsynchronousClient = this.ApiClient;
+            this.ExceptionFactory = EvteTo.Bindings.Nsx.Policy.Client.Configuration.DefaultExceptionFactory;
+        }
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="PolicyStaticMimeContentApi"/> class
+        /// using a Configuration object and client instance.
+        /// </summary>
+        /// <param name="client">The client interface for synchronous API access.</param>
+        /// <param name="asyncClient">The client interface for asynchronous API access.</param>
+        /// <param name="configuration">The configuration object.</param>
+        public PolicyStaticMimeContentApi(
+            EvteTo.Bindings.Nsx.Policy.Client.ISynchronousClient client,
+            EvteTo.Bindings.Nsx.Policy.Client.IAsynchronousClient asyncClient,
+            EvteTo.Bindings.Nsx.Policy.Client.IReadableConfiguration configuration
+        )
+        {
+            if (client == null) throw new ArgumentNullException("client");
+            if (asyncClient == null) throw new ArgumentNullException("asyncClient");
+            if (configuration == null) throw new ArgumentNullException("configuration");
+
+            this.Client = client;
+            this.AsynchronousClient = asyncClient;
+            this.Configuration = configuration;
+            this.ExceptionFactory = EvteTo.Bindings.Nsx.Policy.Client.Configuration.DefaultExceptionFactory;
+        }
+
+        /// <summary>
+        /// Disposes resources if they were created by us
+        /// </summary>
+        public void Dispose()
+        {
+            this.ApiClient?.Dispose();
+        }
+
+        /// <summary>
+        /// Provides a factory method hook for the creation of exceptions.
+        /// </summary>
+        public EvteTo.Bindings.Nsx.Policy.Client.ExceptionFactory ExceptionFactory
+        {
+            get
+            {
+                if (_exceptionFactory != null && _exceptionFactory.GetInvocationList().Length > 1)
+                {
+                    throw new InvalidOperationException("Multicast delegate for ExceptionFactory is unsupported.");
+                }
+                return _exceptionFactory;
+            }
+            set { _exceptionFactory = value; }
+        }
+
+        /// <summary>
+        /// Gets the ApiClient
+        /// </summary>
+        public EvteTo.Bindings.Nsx.Policy.Client.ApiClient ApiClient { get; set; }
+
+        /// <summary>
+        /// Gets or sets the AsynchronousClient
+        /// </summary>
+        public EvteTo.Bindings.Nsx.Policy.Client.IAsynchronousClient AsynchronousClient { get; set; }
+
+        /// <summary>
+        /// Gets or sets the SynchronousClient
+        /// </summary>
+        public EvteTo.Bindings.Nsx.Policy.Client.ISynchronousClient Client { get; set; }
+
+        /// <summary>
+        /// Gets the base path of the API client.
+        /// </summary>
+        /// <value>The base path</value>
+        public String GetBasePath()
+        {
+            return this.Configuration.BasePath;
+        }
+
+        /// <summary>
+        /// Gets or sets the configuration object
+        /// </summary>
+        /// <value>An instance of the Configuration</value>
+        public EvteTo.Bindings.Nsx.Policy.Client.IReadableConfiguration Configuration { get; set; }
+
+        /// <summary>
+        /// PUT /infra/static-mime-contents/{static-mime-content-id}
+        /// </summary>
+        public EvteTo.Bindings.Nsx.Policy.Model.StaticMimeContent CreateOrUpdatePolicyStaticMimeContent(string staticMimeContentId, EvteTo.Bindings.Nsx.Policy.Model.StaticMimeContent staticMimeContent, bool? _override = default(bool?))
+        {
+            ApiResponse<EvteTo.Bindings.Nsx.Policy.Model.StaticMimeContent> localVarResponse = CreateOrUpdatePolicyStaticMimeContentWithHttpInfo(staticMimeContentId, staticMimeContent, _override);
+            return localVarResponse.Data;
+        }
+
+        /// <summary>
+        /// PUT /infra/static-mime-contents/{static-mime-content-id}
+        /// </summary>
+        public ApiResponse<EvteTo.Bindings.Nsx.Policy.Model.StaticMimeContent> CreateOrUpdatePolicyStaticMimeContentWithHttpInfo(string staticMimeContentId, EvteTo.Bindings.Nsx.Policy.Model.StaticMimeContent staticMimeContent, bool? _override = default(bool?))
+        {
+            // verify the required parameter 'staticMimeContentId' is set
+            if (staticMimeContentId == null)
+                throw new ApiException(400, "Missing required parameter 'staticMimeContentId' when calling PolicyStaticMimeContentApi->CreateOrUpdatePolicyStaticMimeContent");
+
+            // verify the required parameter 'staticMimeContent' is set
+            if (staticMimeContent == null)
+                throw new ApiException(400, "Missing required parameter 'staticMimeContent' when calling PolicyStaticMimeContentApi->CreateOrUpdatePolicyStaticMimeContent");
+
+            RequestOptions localVarRequestOptions = new RequestOptions();
+
+            string[] _contentTypes = new string[] {
+                "application/json"
+            };
+
+            string[] _accepts = new string[] {
+                "application/json"
+            };
+
+            string localVarHttpContentType = ClientUtils.SelectHeaderContentType(_contentTypes);
+            if (localVarHttpContentType != null) localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarHttpContentType);
+
+            string localVarHttpHeaderAccept = ClientUtils.SelectHeaderAccept(_accepts);
+            if (localVarHttpHeaderAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
+
+            localVarRequestOptions.PathParameters.Add("static-mime-content-id", ClientUtils.ParameterToString(staticMimeContentId)); // path parameter
+            if (_override != null) localVarRequestOptions.QueryParameters.Add(ClientUtils.ParameterToMultiMap("", "override", _override));
+            localVarRequestOptions.Data = staticMimeContent;
+
+            // authentication (BasicAuth) required
+            if (!String.IsNullOrEmpty(this.Configuration.Username) || !String.IsNullOrEmpty(this.Configuration.Password))
+            {
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.Configuration.Password));
+            }
+            // authentication (ApiKeyAuth) required
+            if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth")))
+            {
+                localVarRequestOptions.HeaderParameters.Add("ApiKeyAuth", this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth"));
+            }
+            // authentication (BasicAuth) required
+            if (!String.IsNullOrEmpty(this.Configuration.Username) || !String.IsNullOrEmpty(this.Configuration.Password))
+            {
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.Configuration.Password));
+            }
+            // authentication (OAuth2) required
+            if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
+            {
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
+            }
+
+            // make the HTTP request
+            var localVarResponse = this.Client.Put<EvteTo.Bindings.Nsx.Policy.Model.StaticMimeContent>("/infra/static-mime-contents/{static-mime-content-id}", localVarRequestOptions, this.Configuration);
+
+            if (this.ExceptionFactory != null)
+            {
+                Exception _exception = this.ExceptionFactory("CreateOrUpdatePolicyStaticMimeContent", localVarResponse);
+                if (_exception != null) throw _exception;
+            }
+
+            return localVarResponse;
+        }
+
+        /// <summary>
+        /// DELETE /infra/static-mime-contents/{static-mime-content-id}
+        /// </summary>
+        public void DeletePolicyStaticMimeContent(string staticMimeContentId, bool? _override = default(bool?))
+        {
+            DeletePolicyStaticMimeContentWithHttpInfo(staticMimeContentId, _override);
+        }
+
+        /// <summary>
+        /// DELETE /infra/static-mime-contents/{static-mime-content-id}
+        /// </summary>
+        public ApiResponse<Object> DeletePolicyStaticMimeContentWithHttpInfo(string staticMimeContentId, bool? _override = default(bool?))
+        {
+            // verify the required parameter 'staticMimeContentId' is set
+            if (staticMimeContentId == null)
+                throw new ApiException(400, "Missing required parameter 'staticMimeContentId' when calling PolicyStaticMimeContentApi->DeletePolicyStaticMimeContent");
+
+            RequestOptions localVarRequestOptions = new RequestOptions();
+
+            string[] _contentTypes = new string[] {
+            };
+
+            string[] _accepts = new string[] {
+                "application/json"
+            };
+
+            string localVarHttpContentType = ClientUtils.SelectHeaderContentType(_contentTypes);
+            if (localVarHttpContentType != null) localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarHttpContentType);
+
+            string localVarHttpHeaderAccept = ClientUtils.SelectHeaderAccept(_accepts);
+            if (localVarHttpHeaderAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
+
+            localVarRequestOptions.PathParameters.Add("static-mime-content-id", ClientUtils.ParameterToString(staticMimeContentId)); // path parameter
+            if (_override != null) localVarRequestOptions.QueryParameters.Add(ClientUtils.ParameterToMultiMap("", "override", _override));
+
+            // authentication (BasicAuth) required
+            if (!String.IsNullOrEmpty(this.Configuration.Username) || !String.IsNullOrEmpty(this.Configuration.Password))
+            {
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.Configuration.Password));
+            }
+            // authentication (ApiKeyAuth) required
+            if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth")))
+            {
+                localVarRequestOptions.HeaderParameters.Add("ApiKeyAuth", this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth"));
+            }
+            // authentication (BasicAuth) required
+            if (!String.IsNullOrEmpty(this.Configuration.Username) || !String.IsNullOrEmpty(this.Configuration.Password))
+            {
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.Configuration.Password));
+            }
+            // authentication (OAuth2) required
+            if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
+            {
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
+            }
+
+            // make the HTTP request
+            var localVarResponse = this.Client.Delete<Object>("/infra/static-mime-contents/{static-mime-content-id}", localVarRequestOptions, this.Configuration);
+
+            if (this.ExceptionFactory != null)
+            {
+                Exception _exception = this.ExceptionFactory("DeletePolicyStaticMimeContent", localVarResponse);
+                if (_exception != null) throw _exception;
+            }
+
+            return localVarResponse;
+        }
+
+        /// <summary>
+        /// GET /infra/static-mime-contents/{static-mime-content-id}
+        /// </summary>
+        public EvteTo.Bindings.Nsx.Policy.Model.StaticMimeContent GetPolicyStaticMimeContent(string staticMimeContentId)
+        {
+            ApiResponse<EvteTo.Bindings.Nsx.Policy.Model.StaticMimeContent> localVarResponse = GetPolicyStaticMimeContentWithHttpInfo(staticMimeContentId);
+            return localVarResponse.Data;
+        }
+
+        /// <summary>
+        /// GET /infra/static-mime-contents/{static-mime-content-id}
+        /// </summary>
+        public ApiResponse<EvteTo.Bindings.Nsx.Policy.Model.StaticMimeContent> GetPolicyStaticMimeContentWithHttpInfo(string staticMimeContentId)
+        {
+            // verify the required parameter 'staticMimeContentId' is set
+            if (staticMimeContentId == null)
+                throw new ApiException(400, "Missing required parameter 'staticMimeContentId' when calling PolicyStaticMimeContentApi->GetPolicyStaticMimeContent");
+
+            RequestOptions localVarRequestOptions = new RequestOptions();
+
+            string[] _contentTypes = new string[] {
+            };
+
+            string[] _accepts = new string[] {
+                "application/json"
+            };
+
+            string localVarHttpContentType = ClientUtils.SelectHeaderContentType(_contentTypes);
+            if (localVarHttpContentType != null) localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarHttpContentType);
+
+            string localVarHttpHeaderAccept = ClientUtils.SelectHeaderAccept(_accepts);
+            if (localVarHttpHeaderAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
+
+            localVarRequestOptions.PathParameters.Add("static-mime-content-id", ClientUtils.ParameterToString(staticMimeContentId)); // path parameter
+
+            // authentication (BasicAuth) required
+            if (!String.IsNullOrEmpty(this.Configuration.Username) || !String.IsNullOrEmpty(this.Configuration.Password))
+            {
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.Configuration.Password));
+            }
+            // authentication (ApiKeyAuth) required
+            if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth")))
+            {
+                localVarRequestOptions.HeaderParameters.Add("ApiKeyAuth", this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth"));
+            }
+            // authentication (BasicAuth) required
+            if (!String.IsNullOrEmpty(this.Configuration.Username) || !String.IsNullOrEmpty(this.Configuration.Password))
+            {
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.Configuration.Password));
+            }
+            // authentication (OAuth2) required
+            if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
+            {
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
+            }
+
+            // make the HTTP request
+            var localVarResponse = this.Client.Get<EvteTo.Bindings.Nsx.Policy.Model.StaticMimeContent>("/infra/static-mime-contents/{static-mime-content-id}", localVarRequestOptions, this.Configuration);
+
+            if (this.ExceptionFactory != null)
+            {
+                Exception _exception = this.ExceptionFactory("GetPolicyStaticMimeContent", localVarResponse);
+                if (_exception != null) throw _exception;
+            }
+
+            return localVarResponse;
+        }
+
+        /// <summary>
+        /// GET /infra/static-mime-contents
+        /// </summary>
+        public EvteTo.Bindings.Nsx.Policy.Model.StaticMimeContentListResult ListPolicyStaticMimeContents(string cursor = default(string), bool? includeMarkForDeleteObjects = default(bool?), string includedFields = default(string), ulong? pageSize = default(ulong?), bool? sortAscending = default(bool?), string sortBy = default(string))
+        {
+            ApiResponse<EvteTo.Bindings.Nsx.Policy.Model.StaticMimeContentListResult> localVarResponse = ListPolicyStaticMimeContentsWithHttpInfo(cursor, includeMarkForDeleteObjects, includedFields, pageSize, sortAscending, sortBy);
+            return localVarResponse.Data;
+        }
+
+        /// <summary>
+        /// GET /infra/static-mime-contents
+        /// </summary>
+        public ApiResponse<EvteTo.Bindings.Nsx.Policy.Model.StaticMimeContentListResult> ListPolicyStaticMimeContentsWithHttpInfo(string cursor = default(string), bool? includeMarkForDeleteObjects = default(bool?), string includedFields = default(string), ulong? pageSize = default(ulong?), bool? sortAscending = default(bool?), string sortBy = default(string))
+        {
+            RequestOptions localVarRequestOptions = new RequestOptions();
+
+            string[] _contentTypes = new string[] {
+            };
+
+            string[] _accepts = new string[] {
+                "application/json"
+            };
+
+            string localVarHttpContentType = ClientUtils.SelectHeaderContentType(_contentTypes);
+            if (localVarHttpContentType != null) localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarHttpContentType);
+
+            string localVarHttpHeaderAccept = ClientUtils.SelectHeaderAccept(_accepts);
+            if (localVarHttpHeaderAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
+
+            if (cursor != null) localVarRequestOptions.QueryParameters.Add(ClientUtils.ParameterToMultiMap("", "cursor", cursor));
+            if (includeMarkForDeleteObjects != null) localVarRequestOptions.QueryParameters.Add(ClientUtils.ParameterToMultiMap("", "include_mark_for_delete_objects", includeMarkForDeleteObjects));
+            if (includedFields != null) localVarRequestOptions.QueryParameters.Add(ClientUtils.ParameterToMultiMap("", "included_fields", includedFields));
+            if (pageSize != null) localVarRequestOptions.QueryParameters.Add(ClientUtils.ParameterToMultiMap("", "page_size", pageSize));
+            if (sortAscending != null) localVarRequestOptions.QueryParameters.Add(ClientUtils.ParameterToMultiMap("", "sort_ascending", sortAscending));
+            if (sortBy != null) localVarRequestOptions.QueryParameters.Add(ClientUtils.ParameterToMultiMap("", "sort_by", sortBy));
+
+            // authentication (BasicAuth) required
+            if (!String.IsNullOrEmpty(this.Configuration.Username) || !String.IsNullOrEmpty(this.Configuration.Password))
+            {
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.Configuration.Password));
+            }
+            // authentication (ApiKeyAuth) required
+            if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth")))
+            {
+                localVarRequestOptions.HeaderParameters.Add("ApiKeyAuth", this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth"));
+            }
+            // authentication (BasicAuth) required
+            if (!String.IsNullOrEmpty(this.Configuration.Username) || !String.IsNullOrEmpty(this.Configuration.Password))
+            {
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.Configuration.Password));
+            }
+            // authentication (OAuth2) required
+            if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
+            {
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
+            }
+
+            // make the HTTP request
+            var localVarResponse = this.Client.Get<EvteTo.Bindings.Nsx.Policy.Model.StaticMimeContentListResult>("/infra/static-mime-contents", localVarRequestOptions, this.Configuration);
+
+            if (this.ExceptionFactory != null)
+            {
+                Exception _exception = this.ExceptionFactory("ListPolicyStaticMimeContents", localVarResponse);
+                if (_exception != null) throw _exception;
+            }
+
+            return localVarResponse;
+        }
+
+        /// <summary>
+        /// PATCH /infra/static-mime-contents/{static-mime-content-id}
+        /// </summary>
+        public EvteTo.Bindings.Nsx.Policy.Model.StaticMimeContent PatchPolicyStaticMimeContent(string staticMimeContentId, EvteTo.Bindings.Nsx.Policy.Model.StaticMimeContent staticMimeContent, bool? _override = default(bool?))
+        {
+            ApiResponse<EvteTo.Bindings.Nsx.Policy.Model.StaticMimeContent> localVarResponse = PatchPolicyStaticMimeContentWithHttpInfo(staticMimeContentId, staticMimeContent, _override);
+            return localVarResponse.Data;
+        }
+
+        /// <summary>
+        /// PATCH /infra/static-mime-contents/{static-mime-content-id}
+        /// </summary>
+        public ApiResponse<EvteTo.Bindings.Nsx.Policy.Model.StaticMimeContent> PatchPolicyStaticMimeContentWithHttpInfo(string staticMimeContentId, EvteTo.Bindings.Nsx.Policy.Model.StaticMimeContent staticMimeContent, bool? _override = default(bool?))
+        {
+            // verify the required parameter 'staticMimeContentId' is set
+            if (staticMimeContentId == null)
+                throw new ApiException(400, "Missing required parameter 'staticMimeContentId' when calling PolicyStaticMimeContentApi->PatchPolicyStaticMimeContent");
+
+            // verify the required parameter 'staticMimeContent' is set
+            if (staticMimeContent == null)
+                throw new ApiException(400, "Missing required parameter 'staticMimeContent' when calling PolicyStaticMimeContentApi->PatchPolicyStaticMimeContent");
+
+            RequestOptions localVarRequestOptions = new RequestOptions();
+
+            string[] _contentTypes = new string[] {
+                "application/json"
+            };
+
+            string[] _accepts = new string[] {
+                "application/json"
+            };
+
+            string localVarHttpContentType = ClientUtils.SelectHeaderContentType(_contentTypes);
+            if (localVarHttpContentType != null) localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarHttpContentType);
+
+            string localVarHttpHeaderAccept = ClientUtils.SelectHeaderAccept(_accepts);
+            if (localVarHttpHeaderAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
+
+            localVarRequestOptions.PathParameters.Add("static-mime-content-id", ClientUtils.ParameterToString(staticMimeContentId)); // path parameter
+            if (_override != null) localVarRequestOptions.QueryParameters.Add(ClientUtils.ParameterToMultiMap("", "override", _override));
+            localVarRequestOptions.Data = staticMimeContent;
+
+            // authentication (BasicAuth) required
+            if (!String.IsNullOrEmpty(this.Configuration.Username) || !String.IsNullOrEmpty(this.Configuration.Password))
+            {
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.Configuration.Password));
+            }
+            // authentication (ApiKeyAuth) required
+            if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth")))
+            {
+                localVarRequestOptions.HeaderParameters.Add("ApiKeyAuth", this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth"));
+            }
+            // authentication (BasicAuth) required
+            if (!String.IsNullOrEmpty(this.Configuration.Username) || !String.IsNullOrEmpty(this.Configuration.Password))
+            {
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.Configuration.Password));
+            }
+            // authentication (OAuth2) required
+            if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
+            {
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
+            }
+
+            // make the HTTP request
+            var localVarResponse = this.Client.Patch<EvteTo.Bindings.Nsx.Policy.Model.StaticMimeContent>("/infra/static-mime-contents/{static-mime-content-id}", localVarRequestOptions, this.Configuration);
+
+            if (this.ExceptionFactory != null)
+            {
+                Exception _exception = this.ExceptionFactory("PatchPolicyStaticMimeContent", localVarResponse);
+                if (_exception != null) throw _exception;
+            }
+
+            return localVarResponse;
+        }
+    }
+}
