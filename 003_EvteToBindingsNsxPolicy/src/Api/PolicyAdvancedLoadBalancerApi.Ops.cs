@@ -3447,20 +3447,20 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         /// <summary>
         /// GET /global-infra/alb-error-page-bodies/{alb-errorpagebody-id}
         /// </summary>
-        public EvteTo.Bindings.Nsx.Policy.Model.ALBErrorPageBody GlobalInfraReadALBErrorPageBody(string albErrorpagebodyId)
+        public EvteTo.Bindings.Nsx.Policy.Model.ALBErrorPageBody GlobalInfraReadALBErrorPageBody(string alb_errorpagebody_id)
         {
-            ApiResponse<EvteTo.Bindings.Nsx.Policy.Model.ALBErrorPageBody> localVarResponse = GlobalInfraReadALBErrorPageBodyWithHttpInfo(albErrorpagebodyId);
+            ApiResponse<EvteTo.Bindings.Nsx.Policy.Model.ALBErrorPageBody> localVarResponse = GlobalInfraReadALBErrorPageBodyWithHttpInfo(alb_errorpagebody_id);
             return localVarResponse.Data;
         }
 
         /// <summary>
         /// GET /global-infra/alb-error-page-bodies/{alb-errorpagebody-id}
         /// </summary>
-        public ApiResponse<EvteTo.Bindings.Nsx.Policy.Model.ALBErrorPageBody> GlobalInfraReadALBErrorPageBodyWithHttpInfo(string albErrorpagebodyId)
+        public ApiResponse<EvteTo.Bindings.Nsx.Policy.Model.ALBErrorPageBody> GlobalInfraReadALBErrorPageBodyWithHttpInfo(string alb_errorpagebody_id)
         {
-            // verify the required parameter 'albErrorpagebodyId' is set
-            if (albErrorpagebodyId == null)
-                throw new ApiException(400, "Missing required parameter 'albErrorpagebodyId' when calling PolicyAdvancedLoadBalancerApi->GlobalInfraReadALBErrorPageBody");
+            // verify the required parameter 'alb_errorpagebody_id' is set
+            if (alb_errorpagebody_id == null)
+                throw new ApiException(400, "Missing required parameter 'alb_errorpagebody_id' when calling PolicyAdvancedLoadBalancerApi->GlobalInfraReadALBErrorPageBody");
 
             RequestOptions localVarRequestOptions = new RequestOptions();
 
@@ -3477,7 +3477,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             string localVarHttpHeaderAccept = ClientUtils.SelectHeaderAccept(_accepts);
             if (localVarHttpHeaderAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
-            localVarRequestOptions.PathParameters.Add("alb-errorpagebody-id", ClientUtils.ParameterToString(albErrorpagebodyId)); // path parameter
+            localVarRequestOptions.PathParameters.Add("alb-errorpagebody-id", ClientUtils.ParameterToString(alb_errorpagebody_id)); // path parameter
 
             // authentication (BasicAuth) required
             if (!String.IsNullOrEmpty(this.Configuration.Username) || !String.IsNullOrEmpty(this.Configuration.Password))

@@ -196,24 +196,24 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         /// <summary>
         /// PUT /infra/sha/dynamic-plugins/{plugin-id}
         /// </summary>
-        public EvteTo.Bindings.Nsx.Policy.Model.ShaDynamicPlugin CreateOrReplaceShaDynamicPlugin(string pluginId, EvteTo.Bindings.Nsx.Policy.Model.ShaDynamicPlugin shaDynamicPlugin)
+        public EvteTo.Bindings.Nsx.Policy.Model.ShaDynamicPlugin CreateOrReplaceShaDynamicPlugin(string pluginId, EvteTo.Bindings.Nsx.Policy.Model.ShaDynamicPlugin body)
         {
-            ApiResponse<EvteTo.Bindings.Nsx.Policy.Model.ShaDynamicPlugin> localVarResponse = CreateOrReplaceShaDynamicPluginWithHttpInfo(pluginId, shaDynamicPlugin);
+            ApiResponse<EvteTo.Bindings.Nsx.Policy.Model.ShaDynamicPlugin> localVarResponse = CreateOrReplaceShaDynamicPluginWithHttpInfo(pluginId, body);
             return localVarResponse.Data;
         }
 
         /// <summary>
         /// PUT /infra/sha/dynamic-plugins/{plugin-id}
         /// </summary>
-        public ApiResponse<EvteTo.Bindings.Nsx.Policy.Model.ShaDynamicPlugin> CreateOrReplaceShaDynamicPluginWithHttpInfo(string pluginId, EvteTo.Bindings.Nsx.Policy.Model.ShaDynamicPlugin shaDynamicPlugin)
+        public ApiResponse<EvteTo.Bindings.Nsx.Policy.Model.ShaDynamicPlugin> CreateOrReplaceShaDynamicPluginWithHttpInfo(string pluginId, EvteTo.Bindings.Nsx.Policy.Model.ShaDynamicPlugin body)
         {
             // verify the required parameter 'pluginId' is set
             if (pluginId == null)
                 throw new ApiException(400, "Missing required parameter 'pluginId' when calling PolicyShaApi->CreateOrReplaceShaDynamicPlugin");
 
-            // verify the required parameter 'shaDynamicPlugin' is set
-            if (shaDynamicPlugin == null)
-                throw new ApiException(400, "Missing required parameter 'shaDynamicPlugin' when calling PolicyShaApi->CreateOrReplaceShaDynamicPlugin");
+            // verify the required parameter 'body' is set
+            if (body == null)
+                throw new ApiException(400, "Missing required parameter 'body' when calling PolicyShaApi->CreateOrReplaceShaDynamicPlugin");
 
             RequestOptions localVarRequestOptions = new RequestOptions();
 
@@ -232,7 +232,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (localVarHttpHeaderAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
             localVarRequestOptions.PathParameters.Add("plugin-id", ClientUtils.ParameterToString(pluginId)); // path parameter
-            localVarRequestOptions.Data = shaDynamicPlugin;
+            localVarRequestOptions.Data = body;
 
             // authentication (BasicAuth) required
             if (!String.IsNullOrEmpty(this.Configuration.Username) || !String.IsNullOrEmpty(this.Configuration.Password))
@@ -270,24 +270,24 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         /// <summary>
         /// PUT /infra/sha/dynamic-plugins/{plugin-id}
         /// </summary>
-        public async System.Threading.Tasks.Task<EvteTo.Bindings.Nsx.Policy.Model.ShaDynamicPlugin> CreateOrReplaceShaDynamicPluginAsync(string pluginId, EvteTo.Bindings.Nsx.Policy.Model.ShaDynamicPlugin shaDynamicPlugin, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken))
+        public async System.Threading.Tasks.Task<EvteTo.Bindings.Nsx.Policy.Model.ShaDynamicPlugin> CreateOrReplaceShaDynamicPluginAsync(string pluginId, EvteTo.Bindings.Nsx.Policy.Model.ShaDynamicPlugin body, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken))
         {
-            ApiResponse<EvteTo.Bindings.Nsx.Policy.Model.ShaDynamicPlugin> localVarResponse = await CreateOrReplaceShaDynamicPluginWithHttpInfoAsync(pluginId, shaDynamicPlugin, cancellationToken).ConfigureAwait(false);
+            ApiResponse<EvteTo.Bindings.Nsx.Policy.Model.ShaDynamicPlugin> localVarResponse = await CreateOrReplaceShaDynamicPluginWithHttpInfoAsync(pluginId, body, cancellationToken).ConfigureAwait(false);
             return localVarResponse.Data;
         }
 
         /// <summary>
         /// PUT /infra/sha/dynamic-plugins/{plugin-id}
         /// </summary>
-        public async System.Threading.Tasks.Task<ApiResponse<EvteTo.Bindings.Nsx.Policy.Model.ShaDynamicPlugin>> CreateOrReplaceShaDynamicPluginWithHttpInfoAsync(string pluginId, EvteTo.Bindings.Nsx.Policy.Model.ShaDynamicPlugin shaDynamicPlugin, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken))
+        public async System.Threading.Tasks.Task<ApiResponse<EvteTo.Bindings.Nsx.Policy.Model.ShaDynamicPlugin>> CreateOrReplaceShaDynamicPluginWithHttpInfoAsync(string pluginId, EvteTo.Bindings.Nsx.Policy.Model.ShaDynamicPlugin body, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken))
         {
             // verify the required parameter 'pluginId' is set
             if (pluginId == null)
                 throw new ApiException(400, "Missing required parameter 'pluginId' when calling PolicyShaApi->CreateOrReplaceShaDynamicPlugin");
 
-            // verify the required parameter 'shaDynamicPlugin' is set
-            if (shaDynamicPlugin == null)
-                throw new ApiException(400, "Missing required parameter 'shaDynamicPlugin' when calling PolicyShaApi->CreateOrReplaceShaDynamicPlugin");
+            // verify the required parameter 'body' is set
+            if (body == null)
+                throw new ApiException(400, "Missing required parameter 'body' when calling PolicyShaApi->CreateOrReplaceShaDynamicPlugin");
 
             RequestOptions localVarRequestOptions = new RequestOptions();
 
@@ -306,7 +306,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (localVarHttpHeaderAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
             localVarRequestOptions.PathParameters.Add("plugin-id", ClientUtils.ParameterToString(pluginId)); // path parameter
-            localVarRequestOptions.Data = shaDynamicPlugin;
+            localVarRequestOptions.Data = body;
 
             // authentication (BasicAuth) required
             if (!String.IsNullOrEmpty(this.Configuration.Username) || !String.IsNullOrEmpty(this.Configuration.Password))
@@ -344,24 +344,24 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         /// <summary>
         /// PUT /infra/sha/plugin-profiles/{sha-profile-id}
         /// </summary>
-        public EvteTo.Bindings.Nsx.Policy.Model.ShaPluginProfile CreateOrReplaceShaPluginProfile(string shaProfileId, EvteTo.Bindings.Nsx.Policy.Model.ShaPluginProfile shaPluginProfile)
+        public EvteTo.Bindings.Nsx.Policy.Model.ShaPluginProfile CreateOrReplaceShaPluginProfile(string shaProfileId, EvteTo.Bindings.Nsx.Policy.Model.ShaPluginProfile body)
         {
-            ApiResponse<EvteTo.Bindings.Nsx.Policy.Model.ShaPluginProfile> localVarResponse = CreateOrReplaceShaPluginProfileWithHttpInfo(shaProfileId, shaPluginProfile);
+            ApiResponse<EvteTo.Bindings.Nsx.Policy.Model.ShaPluginProfile> localVarResponse = CreateOrReplaceShaPluginProfileWithHttpInfo(shaProfileId, body);
             return localVarResponse.Data;
         }
 
         /// <summary>
         /// PUT /infra/sha/plugin-profiles/{sha-profile-id}
         /// </summary>
-        public ApiResponse<EvteTo.Bindings.Nsx.Policy.Model.ShaPluginProfile> CreateOrReplaceShaPluginProfileWithHttpInfo(string shaProfileId, EvteTo.Bindings.Nsx.Policy.Model.ShaPluginProfile shaPluginProfile)
+        public ApiResponse<EvteTo.Bindings.Nsx.Policy.Model.ShaPluginProfile> CreateOrReplaceShaPluginProfileWithHttpInfo(string shaProfileId, EvteTo.Bindings.Nsx.Policy.Model.ShaPluginProfile body)
         {
             // verify the required parameter 'shaProfileId' is set
             if (shaProfileId == null)
                 throw new ApiException(400, "Missing required parameter 'shaProfileId' when calling PolicyShaApi->CreateOrReplaceShaPluginProfile");
 
-            // verify the required parameter 'shaPluginProfile' is set
-            if (shaPluginProfile == null)
-                throw new ApiException(400, "Missing required parameter 'shaPluginProfile' when calling PolicyShaApi->CreateOrReplaceShaPluginProfile");
+            // verify the required parameter 'body' is set
+            if (body == null)
+                throw new ApiException(400, "Missing required parameter 'body' when calling PolicyShaApi->CreateOrReplaceShaPluginProfile");
 
             RequestOptions localVarRequestOptions = new RequestOptions();
 
@@ -380,7 +380,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (localVarHttpHeaderAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
             localVarRequestOptions.PathParameters.Add("sha-profile-id", ClientUtils.ParameterToString(shaProfileId)); // path parameter
-            localVarRequestOptions.Data = shaPluginProfile;
+            localVarRequestOptions.Data = body;
 
             // authentication (BasicAuth) required
             if (!String.IsNullOrEmpty(this.Configuration.Username) || !String.IsNullOrEmpty(this.Configuration.Password))
@@ -418,24 +418,24 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         /// <summary>
         /// PUT /infra/sha/plugin-profiles/{sha-profile-id}
         /// </summary>
-        public async System.Threading.Tasks.Task<EvteTo.Bindings.Nsx.Policy.Model.ShaPluginProfile> CreateOrReplaceShaPluginProfileAsync(string shaProfileId, EvteTo.Bindings.Nsx.Policy.Model.ShaPluginProfile shaPluginProfile, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken))
+        public async System.Threading.Tasks.Task<EvteTo.Bindings.Nsx.Policy.Model.ShaPluginProfile> CreateOrReplaceShaPluginProfileAsync(string shaProfileId, EvteTo.Bindings.Nsx.Policy.Model.ShaPluginProfile body, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken))
         {
-            ApiResponse<EvteTo.Bindings.Nsx.Policy.Model.ShaPluginProfile> localVarResponse = await CreateOrReplaceShaPluginProfileWithHttpInfoAsync(shaProfileId, shaPluginProfile, cancellationToken).ConfigureAwait(false);
+            ApiResponse<EvteTo.Bindings.Nsx.Policy.Model.ShaPluginProfile> localVarResponse = await CreateOrReplaceShaPluginProfileWithHttpInfoAsync(shaProfileId, body, cancellationToken).ConfigureAwait(false);
             return localVarResponse.Data;
         }
 
         /// <summary>
         /// PUT /infra/sha/plugin-profiles/{sha-profile-id}
         /// </summary>
-        public async System.Threading.Tasks.Task<ApiResponse<EvteTo.Bindings.Nsx.Policy.Model.ShaPluginProfile>> CreateOrReplaceShaPluginProfileWithHttpInfoAsync(string shaProfileId, EvteTo.Bindings.Nsx.Policy.Model.ShaPluginProfile shaPluginProfile, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken))
+        public async System.Threading.Tasks.Task<ApiResponse<EvteTo.Bindings.Nsx.Policy.Model.ShaPluginProfile>> CreateOrReplaceShaPluginProfileWithHttpInfoAsync(string shaProfileId, EvteTo.Bindings.Nsx.Policy.Model.ShaPluginProfile body, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken))
         {
             // verify the required parameter 'shaProfileId' is set
             if (shaProfileId == null)
                 throw new ApiException(400, "Missing required parameter 'shaProfileId' when calling PolicyShaApi->CreateOrReplaceShaPluginProfile");
 
-            // verify the required parameter 'shaPluginProfile' is set
-            if (shaPluginProfile == null)
-                throw new ApiException(400, "Missing required parameter 'shaPluginProfile' when calling PolicyShaApi->CreateOrReplaceShaPluginProfile");
+            // verify the required parameter 'body' is set
+            if (body == null)
+                throw new ApiException(400, "Missing required parameter 'body' when calling PolicyShaApi->CreateOrReplaceShaPluginProfile");
 
             RequestOptions localVarRequestOptions = new RequestOptions();
 
@@ -454,7 +454,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (localVarHttpHeaderAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
             localVarRequestOptions.PathParameters.Add("sha-profile-id", ClientUtils.ParameterToString(shaProfileId)); // path parameter
-            localVarRequestOptions.Data = shaPluginProfile;
+            localVarRequestOptions.Data = body;
 
             // authentication (BasicAuth) required
             if (!String.IsNullOrEmpty(this.Configuration.Username) || !String.IsNullOrEmpty(this.Configuration.Password))
