@@ -1,22 +1,10 @@
 using System;
 using System.Management.Automation;
-using EvteTo.VimAutomation.Sdk.Common.CmdletHelpers;
-using EvteTo.VimAutomation.Sdk.Reflection;
-using EvteTo.VimAutomation.Sdk.Reflection.Operation;
-using EvteTo.VimAutomation.Sdk.Runtime.Protocol;
-using EvteTo.VimAutomation.Sdk.Services.Logging;
 using System.ComponentModel.DataAnnotations;
 using System.Linq;
 using Newtonsoft.Json;
-using EvteTo.VimAutomation.Sdk.Interop.V1.Binding;
-using EvteTo.VimAutomation.Sdk.Runtime;
-using EvteTo.VimAutomation.Sdk.Interop.V1.Data;
-using EvteTo.VimAutomation.Sdk.Runtime.Data;
 using EvteTo.Bindings.Nsx.Policy;
 using EvteTo.Bindings.Nsx.Policy.Model;
-using EvteTo.Sdk.Nsx.Policy.Helper;
-using EvteTo.Sdk.Nsx.Policy.Helper.WrapperTypes;
-using EvteTo.VimAutomation.Sdk.Cmdlets.Helpers;
 
 namespace EvteTo.Sdk.Nsx.Policy
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Management.Automation;
 using EvteTo.Sdk.Nsx.Policy.Api;
-using EvteTo.Sdk.Nsx.Policy.Common;
 using EvteTo.Sdk.Nsx.Policy.Model;
 
 namespace EvteTo.Sdk.Nsx.Policy

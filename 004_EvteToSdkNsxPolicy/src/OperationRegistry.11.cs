@@ -1,9 +1,5 @@
 using System;
 using System.Net.Http;
-using EvteTo.VimAutomation.Sdk.Common.Cmdlets;
-using EvteTo.VimAutomation.Sdk.Infrastructure;
-using EvteTo.VimAutomation.Sdk.Metadata;
-using EvteTo.VimAutomation.Sdk.Metadata.RestApplication;
 using OpenRestApi = EvteTo.Bindings.Nsx.Policy;
 
 namespace EvteTo.Sdk.Nsx.Policy;

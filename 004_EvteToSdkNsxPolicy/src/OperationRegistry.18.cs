@@ -2,8 +2,6 @@ using Newtonsoft.Json;
 using System;
 using System.Management.Automation;
 using System.Net.Http;
-using EvteTo.PowerCLI.Sdk.Common.Commands;
-using EvteTo.PowerCLI.Sdk.Common.Commands.Operation;
 
 namespace EvteTo.Sdk.Nsx.Policy {
    #pragma warning disable 1591

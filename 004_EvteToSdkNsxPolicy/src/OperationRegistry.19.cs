@@ -8,18 +8,6 @@ namespace EvteTo.Sdk.Nsx.Policy
 {
     using System;
     using System.Collections.Generic;
-    using Com.Evteto.Vapi.StdOut;
-    using Com.Evteto.Vapi.Std.Errors;
-    using Com.Evteto.Vapi.StdNotImplemented;
-    using ApiOperationResponse = EvteTo.Sdk.Nsx.Policy.ApiOperationResponse<
-        Com.Evteto.Vapi.StdInvalidRequest.StdInvalidRequestError,
-        Com.Evteto.Vapi.StdUnauthenticated.StdUnauthenticatedError,
-        Com.Evteto.Vapi.StdUnauthorized.StdUnauthorizedError,
-        Com.Evteto.Vapi.StdOperationUnavailable.StdOperationUnavailableError,
-        Com.Evteto.Vapi.StdInvalidArgument.StdInvalidArgumentError,
-        NotAllowedInCurrentState,
-        Com.Evteto.Vapi.StdInternalServerError.StdInternalServerError
-        >;
 
     using EvteTo.Bindings.Nsx.Policy.Model;
     using EvteTo.Bindings.Nsx.Policy.Api;

@@ -2,9 +2,7 @@ using System;
 
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Client;
-using EvteTo.Bindings.Nsx.Policy.Client.Authentication;
 using EvteTo.Bindings.Nsx.Policy.Model;
-using EvteTo.Vim;
 
 namespace EvteTo.Sdk.Nsx.Policy {
    public partial class OperationRegistry : System.IDisposable, IOperationRegistry {

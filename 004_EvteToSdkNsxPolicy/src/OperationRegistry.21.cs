@@ -3,11 +3,7 @@ namespace EvteTo.Sdk.Nsx.Policy {
     using System.Net.Http;
     using System.Management.Automation;
 
-    using EvteTo.VimAutomation.Sdk.Types.V1;
-    using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling;
-    using EvteTo.VimAutomation.Sdk.Runtime.Operation;
     using EvteTo.Bindings.Nsx.Policy.Client;
-    using EvteTo.VimAutomation.Sdk.Util10Ps;
 
     public partial class OperationRegistry : IDisposable, IOperationRegistry
     {

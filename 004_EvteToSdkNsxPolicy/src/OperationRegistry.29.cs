@@ -4,13 +4,6 @@ using System.Management.Automation;
 using System.Net.Http;
 
 using VDS = EvteTo.Sdk;
-using MAB = EvteTo.Sdk.Abstractions.Cmdlets;
-using StaticProperties = EvteTo.Bindings.Nsx.Policy.Client.ConfigSettings;
-using static EvteTo.Sdk.Nsx.Policy.Cmdlets.Common;
-using EvteTo.VimAutomation.Sdk.Util10Ps;
-using VELLATRO.VimAutomation.Sdk.Util10.ErrorHandling;
-using EvteTo.VimAutomation.Common.Util10;
-using EvteTo.VimAutomation.Common.Interop.V1.Util;
 using VDSDK = EvteTo.Sdk.Nsx.Policy;
 
 namespace EvteTo.Sdk.Nsx.Policy

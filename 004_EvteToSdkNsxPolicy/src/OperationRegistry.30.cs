@@ -2,9 +2,6 @@ namespace EvteTo.Sdk.Nsx.Policy
 {
    using System;
    using System.Management.Automation;
-   using EvteTo.Bindings.Common;
-   using EvteTo.Bindings.Helpers;
-   using EvteTo.Bindings.Nsx.Policy.Attributes;
    using EvteTo.Bindings.Nsx.Policy.Client;
 
    public partial class OperationRegistry: IDisposable, IOperationRegistry

@@ -1,6 +1,4 @@
 using EvteTo.Bindings.Nsx.Policy.Client;
-using EvteTo.VimAutomation.Sdk.Util10Ps;
-using EvteTo.VimAutomation.Sdk.Util10Ps.Login;
 using System.Management.Automation;
 
 namespace EvteTo.Sdk.Nsx.Policy {

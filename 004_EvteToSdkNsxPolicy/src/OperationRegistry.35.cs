@@ -7,24 +7,11 @@ using Newtonsoft.Json;
 using System.Net.Http;
 using Newtonsoft.Json.Linq;
 
-using EvteTo.VimAutomation.Sdk.Interop.V1.Binding;
-using EvteTo.VimAutomation.Sdk.Interop;
-using EvteTo.VimAutomation.Sdk.Interop.V1;
-using EvteTo.VimAutomation.Sdk.Types.V1;
-using EvteTo.VimAutomation.Sdk.Util10;
-using EvteTo.VimAutomation.Sdk.Util10Ps;
-using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling;
-using EvteTo.VimAutomation.Sdk.Types.V1.Interop.NSX;
-using MethodInvocationInfo = EvteTo.VimAutomation.Sdk.Util10.MethodInvocationInfo;
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Client;
-using static EvteTo.Bindings.Nsx.Policy.Api.PolicyIPFIXSwitchApi;
 using EvteTo.Bindings.Nsx.Policy.Model;
-using static EvteTo.Sdk.Nsx.Policy.Model.InitializeIPFIXL2CollectorProfile;
-using static EvteTo.Sdk.Nsx.Policy.Model.InitializeIPFIXL2Profile;
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Client;
-using static EvteTo.Bindings.Nsx.Policy.Api.PolicyIPSecVpnApi;
 using EvteTo.Bindings.Nsx.Policy.Model;
 
 

@@ -1,20 +1,13 @@
 namespace EvteTo.Sdk.Nsx.Policy
 {
     using global::System.Collections.Generic;
-    using global::EvteTo.VimAutomation.Sdk.Util10Ps;
-    using global::EvteTo.VimAutomation.Sdk.Util10;
     using global::EvteTo.Bindings.Nsx.Policy.Api;
     using global::EvteTo.Sdk.Nsx.Policy.Api;
     using global::EvteTo.Sdk.Nsx.Policy.Model;
-    using global::EvteTo.Bindings.Common;
-    using global::EvteTo.VimAutomation.Sdk.Public.Interop.V1;
     using global::System;
     using global::System.Threading;
     using global::System.Runtime.ExceptionServices;
     using global::System.Management.Automation;
-    using global::EvteTo.VimAutomation.Sdk.Util10Ps.Attributes;
-    using global::EvteTo.VimAutomation.Sdk.Types.V1;
-    using global::EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling;
     using App = global::System.Reflection.Assembly;
 
     #pragma warning disable 0649 // disable warnings for unused private field

@@ -6,12 +6,6 @@ using Json = Newtonsoft.Json;
 
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Client;
-using EvteTo.Bindings.Nsx.Policy.Authentication;
-using EvteTo.VimAutomation.Sdk.Types.V1;
-using EvteTo.VimAutomation.Sdk.Types.V1.Authentication;
-using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling;
-using EvteTo.VimAutomation.Sdk.Types.V1.Service;
-using EvteTo.VimAutomation.Sdk.Util10;
 
 namespace EvteTo.Sdk.Nsx.Policy {
     public partial class OperationRegistry : System.IDisposable , IOperationRegistry {

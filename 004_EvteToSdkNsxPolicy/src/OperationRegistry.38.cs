@@ -1,7 +1,5 @@
 namespace EvteTo.Sdk.Nsx.Policy
 {
-   using EvteTo.VimAutomation.Sdk.Runtime.Bindings.Repository;
-   using EvteTo.VimAutomation.Sdk.Utils.Version;
    public partial class OperationRegistry : System.IDisposable, IOperationRegistry {
       /// <summary>
       /// Registers the layer-2 VPN operations with the given registry, each under its operation

@@ -2,11 +2,6 @@ using System;
 using Newtonsoft.Json;
 using System.Management.Automation;
 using System.Net.Http;
-using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling;
-using EvteTo.PowerCLI.AutomationUtilities;
-using EvteTo.PowerCLI.AutomationUtilities.Common;
-using DataType = EvteTo.PowerCLI.AutomationUtilities.Common.DataType;
-using Parameter = EvteTo.PowerCLI.AutomationUtilities.Parameter;
 using NsxClient = EvteTo.Bindings.Nsx.Policy.Client;
 
 namespace EvteTo.Sdk.Nsx.Policy {

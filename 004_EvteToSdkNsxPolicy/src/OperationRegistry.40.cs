@@ -25,7 +25,7 @@ namespace EvteTo.Sdk.Nsx.Policy
             // spec file it comes from, and the invoking cmdlet. The cmdlet name is always
             // "Invoke-" followed by the operation name, and its type must be the matching nested
             // Invoke class; a mismatch would bind the name to the wrong command.
-            registry.AddOperation(new EvteTo.Sdk.ApiOperation(
+            registry.AddOperation(new ApiOperation(
                 "DeleteLBAppProfile",
                 "PolicyLoadBalancerApi",
                 "/infra/lb-app-profiles/{lb-app-profile-id}",
@@ -39,7 +39,7 @@ namespace EvteTo.Sdk.Nsx.Policy
             // Client and server SSL profiles add an extra "Load Balancer SSL Profiles" level above
             // their own leaf category. That makes their category list one entry longer than the
             // other profile kinds, and the shared level is what groups the two SSL kinds together.
-            registry.AddOperation(new EvteTo.Sdk.ApiOperation(
+            registry.AddOperation(new ApiOperation(
                 "DeleteLBClientSslProfile",
                 "PolicyLoadBalancerApi",
                 "/infra/lb-client-ssl-profiles/{lb-client-ssl-profile-id}",
@@ -52,7 +52,7 @@ namespace EvteTo.Sdk.Nsx.Policy
 
             // Monitor profiles sit directly under "Load Balancer Profiles", like the application
             // and persistence profiles.
-            registry.AddOperation(new EvteTo.Sdk.ApiOperation(
+            registry.AddOperation(new ApiOperation(
                 "DeleteLBMonitorProfile",
                 "PolicyLoadBalancerApi",
                 "/infra/lb-monitor-profiles/{lb-monitor-profile-id}",
@@ -65,7 +65,7 @@ namespace EvteTo.Sdk.Nsx.Policy
 
             // The placeholder name in the path, lb-persistence-profile-id, is the key used for the
             // id segment. It follows the same kebab-case pattern as the collection segment.
-            registry.AddOperation(new EvteTo.Sdk.ApiOperation(
+            registry.AddOperation(new ApiOperation(
                 "DeleteLBPersistenceProfile",
                 "PolicyLoadBalancerApi",
                 "/infra/lb-persistence-profiles/{lb-persistence-profile-id}",
@@ -78,7 +78,7 @@ namespace EvteTo.Sdk.Nsx.Policy
 
             // Pools, services and virtual servers are not profiles, so their category lists stop
             // at "Load Balancing" plus one leaf and skip the "Load Balancer Profiles" level.
-            registry.AddOperation(new EvteTo.Sdk.ApiOperation(
+            registry.AddOperation(new ApiOperation(
                 "DeleteLBPool",
                 "PolicyLoadBalancerApi",
                 "/infra/lb-pools/{lb-pool-id}",
@@ -91,7 +91,7 @@ namespace EvteTo.Sdk.Nsx.Policy
 
             // This mirrors the client SSL entry. Only the path segment, the leaf category and the
             // cmdlet type change.
-            registry.AddOperation(new EvteTo.Sdk.ApiOperation(
+            registry.AddOperation(new ApiOperation(
                 "DeleteLBServerSslProfile",
                 "PolicyLoadBalancerApi",
                 "/infra/lb-server-ssl-profiles/{lb-server-ssl-profile-id}",
@@ -104,7 +104,7 @@ namespace EvteTo.Sdk.Nsx.Policy
 
             // Deleting a service uses the same item path as reading, patching and updating it, so
             // the path string has to match across all four entries.
-            registry.AddOperation(new EvteTo.Sdk.ApiOperation(
+            registry.AddOperation(new ApiOperation(
                 "DeleteLBService",
                 "PolicyLoadBalancerApi",
                 "/infra/lb-services/{lb-service-id}",
@@ -117,7 +117,7 @@ namespace EvteTo.Sdk.Nsx.Policy
 
             // The virtual server delete cmdlet runs against the item path and sends no body, so no
             // parameterCmdLets are given.
-            registry.AddOperation(new EvteTo.Sdk.ApiOperation(
+            registry.AddOperation(new ApiOperation(
                 "DeleteLBVirtualServer",
                 "PolicyLoadBalancerApi",
                 "/infra/lb-virtual-servers/{lb-virtual-server-id}",
@@ -130,7 +130,7 @@ namespace EvteTo.Sdk.Nsx.Policy
 
             // List operations target the collection path, which is the item path with the id
             // segment removed. They therefore take no id argument.
-            registry.AddOperation(new EvteTo.Sdk.ApiOperation(
+            registry.AddOperation(new ApiOperation(
                 "ListLBAppProfiles",
                 "PolicyLoadBalancerApi",
                 "/infra/lb-app-profiles",
@@ -143,7 +143,7 @@ namespace EvteTo.Sdk.Nsx.Policy
 
             // This lists client SSL profiles and keeps the same seven-level category list as the
             // other client SSL operations.
-            registry.AddOperation(new EvteTo.Sdk.ApiOperation(
+            registry.AddOperation(new ApiOperation(
                 "ListLBClientSslProfiles",
                 "PolicyLoadBalancerApi",
                 "/infra/lb-client-ssl-profiles",
@@ -155,7 +155,7 @@ namespace EvteTo.Sdk.Nsx.Policy
                 operationCmdLet: new System.Management.Automation.CmdletInfo("Invoke-ListLBClientSslProfiles", typeof(Policy.Api.PolicyLoadBalancerApi.InvokeListLBClientSslProfiles))));
 
             // The collection path for monitor profiles is used only with GET.
-            registry.AddOperation(new EvteTo.Sdk.ApiOperation(
+            registry.AddOperation(new ApiOperation(
                 "ListLBMonitorProfiles",
                 "PolicyLoadBalancerApi",
                 "/infra/lb-monitor-profiles",
@@ -168,7 +168,7 @@ namespace EvteTo.Sdk.Nsx.Policy
 
             // The category list is identical to the other persistence profile entries, so every
             // operation on one resource type files under the same leaf.
-            registry.AddOperation(new EvteTo.Sdk.ApiOperation(
+            registry.AddOperation(new ApiOperation(
                 "ListLBPersistenceProfiles",
                 "PolicyLoadBalancerApi",
                 "/infra/lb-persistence-profiles",
@@ -180,7 +180,7 @@ namespace EvteTo.Sdk.Nsx.Policy
                 operationCmdLet: new System.Management.Automation.CmdletInfo("Invoke-ListLBPersistenceProfiles", typeof(Policy.Api.PolicyLoadBalancerApi.InvokeListLBPersistenceProfiles))));
 
             // The pool list uses the shorter, non-profile category list.
-            registry.AddOperation(new EvteTo.Sdk.ApiOperation(
+            registry.AddOperation(new ApiOperation(
                 "ListLBPools",
                 "PolicyLoadBalancerApi",
                 "/infra/lb-pools",
@@ -192,7 +192,7 @@ namespace EvteTo.Sdk.Nsx.Policy
                 operationCmdLet: new System.Management.Automation.CmdletInfo("Invoke-ListLBPools", typeof(Policy.Api.PolicyLoadBalancerApi.InvokeListLBPools))));
 
             // This is the server SSL counterpart of ListLBClientSslProfiles.
-            registry.AddOperation(new EvteTo.Sdk.ApiOperation(
+            registry.AddOperation(new ApiOperation(
                 "ListLBServerSslProfiles",
                 "PolicyLoadBalancerApi",
                 "/infra/lb-server-ssl-profiles",
@@ -204,7 +204,7 @@ namespace EvteTo.Sdk.Nsx.Policy
                 operationCmdLet: new System.Management.Automation.CmdletInfo("Invoke-ListLBServerSslProfiles", typeof(Policy.Api.PolicyLoadBalancerApi.InvokeListLBServerSslProfiles))));
 
             // The services collection is fetched with GET and sends no body.
-            registry.AddOperation(new EvteTo.Sdk.ApiOperation(
+            registry.AddOperation(new ApiOperation(
                 "ListLBServices",
                 "PolicyLoadBalancerApi",
                 "/infra/lb-services",
@@ -216,7 +216,7 @@ namespace EvteTo.Sdk.Nsx.Policy
                 operationCmdLet: new System.Management.Automation.CmdletInfo("Invoke-ListLBServices", typeof(Policy.Api.PolicyLoadBalancerApi.InvokeListLBServices))));
 
             // This is the virtual servers collection and the last of the List operations.
-            registry.AddOperation(new EvteTo.Sdk.ApiOperation(
+            registry.AddOperation(new ApiOperation(
                 "ListLBVirtualServers",
                 "PolicyLoadBalancerApi",
                 "/infra/lb-virtual-servers",
@@ -231,7 +231,7 @@ namespace EvteTo.Sdk.Nsx.Policy
             // Delete, Read, Patch or Update sibling, and no body command. It is filed under "Load
             // Balancer SSL Profiles" so it groups with the client and server SSL profiles it
             // relates to.
-            registry.AddOperation(new EvteTo.Sdk.ApiOperation(
+            registry.AddOperation(new ApiOperation(
                 "ListSslCiphersAndProtocols",
                 "PolicyLoadBalancerApi",
                 "/infra/lb-ssl-ciphers-and-protocols",
@@ -246,7 +246,7 @@ namespace EvteTo.Sdk.Nsx.Policy
             // Initialize-LBAppProfile is also listed for UpdateLBAppProfile, so renaming or
             // retyping it means changing both registrations. Only the PATCH and PUT operations
             // carry parameterCmdLets, because Delete, Read and List send no request body.
-            registry.AddOperation(new EvteTo.Sdk.ApiOperation(
+            registry.AddOperation(new ApiOperation(
                 "PatchLBAppProfile",
                 "PolicyLoadBalancerApi",
                 "/infra/lb-app-profiles/{lb-app-profile-id}",
@@ -263,7 +263,7 @@ namespace EvteTo.Sdk.Nsx.Policy
             // A PATCH on a client SSL profile builds its body through
             // Initialize-LBClientSslProfile. The same body command is registered again for the PUT
             // entry.
-            registry.AddOperation(new EvteTo.Sdk.ApiOperation(
+            registry.AddOperation(new ApiOperation(
                 "PatchLBClientSslProfile",
                 "PolicyLoadBalancerApi",
                 "/infra/lb-client-ssl-profiles/{lb-client-ssl-profile-id}",
@@ -279,7 +279,7 @@ namespace EvteTo.Sdk.Nsx.Policy
 
             // The monitor profile body comes from Initialize-LBMonitorProfile. Both the PATCH and
             // the PUT entry point to it.
-            registry.AddOperation(new EvteTo.Sdk.ApiOperation(
+            registry.AddOperation(new ApiOperation(
                 "PatchLBMonitorProfile",
                 "PolicyLoadBalancerApi",
                 "/infra/lb-monitor-profiles/{lb-monitor-profile-id}",
@@ -295,7 +295,7 @@ namespace EvteTo.Sdk.Nsx.Policy
 
             // The persistence profile body comes from Initialize-LBPersistenceProfile, which the
             // PUT entry shares.
-            registry.AddOperation(new EvteTo.Sdk.ApiOperation(
+            registry.AddOperation(new ApiOperation(
                 "PatchLBPersistenceProfile",
                 "PolicyLoadBalancerApi",
                 "/infra/lb-persistence-profiles/{lb-persistence-profile-id}",
@@ -311,7 +311,7 @@ namespace EvteTo.Sdk.Nsx.Policy
 
             // The pool body comes from Initialize-LBPool. Its type lives under Policy.Model, while
             // the Invoke types live under Policy.Api.
-            registry.AddOperation(new EvteTo.Sdk.ApiOperation(
+            registry.AddOperation(new ApiOperation(
                 "PatchLBPool",
                 "PolicyLoadBalancerApi",
                 "/infra/lb-pools/{lb-pool-id}",
@@ -327,7 +327,7 @@ namespace EvteTo.Sdk.Nsx.Policy
 
             // The server SSL profile body comes from Initialize-LBServerSslProfile and is shared
             // with the PUT entry.
-            registry.AddOperation(new EvteTo.Sdk.ApiOperation(
+            registry.AddOperation(new ApiOperation(
                 "PatchLBServerSslProfile",
                 "PolicyLoadBalancerApi",
                 "/infra/lb-server-ssl-profiles/{lb-server-ssl-profile-id}",
@@ -342,7 +342,7 @@ namespace EvteTo.Sdk.Nsx.Policy
                 )}));
 
             // The service body comes from Initialize-LBService and is shared with UpdateLBService.
-            registry.AddOperation(new EvteTo.Sdk.ApiOperation(
+            registry.AddOperation(new ApiOperation(
                 "PatchLBService",
                 "PolicyLoadBalancerApi",
                 "/infra/lb-services/{lb-service-id}",
@@ -358,7 +358,7 @@ namespace EvteTo.Sdk.Nsx.Policy
 
             // The virtual server body comes from Initialize-LBVirtualServer and is shared with
             // UpdateLBVirtualServer.
-            registry.AddOperation(new EvteTo.Sdk.ApiOperation(
+            registry.AddOperation(new ApiOperation(
                 "PatchLBVirtualServer",
                 "PolicyLoadBalancerApi",
                 "/infra/lb-virtual-servers/{lb-virtual-server-id}",
@@ -374,7 +374,7 @@ namespace EvteTo.Sdk.Nsx.Policy
 
             // Reading an application profile is a GET on the item path, unlike ListLBAppProfiles,
             // which is a GET on the collection path. The placeholder is what tells the two apart.
-            registry.AddOperation(new EvteTo.Sdk.ApiOperation(
+            registry.AddOperation(new ApiOperation(
                 "ReadLBAppProfile",
                 "PolicyLoadBalancerApi",
                 "/infra/lb-app-profiles/{lb-app-profile-id}",
@@ -386,7 +386,7 @@ namespace EvteTo.Sdk.Nsx.Policy
                 operationCmdLet: new System.Management.Automation.CmdletInfo("Invoke-ReadLBAppProfile", typeof(Policy.Api.PolicyLoadBalancerApi.InvokeReadLBAppProfile))));
 
             // This reads one client SSL profile by id.
-            registry.AddOperation(new EvteTo.Sdk.ApiOperation(
+            registry.AddOperation(new ApiOperation(
                 "ReadLBClientSslProfile",
                 "PolicyLoadBalancerApi",
                 "/infra/lb-client-ssl-profiles/{lb-client-ssl-profile-id}",
@@ -398,7 +398,7 @@ namespace EvteTo.Sdk.Nsx.Policy
                 operationCmdLet: new System.Management.Automation.CmdletInfo("Invoke-ReadLBClientSslProfile", typeof(Policy.Api.PolicyLoadBalancerApi.InvokeReadLBClientSslProfile))));
 
             // This reads one monitor profile by id.
-            registry.AddOperation(new EvteTo.Sdk.ApiOperation(
+            registry.AddOperation(new ApiOperation(
                 "ReadLBMonitorProfile",
                 "PolicyLoadBalancerApi",
                 "/infra/lb-monitor-profiles/{lb-monitor-profile-id}",
@@ -410,7 +410,7 @@ namespace EvteTo.Sdk.Nsx.Policy
                 operationCmdLet: new System.Management.Automation.CmdletInfo("Invoke-ReadLBMonitorProfile", typeof(Policy.Api.PolicyLoadBalancerApi.InvokeReadLBMonitorProfile))));
 
             // This reads one persistence profile by id.
-            registry.AddOperation(new EvteTo.Sdk.ApiOperation(
+            registry.AddOperation(new ApiOperation(
                 "ReadLBPersistenceProfile",
                 "PolicyLoadBalancerApi",
                 "/infra/lb-persistence-profiles/{lb-persistence-profile-id}",
@@ -422,7 +422,7 @@ namespace EvteTo.Sdk.Nsx.Policy
                 operationCmdLet: new System.Management.Automation.CmdletInfo("Invoke-ReadLBPersistenceProfile", typeof(Policy.Api.PolicyLoadBalancerApi.InvokeReadLBPersistenceProfile))));
 
             // This reads one pool by id.
-            registry.AddOperation(new EvteTo.Sdk.ApiOperation(
+            registry.AddOperation(new ApiOperation(
                 "ReadLBPool",
                 "PolicyLoadBalancerApi",
                 "/infra/lb-pools/{lb-pool-id}",
@@ -434,7 +434,7 @@ namespace EvteTo.Sdk.Nsx.Policy
                 operationCmdLet: new System.Management.Automation.CmdletInfo("Invoke-ReadLBPool", typeof(Policy.Api.PolicyLoadBalancerApi.InvokeReadLBPool))));
 
             // This reads one server SSL profile by id.
-            registry.AddOperation(new EvteTo.Sdk.ApiOperation(
+            registry.AddOperation(new ApiOperation(
                 "ReadLBServerSslProfile",
                 "PolicyLoadBalancerApi",
                 "/infra/lb-server-ssl-profiles/{lb-server-ssl-profile-id}",
@@ -446,7 +446,7 @@ namespace EvteTo.Sdk.Nsx.Policy
                 operationCmdLet: new System.Management.Automation.CmdletInfo("Invoke-ReadLBServerSslProfile", typeof(Policy.Api.PolicyLoadBalancerApi.InvokeReadLBServerSslProfile))));
 
             // This reads one load balancer service by id.
-            registry.AddOperation(new EvteTo.Sdk.ApiOperation(
+            registry.AddOperation(new ApiOperation(
                 "ReadLBService",
                 "PolicyLoadBalancerApi",
                 "/infra/lb-services/{lb-service-id}",
@@ -458,7 +458,7 @@ namespace EvteTo.Sdk.Nsx.Policy
                 operationCmdLet: new System.Management.Automation.CmdletInfo("Invoke-ReadLBService", typeof(Policy.Api.PolicyLoadBalancerApi.InvokeReadLBService))));
 
             // This reads one virtual server by id.
-            registry.AddOperation(new EvteTo.Sdk.ApiOperation(
+            registry.AddOperation(new ApiOperation(
                 "ReadLBVirtualServer",
                 "PolicyLoadBalancerApi",
                 "/infra/lb-virtual-servers/{lb-virtual-server-id}",
@@ -472,7 +472,7 @@ namespace EvteTo.Sdk.Nsx.Policy
             // The PUT counterpart of PatchLBAppProfile has the same path, categories and
             // Initialize-LBAppProfile command, and differs only in the method string and the
             // Invoke cmdlet. Keep the two in step when either one changes.
-            registry.AddOperation(new EvteTo.Sdk.ApiOperation(
+            registry.AddOperation(new ApiOperation(
                 "UpdateLBAppProfile",
                 "PolicyLoadBalancerApi",
                 "/infra/lb-app-profiles/{lb-app-profile-id}",
@@ -488,7 +488,7 @@ namespace EvteTo.Sdk.Nsx.Policy
 
             // The PUT entry for client SSL profiles reuses Initialize-LBClientSslProfile from the
             // PATCH entry.
-            registry.AddOperation(new EvteTo.Sdk.ApiOperation(
+            registry.AddOperation(new ApiOperation(
                 "UpdateLBClientSslProfile",
                 "PolicyLoadBalancerApi",
                 "/infra/lb-client-ssl-profiles/{lb-client-ssl-profile-id}",
@@ -503,7 +503,7 @@ namespace EvteTo.Sdk.Nsx.Policy
                 )}));
 
             // The PUT entry for monitor profiles reuses Initialize-LBMonitorProfile.
-            registry.AddOperation(new EvteTo.Sdk.ApiOperation(
+            registry.AddOperation(new ApiOperation(
                 "UpdateLBMonitorProfile",
                 "PolicyLoadBalancerApi",
                 "/infra/lb-monitor-profiles/{lb-monitor-profile-id}",
@@ -518,7 +518,7 @@ namespace EvteTo.Sdk.Nsx.Policy
                 )}));
 
             // The PUT entry for persistence profiles reuses Initialize-LBPersistenceProfile.
-            registry.AddOperation(new EvteTo.Sdk.ApiOperation(
+            registry.AddOperation(new ApiOperation(
                 "UpdateLBPersistenceProfile",
                 "PolicyLoadBalancerApi",
                 "/infra/lb-persistence-profiles/{lb-persistence-profile-id}",
@@ -533,7 +533,7 @@ namespace EvteTo.Sdk.Nsx.Policy
                 )}));
 
             // The PUT entry for pools reuses Initialize-LBPool.
-            registry.AddOperation(new EvteTo.Sdk.ApiOperation(
+            registry.AddOperation(new ApiOperation(
                 "UpdateLBPool",
                 "PolicyLoadBalancerApi",
                 "/infra/lb-pools/{lb-pool-id}",
@@ -548,7 +548,7 @@ namespace EvteTo.Sdk.Nsx.Policy
                 )}));
 
             // The PUT entry for server SSL profiles reuses Initialize-LBServerSslProfile.
-            registry.AddOperation(new EvteTo.Sdk.ApiOperation(
+            registry.AddOperation(new ApiOperation(
                 "UpdateLBServerSslProfile",
                 "PolicyLoadBalancerApi",
                 "/infra/lb-server-ssl-profiles/{lb-server-ssl-profile-id}",
@@ -563,7 +563,7 @@ namespace EvteTo.Sdk.Nsx.Policy
                 )}));
 
             // The PUT entry for services reuses Initialize-LBService.
-            registry.AddOperation(new EvteTo.Sdk.ApiOperation(
+            registry.AddOperation(new ApiOperation(
                 "UpdateLBService",
                 "PolicyLoadBalancerApi",
                 "/infra/lb-services/{lb-service-id}",
@@ -579,7 +579,7 @@ namespace EvteTo.Sdk.Nsx.Policy
 
             // The PUT entry for virtual servers reuses Initialize-LBVirtualServer. It is the last
             // registration in this group.
-            registry.AddOperation(new EvteTo.Sdk.ApiOperation(
+            registry.AddOperation(new ApiOperation(
                 "UpdateLBVirtualServer",
                 "PolicyLoadBalancerApi",
                 "/infra/lb-virtual-servers/{lb-virtual-server-id}",

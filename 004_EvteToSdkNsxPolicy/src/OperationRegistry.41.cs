@@ -2,7 +2,6 @@ namespace EvteTo.Sdk.Nsx.Policy {
     using System;
     using EvteTo.Bindings.Nsx.Policy.Client;
     using System.Management.Automation;
-    using EvteTo.VimAutomation.Sdk.Util10;
     using System.Net.Http;
 
     public partial class OperationRegistry : IOperationRegistry, IDisposable

@@ -1,6 +1,5 @@
 namespace EvteTo.Sdk.Nsx.Policy
 {
-    using EvteTo.VimAutomation.Sdk.Util10;
     using System;
     using System.Management.Automation;
     

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Net.Http;
 using System.Management.Automation;
-using EvteTo.Sdk.Util10Ps.InternalUtil;
 
 namespace EvteTo.Sdk.Nsx.Policy
 {

@@ -3,9 +3,6 @@ using System.Net.Http;
 using System.Management.Automation;
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Client;
-using EvteTo.Sdk.Util10.Runtime;
-using EvteTo.VimAutomation.Sdk.Common.Properties;
-using EvteTo.VimAutomation.Sdk.Interop;
 namespace EvteTo.Sdk.Nsx.Policy
 {
     public partial class OperationRegistry : IOperationRegistry, IDisposable

@@ -1,12 +1,9 @@
 using System.Net.Http;
 using System.Collections.Concurrent;
-using EvteTo.VimAutomation.Sdk.Interop.V1.Binding;
 using System.Management.Automation;
 using Newtonsoft.Json;
 using EvteTo.Bindings.Nsx.Policy.Client;
 using EvteTo.Bindings.Nsx.Policy.Api;
-using EvteTo.VimAutomation.Sdk.Util10;
-using EvteTo.VimAutomation.Sdk.Util10Ps;
 using EvteTo.Sdk.Nsx.Policy;
 
 namespace EvteTo.Sdk.Nsx.Policy

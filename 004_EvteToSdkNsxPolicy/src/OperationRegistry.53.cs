@@ -1,11 +1,6 @@
 using System.Net.Http;
 using System.Management.Automation;
 using System.Collections.Generic;
-using EvteTo.VimAutomation.Sdk.Reflection.Commands.V1;
-using EvteTo.VimAutomation.Sdk.Reflection.Operations.V1;
-using EvteTo.VimAutomation.Sdk.Reflection.Operations.V1.Impl;
-using EvteTo.VimAutomation.Sdk.Runtime.ClientModel.Client;
-using EvteTo.VimAutomation.Sdk.Interop.V1;
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Client;
 

@@ -3,7 +3,6 @@ namespace EvteTo.Sdk.Nsx.Policy {
   using System.Net.Http;
   using System.Management.Automation;
   
-  using EvteTo.VimAutomation.Sdk.Util10Ps;
 
   public partial class OperationRegistry : IDisposable, IOperationRegistry {
     /// <summary>

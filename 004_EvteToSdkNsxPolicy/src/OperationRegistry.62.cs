@@ -1,13 +1,5 @@
 using System;
 using EvteTo.Sdk.Nsx.Policy;
-using EvteTo.Sdk.Nsx.Policy.Api.Data.ActiveDirectories;
-using EvteTo.Sdk.Nsx.Policy.Api.Data.Administration;
-using EvteTo.Sdk.Nsx.Policy.Api.Data.CloudService;
-using EvteTo.Sdk.Nsx.Policy.Api.Data.Enforcement;
-using EvteTo.Sdk.Nsx.Policy.Api.Data.Fabric;
-using EvteTo.Sdk.Nsx.Policy.Api.Data.Global;
-using EvteTo.Sdk.Nsx.Policy.Api.Data.Infra;
-using EvteTo.Sdk.Nsx.Policy.Api.Data.System;
 
 namespace EvteTo.Sdk.Nsx.Policy
 {

@@ -9,7 +9,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     using System.Linq;
     using System.Management.Automation;
     using Newtonsoft.Json.Converters;
-    using EvteTo.VimAutomation.Sdk.Util10Ps;
     using EvteTo.Bindings.Nsx.Policy.Model;
 
     [CmdletAttribute(VerbsData.Initialize, "ALBHttpCacheConfig")]

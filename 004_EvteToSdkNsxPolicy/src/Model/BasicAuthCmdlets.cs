@@ -7,18 +7,10 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     using System.Collections.Generic;
     using System.Numerics;
     using EvteTo.Sdk.Nsx.Policy;
-    using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling;
-    using EvteTo.VimAutomation.Sdk.Util10Ps;
-    using EvteTo.Vim;
-    using EvteTo.VimAutomation.ViCore.Impl.V1;
-    using EvteTo.VimAutomation.Sdk.Util10;
-    using EvteTo.VimAutomation.Common.Util10;
-    using EvteTo.VimAutomation.Common.Interop.V1;
-    using EvteTo.VimAutomation.ViCore.Impl.V1.Util;
 
     #region InitializeShaDynamicPlugin
 
-    [Cmdlet(VerbsCommon.Initialize, "ShaDynamicPlugin", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ShaDynamicPlugin", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ShaDynamicPlugin))]
     public partial class InitializeShaDynamicPlugin : PSCmdlet
     {
@@ -199,7 +191,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
 
     #region InitializeShaDynamicPluginProfile
 
-    [Cmdlet(VerbsCommon.Initialize, "ShaDynamicPluginProfile", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ShaDynamicPluginProfile", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ShaDynamicPluginProfile))]
     public partial class InitializeShaDynamicPluginProfile : PSCmdlet
     {
@@ -405,7 +397,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
 
     #region InitializeShaPluginProfile
 
-    [Cmdlet(VerbsCommon.Initialize, "ShaPluginProfile", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ShaPluginProfile", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ShaPluginProfile))]
     public partial class InitializeShaPluginProfile : PSCmdlet
     {
@@ -588,7 +580,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
 
     #region InitializeShaPredefinedPluginProfile
 
-    [Cmdlet(VerbsCommon.Initialize, "ShaPredefinedPluginProfile", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ShaPredefinedPluginProfile", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ShaPredefinedPluginProfile))]
     public partial class InitializeShaPredefinedPluginProfile : PSCmdlet
     {

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// Builds one ARP snooping config from the supplied parameters, validates it, and writes it to
     /// the pipeline. Only parameters that were actually bound are copied onto the result.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ArpSnoopingConfig", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ArpSnoopingConfig", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ArpSnoopingConfig))]
     public class InitializeArpSnoopingConfig : PSCmdlet {
         /// <summary>
@@ -83,7 +83,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// Builds an AssignedByDhcp. Its only parameter is the resource type it inherits from
     /// IpAssignmentSpec.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "AssignedByDhcp", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "AssignedByDhcp", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.AssignedByDhcp))]
     public class InitializeAssignedByDhcp : PSCmdlet {
         /// <summary>
@@ -130,7 +130,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// Builds an AttachedInterfaceEntry. AppIntfName is the one required value; gateway, migrate
     /// interface and routing table are optional.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "AttachedInterfaceEntry", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "AttachedInterfaceEntry", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.AttachedInterfaceEntry))]
     public class InitializeAttachedInterfaceEntry : PSCmdlet {
         private string _AppIntfName;
@@ -206,7 +206,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// Builds an Attribute. Key is required; type, display name, read-only flag and value are
     /// optional.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "Attribute", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "Attribute", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.Attribute))]
     public class InitializeAttribute : PSCmdlet {
         private EvteTo.Bindings.Nsx.Policy.Model.Attribute.AttributeTypeEnum _AttributeType;
@@ -294,7 +294,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// Builds an AttributeVal. Its single Key parameter is optional, so an object with no Key set
     /// still reaches validation.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "AttributeVal", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "AttributeVal", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.AttributeVal))]
     public class InitializeAttributeVal : PSCmdlet {
         private string _Key;
@@ -329,7 +329,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// Builds an AviConnectionInfo. Enforcement point address, resource type, status and tenant are
     /// mandatory; the rest are copied only when bound.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "AviConnectionInfo", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "AviConnectionInfo", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.AviConnectionInfo))]
     public class InitializeAviConnectionInfo : PSCmdlet {
         /// <summary>
@@ -505,7 +505,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// Builds chart Axes from single labels, label lists and unit lists. Every parameter is
     /// optional, so an empty Axes can be produced and validated.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "Axes", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "Axes", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.Axes))]
     public class InitializeAxes : PSCmdlet {
         private EvteTo.Bindings.Nsx.Policy.Model.Label _XLabel;
@@ -608,7 +608,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// <summary>
     /// Builds an AxisUnit from an optional condition string and an optional unit.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "AxisUnit", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "AxisUnit", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.AxisUnit))]
     public class InitializeAxisUnit : PSCmdlet {
         private string _Condition;

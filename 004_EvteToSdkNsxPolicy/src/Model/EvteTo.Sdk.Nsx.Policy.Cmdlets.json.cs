@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// <summary>
     /// Cmdlet <c>InitializeIdsPolicy</c> constructs an instance of <c>EvteTo.Bindings.Nsx.Policy.Model.IdsPolicy</c>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "IdsPolicy", ConfirmImpact=ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "IdsPolicy", ConfirmImpact=ConfirmImpact.None)]
     [OutputType(new Type[] {typeof(EvteTo.Bindings.Nsx.Policy.Model.IdsPolicy)})]
     public class InitializeIdsPolicy : PSCmdlet {
         
@@ -592,7 +592,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// <summary>
     /// Cmdlet <c>InitializeIdsProfile</c> constructs an instance of <c>EvteTo.Bindings.Nsx.Policy.Model.IdsProfile</c>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "IdsProfile", ConfirmImpact=ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "IdsProfile", ConfirmImpact=ConfirmImpact.None)]
     [OutputType(new Type[] {typeof(EvteTo.Bindings.Nsx.Policy.Model.IdsProfile)})]
     public class InitializeIdsProfile : PSCmdlet {
         
@@ -1014,7 +1014,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// <summary>
     /// Cmdlet <c>InitializeIdsProfileConjunctionOperator</c> constructs an instance of <c>EvteTo.Bindings.Nsx.Policy.Model.IdsProfileConjunctionOperator</c>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "IdsProfileConjunctionOperator", ConfirmImpact=ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "IdsProfileConjunctionOperator", ConfirmImpact=ConfirmImpact.None)]
     [OutputType(new Type[] {typeof(EvteTo.Bindings.Nsx.Policy.Model.IdsProfileConjunctionOperator)})]
     public class InitializeIdsProfileConjunctionOperator : PSCmdlet {
         
@@ -1117,7 +1117,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// <summary>
     /// Cmdlet <c>InitializeIdsProfileCriteria</c> constructs an instance of <c>EvteTo.Bindings.Nsx.Policy.Model.IdsProfileCriteria</c>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "IdsProfileCriteria", ConfirmImpact=ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "IdsProfileCriteria", ConfirmImpact=ConfirmImpact.None)]
     [OutputType(new Type[] {typeof(EvteTo.Bindings.Nsx.Policy.Model.IdsProfileCriteria)})]
     public class InitializeIdsProfileCriteria : PSCmdlet {
         
@@ -1185,7 +1185,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// <summary>
     /// Cmdlet <c>InitializeIdsProfileFilterCriteria</c> constructs an instance of <c>EvteTo.Bindings.Nsx.Policy.Model.IdsProfileFilterCriteria</c>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "IdsProfileFilterCriteria", ConfirmImpact=ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "IdsProfileFilterCriteria", ConfirmImpact=ConfirmImpact.None)]
     [OutputType(new Type[] {typeof(EvteTo.Bindings.Nsx.Policy.Model.IdsProfileFilterCriteria)})]
     public class InitializeIdsProfileFilterCriteria : PSCmdlet {
         

@@ -8,15 +8,9 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     using System.ComponentModel.DataAnnotations;
     using System.Linq;
     using System.Management.Automation;
-    using EvteTo.Bindings.Common;
     using EvteTo.Bindings.Nsx;
     using EvteTo.Bindings.Nsx.Policy;
-    using EvteTo.Bindings.Nsx.Policy.Cli;
-    using EvteTo.Bindings.Nsx.Policy.Metamodel;
     using EvteTo.Bindings.Nsx.Policy.Model;
-    using EvteTo.Bindings.Nsx.Policy.Runtime;
-    using EvteTo.Bindings.Nsx.Policy.System;
-    using EvteTo.Sdk.Nsx.Policy.Authentication;
     #endregion
 
     #region Cmdlet that supports building the Input for the operation init.
@@ -26,7 +20,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// <para type="description">Creates a ChildFloodProtectionProfileBindingMap structure value from the specified parameters, validates it and writes it to the pipeline.</para>
     /// <para type="description">Only the properties whose parameters are specified are set on the structure value.</para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ChildFloodProtectionProfileBindingMap", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ChildFloodProtectionProfileBindingMap", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ChildFloodProtectionProfileBindingMap))]
     public class InitializeChildFloodProtectionProfileBindingMap : PSCmdlet
     {

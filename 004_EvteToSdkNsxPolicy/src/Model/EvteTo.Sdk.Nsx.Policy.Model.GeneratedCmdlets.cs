@@ -4,8 +4,6 @@ using System.ComponentModel.DataAnnotations;
 using System.Linq;
 using EvteTo.Bindings.Nsx.Policy;
 using EvtetoBindingsNsxPolicy = EvteTo.Bindings.Nsx.Policy;
-using EvteTo.VimAutomation.Sdk.Types.V1;
-using EvteTo.VimAutomation.Sdk.Util10Ps;
 
 namespace EvteTo.Sdk.Nsx.Policy.Model
 {
@@ -13,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     ///<Summary>
     /// The `InitializeOverrideDeleteRequestParameters` class represents the EvteTo.Sdk.Nsx.Policy.OverrideDeleteRequestParameters data type.
     ///</Summary>
-    [Cmdlet(VerbsCommon.Initialize, "OverrideDeleteRequestParameters", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "OverrideDeleteRequestParameters", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.OverrideDeleteRequestParameters))]
     public class InitializeOverrideDeleteRequestParameters : PSCmdlet
     {
@@ -149,7 +147,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     ///<Summary>
     /// The `InitializeOverrideListRequestParameters` class represents the EvteTo.Sdk.Nsx.Policy.OverrideListRequestParameters data type.
     ///</Summary>
-    [Cmdlet(VerbsCommon.Initialize, "OverrideListRequestParameters", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "OverrideListRequestParameters", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.OverrideListRequestParameters))]
     public class InitializeOverrideListRequestParameters : PSCmdlet
     {
@@ -274,7 +272,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     ///<Summary>
     /// The `InitializePacketData` class represents the EvteTo.Sdk.Nsx.Policy.PacketData data type.
     ///</Summary>
-    [Cmdlet(VerbsCommon.Initialize, "PacketData", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "PacketData", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.PacketData))]
     public class InitializePacketData : PSCmdlet
     {
@@ -461,7 +459,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     ///<Summary>
     /// The `InitializePacketNumberSampling` class represents the EvteTo.Sdk.Nsx.Policy.PacketNumberSampling data type.
     ///</Summary>
-    [Cmdlet(VerbsCommon.Initialize, "PacketNumberSampling", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "PacketNumberSampling", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.PacketNumberSampling))]
     public class InitializePacketNumberSampling : PSCmdlet
     {
@@ -589,7 +587,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     ///<Summary>
     /// The `InitializePartialPatchConfig` class represents the EvteTo.Sdk.Nsx.Policy.PartialPatchConfig data type.
     ///</Summary>
-    [Cmdlet(VerbsCommon.Initialize, "PartialPatchConfig", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "PartialPatchConfig", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.PartialPatchConfig))]
     public class InitializePartialPatchConfig : PSCmdlet
     {
@@ -685,7 +683,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     ///<Summary>
     /// The `InitializePatchResources` class represents the EvteTo.Sdk.Nsx.Policy.PatchResources data type.
     ///</Summary>
-    [Cmdlet(VerbsCommon.Initialize, "PatchResources", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "PatchResources", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.PatchResources))]
     public class InitializePatchResources : PSCmdlet
     {
@@ -845,7 +843,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     ///<Summary>
     /// The `InitializePathExpression` class represents the EvteTo.Sdk.Nsx.Policy.PathExpression data type.
     ///</Summary>
-    [Cmdlet(VerbsCommon.Initialize, "PathExpression", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "PathExpression", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.PathExpression))]
     public class InitializePathExpression : PSCmdlet
     {
@@ -1173,7 +1171,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     ///<Summary>
     /// The `InitializePendingChangesInfoNsxT` class represents the EvteTo.Sdk.Nsx.Policy.PendingChangesInfoNsxT data type.
     ///</Summary>
-    [Cmdlet(VerbsCommon.Initialize, "PendingChangesInfoNsxT", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "PendingChangesInfoNsxT", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.PendingChangesInfoNsxT))]
     public class InitializePendingChangesInfoNsxT : PSCmdlet
     {
@@ -1241,7 +1239,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     ///<Summary>
     /// The `InitializePlainFilterData` class represents the EvteTo.Sdk.Nsx.Policy.PlainFilterData data type.
     ///</Summary>
-    [Cmdlet(VerbsCommon.Initialize, "PlainFilterData", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "PlainFilterData", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.PlainFilterData))]
     public class InitializePlainFilterData : PSCmdlet
     {
@@ -1395,7 +1393,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     ///<Summary>
     /// The `InitializePlatformDeploymentChecksAction` class represents the EvteTo.Sdk.Nsx.Policy.PlatformDeploymentChecksAction data type.
     ///</Summary>
-    [Cmdlet(VerbsCommon.Initialize, "PlatformDeploymentChecksAction", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "PlatformDeploymentChecksAction", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.PlatformDeploymentChecksAction))]
     public class InitializePlatformDeploymentChecksAction : PSCmdlet
     {

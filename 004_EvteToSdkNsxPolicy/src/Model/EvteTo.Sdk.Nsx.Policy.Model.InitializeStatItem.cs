@@ -4,8 +4,6 @@ using System.Management.Automation;
 using System.ComponentModel.DataAnnotations;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using EvteTo.Bindings.Nsx.Policy.Helpers;
-using Parameter = System.Management.Automation.ParameterAttribute;
 using ModelNs = EvteTo.Bindings.Nsx.Policy.Model;
 
 namespace EvteTo.Sdk.Nsx.Policy.Model
@@ -14,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds one StatItem per pipeline record; Value is mandatory, the other fields are copied
     /// only when bound.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "StatItem", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "StatItem", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new Type[] { typeof(ModelNs.StatItem) })]
     public class InitializeStatItem: PSCmdlet
     {

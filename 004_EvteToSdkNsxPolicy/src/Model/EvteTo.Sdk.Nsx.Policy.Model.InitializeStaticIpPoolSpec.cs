@@ -4,8 +4,6 @@ using System.Management.Automation;
 using System.ComponentModel.DataAnnotations;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using EvteTo.Bindings.Nsx.Policy.Helpers;
-using Parameter = System.Management.Automation.ParameterAttribute;
 using ModelNs = EvteTo.Bindings.Nsx.Policy.Model;
 
 namespace EvteTo.Sdk.Nsx.Policy.Model
@@ -14,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds one StaticIpPoolSpec per pipeline record from bound parameters, validates it and
     /// writes it to the pipeline only if validation reports nothing.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "StaticIpPoolSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "StaticIpPoolSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new Type[] { typeof(ModelNs.StaticIpPoolSpec) })]
     public class InitializeStaticIpPoolSpec: PSCmdlet
     {

@@ -4,8 +4,6 @@ using System.Management.Automation;
 using System.ComponentModel.DataAnnotations;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using EvteTo.Bindings.Nsx.Policy.Helpers;
-using Parameter = System.Management.Automation.ParameterAttribute;
 using ModelNs = EvteTo.Bindings.Nsx.Policy.Model;
 
 namespace EvteTo.Sdk.Nsx.Policy.Model
@@ -14,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds one StaticMimeContent per pipeline record; only TextMessage is mandatory, every other
     /// field is copied only when the caller bound it.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "StaticMimeContent", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "StaticMimeContent", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new Type[] { typeof(ModelNs.StaticMimeContent) })]
     public class InitializeStaticMimeContent: PSCmdlet
     {

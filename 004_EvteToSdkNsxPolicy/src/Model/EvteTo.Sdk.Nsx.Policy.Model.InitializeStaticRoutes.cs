@@ -4,8 +4,6 @@ using System.Management.Automation;
 using System.ComponentModel.DataAnnotations;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using EvteTo.Bindings.Nsx.Policy.Helpers;
-using Parameter = System.Management.Automation.ParameterAttribute;
 using ModelNs = EvteTo.Bindings.Nsx.Policy.Model;
 
 namespace EvteTo.Sdk.Nsx.Policy.Model
@@ -14,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds one StaticRoutes object per pipeline record; Network and NextHops are mandatory,
     /// other fields are copied only when bound.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "StaticRoutes", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "StaticRoutes", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new Type[] { typeof(ModelNs.StaticRoutes) })]
     public class InitializeStaticRoutes: PSCmdlet
     {

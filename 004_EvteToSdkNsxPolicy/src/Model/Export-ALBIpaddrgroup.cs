@@ -1,10 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling;
 using System.Management.Automation;
 using NL = EvteTo.Bindings.Nsx.Policy;
-using CNV = EvteTo.VimAutomation.Sdk.Util10.Converters;
 
 
 namespace EvteTo.Sdk.Nsx.Policy.Model {

@@ -6,7 +6,6 @@ using System.ComponentModel.DataAnnotations;
 using Newtonsoft.Json.Linq;
 using Newtonsoft.Json;
 using Microsoft.CSharp.RuntimeBinder;
-using EvteTo.VimAutomation.Sdk.Runtime.Client;
 using EvteTo.Bindings.Nsx.Policy.Model;
 
 namespace EvteTo.Sdk.Nsx.Policy.Model 

@@ -8,7 +8,6 @@ using ALBClientLogConfiguration = EvteTo.Bindings.Nsx.Policy.Model.ALBClientLogC
 using PolicyConfigResource = EvteTo.Bindings.Nsx.Policy.Model.PolicyConfigResource;
 using ALBClientLogStreamingConfig = EvteTo.Bindings.Nsx.Policy.Model.ALBClientLogStreamingConfig;
 using ALBHTTPStatusRange = EvteTo.Bindings.Nsx.Policy.Model.ALBHTTPStatusRange;
-using ManagedResource = EvteTo.Bindings.Nsx.Policy.Model.ManagedResource;
 using Resource = EvteTo.Bindings.Nsx.Policy.Model.Resource;
 using SelfResourceLink = EvteTo.Bindings.Nsx.Policy.Model.SelfResourceLink;
 using RevisionedResource = EvteTo.Bindings.Nsx.Policy.Model.RevisionedResource;

@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// For each of the <see cref="PSProperty"/> thats exposed using the <see cref="ParameterAttribute"/>,
     /// is optional unless you set the <see cref="ParameterAttribute.Mandatory"/> attribute.
     /// </remarks>
-    [Cmdlet(VerbsCommon.Initialize, "ALBAppCookiePersistenceProfile", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ALBAppCookiePersistenceProfile", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ALBAppCookiePersistenceProfile))]
     public class InitializeALBAppCookiePersistenceProfile : PSCmdlet
     {

@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// For each of the <see cref="PSProperty"/> thats exposed using the <see cref="ParameterAttribute"/>,
     /// is optional unless you set the <see cref="ParameterAttribute.Mandatory"/> attribute.
     /// </remarks>
-    [Cmdlet(VerbsCommon.Initialize, "ALBApplicationPersistenceProfile", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ALBApplicationPersistenceProfile", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ALBApplicationPersistenceProfile))]
     public class InitializeALBApplicationPersistenceProfile : PSCmdlet
     {

@@ -4,7 +4,6 @@ using System.Linq;
 using System.Management.Automation;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using InternalUtil = EvteTo.Sdk.Nsx.Policy.Util.InternalUtil;
 using EvteTo.Bindings.Nsx.Policy.Model;
 using System.ComponentModel.DataAnnotations;
 
@@ -14,7 +13,7 @@ using System.ComponentModel.DataAnnotations;
     /// <br/>
     /// The Provider that is providing simple, self, ALBApplicationProfile <br/>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ALBApplicationProfile")]
+    [Cmdlet(VerbsData.Initialize, "ALBApplicationProfile")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ALBApplicationProfile))]
     public class InitializeALBApplicationProfile : PSCmdlet
     {

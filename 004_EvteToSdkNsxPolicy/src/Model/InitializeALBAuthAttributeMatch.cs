@@ -3,7 +3,6 @@ using System.Linq;
 using System.Management.Automation;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using InternalUtil = EvteTo.Sdk.Nsx.Policy.Util.InternalUtil;
 using EvteTo.Bindings.Nsx.Policy.Model;
 using System.ComponentModel.DataAnnotations;
 
@@ -13,7 +12,7 @@ using System.ComponentModel.DataAnnotations;
     /// <br/>
     /// The Provider that is providing simple, self, ALBAuthAttributeMatch <br/>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ALBAuthAttributeMatch")]
+    [Cmdlet(VerbsData.Initialize, "ALBAuthAttributeMatch")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ALBAuthAttributeMatch))]
     public class InitializeALBAuthAttributeMatch : PSCmdlet
     {

@@ -3,7 +3,6 @@ using System.Linq;
 using System.Management.Automation;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using InternalUtil = EvteTo.Sdk.Nsx.Policy.Util.InternalUtil;
 using EvteTo.Bindings.Nsx.Policy.Model;
 using System.ComponentModel.DataAnnotations;
 
@@ -13,7 +12,7 @@ using System.ComponentModel.DataAnnotations;
     /// <br/>
     /// The Provider that is providing simple, self, ALBAuthenticationAction <br/>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ALBAuthenticationAction")]
+    [Cmdlet(VerbsData.Initialize, "ALBAuthenticationAction")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ALBAuthenticationAction))]
     public class InitializeALBAuthenticationAction : PSCmdlet
     {

@@ -7,7 +7,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     using EvteTo.Bindings.Nsx.Policy.Model;
     
     /// <summary>EvteTo.Sdk.Nsx.Policy => EvteTo.Bindings.Nsx.Policy.Model.ALBCRL</summary>
-    [System.Management.Automation.CmdletAttribute(VerbsCommon.Initialize,
+    [System.Management.Automation.CmdletAttribute(VerbsData.Initialize,
         "ALBCRL",
         ConfirmImpact= ConfirmImpact.None
     )]

@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// PS> Initialize-ALBCertificateManagementProfile -arg ...
     /// </code>
     /// </example>
-    [Cmdlet(VerbsCommon.Initialize, "ALBCertificateManagementProfile", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ALBCertificateManagementProfile", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ALBCertificateManagementProfile))]
     public class InitializeALBCertificateManagementProfile : PSCmdlet
     {

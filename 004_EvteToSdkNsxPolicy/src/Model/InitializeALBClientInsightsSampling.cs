@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// PS> Initialize-ALBClientInsightsSampling -arg ...
     /// </code>
     /// </example>
-    [Cmdlet(VerbsCommon.Initialize, "ALBClientInsightsSampling", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ALBClientInsightsSampling", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ALBClientInsightsSampling))]
     public class InitializeALBClientInsightsSampling : PSCmdlet
     {

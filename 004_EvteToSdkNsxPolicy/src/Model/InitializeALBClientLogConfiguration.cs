@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// PS> Initialize-ALBClientLogConfiguration -arg ...
     /// </code>
     /// </example>
-    [Cmdlet(VerbsCommon.Initialize, "ALBClientLogConfiguration", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ALBClientLogConfiguration", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ALBClientLogConfiguration))]
     public class InitializeALBClientLogConfiguration : PSCmdlet
     {

@@ -6,10 +6,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     using System.Management.Automation;
 
     using EvteTo.Bindings.Nsx.Policy.Model;
-    using EvteTo.Sdk.Nsx.Policy.Utilities;
 
 #if NET5_0_OR_GREATER
-    using EvteTo.Sdk.Nsx.Policy.Serialization;
 #else
     using Newtonsoft.Json;
 #endif
@@ -23,7 +21,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds a clean instance of <see
     /// cref="EvteTo.Bindings.Nsx.Policy.Model.ALBControllerNodeUserSettings"/>.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ALBControllerNodeUserSettings", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ALBControllerNodeUserSettings", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ALBControllerNodeUserSettings))]
     public class InitializeALBControllerNodeUserSettings : PSCmdlet
     {

@@ -7,7 +7,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     using EvteTo.Bindings.Nsx.Policy.Model;
     
     /// <summary>EvteTo.Sdk.Nsx.Policy => EvteTo.Bindings.Nsx.Policy.Model.ALBDiscoveredNetwork</summary>
-    [System.Management.Automation.CmdletAttribute(VerbsCommon.Initialize,
+    [System.Management.Automation.CmdletAttribute(VerbsData.Initialize,
         "ALBDiscoveredNetwork",
         ConfirmImpact= ConfirmImpact.None
     )]

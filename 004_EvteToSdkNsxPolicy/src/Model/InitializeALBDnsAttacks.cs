@@ -5,14 +5,13 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     using System.Linq;
     using System.Management.Automation;
     using Newtonsoft.Json.Linq;
-    using EvteTo.VimAutomation.Sdk.Common.CustomAttributes;
     
     
     
     /// <summary>
     /// <para type="synopsis">Constructs an instance of ALBDnsAttacks.</para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ALBDnsAttacks")]
+    [Cmdlet(VerbsData.Initialize, "ALBDnsAttacks")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ALBDnsAttacks))]
     public class InitializeALBDnsAttacks : PSCmdlet {
         

@@ -4,14 +4,13 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     using System.Linq;
     using System.Management.Automation;
     using Newtonsoft.Json.Linq;
-    using EvteTo.VimAutomation.Sdk.Common.CustomAttributes;
     
     
     
     /// <summary>
     /// <para type="synopsis">Constructs an instance of ALBDnsClientIpMatch.</para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ALBDnsClientIpMatch")]
+    [Cmdlet(VerbsData.Initialize, "ALBDnsClientIpMatch")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ALBDnsClientIpMatch))]
     public class InitializeALBDnsClientIpMatch : PSCmdlet {
         

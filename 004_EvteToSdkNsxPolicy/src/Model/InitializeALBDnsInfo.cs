@@ -4,14 +4,13 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     using System.Linq;
     using System.Management.Automation;
     using Newtonsoft.Json.Linq;
-    using EvteTo.VimAutomation.Sdk.Common.CustomAttributes;
     
     
     
     /// <summary>
     /// <para type="synopsis">Constructs an instance of ALBDnsInfo.</para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ALBDnsInfo")]
+    [Cmdlet(VerbsData.Initialize, "ALBDnsInfo")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ALBDnsInfo))]
     public class InitializeALBDnsInfo : PSCmdlet {
         

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds an ALBDnsPolicy from the parameters that were bound, validates it, and writes it to
     /// the pipeline. Properties whose parameter was never bound keep the model's defaults.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ALBDnsPolicy")]
+    [Cmdlet(VerbsData.Initialize, "ALBDnsPolicy")]
     [OutputType(typeof(ALBDnsPolicy))]
     public class InitializeALBDnsPolicy : PSCmdlet
     {

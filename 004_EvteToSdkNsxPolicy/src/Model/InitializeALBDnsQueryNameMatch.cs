@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds an ALBDnsQueryNameMatch. MatchCriteria is mandatory, and names or string group paths
     /// are copied only when bound.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ALBDnsQueryNameMatch")]
+    [Cmdlet(VerbsData.Initialize, "ALBDnsQueryNameMatch")]
     [OutputType(typeof(ALBDnsQueryNameMatch))]
     public class InitializeALBDnsQueryNameMatch : PSCmdlet
     {

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds an ALBDnsQueryTypeMatch. MatchCriteria must be bound, and QueryType is an optional
     /// list of query type enum values.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ALBDnsQueryTypeMatch")]
+    [Cmdlet(VerbsData.Initialize, "ALBDnsQueryTypeMatch")]
     [OutputType(typeof(ALBDnsQueryTypeMatch))]
     public class InitializeALBDnsQueryTypeMatch : PSCmdlet
     {

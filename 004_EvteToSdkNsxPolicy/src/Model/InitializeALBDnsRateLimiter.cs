@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// <summary>
     /// Builds an ALBDnsRateLimiter, and both the action and the limiter object must be bound.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ALBDnsRateLimiter")]
+    [Cmdlet(VerbsData.Initialize, "ALBDnsRateLimiter")]
     [OutputType(typeof(ALBDnsRateLimiter))]
     public class InitializeALBDnsRateLimiter : PSCmdlet
     {

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds an ALBDnsRecord. Fqdn and Type are mandatory, and the other record data is copied
     /// only when bound.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ALBDnsRecord")]
+    [Cmdlet(VerbsData.Initialize, "ALBDnsRecord")]
     [OutputType(typeof(ALBDnsRecord))]
     public class InitializeALBDnsRecord : PSCmdlet
     {

@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// <summary>
     /// <p>Initialize a ALB DNS rule match target object</p>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ALBDnsRuleMatchTarget", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ALBDnsRuleMatchTarget", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ALBDnsRuleMatchTarget))]
     public class InitializeALBDnsRuleMatchTarget : PSCmdlet
     {

@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// <summary>
     /// <p>Initialize a ALB DNS rule r l action object</p>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ALBDnsRuleRLAction", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ALBDnsRuleRLAction", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ALBDnsRuleRLAction))]
     public class InitializeALBDnsRuleRLAction : PSCmdlet
     {

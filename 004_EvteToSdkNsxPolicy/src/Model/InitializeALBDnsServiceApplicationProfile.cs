@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// <summary>
     /// <p>Initialize a ALB DNS service application profile object</p>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ALBDnsServiceApplicationProfile", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ALBDnsServiceApplicationProfile", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ALBDnsServiceApplicationProfile))]
     public class InitializeALBDnsServiceApplicationProfile : PSCmdlet
     {

@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// <summary>
     /// <p>Data of SRV record type</p>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ALBDnsSrvRdata", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ALBDnsSrvRdata", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ALBDnsSrvRdata))]
     public class InitializeALBDnsSrvRdata : PSCmdlet
     {

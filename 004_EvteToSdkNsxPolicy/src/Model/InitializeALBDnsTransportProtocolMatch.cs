@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// <summary>
     /// <p>Initialize a ALB DNS transport protocol match object</p>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ALBDnsTransportProtocolMatch", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ALBDnsTransportProtocolMatch", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ALBDnsTransportProtocolMatch))]
     public class InitializeALBDnsTransportProtocolMatch : PSCmdlet
     {

@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// <summary>
     /// <p>Data of TXT record type</p>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ALBDnsTxtRdata", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ALBDnsTxtRdata", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ALBDnsTxtRdata))]
     public class InitializeALBDnsTxtRdata : PSCmdlet
     {

@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// <summary>
     /// <p>ALB DNS zone.</p>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ALBDnsZone", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ALBDnsZone", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ALBDnsZone))]
     public class InitializeALBDnsZone : PSCmdlet
     {

@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// <summary>
     /// <p>Initialize a ALB DOS rate limit profile object</p>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ALBDosRateLimitProfile", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ALBDosRateLimitProfile", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ALBDosRateLimitProfile))]
     public class InitializeALBDosRateLimitProfile : PSCmdlet
     {

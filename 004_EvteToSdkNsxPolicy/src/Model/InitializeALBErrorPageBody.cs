@@ -7,7 +7,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     using Newtonsoft.Json.Converters;
     using System.Management.Automation;
     using System.ComponentModel.DataAnnotations;
-    using EvteTo.VimAutomation.Sdk.Types.V1;
 
     /// <summary>Cmdlet to initialize an object of type ALBErrorPageBody</summary>
     [Cmdlet("Initialize" ,"ALBErrorPageBody", ConfirmImpact = ConfirmImpact.None)]

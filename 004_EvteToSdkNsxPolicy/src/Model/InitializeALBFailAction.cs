@@ -1,4 +1,3 @@
-using System = global::System;
 using System.ComponentModel.DataAnnotations;
 using System.Collections.Generic;
 using System.Linq;
@@ -11,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds one ALBFailAction per pipeline record from the bound parameters, checks it against
     /// the model's own validation and writes it to the pipeline.
     /// </summary>
-    [CmdletAttribute(VerbsCommon.Initialize, "ALBFailAction", ConfirmImpact=ConfirmImpact.None)]
+    [CmdletAttribute(VerbsData.Initialize, "ALBFailAction", ConfirmImpact=ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ALBFailAction))]
     public class InitializeALBFailAction : PSCmdlet
     {

@@ -1,4 +1,3 @@
-using System = global::System;
 using System.ComponentModel.DataAnnotations;
 using System.Collections.Generic;
 using System.Linq;
@@ -11,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds an ALBFailActionHTTPLocalResponse per record, which can be piped into
     /// Initialize-ALBFailAction.
     /// </summary>
-    [CmdletAttribute(VerbsCommon.Initialize, "ALBFailActionHTTPLocalResponse", ConfirmImpact=ConfirmImpact.None)]
+    [CmdletAttribute(VerbsData.Initialize, "ALBFailActionHTTPLocalResponse", ConfirmImpact=ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ALBFailActionHTTPLocalResponse))]
     public class InitializeALBFailActionHTTPLocalResponse : PSCmdlet
     {

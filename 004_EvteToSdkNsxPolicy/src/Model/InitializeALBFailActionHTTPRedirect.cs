@@ -1,4 +1,3 @@
-using System = global::System;
 using System.ComponentModel.DataAnnotations;
 using System.Collections.Generic;
 using System.Linq;
@@ -11,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds an ALBFailActionHTTPRedirect from by-property-name input only; unlike its siblings,
     /// no parameter takes a whole pipeline object.
     /// </summary>
-    [CmdletAttribute(VerbsCommon.Initialize, "ALBFailActionHTTPRedirect", ConfirmImpact=ConfirmImpact.None)]
+    [CmdletAttribute(VerbsData.Initialize, "ALBFailActionHTTPRedirect", ConfirmImpact=ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ALBFailActionHTTPRedirect))]
     public class InitializeALBFailActionHTTPRedirect : PSCmdlet
     {

@@ -1,4 +1,3 @@
-using System = global::System;
 using System.ComponentModel.DataAnnotations;
 using System.Collections.Generic;
 using System.Linq;
@@ -10,7 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// <summary>
     /// Builds an ALBFullClientLogs object, where only Enabled is mandatory.
     /// </summary>
-    [CmdletAttribute(VerbsCommon.Initialize, "ALBFullClientLogs", ConfirmImpact=ConfirmImpact.None)]
+    [CmdletAttribute(VerbsData.Initialize, "ALBFullClientLogs", ConfirmImpact=ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ALBFullClientLogs))]
     public class InitializeALBFullClientLogs : PSCmdlet
     {

@@ -1,4 +1,3 @@
-using System = global::System;
 using System.ComponentModel.DataAnnotations;
 using System.Collections.Generic;
 using System.Linq;
@@ -11,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds an ALBGeoLocation in which every field is optional, so an object with no fields set
     /// is a legal result if the model accepts it.
     /// </summary>
-    [CmdletAttribute(VerbsCommon.Initialize, "ALBGeoLocation", ConfirmImpact=ConfirmImpact.None)]
+    [CmdletAttribute(VerbsData.Initialize, "ALBGeoLocation", ConfirmImpact=ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ALBGeoLocation))]
     public class InitializeALBGeoLocation : PSCmdlet
     {

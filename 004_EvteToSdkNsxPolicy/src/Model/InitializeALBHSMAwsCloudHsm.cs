@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// <summary>
     /// This cmdlet initializes a EvteTo.Bindings.Nsx.Policy.Model.ALBHSMAwsCloudHsm instance.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize,"ALBHSMAwsCloudHsm", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize,"ALBHSMAwsCloudHsm", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ALBHSMAwsCloudHsm))]
     public class InitializeALBHSMAwsCloudHsm : PSCmdlet {
         /// <summary>

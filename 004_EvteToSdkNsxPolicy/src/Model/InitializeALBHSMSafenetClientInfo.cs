@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// <summary>
     /// This cmdlet initializes a EvteTo.Bindings.Nsx.Policy.Model.ALBHSMSafenetClientInfo instance.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize,"ALBHSMSafenetClientInfo", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize,"ALBHSMSafenetClientInfo", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ALBHSMSafenetClientInfo))]
     public class InitializeALBHSMSafenetClientInfo : PSCmdlet {
         /// <summary>

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// <summary>
     /// This cmdlet initializes a EvteTo.Bindings.Nsx.Policy.Model.ALBHSMSafenetLuna instance.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize,"ALBHSMSafenetLuna", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize,"ALBHSMSafenetLuna", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ALBHSMSafenetLuna))]
     public class InitializeALBHSMSafenetLuna : PSCmdlet {
         /// <summary>

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// <summary>
     /// This cmdlet initializes a EvteTo.Bindings.Nsx.Policy.Model.ALBHSMSafenetLunaServer instance.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize,"ALBHSMSafenetLunaServer", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize,"ALBHSMSafenetLunaServer", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ALBHSMSafenetLunaServer))]
     public class InitializeALBHSMSafenetLunaServer : PSCmdlet {
         /// <summary>

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// <summary>
     /// This cmdlet initializes a EvteTo.Bindings.Nsx.Policy.Model.ALBHSMThalesNetHsm instance.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize,"ALBHSMThalesNetHsm", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize,"ALBHSMThalesNetHsm", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ALBHSMThalesNetHsm))]
     public class InitializeALBHSMThalesNetHsm : PSCmdlet {
         /// <summary>

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// <c>description : </c> HSM Thales RFS server IP address and port
     /// </para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ALBHSMThalesRFS", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ALBHSMThalesRFS", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ALBHSMThalesRFS))]
     public class InitializeALBHSMThalesRFS : PSCmdlet
      {

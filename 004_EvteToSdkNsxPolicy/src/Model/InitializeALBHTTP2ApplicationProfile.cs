@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// <c>description : </c> HTTP2 Protocol Application Profile
     /// </para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ALBHTTP2ApplicationProfile", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ALBHTTP2ApplicationProfile", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ALBHTTP2ApplicationProfile))]
     public class InitializeALBHTTP2ApplicationProfile : PSCmdlet
      {

@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// asks for confirmation. That fits, since it only builds an object in memory and changes
     /// nothing remotely.
     /// </summary>
-    [CmdletAttribute(VerbsCommon.Initialize, "ALBHTTPApplicationProfile", ConfirmImpact = ConfirmImpact.None)]
+    [CmdletAttribute(VerbsData.Initialize, "ALBHTTPApplicationProfile", ConfirmImpact = ConfirmImpact.None)]
     [OutputTypeAttribute(typeof(EvteTo.Bindings.Nsx.Policy.Model.ALBHTTPApplicationProfile))]
     public class InitializeALBHTTPApplicationProfile : PSCmdlet  {
         /// <summary>

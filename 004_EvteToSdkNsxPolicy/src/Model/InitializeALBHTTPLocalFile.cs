@@ -4,15 +4,13 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     using System.Linq;
     using System.Management.Automation;
     using Newtonsoft.Json;
-    using EvteTo.Util10Ps;
-    using EvteTo.VimAutomation.Common.Util10;
     using Binding = EvteTo.Bindings.Nsx.Policy;
 
     /// <summary>
     /// Builds one binding-model local file per pipeline record from the bound parameters, validates
     /// it, and either writes it to the pipeline or reports every validation error and fails.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ALBHTTPLocalFile", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ALBHTTPLocalFile", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(Binding.Model.ALBHTTPLocalFile))]
     public class InitializeALBHTTPLocalFile : PSCmdlet {
 

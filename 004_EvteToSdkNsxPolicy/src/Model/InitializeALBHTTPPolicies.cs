@@ -4,15 +4,13 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     using System.Linq;
     using System.Management.Automation;
     using Newtonsoft.Json;
-    using EvteTo.Util10Ps;
-    using EvteTo.VimAutomation.Common.Util10;
     using Binding = EvteTo.Bindings.Nsx.Policy;
 
     /// <summary>
     /// Builds a policy reference pairing a policy set path with an index; both parameters are
     /// mandatory, so PowerShell prompts or fails before ProcessRecord if either is absent.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ALBHTTPPolicies", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ALBHTTPPolicies", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(Binding.Model.ALBHTTPPolicies))]
     public class InitializeALBHTTPPolicies : PSCmdlet {
 

@@ -5,15 +5,13 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     using System.Linq;
     using System.Management.Automation;
     using Newtonsoft.Json;
-    using EvteTo.Util10Ps;
-    using EvteTo.VimAutomation.Common.Util10;
     using Binding = EvteTo.Bindings.Nsx.Policy;
 
     /// <summary>
     /// Builds a policy set from any mix of optional parameters; none is mandatory, so an object
     /// with no members set is passed to validation as is.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ALBHTTPPolicySet", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ALBHTTPPolicySet", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(Binding.Model.ALBHTTPPolicySet))]
     public class InitializeALBHTTPPolicySet : PSCmdlet {
 

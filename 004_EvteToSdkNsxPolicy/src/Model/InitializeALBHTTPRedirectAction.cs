@@ -4,15 +4,13 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     using System.Linq;
     using System.Management.Automation;
     using Newtonsoft.Json;
-    using EvteTo.Util10Ps;
-    using EvteTo.VimAutomation.Common.Util10;
     using Binding = EvteTo.Bindings.Nsx.Policy;
 
     /// <summary>
     /// Builds a redirect action; Protocol is the only mandatory parameter, and Host can also come
     /// straight from the pipeline as a whole object.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ALBHTTPRedirectAction", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ALBHTTPRedirectAction", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(Binding.Model.ALBHTTPRedirectAction))]
     public class InitializeALBHTTPRedirectAction : PSCmdlet {
 

@@ -5,15 +5,13 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     using System.Linq;
     using System.Management.Automation;
     using Newtonsoft.Json;
-    using EvteTo.Util10Ps;
-    using EvteTo.VimAutomation.Common.Util10;
     using Binding = EvteTo.Bindings.Nsx.Policy;
 
     /// <summary>
     /// Builds a request policy holding a rule list; Rules is optional, so a policy with no rules
     /// copied is still validated and may be emitted.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ALBHTTPRequestPolicy", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ALBHTTPRequestPolicy", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(Binding.Model.ALBHTTPRequestPolicy))]
     public class InitializeALBHTTPRequestPolicy : PSCmdlet {
 

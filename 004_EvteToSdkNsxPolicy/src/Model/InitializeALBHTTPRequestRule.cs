@@ -5,15 +5,13 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     using System.Linq;
     using System.Management.Automation;
     using Newtonsoft.Json;
-    using EvteTo.Util10Ps;
-    using EvteTo.VimAutomation.Common.Util10;
     using Binding = EvteTo.Bindings.Nsx.Policy;
 
     /// <summary>
     /// Builds a request rule; Enable, Index and Name are mandatory, so PowerShell enforces them
     /// before ProcessRecord runs.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ALBHTTPRequestRule", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ALBHTTPRequestRule", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(Binding.Model.ALBHTTPRequestRule))]
     public class InitializeALBHTTPRequestRule : PSCmdlet {
 

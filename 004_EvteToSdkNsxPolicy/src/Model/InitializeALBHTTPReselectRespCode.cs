@@ -5,15 +5,13 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     using System.Linq;
     using System.Management.Automation;
     using Newtonsoft.Json;
-    using EvteTo.Util10Ps;
-    using EvteTo.VimAutomation.Common.Util10;
     using Binding = EvteTo.Bindings.Nsx.Policy;
 
     /// <summary>
     /// Builds the response codes that trigger server reselection from explicit codes, status ranges
     /// and code blocks, all optional.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ALBHTTPReselectRespCode", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ALBHTTPReselectRespCode", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(Binding.Model.ALBHTTPReselectRespCode))]
     public class InitializeALBHTTPReselectRespCode : PSCmdlet {
 

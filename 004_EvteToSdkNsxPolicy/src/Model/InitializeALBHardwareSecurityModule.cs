@@ -1,4 +1,3 @@
-using System = global::System;
 using System.ComponentModel.DataAnnotations;
 using System.Collections.Generic;
 using System.Linq;
@@ -11,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds an ALBHardwareSecurityModule where Type is mandatory and the vendor-specific blocks
     /// are optional.
     /// </summary>
-    [CmdletAttribute(VerbsCommon.Initialize, "ALBHardwareSecurityModule", ConfirmImpact=ConfirmImpact.None)]
+    [CmdletAttribute(VerbsData.Initialize, "ALBHardwareSecurityModule", ConfirmImpact=ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ALBHardwareSecurityModule))]
     public class InitializeALBHardwareSecurityModule : PSCmdlet
     {

@@ -1,4 +1,3 @@
-using System = global::System;
 using System.ComponentModel.DataAnnotations;
 using System.Collections.Generic;
 using System.Linq;
@@ -11,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds an ALBHardwareSecurityModuleGroup policy resource, where Hsm is mandatory and the
     /// common resource fields such as Id, Revision and Tags are optional.
     /// </summary>
-    [CmdletAttribute(VerbsCommon.Initialize, "ALBHardwareSecurityModuleGroup", ConfirmImpact=ConfirmImpact.None)]
+    [CmdletAttribute(VerbsData.Initialize, "ALBHardwareSecurityModuleGroup", ConfirmImpact=ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ALBHardwareSecurityModuleGroup))]
     public class InitializeALBHardwareSecurityModuleGroup : PSCmdlet
     {

@@ -1,4 +1,3 @@
-using System = global::System;
 using System.ComponentModel.DataAnnotations;
 using System.Collections.Generic;
 using System.Linq;
@@ -11,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds an ALBHdrMatch, where Hdr and MatchCriteria are mandatory and MatchCase and Value are
     /// optional.
     /// </summary>
-    [CmdletAttribute(VerbsCommon.Initialize, "ALBHdrMatch", ConfirmImpact=ConfirmImpact.None)]
+    [CmdletAttribute(VerbsData.Initialize, "ALBHdrMatch", ConfirmImpact=ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ALBHdrMatch))]
     public class InitializeALBHdrMatch : PSCmdlet
     {

@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds one ALBHealthMonitorExternal per pipeline record. Only parameters that were actually
     /// bound are copied onto the model, so unset fields keep the model's own defaults.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ALBHealthMonitorExternal", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ALBHealthMonitorExternal", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(ALBHealthMonitorExternal))]
     public class InitializeALBHealthMonitorExternal : PSCmdlet
     {

@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds an ALBHealthMonitorHttp. HttpResponseCode is the only mandatory parameter, and
     /// everything else is copied only when bound.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ALBHealthMonitorHttp", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ALBHealthMonitorHttp", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(ALBHealthMonitorHttp))]
     public class InitializeALBHealthMonitorHttp : PSCmdlet
     {

@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds an ALBHealthMonitorImap. Both parameters are optional, so a call with none returns a
     /// model with only its defaults, provided it validates.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ALBHealthMonitorImap", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ALBHealthMonitorImap", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(ALBHealthMonitorImap))]
     public class InitializeALBHealthMonitorImap : PSCmdlet
     {

@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds an ALBHealthMonitorPop3. Its only parameter also accepts the whole pipeline object,
     /// so an SSL attributes object can be piped in directly.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ALBHealthMonitorPop3", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ALBHealthMonitorPop3", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(ALBHealthMonitorPop3))]
     public class InitializeALBHealthMonitorPop3 : PSCmdlet
     {

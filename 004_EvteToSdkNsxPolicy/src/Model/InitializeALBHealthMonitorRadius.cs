@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds an ALBHealthMonitorRadius. Username is mandatory, while password and shared secret
     /// are copied only when given.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ALBHealthMonitorRadius", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ALBHealthMonitorRadius", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(ALBHealthMonitorRadius))]
     public class InitializeALBHealthMonitorRadius : PSCmdlet
     {

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// <summary>
     /// Builds an ALBHealthMonitorSIP. All three parameters are optional.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ALBHealthMonitorSIP", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ALBHealthMonitorSIP", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(ALBHealthMonitorSIP))]
     public class InitializeALBHealthMonitorSIP : PSCmdlet
     {

@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds the ALBHealthMonitorSSLAttributes that the HTTP, IMAP, POP3 and SMTP cmdlets accept
     /// through -SslAttributes.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ALBHealthMonitorSSLAttributes", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ALBHealthMonitorSSLAttributes", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(ALBHealthMonitorSSLAttributes))]
     public class InitializeALBHealthMonitorSSLAttributes : PSCmdlet
     {

@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds an ALBHealthMonitorSmtp. Every parameter is optional, and only the bound ones reach
     /// the model.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ALBHealthMonitorSmtp", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ALBHealthMonitorSmtp", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(ALBHealthMonitorSmtp))]
     public class InitializeALBHealthMonitorSmtp : PSCmdlet
     {

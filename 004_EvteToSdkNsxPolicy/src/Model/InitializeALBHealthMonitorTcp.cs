@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// <summary>
     /// This cmdlet initializes a EvteTo.Bindings.Nsx.Policy.Model.ALBHealthMonitorTcp instance.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize,"ALBHealthMonitorTcp", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize,"ALBHealthMonitorTcp", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ALBHealthMonitorTcp))]
     public class InitializeALBHealthMonitorTcp : PSCmdlet {
         /// <summary>

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// <summary>
     /// This cmdlet initializes a EvteTo.Bindings.Nsx.Policy.Model.ALBHealthMonitorUdp instance.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize,"ALBHealthMonitorUdp", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize,"ALBHealthMonitorUdp", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ALBHealthMonitorUdp))]
     public class InitializeALBHealthMonitorUdp : PSCmdlet {
         /// <summary>

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// <summary>
     /// This cmdlet initializes a EvteTo.Bindings.Nsx.Policy.Model.ALBHostHdrMatch instance.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize,"ALBHostHdrMatch", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize,"ALBHostHdrMatch", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ALBHostHdrMatch))]
     public class InitializeALBHostHdrMatch : PSCmdlet {
         /// <summary>

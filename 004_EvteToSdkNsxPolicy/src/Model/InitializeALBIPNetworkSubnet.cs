@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds one ALBIPNetworkSubnet; every parameter is optional, so an empty object is possible
     /// and whether it passes depends on the model's Validate.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ALBIPNetworkSubnet", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ALBIPNetworkSubnet", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new Type[] { typeof(EvteTo.Bindings.Nsx.Policy.Model.ALBIPNetworkSubnet) })]
     public class InitializeALBIPNetworkSubnet : PSCmdlet
     {

@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// <summary>
     /// Builds one ALBIPPersistenceProfile; both parameters are optional.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ALBIPPersistenceProfile", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ALBIPPersistenceProfile", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new Type[] { typeof(EvteTo.Bindings.Nsx.Policy.Model.ALBIPPersistenceProfile) })]
     public class InitializeALBIPPersistenceProfile : PSCmdlet
     {

@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds one ALBIpAddrMatch per pipeline record from the bound parameters, validates it and
     /// writes it out; on any validation error it reports each one and then stops.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ALBIpAddrMatch", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ALBIpAddrMatch", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new Type[] { typeof(EvteTo.Bindings.Nsx.Policy.Model.ALBIpAddrMatch) })]
     public class InitializeALBIpAddrMatch : PSCmdlet
     {

@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// <summary>
     /// Builds one ALBIpAddrPort from the bound parameters, validates it and writes it out.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ALBIpAddrPort", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ALBIpAddrPort", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new Type[] { typeof(EvteTo.Bindings.Nsx.Policy.Model.ALBIpAddrPort) })]
     public class InitializeALBIpAddrPort : PSCmdlet
     {

@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// <summary>
     /// Builds one ALBIpAddrPrefix; both parameters are mandatory, so both are always copied.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ALBIpAddrPrefix", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ALBIpAddrPrefix", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new Type[] { typeof(EvteTo.Bindings.Nsx.Policy.Model.ALBIpAddrPrefix) })]
     public class InitializeALBIpAddrPrefix : PSCmdlet
     {

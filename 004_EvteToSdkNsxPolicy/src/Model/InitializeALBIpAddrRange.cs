@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// <summary>
     /// Builds one ALBIpAddrRange; Begin and End are both mandatory and are always copied.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ALBIpAddrRange", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ALBIpAddrRange", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new Type[] { typeof(EvteTo.Bindings.Nsx.Policy.Model.ALBIpAddrRange) })]
     public class InitializeALBIpAddrRange : PSCmdlet
     {

@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// <summary>
     /// Builds one ALBKeyValue; Key is mandatory, Value optional.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ALBKeyValue", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ALBKeyValue", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new Type[] { typeof(EvteTo.Bindings.Nsx.Policy.Model.ALBKeyValue) })]
     public class InitializeALBKeyValue : PSCmdlet
     {

@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// <summary>
     /// Builds one ALBL4ConnectionPolicy around an optional rule list.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ALBL4ConnectionPolicy", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ALBL4ConnectionPolicy", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new Type[] { typeof(EvteTo.Bindings.Nsx.Policy.Model.ALBL4ConnectionPolicy) })]
     public class InitializeALBL4ConnectionPolicy : PSCmdlet
     {

@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds one ALBL4Policies entry; Index and L4PolicySetPath are both mandatory, so both are
     /// always copied.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ALBL4Policies", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ALBL4Policies", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new Type[] { typeof(EvteTo.Bindings.Nsx.Policy.Model.ALBL4Policies) })]
     public class InitializeALBL4Policies : PSCmdlet
     {

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds one ALBLdapAuthSettings per pipeline record, copying only the parameters that were
     /// bound, then validates it before writing it out.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ALBLdapAuthSettings", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ALBLdapAuthSettings", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ALBLdapAuthSettings))]
     public class InitializeALBLdapAuthSettings : PSCmdlet
     {

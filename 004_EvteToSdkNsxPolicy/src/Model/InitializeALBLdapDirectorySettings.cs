@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds an ALBLdapDirectorySettings from whichever of its optional parameters were bound, and
     /// emits it only if validation passes.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ALBLdapDirectorySettings", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ALBLdapDirectorySettings", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ALBLdapDirectorySettings))]
     public class InitializeALBLdapDirectorySettings : PSCmdlet
     {

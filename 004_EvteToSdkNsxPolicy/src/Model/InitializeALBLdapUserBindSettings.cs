@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds an ALBLdapUserBindSettings from the bound parameters, all of them optional, and
     /// validates it before writing.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ALBLdapUserBindSettings", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ALBLdapUserBindSettings", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ALBLdapUserBindSettings))]
     public class InitializeALBLdapUserBindSettings : PSCmdlet
     {

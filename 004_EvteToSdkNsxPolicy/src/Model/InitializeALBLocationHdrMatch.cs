@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds an ALBLocationHdrMatch. MatchCriteria is mandatory, while MatchCase and Value are
     /// copied only when given.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ALBLocationHdrMatch", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ALBLocationHdrMatch", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ALBLocationHdrMatch))]
     public class InitializeALBLocationHdrMatch : PSCmdlet
     {

@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// <summary>
     /// Builds an ALBMatchReplacePair. MatchString must be supplied and the replacement is optional.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ALBMatchReplacePair", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ALBMatchReplacePair", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ALBMatchReplacePair))]
     public class InitializeALBMatchReplacePair : PSCmdlet
     {

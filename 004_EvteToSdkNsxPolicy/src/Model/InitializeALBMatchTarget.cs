@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds an ALBMatchTarget. Every criterion is optional, and only the bound ones are set on
     /// the result.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ALBMatchTarget", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ALBMatchTarget", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ALBMatchTarget))]
     public class InitializeALBMatchTarget : PSCmdlet
     {

@@ -2,20 +2,14 @@ using System;
 using System.ComponentModel.DataAnnotations;
 using System.Linq;
 using System.Management.Automation;
-using EvteTo.Sdk.Nsx.Policy.CmdletHelper;
-using Converter = EvteTo.Bindings.Nsx.Policy.Converter.ClassConverter;
-using Trace = EvteTo.Sdk.Nsx.Policy.CmdletHelper.Trace;
 
 namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// <summary>
     /// <para type="synopsis">Initialize EvteTo.Bindings.Nsx.Policy.Model.ALBMetricsRealTimeUpdate object.</para>
     /// <para type="description">Initialize EvteTo.Bindings.Nsx.Policy.Model.ALBMetricsRealTimeUpdate object.</para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ALBMetricsRealTimeUpdate")]
+    [Cmdlet(VerbsData.Initialize, "ALBMetricsRealTimeUpdate")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ALBMetricsRealTimeUpdate))]
-#if !VMIMPL
-    [EvteTo.VimAutomation.Sdk.Interop.V1.ProxyCmdletAttribute()]
-#endif
     public class InitializeALBMetricsRealTimeUpdate : PSCmdlet {
 
         private long _Duration;

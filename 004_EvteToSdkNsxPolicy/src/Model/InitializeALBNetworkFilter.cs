@@ -2,20 +2,14 @@ using System;
 using System.ComponentModel.DataAnnotations;
 using System.Linq;
 using System.Management.Automation;
-using EvteTo.Sdk.Nsx.Policy.CmdletHelper;
-using Converter = EvteTo.Bindings.Nsx.Policy.Converter.ClassConverter;
-using Trace = EvteTo.Sdk.Nsx.Policy.CmdletHelper.Trace;
 
 namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// <summary>
     /// <para type="synopsis">Initialize EvteTo.Bindings.Nsx.Policy.Model.ALBNetworkFilter object.</para>
     /// <para type="description">Initialize EvteTo.Bindings.Nsx.Policy.Model.ALBNetworkFilter object.</para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ALBNetworkFilter")]
+    [Cmdlet(VerbsData.Initialize, "ALBNetworkFilter")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ALBNetworkFilter))]
-#if !VMIMPL
-    [EvteTo.VimAutomation.Sdk.Interop.V1.ProxyCmdletAttribute()]
-#endif
     public class InitializeALBNetworkFilter : PSCmdlet {
 
         private string _ServerFilter;

@@ -3,9 +3,6 @@ using System.ComponentModel.DataAnnotations;
 using System.Linq;
 using System.Management.Automation;
 using System.Collections.Generic;
-using EvteTo.Sdk.Nsx.Policy.CmdletHelper;
-using Converter = EvteTo.Bindings.Nsx.Policy.Converter.ClassConverter;
-using Trace = EvteTo.Sdk.Nsx.Policy.CmdletHelper.Trace;
 
 namespace EvteTo.Sdk.Nsx.Policy.Model {
 
@@ -13,11 +10,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// <para type="synopsis">Initialize EvteTo.Bindings.Nsx.Policy.Model.ALBNetworkProfile object.</para>
     /// <para type="description">Initialize EvteTo.Bindings.Nsx.Policy.Model.ALBNetworkProfile object.</para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ALBNetworkProfile")]
+    [Cmdlet(VerbsData.Initialize, "ALBNetworkProfile")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ALBNetworkProfile))]
-#if !VMIMPL
-    [EvteTo.VimAutomation.Sdk.Interop.V1.ProxyCmdletAttribute()]
-#endif
     public class InitializeALBNetworkProfile : PSCmdlet {
 
         private EvteTo.Bindings.Nsx.Policy.Model.SelfResourceLink _Self;

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Management.Automation;
-using EvteTo.VimAutomation.Sdk.Util10Ps;
 using EvteTo.Bindings.Nsx.Policy.Model;
 
 namespace EvteTo.Sdk.Nsx.Policy.Model
@@ -11,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// pipeline. Every parameter is optional, so with no arguments it emits a profile with only the
     /// model's own defaults, if that passes validation.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ALBPKIProfile")]
+    [Cmdlet(VerbsData.Initialize, "ALBPKIProfile")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ALBPKIProfile))]
     public class InitializeALBPKIProfile : PSCmdlet
     {

@@ -1,6 +1,5 @@
 using System;
 using System.Management.Automation;
-using EvteTo.VimAutomation.Sdk.Util10Ps;
 using EvteTo.Bindings.Nsx.Policy.Model;
 
 namespace EvteTo.Sdk.Nsx.Policy.Model
@@ -9,7 +8,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds an ALBPlacementNetwork from a network name and subnet, validates it and writes it to
     /// the pipeline.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ALBPlacementNetwork")]
+    [Cmdlet(VerbsData.Initialize, "ALBPlacementNetwork")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ALBPlacementNetwork))]
     public class InitializeALBPlacementNetwork : PSCmdlet
     {

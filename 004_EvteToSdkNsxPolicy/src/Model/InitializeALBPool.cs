@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// ConfirmImpact is None and ShouldProcess is never called, so -WhatIf and -Confirm have no
     /// effect. The cmdlet only builds an object in memory.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ALBPool", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ALBPool", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ALBPool))]
     public class InitializeALBPool : PSCmdlet
     {

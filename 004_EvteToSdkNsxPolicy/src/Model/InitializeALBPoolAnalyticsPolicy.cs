@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds one ALBPoolAnalyticsPolicy per input record, setting only the values the caller
     /// supplied, and fails if the object reports validation errors.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ALBPoolAnalyticsPolicy", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ALBPoolAnalyticsPolicy", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ALBPoolAnalyticsPolicy))]
     public class InitializeALBPoolAnalyticsPolicy : PSCmdlet
     {

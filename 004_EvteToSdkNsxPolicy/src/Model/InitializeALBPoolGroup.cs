@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds one ALBPoolGroup per input record. Because parameters bind by property name from the
     /// pipeline, an incoming object with matching property names can fill these values.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ALBPoolGroup", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ALBPoolGroup", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ALBPoolGroup))]
     public class InitializeALBPoolGroup : PSCmdlet
     {

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds one ALBPoolGroupDeploymentPolicy per input record, copying only the supplied values,
     /// then validating.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ALBPoolGroupDeploymentPolicy", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ALBPoolGroupDeploymentPolicy", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ALBPoolGroupDeploymentPolicy))]
     public class InitializeALBPoolGroupDeploymentPolicy : PSCmdlet
     {

@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// <summary>
     /// Builds one ALBPoolGroupMember per input record; PoolPath is the only mandatory parameter.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ALBPoolGroupMember", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ALBPoolGroupMember", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ALBPoolGroupMember))]
     public class InitializeALBPoolGroupMember : PSCmdlet
     {

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds one ALBPoolServer per input record; Ip is mandatory and Hostname and Port are
     /// optional.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ALBPoolServer", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ALBPoolServer", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ALBPoolServer))]
     public class InitializeALBPoolServer : PSCmdlet
     {

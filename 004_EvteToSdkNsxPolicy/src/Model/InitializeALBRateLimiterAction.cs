@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// A instance of Rate Limiter action
     ///
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ALBRateLimiterAction", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ALBRateLimiterAction", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ALBRateLimiterAction))]
     public class InitializeALBRateLimiterAction : PSCmdlet {
         /// <summary>

@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// A Rate Limiter Profile
     ///
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ALBRateLimiterProfile", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ALBRateLimiterProfile", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ALBRateLimiterProfile))]
     public class InitializeALBRateLimiterProfile : PSCmdlet {
         /// <summary>

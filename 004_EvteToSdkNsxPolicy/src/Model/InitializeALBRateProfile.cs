@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// A Rate Limiter Profile
     ///
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ALBRateProfile", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ALBRateProfile", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ALBRateProfile))]
     public class InitializeALBRateProfile : PSCmdlet {
         /// <summary>

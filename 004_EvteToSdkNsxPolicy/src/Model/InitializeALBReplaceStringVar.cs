@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// message and overrides the indicated substring.
     ///
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ALBReplaceStringVar", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ALBReplaceStringVar", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ALBReplaceStringVar))]
     public class InitializeALBReplaceStringVar : PSCmdlet {
         /// <summary>

@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// Response Match criterion to be applied on various elements of response.
     ///
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ALBResponseMatchTarget", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ALBResponseMatchTarget", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ALBResponseMatchTarget))]
     public class InitializeALBResponseMatchTarget : PSCmdlet {
         /// <summary>

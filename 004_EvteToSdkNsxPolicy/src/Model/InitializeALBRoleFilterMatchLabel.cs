@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// <summary>
     /// Match label parameters in Role Filter
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ALBRoleFilterMatchLabel", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ALBRoleFilterMatchLabel", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ALBRoleFilterMatchLabel))]
     public class InitializeALBRoleFilterMatchLabel : PSCmdlet
     {

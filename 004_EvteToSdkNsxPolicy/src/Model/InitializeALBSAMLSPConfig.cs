@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// <summary>
     /// ALB SP settings
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ALBSAMLSPConfig", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ALBSAMLSPConfig", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ALBSAMLSPConfig))]
     public class InitializeALBSAMLSPConfig : PSCmdlet
     {

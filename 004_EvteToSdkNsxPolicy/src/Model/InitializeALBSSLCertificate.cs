@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// Builds an ALBSSLCertificate from any subset of its fields, validates it and writes it to the
     /// pipeline; no parameter is mandatory.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ALBSSLCertificate")]
+    [Cmdlet(VerbsData.Initialize, "ALBSSLCertificate")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ALBSSLCertificate))]
     public class InitializeALBSSLCertificate : PSCmdlet
     {

@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// Builds an ALBSSLCertificateDescription from the supplied name fields, validates it and
     /// writes it to the pipeline.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ALBSSLCertificateDescription")]
+    [Cmdlet(VerbsData.Initialize, "ALBSSLCertificateDescription")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ALBSSLCertificateDescription))]
     public class InitializeALBSSLCertificateDescription : PSCmdlet
     {

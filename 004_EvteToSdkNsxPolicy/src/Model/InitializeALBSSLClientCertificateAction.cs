@@ -4,9 +4,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Management.Automation;
 
-using Evteto.Sdk.Nsx.Policy;
 using EvteTo.Bindings.Nsx.Policy.Model;
-using Model = EvteTo.Bindings.Nsx.Policy.Model;
 using RestModel = EvteTo.Bindings.Nsx.Policy.Model;
 using System.ComponentModel.DataAnnotations;
 
@@ -16,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// Cmdlet that builds an ALBSSLClientCertificateAction from its parameters, validates it and
     /// writes it to the pipeline; it sends nothing to any server.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ALBSSLClientCertificateAction", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ALBSSLClientCertificateAction", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ALBSSLClientCertificateAction))]
     public class InitializeALBSSLClientCertificateAction : PSCmdlet
     {

@@ -4,9 +4,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Management.Automation;
 
-using Evteto.Sdk.Nsx.Policy;
 using EvteTo.Bindings.Nsx.Policy.Model;
-using Model = EvteTo.Bindings.Nsx.Policy.Model;
 using RestModel = EvteTo.Bindings.Nsx.Policy.Model;
 using System.ComponentModel.DataAnnotations;
 
@@ -16,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// Cmdlet that builds an ALBSSLKeyAndCertificate record; Certificate is the only mandatory
     /// parameter, so PowerShell prompts for or rejects a call without it before this code runs.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ALBSSLKeyAndCertificate", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ALBSSLKeyAndCertificate", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ALBSSLKeyAndCertificate))]
     public class InitializeALBSSLKeyAndCertificate : PSCmdlet
     {

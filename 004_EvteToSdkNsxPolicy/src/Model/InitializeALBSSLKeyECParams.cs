@@ -4,9 +4,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Management.Automation;
 
-using Evteto.Sdk.Nsx.Policy;
 using EvteTo.Bindings.Nsx.Policy.Model;
-using Model = EvteTo.Bindings.Nsx.Policy.Model;
 using RestModel = EvteTo.Bindings.Nsx.Policy.Model;
 using System.ComponentModel.DataAnnotations;
 
@@ -16,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// Cmdlet that builds ALBSSLKeyECParams, normally passed as EcParams to
     /// Initialize-ALBSSLKeyParams.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ALBSSLKeyECParams", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ALBSSLKeyECParams", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ALBSSLKeyECParams))]
     public class InitializeALBSSLKeyECParams : PSCmdlet
     {

@@ -4,9 +4,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Management.Automation;
 
-using Evteto.Sdk.Nsx.Policy;
 using EvteTo.Bindings.Nsx.Policy.Model;
-using Model = EvteTo.Bindings.Nsx.Policy.Model;
 using RestModel = EvteTo.Bindings.Nsx.Policy.Model;
 using System.ComponentModel.DataAnnotations;
 
@@ -17,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// optional and both may be given, leaving it to the model's validation whether they must match
     /// the algorithm.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ALBSSLKeyParams", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ALBSSLKeyParams", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ALBSSLKeyParams))]
     public class InitializeALBSSLKeyParams : PSCmdlet
     {

@@ -4,9 +4,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Management.Automation;
 
-using Evteto.Sdk.Nsx.Policy;
 using EvteTo.Bindings.Nsx.Policy.Model;
-using Model = EvteTo.Bindings.Nsx.Policy.Model;
 using RestModel = EvteTo.Bindings.Nsx.Policy.Model;
 using System.ComponentModel.DataAnnotations;
 
@@ -16,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// Cmdlet that builds ALBSSLKeyRSAParams, normally passed as RsaParams to
     /// Initialize-ALBSSLKeyParams.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ALBSSLKeyRSAParams", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ALBSSLKeyRSAParams", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ALBSSLKeyRSAParams))]
     public class InitializeALBSSLKeyRSAParams : PSCmdlet
     {

@@ -17,7 +17,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// copied onto the object. Unset members of the new object keep whatever the bindings type
     /// starts with.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ALBSSLProfile", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ALBSSLProfile", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(ALBSSLProfile))]
     public class InitializeALBSSLProfile : PSCmdlet
     {

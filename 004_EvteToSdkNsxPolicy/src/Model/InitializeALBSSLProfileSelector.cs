@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds one ALBSSLProfileSelector per pipeline record. Both of its members are mandatory
     /// parameters.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ALBSSLProfileSelector", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ALBSSLProfileSelector", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(ALBSSLProfileSelector))]
     public class InitializeALBSSLProfileSelector : PSCmdlet
     {

@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds one ALBSSLRating. All three members are optional, so running the cmdlet with no
     /// arguments yields an object with nothing copied onto it, and that object is still validated.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ALBSSLRating", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ALBSSLRating", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(ALBSSLRating))]
     public class InitializeALBSSLRating : PSCmdlet
     {

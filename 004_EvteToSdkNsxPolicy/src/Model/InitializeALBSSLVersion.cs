@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds one ALBSSLVersion. Its output is meant as an element for the AcceptedVersions list of
     /// an SSL profile.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ALBSSLVersion", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ALBSSLVersion", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(ALBSSLVersion))]
     public class InitializeALBSSLVersion : PSCmdlet
     {

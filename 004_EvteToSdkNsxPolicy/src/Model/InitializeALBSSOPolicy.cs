@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds one ALBSSOPolicy per pipeline record. AuthenticationPolicy is the only mandatory
     /// parameter, and everything else is copied only when bound.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ALBSSOPolicy", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ALBSSOPolicy", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(ALBSSOPolicy))]
     public class InitializeALBSSOPolicy : PSCmdlet
     {

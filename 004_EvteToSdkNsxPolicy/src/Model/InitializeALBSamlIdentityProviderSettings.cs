@@ -7,7 +7,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// <summary>
     /// ALB IDP Settings
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ALBSamlIdentityProviderSettings", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ALBSamlIdentityProviderSettings", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ALBSamlIdentityProviderSettings))]
     public class InitializeALBSamlIdentityProviderSettings : PSCmdlet
     {

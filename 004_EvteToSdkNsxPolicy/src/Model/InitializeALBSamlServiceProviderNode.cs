@@ -7,7 +7,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// <summary>
     /// ALB Service Provider Node
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ALBSamlServiceProviderNode", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ALBSamlServiceProviderNode", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ALBSamlServiceProviderNode))]
     public class InitializeALBSamlServiceProviderNode : PSCmdlet
     {

@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// <summary>
     /// ALB Service Provider Settings
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ALBSamlServiceProviderSettings", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ALBSamlServiceProviderSettings", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ALBSamlServiceProviderSettings))]
     public class InitializeALBSamlServiceProviderSettings : PSCmdlet
     {

@@ -7,7 +7,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// <summary>
     /// ALB SAML settings
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ALBSamlSettings", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ALBSamlSettings", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ALBSamlSettings))]
     public class InitializeALBSamlSettings : PSCmdlet
     {

@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// <summary>
     /// Activate/Deactivate security policies on NSX Advanced Load Balancer
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ALBSecurityPolicy", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ALBSecurityPolicy", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ALBSecurityPolicy))]
     public class InitializeALBSecurityPolicy : PSCmdlet
     {

@@ -20,7 +20,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Sensitive field match - A sensitive field match specifies a set of
     /// sensitive fields. (Relevant till 2.5.0.) </para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ALBSensitiveFieldRule", ConfirmImpact =
+    [Cmdlet(VerbsData.Initialize, "ALBSensitiveFieldRule", ConfirmImpact =
         ConfirmImpact.None)]
     [OutputType(typeof(ALBSensitiveFieldRule))]
     public class InitializeALBSensitiveFieldRule : PSCmdlet

@@ -20,7 +20,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// <para type="notes">EvteTo.Bindings.Nsx.Policy.Model.ALBSensitiveLogProfile:
     /// ALB sensitive log profile. </para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ALBSensitiveLogProfile", ConfirmImpact =
+    [Cmdlet(VerbsData.Initialize, "ALBSensitiveLogProfile", ConfirmImpact =
         ConfirmImpact.None)]
     [OutputType(typeof(ALBSensitiveLogProfile))]
     public class InitializeALBSensitiveLogProfile : PSCmdlet

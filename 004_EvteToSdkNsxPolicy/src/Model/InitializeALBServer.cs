@@ -20,7 +20,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// <para type="notes">EvteTo.Bindings.Nsx.Policy.Model.ALBServer: ALB
     /// server configuration. </para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ALBServer", ConfirmImpact =
+    [Cmdlet(VerbsData.Initialize, "ALBServer", ConfirmImpact =
         ConfirmImpact.None)]
     [OutputType(typeof(ALBServer))]
     public class InitializeALBServer : PSCmdlet

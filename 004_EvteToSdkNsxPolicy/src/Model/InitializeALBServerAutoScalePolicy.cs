@@ -20,7 +20,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// <para type="notes">EvteTo.Bindings.Nsx.Policy.Model.ALBServerAutoScalePolicy:
     /// Server autoscaling policy. </para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ALBServerAutoScalePolicy", ConfirmImpact =
+    [Cmdlet(VerbsData.Initialize, "ALBServerAutoScalePolicy", ConfirmImpact =
         ConfirmImpact.None)]
     [OutputType(typeof(ALBServerAutoScalePolicy))]
     public class InitializeALBServerAutoScalePolicy : PSCmdlet

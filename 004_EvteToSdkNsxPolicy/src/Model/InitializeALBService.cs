@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// Builds an ALBService from the supplied parameters, validates it and writes it to the
     /// pipeline; it sends nothing to a server.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ALBService")]
+    [Cmdlet(VerbsData.Initialize, "ALBService")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ALBService))]
     public class InitializeALBService : PSCmdlet
     {

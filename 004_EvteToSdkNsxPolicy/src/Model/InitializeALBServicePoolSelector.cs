@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// Builds an ALBServicePoolSelector from the supplied parameters, validates it and writes it to
     /// the pipeline.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ALBServicePoolSelector")]
+    [Cmdlet(VerbsData.Initialize, "ALBServicePoolSelector")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ALBServicePoolSelector))]
     public class InitializeALBServicePoolSelector : PSCmdlet
     {

@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// Builds an ALBSidebandProfile from the supplied parameters, validates it and writes it to the
     /// pipeline.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ALBSidebandProfile")]
+    [Cmdlet(VerbsData.Initialize, "ALBSidebandProfile")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ALBSidebandProfile))]
     public class InitializeALBSidebandProfile : PSCmdlet
     {

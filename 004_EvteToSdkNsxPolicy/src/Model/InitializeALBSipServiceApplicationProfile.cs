@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// Builds an ALBSipServiceApplicationProfile holding only TransactionTimeout, validates it and
     /// writes it out.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ALBSipServiceApplicationProfile")]
+    [Cmdlet(VerbsData.Initialize, "ALBSipServiceApplicationProfile")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ALBSipServiceApplicationProfile))]
     public class InitializeALBSipServiceApplicationProfile : PSCmdlet
     {

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// that were actually bound are copied onto the object, so every other property keeps whatever
     /// the binding model's constructor gives it.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ALBTCPProxyProfile")]
+    [Cmdlet(VerbsData.Initialize, "ALBTCPProxyProfile")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ALBTCPProxyProfile))]
     public class InitializeALBTCPProxyProfile : PSCmdlet
     {

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Cmdlet that builds an ALBTrafficCloneProfile, including the common resource fields such as
     /// Id, Tags and Revision. Only bound parameters are set on the object.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ALBTrafficCloneProfile")]
+    [Cmdlet(VerbsData.Initialize, "ALBTrafficCloneProfile")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ALBTrafficCloneProfile))]
     public class InitializeALBTrafficCloneProfile : PSCmdlet
     {

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Cmdlet that builds an ALBUDPFastPathProfile. Only parameters that were bound are set on the
     /// object.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ALBUDPFastPathProfile")]
+    [Cmdlet(VerbsData.Initialize, "ALBUDPFastPathProfile")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ALBUDPFastPathProfile))]
     public class InitializeALBUDPFastPathProfile : PSCmdlet
     {

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Cmdlet that builds an ALBUDPProxyProfile. If SessionIdleTimeout is omitted, it stays unset
     /// instead of being sent as 0.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ALBUDPProxyProfile")]
+    [Cmdlet(VerbsData.Initialize, "ALBUDPProxyProfile")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ALBUDPProxyProfile))]
     public class InitializeALBUDPProxyProfile : PSCmdlet
     {

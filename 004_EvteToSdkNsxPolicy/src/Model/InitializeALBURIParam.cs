@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Cmdlet that builds an ALBURIParam. Tokens and Type are both mandatory, so PowerShell always
     /// binds them before ProcessRecord runs.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ALBURIParam")]
+    [Cmdlet(VerbsData.Initialize, "ALBURIParam")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ALBURIParam))]
     public class InitializeALBURIParam : PSCmdlet
     {

@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// Builds one ALBURIParamQuery per pipeline record and copies only the parameters that were
     /// actually bound, so unbound ones keep the model's own defaults.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ALBURIParamQuery", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ALBURIParamQuery", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ALBURIParamQuery))]
     public class InitializeALBURIParamQuery : PSCmdlet {
         private string _AddString;

@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// Builds one ALBURIParamToken per record; Type is the only mandatory parameter, the rest are
     /// copied only when bound.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ALBURIParamToken", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ALBURIParamToken", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ALBURIParamToken))]
     public class InitializeALBURIParamToken : PSCmdlet {
         private System.Nullable<ulong> _EndIndex;

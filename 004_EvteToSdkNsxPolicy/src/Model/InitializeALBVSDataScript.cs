@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// <summary>
     /// This cmdlet construct the EvteTo.Bindings.Nsx.Policy.Model.ALBVSDataScript
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ALBVSDataScript", ConfirmImpact=ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ALBVSDataScript", ConfirmImpact=ConfirmImpact.None)]
     [OutputType(typeof(VMPB.ALBVSDataScript))]
     public class InitializeALBVSDataScript : PSCmdlet {
 

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// <summary>
     /// This cmdlet construct the EvteTo.Bindings.Nsx.Policy.Model.ALBVSDataScriptSet
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ALBVSDataScriptSet", ConfirmImpact=ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ALBVSDataScriptSet", ConfirmImpact=ConfirmImpact.None)]
     [OutputType(typeof(VMPB.ALBVSDataScriptSet))]
     public class InitializeALBVSDataScriptSet : PSCmdlet {
 

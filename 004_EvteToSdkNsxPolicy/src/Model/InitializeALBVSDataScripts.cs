@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// <summary>
     /// This cmdlet construct the EvteTo.Bindings.Nsx.Policy.Model.ALBVSDataScripts
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ALBVSDataScripts", ConfirmImpact=ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ALBVSDataScripts", ConfirmImpact=ConfirmImpact.None)]
     [OutputType(typeof(VMPB.ALBVSDataScripts))]
     public class InitializeALBVSDataScripts : PSCmdlet {
 

@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// Builds one ALBVip per pipeline record; VipId is the only mandatory parameter and every other
     /// one is copied only when bound.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ALBVip", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ALBVip", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ALBVip))]
     public class InitializeALBVip : PSCmdlet {
         private bool _AutoAllocateFloatingIp;

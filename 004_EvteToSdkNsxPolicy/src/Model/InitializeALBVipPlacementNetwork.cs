@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// Builds one ALBVipPlacementNetwork per record; all three parameters are optional, so with
     /// none bound the bare model object is validated as is.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ALBVipPlacementNetwork", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ALBVipPlacementNetwork", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ALBVipPlacementNetwork))]
     public class InitializeALBVipPlacementNetwork : PSCmdlet {
         private string _NetworkName;

@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// <summary>
     /// This cmdlet construct the EvteTo.Bindings.Nsx.Policy.Model.ALBVsVip
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ALBVsVip", ConfirmImpact=ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ALBVsVip", ConfirmImpact=ConfirmImpact.None)]
     [OutputType(typeof(VMPB.ALBVsVip))]
     public class InitializeALBVsVip : PSCmdlet {
 

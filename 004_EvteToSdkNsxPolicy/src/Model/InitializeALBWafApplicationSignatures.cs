@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// <summary>
     /// This cmdlet construct the EvteTo.Bindings.Nsx.Policy.Model.ALBWafApplicationSignatures
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ALBWafApplicationSignatures", ConfirmImpact=ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ALBWafApplicationSignatures", ConfirmImpact=ConfirmImpact.None)]
     [OutputType(typeof(VMPB.ALBWafApplicationSignatures))]
     public class InitializeALBWafApplicationSignatures : PSCmdlet {
 

@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
 /// <summary>
 /// WAF CRS content definition. 
 /// </summary>
-[Cmdlet(VerbsCommon.Initialize, "ALBWafCRS")]
+[Cmdlet(VerbsData.Initialize, "ALBWafCRS")]
 [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ALBWafCRS))]
 public class InitializeALBWafCRS : PSCmdlet
 {

@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
 /// <summary>
 /// WAF config that determines the level of strictness in parsing the various inputs in the request and response such as HTTP body, headers, query parameters, etc. This is typically used with de-serialization intelligence based Application Security rule types such as APP_XSS, APP_SQLI, APP_LFI, APP_RFI, APP_RCE, APP_PROTOCOL, APP_JAVA and APP_PHP. 
 /// </summary>
-[Cmdlet(VerbsCommon.Initialize, "ALBWafConfig")]
+[Cmdlet(VerbsData.Initialize, "ALBWafConfig")]
 [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ALBWafConfig))]
 public class InitializeALBWafConfig : PSCmdlet
 {

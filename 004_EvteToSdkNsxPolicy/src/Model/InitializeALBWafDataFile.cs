@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
 /// <summary>
 /// The WAF data file is a collection of a single load file that can be imported into WAF as needed. Only JSON files are accepted. 
 /// </summary>
-[Cmdlet(VerbsCommon.Initialize, "ALBWafDataFile")]
+[Cmdlet(VerbsData.Initialize, "ALBWafDataFile")]
 [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ALBWafDataFile))]
 public class InitializeALBWafDataFile : PSCmdlet
 {

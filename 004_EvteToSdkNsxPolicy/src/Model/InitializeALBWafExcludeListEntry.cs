@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
 /// <summary>
 /// Exclude list entry for WAF policy. The fields of the excluded entry can be whitelisted so WAF ignores requests based on a websecurity rule match. 
 /// </summary>
-[Cmdlet(VerbsCommon.Initialize, "ALBWafExcludeListEntry")]
+[Cmdlet(VerbsData.Initialize, "ALBWafExcludeListEntry")]
 [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ALBWafExcludeListEntry))]
 public class InitializeALBWafExcludeListEntry : PSCmdlet
 {

@@ -5,8 +5,6 @@ using System.ComponentModel.DataAnnotations;
 using System.Linq;
 using System.Management.Automation;
 using System.Management.Automation.Runspaces;
-using EvteTo.VimAutomation.Sdk.Types.V1;
-using EvteTo.VimAutomation.Sdk.Util10;
 using Newtonsoft.Json;
 
 
@@ -18,7 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// <remarks>
     /// Initialize a EvteTo.Bindings.Nsx.Policy.Model.ALBWafPolicy object for Automation SDK
     /// </remarks>
-    [Cmdlet(VerbsCommon.Initialize, "ALBWafPolicy")]
+    [Cmdlet(VerbsData.Initialize, "ALBWafPolicy")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ALBWafPolicy))]
     public class InitializeALBWafPolicy : PSCmdlet
     {

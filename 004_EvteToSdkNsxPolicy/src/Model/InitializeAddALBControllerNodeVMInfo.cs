@@ -4,7 +4,6 @@ using System.ComponentModel.DataAnnotations;
 using System.Linq;
 using System.Security;
 using System.Management.Automation;
-using EvteTo.Sdk.Nsx.Policy.Bindings.Helpers;
 using Newtonsoft.Json;
 
 using System.Collections;

@@ -8,7 +8,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     using System.Management.Automation;
     using System.ComponentModel.DataAnnotations;
     using EvteTo.Bindings.Nsx.Policy.Model;
-    using EvteTo.Bindings.Nsx.Policy.Binding.Types.MapValues;
 
     /// <summary>
     /// Initialize a ALBVirtualService object

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// Builds an AntreaHeartbeatConfig from the bound parameters and emits it only if it passes its
     /// own validation. Nothing is sent anywhere; the cmdlet only creates and returns the object.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "AntreaHeartbeatConfig", ConfirmImpact=ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "AntreaHeartbeatConfig", ConfirmImpact=ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.AntreaHeartbeatConfig))]
     public class InitializeAntreaHeartbeatConfig : PSCmdlet {
         private EvteTo.Bindings.Nsx.Policy.Model.SelfResourceLink _Self;

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// Builds an AntreaTraceflowConfig trace request from the bound parameters and returns it after
     /// it passes validation.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "AntreaTraceflowConfig", ConfirmImpact=ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "AntreaTraceflowConfig", ConfirmImpact=ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.AntreaTraceflowConfig))]
     public class InitializeAntreaTraceflowConfig : PSCmdlet {
         private EvteTo.Bindings.Nsx.Policy.Model.SelfResourceLink _Self;

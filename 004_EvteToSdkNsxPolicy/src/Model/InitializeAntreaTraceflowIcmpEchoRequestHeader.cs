@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// <summary>
     /// Builds an ICMP echo request header with an optional Id and Sequence.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "AntreaTraceflowIcmpEchoRequestHeader", ConfirmImpact=ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "AntreaTraceflowIcmpEchoRequestHeader", ConfirmImpact=ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.AntreaTraceflowIcmpEchoRequestHeader))]
     public class InitializeAntreaTraceflowIcmpEchoRequestHeader : PSCmdlet {
         /// <summary>

@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// Builds an IPv4 header for a trace packet. Every field is optional, and only supplied fields
     /// are set.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "AntreaTraceflowIpHeader", ConfirmImpact=ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "AntreaTraceflowIpHeader", ConfirmImpact=ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.AntreaTraceflowIpHeader))]
     public class InitializeAntreaTraceflowIpHeader : PSCmdlet {
         /// <summary>

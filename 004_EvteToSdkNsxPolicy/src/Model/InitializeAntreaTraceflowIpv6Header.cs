@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// <summary>
     /// Builds an IPv6 header for a trace packet, setting only the supplied fields.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "AntreaTraceflowIpv6Header", ConfirmImpact=ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "AntreaTraceflowIpv6Header", ConfirmImpact=ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.AntreaTraceflowIpv6Header))]
     public class InitializeAntreaTraceflowIpv6Header : PSCmdlet {
         private string _DstIp;

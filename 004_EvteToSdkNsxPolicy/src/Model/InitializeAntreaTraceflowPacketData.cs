@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// Builds the packet description used by a traceflow config. It combines optional IPv4 and IPv6
     /// headers, a transport header, a payload and two enum selectors.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "AntreaTraceflowPacketData", ConfirmImpact=ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "AntreaTraceflowPacketData", ConfirmImpact=ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.AntreaTraceflowPacketData))]
     public class InitializeAntreaTraceflowPacketData : PSCmdlet {
         private long _FrameSize;

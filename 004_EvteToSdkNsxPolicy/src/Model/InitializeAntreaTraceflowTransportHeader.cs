@@ -5,9 +5,6 @@ using System.ComponentModel.DataAnnotations;
 
 using Newtonsoft.Json;
 
-using EvteTo.VimAutomation.Common.Util10.Attributes;
-using EvteTo.VimAutomation.Sdk.Util10;
-using EvteTo.VimAutomation.Sdk.Util10Ps;
 
 using EvteTo.Bindings.Nsx.Policy.Model;
 

@@ -7,9 +7,6 @@ using System.Management.Automation;
 using EvteTo.Bindings.Nsx.Policy;
 using EvteTo.Sdk.Nsx.Policy;
 using Newtonsoft.Json;
-using EvteTo.VimAutomation.Sdk.Types.V1;
-using EvteTo.VimAutomation.Sdk.Util10;
-using EvteTo.VimAutomation.Sdk.Util10Ps.OutputTransformer;
 using System.Net.Http;
 
 namespace EvteTo.Sdk.Nsx.Policy.Model
@@ -19,7 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// that were actually bound are copied, so every other property keeps whatever the BaseRule
     /// constructor gives it.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "BaseRule", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "BaseRule", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.BaseRule))]
     public class InitializeBaseRule : PSCmdlet
     {

@@ -7,9 +7,6 @@ using System.Management.Automation;
 using EvteTo.Bindings.Nsx.Policy;
 using EvteTo.Sdk.Nsx.Policy;
 using Newtonsoft.Json;
-using EvteTo.VimAutomation.Sdk.Types.V1;
-using EvteTo.VimAutomation.Sdk.Util10;
-using EvteTo.VimAutomation.Sdk.Util10Ps.OutputTransformer;
 using System.Net.Http;
 
 namespace EvteTo.Sdk.Nsx.Policy.Model
@@ -18,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds a BaseTier0Interface; only parameters that were bound are copied, and the result is
     /// validated before it is written.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "BaseTier0Interface", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "BaseTier0Interface", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.BaseTier0Interface))]
     public class InitializeBaseTier0Interface : PSCmdlet
     {

@@ -6,9 +6,6 @@ using System.Management.Automation;
 using EvteTo.Bindings.Nsx.Policy;
 using EvteTo.Sdk.Nsx.Policy;
 using Newtonsoft.Json;
-using EvteTo.VimAutomation.Sdk.Types.V1;
-using EvteTo.VimAutomation.Sdk.Util10;
-using EvteTo.VimAutomation.Sdk.Util10Ps.OutputTransformer;
 using System.Net.Http;
 
 namespace EvteTo.Sdk.Nsx.Policy.Model
@@ -17,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds a BatchRequest from the optional ContinueOnError flag and list of request items, then
     /// validates it before output.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "BatchRequest", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "BatchRequest", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.BatchRequest))]
     public class InitializeBatchRequest : PSCmdlet
     {

@@ -5,9 +5,6 @@ using System.Management.Automation;
 using EvteTo.Bindings.Nsx.Policy;
 using EvteTo.Sdk.Nsx.Policy;
 using Newtonsoft.Json;
-using EvteTo.VimAutomation.Sdk.Types.V1;
-using EvteTo.VimAutomation.Sdk.Util10;
-using EvteTo.VimAutomation.Sdk.Util10Ps.OutputTransformer;
 using System.Net.Http;
 
 namespace EvteTo.Sdk.Nsx.Policy.Model
@@ -16,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds a single BatchRequestItem. Method and Uri are mandatory parameters, while Body is
     /// optional and may be any object.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "BatchRequestItem", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "BatchRequestItem", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.BatchRequestItem))]
     public class InitializeBatchRequestItem : PSCmdlet
     {

@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// validates it and writes it to the pipeline. Each parameter is copied only if it was bound,
     /// so unbound fields keep the defaults of the new object.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ChildALBAnalyticsProfile",
+    [Cmdlet(VerbsData.Initialize, "ChildALBAnalyticsProfile",
         ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ChildALBAnalyticsProfile))]
     public class InitializeChildALBAnalyticsProfile : PSCmdlet

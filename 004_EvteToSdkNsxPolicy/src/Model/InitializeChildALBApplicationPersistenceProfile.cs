@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// the parameters that were bound, validates the object and emits it only if there are no
     /// validation errors.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ChildALBApplicationPersistenceProfile",
+    [Cmdlet(VerbsData.Initialize, "ChildALBApplicationPersistenceProfile",
         ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ChildALBApplicationPersistenceProfile))]
     public class InitializeChildALBApplicationPersistenceProfile : PSCmdlet

@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// then validates it. Invalid objects cause errors and a terminating exception instead of
     /// output.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ChildALBApplicationProfile",
+    [Cmdlet(VerbsData.Initialize, "ChildALBApplicationProfile",
         ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ChildALBApplicationProfile))]
     public class InitializeChildALBApplicationProfile : PSCmdlet

@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds a child wrapper object around an ALB auth profile. Each bound parameter is copied
     /// onto it, the object is validated, and it is output only if validation produces no errors.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ChildALBAuthProfile",
+    [Cmdlet(VerbsData.Initialize, "ChildALBAuthProfile",
         ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ChildALBAuthProfile))]
     public class InitializeChildALBAuthProfile : PSCmdlet

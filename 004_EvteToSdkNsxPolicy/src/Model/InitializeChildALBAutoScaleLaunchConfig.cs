@@ -5,7 +5,6 @@ using System.Linq;
 
 namespace EvteTo.Sdk.Nsx.Policy.Model
 {
-    using static EvteTo.Sdk.Utility.VapiStructHelper;
 
     /// <summary>
     /// Initialize the Child ALB Auto Scale Launch Config structure.

@@ -9,13 +9,12 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     using System.Linq;
     using System.Collections;
     using System.Collections.Generic;
-    using EvteTo.VimAutomation.Common.Util10;
 
     /// <summary>
     /// Builds one ChildALBErrorPageProfile per pipeline record from the bound parameters, validates
     /// it and writes it to the output; it never contacts a server.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ChildALBErrorPageProfile", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ChildALBErrorPageProfile", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ChildALBErrorPageProfile))]
     public class InitializeChildALBErrorPageProfile : PSCmdlet
     {

@@ -9,13 +9,12 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     using System.Linq;
     using System.Collections;
     using System.Collections.Generic;
-    using EvteTo.VimAutomation.Common.Util10;
 
     /// <summary>
     /// Builds one ChildALBHTTPPolicySet per pipeline record from the bound parameters, validates it
     /// and writes it out; it only builds the object.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ChildALBHTTPPolicySet", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ChildALBHTTPPolicySet", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ChildALBHTTPPolicySet))]
     public class InitializeChildALBHTTPPolicySet : PSCmdlet
     {

@@ -9,13 +9,12 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     using System.Linq;
     using System.Collections;
     using System.Collections.Generic;
-    using EvteTo.VimAutomation.Common.Util10;
 
     /// <summary>
     /// Builds one ChildALBHardwareSecurityModuleGroup per pipeline record from the bound
     /// parameters, validates it and writes it out without calling any service.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ChildALBHardwareSecurityModuleGroup", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ChildALBHardwareSecurityModuleGroup", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ChildALBHardwareSecurityModuleGroup))]
     public class InitializeChildALBHardwareSecurityModuleGroup : PSCmdlet
     {

@@ -9,13 +9,12 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     using System.Linq;
     using System.Collections;
     using System.Collections.Generic;
-    using EvteTo.VimAutomation.Common.Util10;
 
     /// <summary>
     /// Builds one ChildALBHealthMonitor per pipeline record from the bound parameters, validates it
     /// and writes it out; no request is sent from here.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ChildALBHealthMonitor", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ChildALBHealthMonitor", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ChildALBHealthMonitor))]
     public class InitializeChildALBHealthMonitor : PSCmdlet
     {

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Cmdlet that builds one ChildALBIpAddrGroup from its bound parameters, validates it and
     /// writes it to the pipeline. Each input record yields a new object.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ChildALBIpAddrGroup", ConfirmImpact=ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ChildALBIpAddrGroup", ConfirmImpact=ConfirmImpact.None)]
     [OutputType(new Type[] { typeof(EvteTo.Bindings.Nsx.Policy.Model.ChildALBIpAddrGroup) })]
     public class InitializeChildALBIpAddrGroup : PSCmdlet
     {

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Cmdlet that builds one ChildALBL4PolicySet from its bound parameters, validates it and
     /// writes it to the pipeline. Each input record yields a new object.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ChildALBL4PolicySet", ConfirmImpact=ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ChildALBL4PolicySet", ConfirmImpact=ConfirmImpact.None)]
     [OutputType(new Type[] { typeof(EvteTo.Bindings.Nsx.Policy.Model.ChildALBL4PolicySet) })]
     public class InitializeChildALBL4PolicySet : PSCmdlet
     {

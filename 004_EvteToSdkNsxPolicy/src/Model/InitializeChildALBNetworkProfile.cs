@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Cmdlet that builds one ChildALBNetworkProfile from its bound parameters, validates it and
     /// writes it to the pipeline. Each input record yields a new object.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ChildALBNetworkProfile", ConfirmImpact=ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ChildALBNetworkProfile", ConfirmImpact=ConfirmImpact.None)]
     [OutputType(new Type[] { typeof(EvteTo.Bindings.Nsx.Policy.Model.ChildALBNetworkProfile) })]
     public class InitializeChildALBNetworkProfile : PSCmdlet
     {

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Cmdlet that builds one ChildALBNetworkSecurityPolicy from its bound parameters, validates it
     /// and writes it to the pipeline. Each input record yields a new object.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ChildALBNetworkSecurityPolicy", ConfirmImpact=ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ChildALBNetworkSecurityPolicy", ConfirmImpact=ConfirmImpact.None)]
     [OutputType(new Type[] { typeof(EvteTo.Bindings.Nsx.Policy.Model.ChildALBNetworkSecurityPolicy) })]
     public class InitializeChildALBNetworkSecurityPolicy : PSCmdlet
     {

@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// the pipeline. It never contacts a server and has no side effects beyond its output and error
     /// records.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ChildALBPKIProfile", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ChildALBPKIProfile", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ChildALBPKIProfile))]
     public class InitializeChildALBPKIProfile : PSCmdlet
     {

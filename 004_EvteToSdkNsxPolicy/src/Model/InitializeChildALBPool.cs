@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// Cmdlet that builds one ChildALBPool from its bound parameters, validates it and writes it
     /// out. It follows the same steps as the other Initialize-Child cmdlets.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ChildALBPool", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ChildALBPool", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ChildALBPool))]
     public class InitializeChildALBPool : PSCmdlet
     {

@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// Cmdlet that builds a ChildALBPoolGroup from its bound parameters, validates it and writes it
     /// to the pipeline. It has no other side effects.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ChildALBPoolGroup", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ChildALBPoolGroup", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ChildALBPoolGroup))]
     public class InitializeChildALBPoolGroup : PSCmdlet
     {

@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// Cmdlet that builds a ChildALBPoolGroupDeploymentPolicy from its bound parameters, validates
     /// it and writes it out. It makes no remote call.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ChildALBPoolGroupDeploymentPolicy", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ChildALBPoolGroupDeploymentPolicy", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ChildALBPoolGroupDeploymentPolicy))]
     public class InitializeChildALBPoolGroupDeploymentPolicy : PSCmdlet
     {

@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// actually bound are copied onto it. The object is checked by its own Validate before it is
     /// emitted.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ChildALBSSLKeyAndCertificate")]
+    [Cmdlet(VerbsData.Initialize, "ChildALBSSLKeyAndCertificate")]
     [OutputType(typeof (EvteTo.Bindings.Nsx.Policy.Model.ChildALBSSLKeyAndCertificate))]
     public class InitializeChildALBSSLKeyAndCertificate : PSCmdlet {
         /// <summary>

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// Same flow as the other Initialize-Child cmdlets: copy the bound parameters, validate, then
     /// emit one ChildALBSSLProfile per record.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ChildALBSSLProfile")]
+    [Cmdlet(VerbsData.Initialize, "ChildALBSSLProfile")]
     [OutputType(typeof (EvteTo.Bindings.Nsx.Policy.Model.ChildALBSSLProfile))]
     public class InitializeChildALBSSLProfile : PSCmdlet {
         /// <summary>

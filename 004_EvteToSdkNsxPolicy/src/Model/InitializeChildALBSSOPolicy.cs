@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// Emits one ChildALBSSOPolicy per pipeline record, carrying only the parameters that were
     /// bound, after the object's own Validate passes.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ChildALBSSOPolicy")]
+    [Cmdlet(VerbsData.Initialize, "ChildALBSSOPolicy")]
     [OutputType(typeof (EvteTo.Bindings.Nsx.Policy.Model.ChildALBSSOPolicy))]
     public class InitializeChildALBSSOPolicy : PSCmdlet {
         /// <summary>

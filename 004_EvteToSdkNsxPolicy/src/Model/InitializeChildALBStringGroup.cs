@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// Creates one ChildALBStringGroup per pipeline record from the bound parameters, validates it,
     /// and writes it out.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ChildALBStringGroup")]
+    [Cmdlet(VerbsData.Initialize, "ChildALBStringGroup")]
     [OutputType(typeof (EvteTo.Bindings.Nsx.Policy.Model.ChildALBStringGroup))]
     public class InitializeChildALBStringGroup : PSCmdlet {
         /// <summary>

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// validates it and writes it to the pipeline. Every parameter binds by property name, so
     /// objects piped in with matching property names fill them.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ChildALBTrafficCloneProfile", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ChildALBTrafficCloneProfile", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new Type[] { typeof(EvteTo.Bindings.Nsx.Policy.Model.ChildALBTrafficCloneProfile)})]
     public class InitializeChildALBTrafficCloneProfile : PSCmdlet
     {

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds and validates one ChildALBVSDataScriptSet per pipeline record from the supplied
     /// parameters, in the same way as the sibling Initialize-Child cmdlets.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ChildALBVSDataScriptSet", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ChildALBVSDataScriptSet", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new Type[] { typeof(EvteTo.Bindings.Nsx.Policy.Model.ChildALBVSDataScriptSet)})]
     public class InitializeChildALBVSDataScriptSet : PSCmdlet
     {

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Same pattern as the other Initialize-Child cmdlets: one ChildALBVirtualService per pipeline
     /// record, built from the bound parameters, validated, then written.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ChildALBVirtualService", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ChildALBVirtualService", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new Type[] { typeof(EvteTo.Bindings.Nsx.Policy.Model.ChildALBVirtualService)})]
     public class InitializeChildALBVirtualService : PSCmdlet
     {

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Produces one validated ChildALBVsVip per pipeline record from the bound parameters,
     /// following the same steps as the other Initialize-Child cmdlets.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ChildALBVsVip", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ChildALBVsVip", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new Type[] { typeof(EvteTo.Bindings.Nsx.Policy.Model.ChildALBVsVip)})]
     public class InitializeChildALBVsVip : PSCmdlet
     {

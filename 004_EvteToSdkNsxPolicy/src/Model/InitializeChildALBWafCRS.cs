@@ -5,7 +5,6 @@ using System.ComponentModel.DataAnnotations;
 using System.Management.Automation;
 
 using EvteTo.Bindings.Nsx.Policy.Model;
-using EvteTo.Sdk.Nsx.Policy.Utilities;
 
 namespace EvteTo.Sdk.Nsx.Policy.Model
 {
@@ -13,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds one ChildALBWafCRS per pipeline record from the bound parameters, checks it against
     /// the model's own validation, and writes it out only if there are no validation errors.
     /// </summary>
-    [CmdletAttribute(VerbsCommon.Initialize, "ChildALBWafCRS", ConfirmImpact = ConfirmImpact.None)]
+    [CmdletAttribute(VerbsData.Initialize, "ChildALBWafCRS", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(ChildALBWafCRS))]
     public class InitializeChildALBWafCRS : PSCmdlet
     {

@@ -5,7 +5,6 @@ using System.ComponentModel.DataAnnotations;
 using System.Management.Automation;
 
 using EvteTo.Bindings.Nsx.Policy.Model;
-using EvteTo.Sdk.Nsx.Policy.Utilities;
 
 namespace EvteTo.Sdk.Nsx.Policy.Model
 {
@@ -14,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// against the model's own validation, and writes it out only if there are no validation
     /// errors.
     /// </summary>
-    [CmdletAttribute(VerbsCommon.Initialize, "ChildALBWafPolicy", ConfirmImpact = ConfirmImpact.None)]
+    [CmdletAttribute(VerbsData.Initialize, "ChildALBWafPolicy", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(ChildALBWafPolicy))]
     public class InitializeChildALBWafPolicy : PSCmdlet
     {

@@ -11,17 +11,11 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     using System.Linq;
     using Newtonsoft.Json;
     using Newtonsoft.Json.Linq;
-    using EvteTo.Binding.Structs;
-    using EvteTo.Runtime.Data;
-    using EvteTo.Runtime.Reflection;
-    using EvteTo.Sdk.Nsx.Policy.Helper;
-    using EvteTo.Sdk.Nsx.Policy.Structs;
-    using static EvteTo.Runtime.Reflection.ReflectionUtils;
 
     /// <summary>
     /// The binding model type 'EvteTo.Bindings.Nsx.Policy.Model.ChildBgpRoutingConfig' represents a 'ChildBgpRoutingConfig' Interface Definition Language (IDL) type. The Cmdlet cmd defines the 'ChildBgpRoutingConfig' IDL type.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, @"ChildBgpRoutingConfig", ConfirmImpact=ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, @"ChildBgpRoutingConfig", ConfirmImpact=ConfirmImpact.None)]
     [OutputType(new[] {typeof(EvteTo.Bindings.Nsx.Policy.Model.ChildBgpRoutingConfig)})]
     public class InitializeChildBgpRoutingConfig : PSCmdlet {
 

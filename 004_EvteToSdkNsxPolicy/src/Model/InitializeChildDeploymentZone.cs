@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// to the pipeline. It makes no request itself; the object is meant to be nested in a larger
     /// policy request.
     /// </summary>
-    [CmdletAttribute(VerbsCommon.Initialize, "ChildDeploymentZone", ConfirmImpact = ConfirmImpact.None)]
+    [CmdletAttribute(VerbsData.Initialize, "ChildDeploymentZone", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new Type[] { typeof(ChildDeploymentZone) })]
     public class InitializeChildDeploymentZone : PSCmdlet {
         

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// Cmdlet that builds one ChildDfwFirewallConfiguration from its parameters, validates it and
     /// writes it out. It sends nothing; the result is meant to sit inside a larger policy request.
     /// </summary>
-    [CmdletAttribute(VerbsCommon.Initialize, "ChildDfwFirewallConfiguration", ConfirmImpact = ConfirmImpact.None)]
+    [CmdletAttribute(VerbsData.Initialize, "ChildDfwFirewallConfiguration", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new Type[] { typeof(ChildDfwFirewallConfiguration) })]
     public class InitializeChildDfwFirewallConfiguration : PSCmdlet {
         

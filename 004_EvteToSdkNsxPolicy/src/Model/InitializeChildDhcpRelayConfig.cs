@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// to the pipeline. It performs no request; the result is for nesting in a larger policy
     /// request.
     /// </summary>
-    [CmdletAttribute(VerbsCommon.Initialize, "ChildDhcpRelayConfig", ConfirmImpact = ConfirmImpact.None)]
+    [CmdletAttribute(VerbsData.Initialize, "ChildDhcpRelayConfig", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new Type[] { typeof(ChildDhcpRelayConfig) })]
     public class InitializeChildDhcpRelayConfig : PSCmdlet {
         

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// Cmdlet that builds one ChildDhcpServerConfig from its parameters, validates it and writes it
     /// out. It sends nothing; the object is meant to be nested in a larger policy request.
     /// </summary>
-    [CmdletAttribute(VerbsCommon.Initialize, "ChildDhcpServerConfig", ConfirmImpact = ConfirmImpact.None)]
+    [CmdletAttribute(VerbsData.Initialize, "ChildDhcpServerConfig", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new Type[] { typeof(ChildDhcpServerConfig) })]
     public class InitializeChildDhcpServerConfig : PSCmdlet {
         

@@ -8,7 +8,7 @@ using EvteTo.Bindings.Nsx.Policy.Model;
 
 
 namespace EvteTo.Sdk.Nsx.Policy.Model {
-    [Cmdlet(VerbsCommon.Initialize, "ChildDomainDeploymentMap", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ChildDomainDeploymentMap", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ChildDomainDeploymentMap))]
     public class InitializeChildDomainDeploymentMap : PSCmdlet {
         private EvteTo.Bindings.Nsx.Policy.Model.SelfResourceLink _Self;

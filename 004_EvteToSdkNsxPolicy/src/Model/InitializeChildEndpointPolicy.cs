@@ -8,7 +8,7 @@ using EvteTo.Bindings.Nsx.Policy.Model;
 
 
 namespace EvteTo.Sdk.Nsx.Policy.Model {
-    [Cmdlet(VerbsCommon.Initialize, "ChildEndpointPolicy", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ChildEndpointPolicy", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ChildEndpointPolicy))]
     public class InitializeChildEndpointPolicy : PSCmdlet {
         private EvteTo.Bindings.Nsx.Policy.Model.SelfResourceLink _Self;

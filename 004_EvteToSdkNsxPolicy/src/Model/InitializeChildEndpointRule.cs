@@ -8,7 +8,7 @@ using EvteTo.Bindings.Nsx.Policy.Model;
 
 
 namespace EvteTo.Sdk.Nsx.Policy.Model {
-    [Cmdlet(VerbsCommon.Initialize, "ChildEndpointRule", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ChildEndpointRule", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ChildEndpointRule))]
     public class InitializeChildEndpointRule : PSCmdlet {
         private EvteTo.Bindings.Nsx.Policy.Model.SelfResourceLink _Self;

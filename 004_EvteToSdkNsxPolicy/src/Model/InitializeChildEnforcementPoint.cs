@@ -8,7 +8,7 @@ using EvteTo.Bindings.Nsx.Policy.Model;
 
 
 namespace EvteTo.Sdk.Nsx.Policy.Model {
-    [Cmdlet(VerbsCommon.Initialize, "ChildEnforcementPoint", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ChildEnforcementPoint", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ChildEnforcementPoint))]
     public class InitializeChildEnforcementPoint : PSCmdlet {
         private EvteTo.Bindings.Nsx.Policy.Model.SelfResourceLink _Self;

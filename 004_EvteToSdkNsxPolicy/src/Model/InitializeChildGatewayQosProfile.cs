@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Management.Automation;
 using System.ComponentModel.DataAnnotations;
-using EvteTo.VimAutomation.Sdk.Util10.Proxies;
-using EvteTo = EvteTo.Bindings.Nsx.Policy;
 
 namespace EvteTo.Sdk.Nsx.Policy.Model
 {
@@ -12,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds the object locally and sends nothing, so ConfirmImpact.None means no confirmation
     /// prompt appears.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ChildGatewayQosProfile", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ChildGatewayQosProfile", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ChildGatewayQosProfile))]
     public class InitializeChildGatewayQosProfile : PSCmdlet
     {

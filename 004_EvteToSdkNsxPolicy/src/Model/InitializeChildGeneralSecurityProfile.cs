@@ -3,15 +3,13 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Management.Automation;
 using System.ComponentModel.DataAnnotations;
-using EvteTo.VimAutomation.Sdk.Util10.Proxies;
-using EvteTo = EvteTo.Bindings.Nsx.Policy;
 
 namespace EvteTo.Sdk.Nsx.Policy.Model
 {
     /// <summary>
     /// Builds the object locally and sends nothing, so there is nothing to confirm.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ChildGeneralSecurityProfile", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ChildGeneralSecurityProfile", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ChildGeneralSecurityProfile))]
     public class InitializeChildGeneralSecurityProfile : PSCmdlet
     {

@@ -3,15 +3,13 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Management.Automation;
 using System.ComponentModel.DataAnnotations;
-using EvteTo.VimAutomation.Sdk.Util10.Proxies;
-using EvteTo = EvteTo.Bindings.Nsx.Policy;
 
 namespace EvteTo.Sdk.Nsx.Policy.Model
 {
     /// <summary>
     /// Only constructs an object in memory, so no confirmation is requested.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ChildGeneralSecurityProfileBindingMap", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ChildGeneralSecurityProfileBindingMap", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ChildGeneralSecurityProfileBindingMap))]
     public class InitializeChildGeneralSecurityProfileBindingMap : PSCmdlet
     {

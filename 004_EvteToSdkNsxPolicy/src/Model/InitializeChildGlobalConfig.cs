@@ -3,15 +3,13 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Management.Automation;
 using System.ComponentModel.DataAnnotations;
-using EvteTo.VimAutomation.Sdk.Util10.Proxies;
-using EvteTo = EvteTo.Bindings.Nsx.Policy;
 
 namespace EvteTo.Sdk.Nsx.Policy.Model
 {
     /// <summary>
     /// Creates a local object only, so there is no impact to confirm.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ChildGlobalConfig", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ChildGlobalConfig", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ChildGlobalConfig))]
     public class InitializeChildGlobalConfig : PSCmdlet
     {

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// pipeline. ProcessRecord runs once per piped input object, so each record yields its own new
     /// result.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ChildGlobalDfwConfiguration", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ChildGlobalDfwConfiguration", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ChildGlobalDfwConfiguration))]
     public class InitializeChildGlobalDfwConfiguration : PSCmdlet
     {

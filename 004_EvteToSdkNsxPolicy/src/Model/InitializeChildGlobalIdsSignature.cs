@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds one ChildGlobalIdsSignature per input record from the bound parameters and writes it
     /// out only if its validation passes.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ChildGlobalIdsSignature", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ChildGlobalIdsSignature", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ChildGlobalIdsSignature))]
     public class InitializeChildGlobalIdsSignature : PSCmdlet
     {

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Creates a ChildGlobalManager for each input record, copying only the parameters actually
     /// bound, then validates and emits it.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ChildGlobalManager", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ChildGlobalManager", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ChildGlobalManager))]
     public class InitializeChildGlobalManager : PSCmdlet
     {

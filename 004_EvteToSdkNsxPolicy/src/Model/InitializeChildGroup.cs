@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Emits one validated ChildGroup per input record, built only from the parameters the caller
     /// bound.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ChildGroup", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ChildGroup", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ChildGroup))]
     public class InitializeChildGroup : PSCmdlet
     {

@@ -9,15 +9,13 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     using System.ComponentModel.DataAnnotations;
     using System.Collections.Generic;
 
-    using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling;
-    using EvteTo.VimAutomation.Sdk.Runtime.V1.Commands;
 
 
     /// <summary>
     /// <para type="synopsis">Create an instance of EvteTo.Bindings.Nsx.Policy.Model.ChildHostTransportNodeCollection</para>
     /// <para type="description">Create an instance of EvteTo.Bindings.Nsx.Policy.Model.ChildHostTransportNodeCollection</para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ChildHostTransportNodeCollection", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ChildHostTransportNodeCollection", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new Type[] { typeof(EvteTo.Bindings.Nsx.Policy.Model.ChildHostTransportNodeCollection) })]
     public class InitializeChildHostTransportNodeCollection : PSCmdlet
     {

@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// were bound, so unset fields keep the model's own defaults rather than being overwritten with
     /// null, zero or false.
     /// </summary>
-    [System.Management.Automation.Cmdlet(VerbsCommon.Initialize, "ChildIPDiscoveryProfile")]
+    [System.Management.Automation.Cmdlet(VerbsData.Initialize, "ChildIPDiscoveryProfile")]
     [System.Management.Automation.OutputType(typeof(ChildIPDiscoveryProfile))]
     public class InitializeChildIPDiscoveryProfile: PSCmdlet
     {

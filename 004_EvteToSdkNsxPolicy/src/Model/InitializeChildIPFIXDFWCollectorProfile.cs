@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds one ChildIPFIXDFWCollectorProfile per pipeline record, copying only the parameters
     /// that were bound, so unset fields keep the model's own defaults.
     /// </summary>
-    [System.Management.Automation.Cmdlet(VerbsCommon.Initialize, "ChildIPFIXDFWCollectorProfile")]
+    [System.Management.Automation.Cmdlet(VerbsData.Initialize, "ChildIPFIXDFWCollectorProfile")]
     [System.Management.Automation.OutputType(typeof(ChildIPFIXDFWCollectorProfile))]
     public class InitializeChildIPFIXDFWCollectorProfile: PSCmdlet
     {

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds one ChildIPFIXDFWProfile per pipeline record, copying only the parameters that were
     /// bound, so unset fields keep the model's own defaults.
     /// </summary>
-    [System.Management.Automation.Cmdlet(VerbsCommon.Initialize, "ChildIPFIXDFWProfile")]
+    [System.Management.Automation.Cmdlet(VerbsData.Initialize, "ChildIPFIXDFWProfile")]
     [System.Management.Automation.OutputType(typeof(ChildIPFIXDFWProfile))]
     public class InitializeChildIPFIXDFWProfile: PSCmdlet
     {

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds one ChildIPFIXL2CollectorProfile per pipeline record, copying only the parameters
     /// that were bound, so unset fields keep the model's own defaults.
     /// </summary>
-    [System.Management.Automation.Cmdlet(VerbsCommon.Initialize, "ChildIPFIXL2CollectorProfile")]
+    [System.Management.Automation.Cmdlet(VerbsData.Initialize, "ChildIPFIXL2CollectorProfile")]
     [System.Management.Automation.OutputType(typeof(ChildIPFIXL2CollectorProfile))]
     public class InitializeChildIPFIXL2CollectorProfile: PSCmdlet
     {

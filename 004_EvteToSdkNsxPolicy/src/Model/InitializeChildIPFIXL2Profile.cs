@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// <para type="synopsis">Initializes Object of type <see cref="ChildIPFIXL2Profile" /> to be used with EvteTo.Sdk.Nsx.Policy Cmdlets.</para>
     /// <para type="description">Creates the Object container for workload details used by EvteTo.Sdk.Nsx.Policy PowerShell Cmdlets.</para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ChildIPFIXL2Profile")]
+    [Cmdlet(VerbsData.Initialize, "ChildIPFIXL2Profile")]
     [OutputType(typeof(ChildIPFIXL2Profile))]
 
     public class InitializeChildIPFIXL2Profile : PSCmdlet

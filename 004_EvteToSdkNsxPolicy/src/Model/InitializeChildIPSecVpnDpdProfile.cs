@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// <para type="synopsis">Initializes Object of type <see cref="ChildIPSecVpnDpdProfile" /> to be used with EvteTo.Sdk.Nsx.Policy Cmdlets.</para>
     /// <para type="description">Creates the Object container for workload details used by EvteTo.Sdk.Nsx.Policy PowerShell Cmdlets.</para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ChildIPSecVpnDpdProfile")]
+    [Cmdlet(VerbsData.Initialize, "ChildIPSecVpnDpdProfile")]
     [OutputType(typeof(ChildIPSecVpnDpdProfile))]
 
     public class InitializeChildIPSecVpnDpdProfile : PSCmdlet

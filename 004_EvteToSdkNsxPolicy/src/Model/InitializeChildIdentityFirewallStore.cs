@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds one ChildIdentityFirewallStore per pipeline record from the bound parameters,
     /// validates it and writes it to the output; nothing is sent to a server here.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ChildIdentityFirewallStore", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ChildIdentityFirewallStore", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ChildIdentityFirewallStore))]
     public class InitializeChildIdentityFirewallStore : PSCmdlet
     {

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds one ChildIdsClusterConfig per pipeline record from the bound parameters, validates it
     /// and writes it out; nothing is sent to a server.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ChildIdsClusterConfig", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ChildIdsClusterConfig", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ChildIdsClusterConfig))]
     public class InitializeChildIdsClusterConfig : PSCmdlet
     {

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds one ChildIdsGatewayPolicy per pipeline record from the bound parameters, validates it
     /// and writes it out; nothing is sent to a server.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ChildIdsGatewayPolicy", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ChildIdsGatewayPolicy", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ChildIdsGatewayPolicy))]
     public class InitializeChildIdsGatewayPolicy : PSCmdlet
     {

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds one ChildIdsGlobalEventConfig per pipeline record from the bound parameters,
     /// validates it and writes it out; nothing is sent to a server.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ChildIdsGlobalEventConfig", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ChildIdsGlobalEventConfig", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ChildIdsGlobalEventConfig))]
     public class InitializeChildIdsGlobalEventConfig : PSCmdlet
     {

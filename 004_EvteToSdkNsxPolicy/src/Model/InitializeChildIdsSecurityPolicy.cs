@@ -4,7 +4,6 @@ using System.Linq;
 using System.Management.Automation;
 using System.ComponentModel.DataAnnotations;
 
-using EvteTo.VimAutomation.Sdk.Types.V1.Services;
 
 
 namespace EvteTo.Sdk.Nsx.Policy.Model {
@@ -12,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// Emits one ChildIdsSecurityPolicy per pipeline record, built only from the parameters bound
     /// for that record, and stops at the first record that fails validation.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ChildIdsSecurityPolicy", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ChildIdsSecurityPolicy", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ChildIdsSecurityPolicy))]
     public class InitializeChildIdsSecurityPolicy : PSCmdlet
     {

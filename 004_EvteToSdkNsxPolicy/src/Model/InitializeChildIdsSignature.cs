@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// <summary>
     /// Initialize Nsx Policy ChildIdsSignature
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ChildIdsSignature", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ChildIdsSignature", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(ChildIdsSignature))]
     public class InitializeChildIdsSignature : PSCmdlet
     {

@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// <summary>
     /// Initialize Nsx Policy ChildIdsSignatureStatus
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ChildIdsSignatureStatus", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ChildIdsSignatureStatus", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(ChildIdsSignatureStatus))]
     public class InitializeChildIdsSignatureStatus : PSCmdlet
     {

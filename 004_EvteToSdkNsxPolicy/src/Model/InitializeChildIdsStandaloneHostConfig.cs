@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// <summary>
     /// Initialize Nsx Policy ChildIdsStandaloneHostConfig
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ChildIdsStandaloneHostConfig", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ChildIdsStandaloneHostConfig", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(ChildIdsStandaloneHostConfig))]
     public class InitializeChildIdsStandaloneHostConfig : PSCmdlet
     {

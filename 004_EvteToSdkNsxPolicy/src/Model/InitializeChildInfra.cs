@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// <summary>
     /// Initialize Nsx Policy ChildInfra
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ChildInfra", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ChildInfra", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(ChildInfra))]
     public class InitializeChildInfra : PSCmdlet
     {

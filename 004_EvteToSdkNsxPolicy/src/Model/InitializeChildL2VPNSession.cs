@@ -8,7 +8,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
   using System.Linq;
   using System.Management.Automation;
   using EvteTo.Bindings.Nsx.Policy.Model;
-  using EvteTo.Sdk.Nsx.Policy.Runtime;
 
   /// <summary>
   /// Create new object of EvteTo.Bindings.Nsx.Policy.Model.ChildL2VPNSession .
@@ -16,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
   /// The InitializeChildL2VPNSession cmdlet is a convenience cmdlet that instantiates a new object of EvteTo.Bindings.Nsx.Policy.Model.ChildL2VPNSession, while setting any optionally given properties. The initialized object is emitted by the cmdlet.
   ///
   /// </summary>
-  [Cmdlet(VerbsCommon.Initialize, "ChildL2VPNSession", ConfirmImpact = ConfirmImpact.None)]
+  [Cmdlet(VerbsData.Initialize, "ChildL2VPNSession", ConfirmImpact = ConfirmImpact.None)]
   [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ChildL2VPNSession))]
   public class InitializeChildL2VPNSession: PSCmdlet {
     private SelfResourceLink _Self;

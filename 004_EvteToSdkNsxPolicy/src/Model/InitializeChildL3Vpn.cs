@@ -8,7 +8,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
   using System.Linq;
   using System.Management.Automation;
   using EvteTo.Bindings.Nsx.Policy.Model;
-  using EvteTo.Sdk.Nsx.Policy.Runtime;
 
   /// <summary>
   /// Create new object of EvteTo.Bindings.Nsx.Policy.Model.ChildL3Vpn .
@@ -16,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
   /// The InitializeChildL3Vpn cmdlet is a convenience cmdlet that instantiates a new object of EvteTo.Bindings.Nsx.Policy.Model.ChildL3Vpn, while setting any optionally given properties. The initialized object is emitted by the cmdlet.
   ///
   /// </summary>
-  [Cmdlet(VerbsCommon.Initialize, "ChildL3Vpn", ConfirmImpact = ConfirmImpact.None)]
+  [Cmdlet(VerbsData.Initialize, "ChildL3Vpn", ConfirmImpact = ConfirmImpact.None)]
   [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ChildL3Vpn))]
   public class InitializeChildL3Vpn: PSCmdlet {
     private SelfResourceLink _Self;

@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     ///<summary>
     /// Create an object of ChildLBService
     ///</summary>
-    [Cmdlet(VerbsCommon.Initialize, "ChildLBService", 
+    [Cmdlet(VerbsData.Initialize, "ChildLBService", 
         ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(ChildLBService))]
     public class InitializeChildLBService : PSCmdlet

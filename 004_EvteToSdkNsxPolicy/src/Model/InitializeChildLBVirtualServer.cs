@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     ///<summary>
     /// Create an object of ChildLBVirtualServer
     ///</summary>
-    [Cmdlet(VerbsCommon.Initialize, "ChildLBVirtualServer", 
+    [Cmdlet(VerbsData.Initialize, "ChildLBVirtualServer", 
         ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(ChildLBVirtualServer))]
     public class InitializeChildLBVirtualServer : PSCmdlet

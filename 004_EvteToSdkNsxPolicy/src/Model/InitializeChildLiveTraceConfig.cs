@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     ///<summary>
     /// Create an object of ChildLiveTraceConfig
     ///</summary>
-    [Cmdlet(VerbsCommon.Initialize, "ChildLiveTraceConfig", 
+    [Cmdlet(VerbsData.Initialize, "ChildLiveTraceConfig", 
         ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(ChildLiveTraceConfig))]
     public class InitializeChildLiveTraceConfig : PSCmdlet

@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     ///<summary>
     /// Create an object of ChildLocaleServices
     ///</summary>
-    [Cmdlet(VerbsCommon.Initialize, "ChildLocaleServices", 
+    [Cmdlet(VerbsData.Initialize, "ChildLocaleServices", 
         ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(ChildLocaleServices))]
     public class InitializeChildLocaleServices : PSCmdlet

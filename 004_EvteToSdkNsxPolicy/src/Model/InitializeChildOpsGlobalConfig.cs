@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// <summary>
     /// Provides an object of type ChildOpsGlobalConfig.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ChildOpsGlobalConfig")]
+    [Cmdlet(VerbsData.Initialize, "ChildOpsGlobalConfig")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ChildOpsGlobalConfig))]
     public class InitializeChildOpsGlobalConfig : PSCmdlet
     {

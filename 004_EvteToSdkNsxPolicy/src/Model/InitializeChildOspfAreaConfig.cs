@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// <summary>
     /// Provides an object of type ChildOspfAreaConfig.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ChildOspfAreaConfig")]
+    [Cmdlet(VerbsData.Initialize, "ChildOspfAreaConfig")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ChildOspfAreaConfig))]
     public class InitializeChildOspfAreaConfig : PSCmdlet
     {

@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// <summary>
     /// Provides an object of type ChildOspfRoutingConfig.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ChildOspfRoutingConfig")]
+    [Cmdlet(VerbsData.Initialize, "ChildOspfRoutingConfig")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ChildOspfRoutingConfig))]
     public class InitializeChildOspfRoutingConfig : PSCmdlet
     {

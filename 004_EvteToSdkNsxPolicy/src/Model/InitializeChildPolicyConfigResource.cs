@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// <summary>
     /// Provides an object of type ChildPolicyConfigResource.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ChildPolicyConfigResource")]
+    [Cmdlet(VerbsData.Initialize, "ChildPolicyConfigResource")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ChildPolicyConfigResource))]
     public class InitializeChildPolicyConfigResource : PSCmdlet
     {

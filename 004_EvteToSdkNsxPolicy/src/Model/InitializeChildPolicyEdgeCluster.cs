@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Cmdlet that builds a ChildPolicyEdgeCluster from the bound parameters, validates it, and
     /// writes it to the pipeline only if validation reports no problems.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ChildPolicyEdgeCluster", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ChildPolicyEdgeCluster", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new Type[] { typeof(ChildPolicyEdgeCluster) })]
     public class InitializeChildPolicyEdgeCluster : PSCmdlet
     {

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Cmdlet that builds a ChildPolicyEdgeNode from the bound parameters, checks it with the
     /// model's Validate, and emits it only when no problem is reported.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ChildPolicyEdgeNode", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ChildPolicyEdgeNode", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new Type[] { typeof(ChildPolicyEdgeNode) })]
     public class InitializeChildPolicyEdgeNode : PSCmdlet
     {

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Cmdlet that builds a ChildPolicyExcludeList from the bound parameters, validates it, and
     /// writes it out only if no validation problem is found.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ChildPolicyExcludeList", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ChildPolicyExcludeList", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new Type[] { typeof(ChildPolicyExcludeList) })]
     public class InitializeChildPolicyExcludeList : PSCmdlet
     {

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// <summary>
     /// Create a new instance of ChildPolicyFirewallCPUMemThresholdsProfileBindingMap. Please note, it is not valid to call this api without at least the following property fields being set: ResourceType, PolicyFirewallCPUMemThresholdsProfileBindingMap. 
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ChildPolicyFirewallCPUMemThresholdsProfileBindingMap"
+    [Cmdlet(VerbsData.Initialize, "ChildPolicyFirewallCPUMemThresholdsProfileBindingMap"
         , ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(ChildPolicyFirewallCPUMemThresholdsProfileBindingMap))]
     public class InitializeChildPolicyFirewallCPUMemThresholdsProfileBindingMap : PSCmdlet {

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Cmdlet that builds a ChildPolicyFirewallCpuMemThresholdsProfile from the bound parameters,
     /// runs the model's Validate, and emits the object only when validation is clean of problems.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ChildPolicyFirewallCpuMemThresholdsProfile", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ChildPolicyFirewallCpuMemThresholdsProfile", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new Type[] { typeof(ChildPolicyFirewallCpuMemThresholdsProfile) })]
     public class InitializeChildPolicyFirewallCpuMemThresholdsProfile : PSCmdlet
     {

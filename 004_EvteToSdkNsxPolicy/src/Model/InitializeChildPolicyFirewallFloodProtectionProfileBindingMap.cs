@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// <summary>
     /// Create a new instance of ChildPolicyFirewallFloodProtectionProfileBindingMap. Please note, it is not valid to call this api without at least the following property fields being set: ResourceType, PolicyFirewallFloodProtectionProfileBindingMap. 
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ChildPolicyFirewallFloodProtectionProfileBindingMap"
+    [Cmdlet(VerbsData.Initialize, "ChildPolicyFirewallFloodProtectionProfileBindingMap"
         , ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(ChildPolicyFirewallFloodProtectionProfileBindingMap))]
     public class InitializeChildPolicyFirewallFloodProtectionProfileBindingMap : PSCmdlet {

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// <summary>
     /// Create a new instance of ChildPolicyFirewallIpReputationConfig. Please note, it is not valid to call this api without at least the following property fields being set: ResourceType, PolicyFirewallIpReputationConfig. 
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ChildPolicyFirewallIpReputationConfig"
+    [Cmdlet(VerbsData.Initialize, "ChildPolicyFirewallIpReputationConfig"
         , ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(ChildPolicyFirewallIpReputationConfig))]
     public class InitializeChildPolicyFirewallIpReputationConfig : PSCmdlet {

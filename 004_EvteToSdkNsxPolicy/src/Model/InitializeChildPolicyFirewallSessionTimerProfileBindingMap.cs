@@ -6,7 +6,6 @@ using System.ComponentModel.DataAnnotations;
 using System.Management.Automation;
 using Microsoft.PowerShell.Commands;
 using EvteTo.Bindings.Nsx.Policy.Model;
-using EvteTo.VimAutomation.Sdk.Reflection;
 
 namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// <summary>
@@ -21,7 +20,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// <code>$p = Initialize-ChildPolicyFirewallSessionTimerProfileBindingMap -Tags $Tags -MarkedForDelete true -PolicyFirewallSessionTimerProfileBindingMap $PolicyFirewallSessionTimerProfileBindingMap</code>
     /// <para>Creates the ChildPolicyFirewallSessionTimerProfileBindingMap named parameter set that can be piped to other commands</para>
     /// </example>
-    [Cmdlet(VerbsCommon.Initialize, "ChildPolicyFirewallSessionTimerProfileBindingMap")]
+    [Cmdlet(VerbsData.Initialize, "ChildPolicyFirewallSessionTimerProfileBindingMap")]
     [OutputType(typeof(ChildPolicyFirewallSessionTimerProfileBindingMap))]
     public class InitializeChildPolicyFirewallSessionTimerProfileBindingMap : PSCmdlet {
 

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// Builds one ChildPolicySIExcludeList per pipeline record from bound parameters, validates it,
     /// and writes it out.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ChildPolicySIExcludeList", ConfirmImpact=ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ChildPolicySIExcludeList", ConfirmImpact=ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ChildPolicySIExcludeList))]
     public class InitializeChildPolicySIExcludeList : PSCmdlet {
         /// <summary>

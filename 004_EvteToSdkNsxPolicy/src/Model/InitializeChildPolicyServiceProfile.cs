@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// Builds one ChildPolicyServiceProfile per pipeline record from bound parameters, validates
     /// it, and writes it out; nothing is sent to a server here.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ChildPolicyServiceProfile", ConfirmImpact=ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ChildPolicyServiceProfile", ConfirmImpact=ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ChildPolicyServiceProfile))]
     public class InitializeChildPolicyServiceProfile : PSCmdlet {
         /// <summary>

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// Builds one ChildPolicyTier1MulticastConfig per pipeline record from bound parameters,
     /// validates it, and writes it out.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ChildPolicyTier1MulticastConfig", ConfirmImpact=ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ChildPolicyTier1MulticastConfig", ConfirmImpact=ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ChildPolicyTier1MulticastConfig))]
     public class InitializeChildPolicyTier1MulticastConfig : PSCmdlet {
         /// <summary>

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// Builds one ChildPolicyTlsConfigProfile per pipeline record from bound parameters, validates
     /// it, and writes it out.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ChildPolicyTlsConfigProfile", ConfirmImpact=ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ChildPolicyTlsConfigProfile", ConfirmImpact=ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ChildPolicyTlsConfigProfile))]
     public class InitializeChildPolicyTlsConfigProfile : PSCmdlet {
         /// <summary>

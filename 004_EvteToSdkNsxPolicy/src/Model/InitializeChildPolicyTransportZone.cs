@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// <summary>
     /// Create object for ChildPolicyTransportZone
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ChildPolicyTransportZone", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ChildPolicyTransportZone", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(Bindings.Nsx.Policy.Model.ChildPolicyTransportZone))]
     public class InitializeChildPolicyTransportZone : PSCmdlet
     {

@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// <summary>
     /// Create object for ChildPolicyTransportZoneProfile
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ChildPolicyTransportZoneProfile", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ChildPolicyTransportZoneProfile", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(Bindings.Nsx.Policy.Model.ChildPolicyTransportZoneProfile))]
     public class InitializeChildPolicyTransportZoneProfile : PSCmdlet
     {

@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// <summary>
     /// Create object for ChildPolicyUrlCategorizationConfig
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ChildPolicyUrlCategorizationConfig", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ChildPolicyUrlCategorizationConfig", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(Bindings.Nsx.Policy.Model.ChildPolicyUrlCategorizationConfig))]
     public class InitializeChildPolicyUrlCategorizationConfig : PSCmdlet
     {

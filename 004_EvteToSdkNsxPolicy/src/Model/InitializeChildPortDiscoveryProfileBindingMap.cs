@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// <summary>
     /// Create object for ChildPortDiscoveryProfileBindingMap
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ChildPortDiscoveryProfileBindingMap", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ChildPortDiscoveryProfileBindingMap", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(Bindings.Nsx.Policy.Model.ChildPortDiscoveryProfileBindingMap))]
     public class InitializeChildPortDiscoveryProfileBindingMap : PSCmdlet
     {

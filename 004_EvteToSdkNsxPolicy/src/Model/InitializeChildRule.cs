@@ -9,12 +9,6 @@ using System.Management.Automation;
 using System.ComponentModel.DataAnnotations;
 
 using EvteTo.Bindings.Nsx.Policy.Model;
-using EvteTo.VimAutomation.Sdk.Runtime.Binding;
-using EvteTo.VimAutomation.Sdk.Types.V1.Interop.Nsx.Policy.Model;
-using EvteTo.Binding.Rest.RestClient;
-using EvteTo.VimAutomation.Sdk.Util10Ps.Models.Attributes;
-using EvteTo.VimAutomation.Sdk.Util10.Logging;
-using EvteTo.Sdk.Nsx.Policy.Runtime.Attributes;
 
 
 /**

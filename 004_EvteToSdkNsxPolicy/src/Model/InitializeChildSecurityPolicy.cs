@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds a ChildSecurityPolicy from bound parameters, validates it and writes it to the
     /// pipeline. Only parameters that were actually bound are copied onto the new object.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ChildSecurityPolicy", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ChildSecurityPolicy", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(ChildSecurityPolicy))]
     public class InitializeChildSecurityPolicy : PSCmdlet
     {

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds a ChildSegment from bound parameters, validates it and writes it out. Members whose
     /// parameters were not bound keep the model's defaults.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ChildSegment", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ChildSegment", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(ChildSegment))]
     public class InitializeChildSegment : PSCmdlet
     {

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds a ChildSegmentDiscoveryProfileBindingMap from bound parameters. It checks the object
     /// against its rules and writes it out only if no rule fails.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ChildSegmentDiscoveryProfileBindingMap", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ChildSegmentDiscoveryProfileBindingMap", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(ChildSegmentDiscoveryProfileBindingMap))]
     public class InitializeChildSegmentDiscoveryProfileBindingMap : PSCmdlet
     {

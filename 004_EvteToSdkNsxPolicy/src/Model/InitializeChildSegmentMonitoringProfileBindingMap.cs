@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds a ChildSegmentMonitoringProfileBindingMap from bound parameters. It validates the
     /// object and emits it only when no rule fails.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ChildSegmentMonitoringProfileBindingMap", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ChildSegmentMonitoringProfileBindingMap", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(ChildSegmentMonitoringProfileBindingMap))]
     public class InitializeChildSegmentMonitoringProfileBindingMap : PSCmdlet
     {

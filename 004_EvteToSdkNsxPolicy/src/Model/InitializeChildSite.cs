@@ -4,8 +4,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     using EvteTo.Bindings;
     using EvteTo.Bindings.Nsx.Policy;
     using EvteTo.Bindings.Nsx.Policy.Model;
-    using EvteTo.Bindings.Runtime;
-    using EvteTo.Bindings.Runtime.Data;
     using System.Collections.Generic;
     using System.ComponentModel.DataAnnotations;
     using System.Linq;

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// <summary>
     /// Initialize ChildTier0DeploymentMap
     /// </summary>
-    [System.Management.Automation.Cmdlet(VerbsCommon.Initialize, "ChildTier0DeploymentMap",ConfirmImpact = ConfirmImpact.None)]
+    [System.Management.Automation.Cmdlet(VerbsData.Initialize, "ChildTier0DeploymentMap",ConfirmImpact = ConfirmImpact.None)]
     [System.Management.Automation.OutputType(new Type[] {typeof (EvteTo.Bindings.Nsx.Policy.Model.ChildTier0DeploymentMap)})]
     public class InitializeChildTier0DeploymentMap : System.Management.Automation.PSCmdlet
     {

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// <summary>
     /// Initialize ChildTier0Interface
     /// </summary>
-    [System.Management.Automation.Cmdlet(VerbsCommon.Initialize, "ChildTier0Interface",ConfirmImpact = ConfirmImpact.None)]
+    [System.Management.Automation.Cmdlet(VerbsData.Initialize, "ChildTier0Interface",ConfirmImpact = ConfirmImpact.None)]
     [System.Management.Automation.OutputType(new Type[] {typeof (EvteTo.Bindings.Nsx.Policy.Model.ChildTier0Interface)})]
     public class InitializeChildTier0Interface : System.Management.Automation.PSCmdlet
     {

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// <summary>
     /// Initialize ChildTier0RouteMap
     /// </summary>
-    [System.Management.Automation.Cmdlet(VerbsCommon.Initialize, "ChildTier0RouteMap",ConfirmImpact = ConfirmImpact.None)]
+    [System.Management.Automation.Cmdlet(VerbsData.Initialize, "ChildTier0RouteMap",ConfirmImpact = ConfirmImpact.None)]
     [System.Management.Automation.OutputType(new Type[] {typeof (EvteTo.Bindings.Nsx.Policy.Model.ChildTier0RouteMap)})]
     public class InitializeChildTier0RouteMap : System.Management.Automation.PSCmdlet
     {

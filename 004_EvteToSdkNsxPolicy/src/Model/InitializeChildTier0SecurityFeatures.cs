@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// <summary>
     /// Initialize ChildTier0SecurityFeatures
     /// </summary>
-    [System.Management.Automation.Cmdlet(VerbsCommon.Initialize, "ChildTier0SecurityFeatures",ConfirmImpact = ConfirmImpact.None)]
+    [System.Management.Automation.Cmdlet(VerbsData.Initialize, "ChildTier0SecurityFeatures",ConfirmImpact = ConfirmImpact.None)]
     [System.Management.Automation.OutputType(new Type[] {typeof (EvteTo.Bindings.Nsx.Policy.Model.ChildTier0SecurityFeatures)})]
     public class InitializeChildTier0SecurityFeatures : System.Management.Automation.PSCmdlet
     {

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 using System.Linq;
 using System.Management.Automation;
-using EvteTo.VimAutomation.Sdk.Util10Ps;
 
 using bindings_nsx_policy = EvteTo.Bindings.Nsx.Policy;
 

@@ -4,13 +4,6 @@ using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 using System.Linq;
 using System.Management.Automation;
-using EvteTo.VimAutomation.Sdk.Runtime.AutoSdk;
-using EvteTo.VimAutomation.Sdk.Types.V1;
-using EvteTo.VimAutomation.Sdk.Types.V1.Messaging.Rpc;
-using AutoPsProgressRecord = EvteTo.VimAutomation.Sdk.Types.V1.Messaging.PowerShell.ProgressRecord;
-using AutoSdkIOUtils = EvteTo.VimAutomation.Sdk.Util10.IoUtil;
-using LogRecord=EvteTo.VimAutomation.Sdk.Util10Ps.LogRecord;
-using MessagePackFormatter=EvteTo.VimAutomation.Sdk.Types.V1.Messaging.Rpc.MessagePackFormatter;
 using ModelType=EvteTo.Bindings.Nsx.Policy.Model;
 using EvteTo.Bindings.Nsx.Policy.Model;
 

@@ -4,7 +4,6 @@ using System.ComponentModel.DataAnnotations;
 using System.Linq;
 using Newtonsoft.Json;
 using System.Management.Automation;
-using EvteTo.VimAutomation.Sdk.Types.V1;
 
 namespace EvteTo.Sdk.Nsx.Policy.Model
 {
@@ -13,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// and writes it out. Any validation failure ends the record with an exception after every
     /// message has been reported.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ChildTlsTrustData", ConfirmImpact=ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ChildTlsTrustData", ConfirmImpact=ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ChildTlsTrustData))]
     public class InitializeChildTlsTrustData : PSCmdlet
     {

@@ -2,15 +2,6 @@ using System;
 using System.Linq;
 using System.ComponentModel.DataAnnotations;
 using System.Management.Automation;
-using EvteTo.VimAutomation.ExtensionService.Common;
-using EvteTo.VimAutomation.Sdk.Types.V1;
-using EvteTo.VimAutomation.Sdk.Util10;
-using EvteTo.VimAutomation.Sdk.Util10Ps;
-using EvteTo.VimAutomation.Sdk.Interop.V1;
-using EvteTo.VimAutomation.Sdk.Reflection.V1;
-using EvteTo.VimAutomation.Sdk.Reflection.V1.Authentication;
-using EvteTo.VimAutomation.Sdk.Reflection.V1.Metadata;
-using EvteTo.VimAutomation.Sdk.Reflection.V1.Interaction;
 using EvteTo.Bindings.Nsx.Policy.Model;
 
 namespace EvteTo.Sdk.Nsx.Policy.Model
@@ -18,7 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     ///<summary>
     /// Configuration to control how cluster node VM should be deployed
     ///</summary>
-    [Cmdlet(VerbsCommon.Initialize, "ClusterNodeVMDeploymentConfig", ConfirmImpact = ConfirmImpact.None )]
+    [Cmdlet(VerbsData.Initialize, "ClusterNodeVMDeploymentConfig", ConfirmImpact = ConfirmImpact.None )]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ClusterNodeVMDeploymentConfig))]
     public class InitializeClusterNodeVMDeploymentConfig : PSCmdlet
     {

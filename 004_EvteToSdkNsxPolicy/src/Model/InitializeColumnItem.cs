@@ -3,15 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.ComponentModel.DataAnnotations;
 using System.Management.Automation;
-using EvteTo.VimAutomation.ExtensionService.Common;
-using EvteTo.VimAutomation.Sdk.Types.V1;
-using EvteTo.VimAutomation.Sdk.Util10;
-using EvteTo.VimAutomation.Sdk.Util10Ps;
-using EvteTo.VimAutomation.Sdk.Interop.V1;
-using EvteTo.VimAutomation.Sdk.Reflection.V1;
-using EvteTo.VimAutomation.Sdk.Reflection.V1.Authentication;
-using EvteTo.VimAutomation.Sdk.Reflection.V1.Metadata;
-using EvteTo.VimAutomation.Sdk.Reflection.V1.Interaction;
 using EvteTo.Bindings.Nsx.Policy.Model;
 
 namespace EvteTo.Sdk.Nsx.Policy.Model
@@ -19,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     ///<summary>
     /// List results column item
     ///</summary>
-    [Cmdlet(VerbsCommon.Initialize, "ColumnItem", ConfirmImpact = ConfirmImpact.None )]
+    [Cmdlet(VerbsData.Initialize, "ColumnItem", ConfirmImpact = ConfirmImpact.None )]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ColumnItem))]
     public class InitializeColumnItem : PSCmdlet
     {

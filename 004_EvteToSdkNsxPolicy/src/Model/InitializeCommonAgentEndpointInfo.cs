@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Cmdlet that builds a CommonAgentEndpointInfo from the bound parameters, validates it and
     /// writes it to the pipeline; ConfirmImpact.None means it never prompts for confirmation.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "CommonAgentEndpointInfo", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "CommonAgentEndpointInfo", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(CommonAgentEndpointInfo))]
     public class InitializeCommonAgentEndpointInfo : PSCmdlet
     {

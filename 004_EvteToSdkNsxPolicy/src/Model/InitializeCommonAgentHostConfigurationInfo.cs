@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Cmdlet that builds a CommonAgentHostConfigurationInfo; every parameter is optional, so with
     /// no input it outputs an empty object, provided validation passes.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "CommonAgentHostConfigurationInfo", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "CommonAgentHostConfigurationInfo", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(CommonAgentHostConfigurationInfo))]
     public class InitializeCommonAgentHostConfigurationInfo : PSCmdlet
     {

@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Cmdlet that builds a CommonAgentPrivateIpRangeInfo; all three parameters are mandatory, so
     /// PowerShell prompts for or rejects missing ones before ProcessRecord runs.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "CommonAgentPrivateIpRangeInfo", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "CommonAgentPrivateIpRangeInfo", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(CommonAgentPrivateIpRangeInfo))]
     public class InitializeCommonAgentPrivateIpRangeInfo : PSCmdlet
     {

@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Cmdlet that builds a CommunicationEntry; all parameters are optional, and each one is
     /// applied only if it was bound.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "CommunicationEntry", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "CommunicationEntry", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(CommunicationEntry))]
     public class InitializeCommunicationEntry : PSCmdlet
     {

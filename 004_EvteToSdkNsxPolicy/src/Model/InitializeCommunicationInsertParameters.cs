@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Cmdlet that builds CommunicationInsertParameters; both parameters are optional, so the
     /// output may carry neither field if validation allows it.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "CommunicationInsertParameters", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "CommunicationInsertParameters", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(CommunicationInsertParameters))]
     public class InitializeCommunicationInsertParameters : PSCmdlet
     {

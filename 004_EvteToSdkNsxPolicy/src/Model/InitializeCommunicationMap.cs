@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// Builds a CommunicationMap from the supplied parameters, validates it and writes it to the
     /// pipeline; the cmdlet changes nothing, so it asks for no confirmation.
     /// </summary>
-    [System.Management.Automation.CmdletAttribute(VerbsCommon.Initialize, "CommunicationMap", ConfirmImpact=ConfirmImpact.None)]
+    [System.Management.Automation.CmdletAttribute(VerbsData.Initialize, "CommunicationMap", ConfirmImpact=ConfirmImpact.None)]
     [System.Management.Automation.OutputTypeAttribute(typeof(EvteTo.Bindings.Nsx.Policy.Model.CommunicationMap))]
     public class InitializeCommunicationMap : PSCmdlet {
         

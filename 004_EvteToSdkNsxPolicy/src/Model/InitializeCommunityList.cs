@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// Builds a CommunityList from the supplied parameters, validates it and writes it to the
     /// pipeline; only Communities is mandatory.
     /// </summary>
-    [System.Management.Automation.CmdletAttribute(VerbsCommon.Initialize, "CommunityList", ConfirmImpact=ConfirmImpact.None)]
+    [System.Management.Automation.CmdletAttribute(VerbsData.Initialize, "CommunityList", ConfirmImpact=ConfirmImpact.None)]
     [System.Management.Automation.OutputTypeAttribute(typeof(EvteTo.Bindings.Nsx.Policy.Model.CommunityList))]
     public class InitializeCommunityList : PSCmdlet {
         

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// Builds a CommunityMatchCriteria from Criteria and an optional MatchOperator, validates it
     /// and writes it to the pipeline.
     /// </summary>
-    [System.Management.Automation.CmdletAttribute(VerbsCommon.Initialize, "CommunityMatchCriteria", ConfirmImpact=ConfirmImpact.None)]
+    [System.Management.Automation.CmdletAttribute(VerbsData.Initialize, "CommunityMatchCriteria", ConfirmImpact=ConfirmImpact.None)]
     [System.Management.Automation.OutputTypeAttribute(typeof(EvteTo.Bindings.Nsx.Policy.Model.CommunityMatchCriteria))]
     public class InitializeCommunityMatchCriteria : PSCmdlet {
         

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// Builds a ComputeClusterIdfwConfiguration from the supplied parameters, validates it and
     /// writes it to the pipeline; ClusterIdfwEnabled and Member are mandatory.
     /// </summary>
-    [System.Management.Automation.CmdletAttribute(VerbsCommon.Initialize, "ComputeClusterIdfwConfiguration", ConfirmImpact=ConfirmImpact.None)]
+    [System.Management.Automation.CmdletAttribute(VerbsData.Initialize, "ComputeClusterIdfwConfiguration", ConfirmImpact=ConfirmImpact.None)]
     [System.Management.Automation.OutputTypeAttribute(typeof(EvteTo.Bindings.Nsx.Policy.Model.ComputeClusterIdfwConfiguration))]
     public class InitializeComputeClusterIdfwConfiguration : PSCmdlet {
         

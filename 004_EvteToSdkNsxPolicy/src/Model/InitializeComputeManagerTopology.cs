@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// Builds a ComputeManagerTopology from a compute manager id and its switch list, validates it
     /// and writes it to the pipeline; both parameters are mandatory.
     /// </summary>
-    [System.Management.Automation.CmdletAttribute(VerbsCommon.Initialize, "ComputeManagerTopology", ConfirmImpact=ConfirmImpact.None)]
+    [System.Management.Automation.CmdletAttribute(VerbsData.Initialize, "ComputeManagerTopology", ConfirmImpact=ConfirmImpact.None)]
     [System.Management.Automation.OutputTypeAttribute(typeof(EvteTo.Bindings.Nsx.Policy.Model.ComputeManagerTopology))]
     public class InitializeComputeManagerTopology : PSCmdlet {
         

@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// caller actually bound are copied onto the object, so the rest keep whatever the Condition
     /// constructor gives them.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "Condition", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "Condition", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(Condition))]
     public class InitializeCondition : PSCmdlet
     {

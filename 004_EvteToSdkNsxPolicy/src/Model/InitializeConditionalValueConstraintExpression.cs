@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds one ConditionalValueConstraintExpression per record from the bound parameters,
     /// validates it, and writes it out only when no errors are found.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ConditionalValueConstraintExpression", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ConditionalValueConstraintExpression", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(ConditionalValueConstraintExpression))]
     public class InitializeConditionalValueConstraintExpression : PSCmdlet
     {

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds a ConfigOnboardingConflictRequest whose only settable member is Suffix. With no
     /// Suffix bound, the object is validated exactly as constructed.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ConfigOnboardingConflictRequest", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ConfigOnboardingConflictRequest", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(ConfigOnboardingConflictRequest))]
     public class InitializeConfigOnboardingConflictRequest : PSCmdlet
     {

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds a ConfigOnboardingRequest whose only settable member is Suffix. With no Suffix bound,
     /// the object is validated exactly as constructed.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ConfigOnboardingRequest", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ConfigOnboardingRequest", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(ConfigOnboardingRequest))]
     public class InitializeConfigOnboardingRequest : PSCmdlet
     {

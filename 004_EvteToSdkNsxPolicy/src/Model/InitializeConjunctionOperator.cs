@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// DisplayName, Id, ResourceType, Tags, Children) follow the same flag-guarded copying as
     /// Condition.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ConjunctionOperator", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ConjunctionOperator", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(ConjunctionOperator))]
     public class InitializeConjunctionOperator : PSCmdlet
     {

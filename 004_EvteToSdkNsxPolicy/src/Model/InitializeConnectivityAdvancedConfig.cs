@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// <summary>
     /// Builds a ConnectivityAdvancedConfig with a single optional enum member.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ConnectivityAdvancedConfig", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ConnectivityAdvancedConfig", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(ConnectivityAdvancedConfig))]
     public class InitializeConnectivityAdvancedConfig : PSCmdlet
     {

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds one ConsolidatedStatusNsxT per record from the bound parameters, validates it, and
     /// writes it out.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ConsolidatedStatusNsxT", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ConsolidatedStatusNsxT", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(ConsolidatedStatusNsxT))]
     public class InitializeConsolidatedStatusNsxT : PSCmdlet
     {

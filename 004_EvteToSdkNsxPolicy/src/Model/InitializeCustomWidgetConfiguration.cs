@@ -6,9 +6,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     using System.Linq;
     using System.Management.Automation;
 
-    using EvteTo.VimAutomation.Sdk.Interop.V1;
-    using EvteTo.VimAutomation.Sdk.Util10;
-    using EvteTo.VimAutomation.Sdk.Util10Ps;
     using VMW = EvteTo.Bindings.Nsx.Policy.Model;
 
     /// <summary>
@@ -17,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     ///  <para type="description">Initialize a new object: EvteTo.Bindings.Nsx.Policy.Model.CustomWidgetConfiguration</para>
     /// 
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "CustomWidgetConfiguration" , ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "CustomWidgetConfiguration" , ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(VMW.CustomWidgetConfiguration))]
     public class InitializeCustomWidgetConfiguration : PSCmdlet
     {

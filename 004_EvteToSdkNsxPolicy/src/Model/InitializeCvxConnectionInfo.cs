@@ -10,7 +10,7 @@ using VMW = EvteTo.Bindings.Nsx.Policy.Model;
 /// writes it out; any rule violation ends the command instead.
 /// </summary>
 [OutputType(typeof(VMW.CvxConnectionInfo))]
-[Cmdlet(VerbsCommon.Initialize, "CvxConnectionInfo",
+[Cmdlet(VerbsData.Initialize, "CvxConnectionInfo",
         ConfirmImpact = ConfirmImpact.None)]
 public class InitializeCvxConnectionInfo : PSCmdlet {
     /// <summary>

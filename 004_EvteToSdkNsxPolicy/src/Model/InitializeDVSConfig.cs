@@ -4,15 +4,13 @@ using System.Linq;
 using System.Net.Http;
 using System.Management.Automation;
 using System.ComponentModel.DataAnnotations;
-using EvteTo.VimAutomation.Sdk.Util10Ps;
-using EvteTo.Sdk.Nsx.Policy.JsonConverters;
 
 namespace EvteTo.Sdk.Nsx.Policy.Model
 {
     /// <summary>
     /// Initializes a DVSConfig object.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "DVSConfig")]
+    [Cmdlet(VerbsData.Initialize, "DVSConfig")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.DVSConfig))]
     public class InitializeDVSConfig : PSCmdlet
     {

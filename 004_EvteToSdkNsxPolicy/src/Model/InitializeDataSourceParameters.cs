@@ -10,7 +10,7 @@ using VMW = EvteTo.Bindings.Nsx.Policy.Model;
 /// default Source.
 /// </summary>
 [OutputType(typeof(VMW.DataSourceParameters))]
-[Cmdlet(VerbsCommon.Initialize, "DataSourceParameters",
+[Cmdlet(VerbsData.Initialize, "DataSourceParameters",
         ConfirmImpact = ConfirmImpact.None)]
 public class InitializeDataSourceParameters : PSCmdlet {
     //  Gets or sets data source on node

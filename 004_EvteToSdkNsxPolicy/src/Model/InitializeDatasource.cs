@@ -10,7 +10,7 @@ using VMW = EvteTo.Bindings.Nsx.Policy.Model;
 /// output.
 /// </summary>
 [OutputType(typeof(VMW.Datasource))]
-[Cmdlet(VerbsCommon.Initialize, "Datasource",
+[Cmdlet(VerbsData.Initialize, "Datasource",
         ConfirmImpact = ConfirmImpact.None)]
 public class InitializeDatasource : PSCmdlet {
     //  Descriptive name of the data source

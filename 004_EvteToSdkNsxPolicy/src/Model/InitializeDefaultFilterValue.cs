@@ -9,7 +9,7 @@ using VMW = EvteTo.Bindings.Nsx.Policy.Model;
 /// Builds a DefaultFilterValue from two mandatory strings, Alias and Value.
 /// </summary>
 [OutputType(typeof(VMW.DefaultFilterValue))]
-[Cmdlet(VerbsCommon.Initialize, "DefaultFilterValue",
+[Cmdlet(VerbsData.Initialize, "DefaultFilterValue",
         ConfirmImpact = ConfirmImpact.None)]
 public class InitializeDefaultFilterValue : PSCmdlet {
     //  Gets or sets the alias

@@ -9,7 +9,7 @@ using VMW = EvteTo.Bindings.Nsx.Policy.Model;
 /// Builds DeleteRequestParameters holding only the optional Force flag.
 /// </summary>
 [OutputType(typeof(VMW.DeleteRequestParameters))]
-[Cmdlet(VerbsCommon.Initialize, "DeleteRequestParameters",
+[Cmdlet(VerbsData.Initialize, "DeleteRequestParameters",
         ConfirmImpact = ConfirmImpact.None)]
 public class InitializeDeleteRequestParameters : PSCmdlet {
     //  Force delete the resource even if it is being used somewhere

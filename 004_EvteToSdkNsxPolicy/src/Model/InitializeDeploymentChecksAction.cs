@@ -9,7 +9,7 @@ using VMW = EvteTo.Bindings.Nsx.Policy.Model;
 /// Builds a DeploymentChecksAction from one mandatory Action enum value.
 /// </summary>
 [OutputType(typeof(VMW.DeploymentChecksAction))]
-[Cmdlet(VerbsCommon.Initialize, "DeploymentChecksAction",
+[Cmdlet(VerbsData.Initialize, "DeploymentChecksAction",
         ConfirmImpact = ConfirmImpact.None)]
 public class InitializeDeploymentChecksAction : PSCmdlet {
     //  Gets or sets the action

@@ -10,7 +10,7 @@ using VMW = EvteTo.Bindings.Nsx.Policy.Model;
 /// common resource fields are optional.
 /// </summary>
 [OutputType(typeof(VMW.DeploymentRegistry))]
-[Cmdlet(VerbsCommon.Initialize, "DeploymentRegistry",
+[Cmdlet(VerbsData.Initialize, "DeploymentRegistry",
         ConfirmImpact = ConfirmImpact.None)]
 public class InitializeDeploymentRegistry : PSCmdlet {
     //  Gets or sets the self resource link.

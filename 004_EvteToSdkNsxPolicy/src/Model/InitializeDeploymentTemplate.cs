@@ -10,7 +10,7 @@ using VMW = EvteTo.Bindings.Nsx.Policy.Model;
 /// model with only its own defaults, provided Validate allows it.
 /// </summary>
 [OutputType(typeof(VMW.DeploymentTemplate))]
-[Cmdlet(VerbsCommon.Initialize, "DeploymentTemplate",
+[Cmdlet(VerbsData.Initialize, "DeploymentTemplate",
         ConfirmImpact = ConfirmImpact.None)]
 public class InitializeDeploymentTemplate : PSCmdlet {
     //  Gets or sets the attributes

@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// PowerShell cmdlet that builds a DhcpServerConfig from its parameters, copying only those
     /// that were actually bound, then validates it and writes it to the pipeline.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "DhcpServerConfig", ConfirmImpact= ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "DhcpServerConfig", ConfirmImpact= ConfirmImpact.None)]
     [OutputType(typeof(DhcpServerConfig))]
 
     public class InitializeDhcpServerConfig

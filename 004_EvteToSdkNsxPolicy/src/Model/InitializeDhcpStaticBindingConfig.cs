@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds a DhcpStaticBindingConfig from the bound parameters, then validates it and writes it
     /// to the pipeline.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "DhcpStaticBindingConfig", ConfirmImpact= ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "DhcpStaticBindingConfig", ConfirmImpact= ConfirmImpact.None)]
     [OutputType(typeof(DhcpStaticBindingConfig))]
 
     public class InitializeDhcpStaticBindingConfig

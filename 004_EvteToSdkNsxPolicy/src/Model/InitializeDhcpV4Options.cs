@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds a DhcpV4Options object. Option121 is the only parameter in these cmdlets that also
     /// binds from the whole pipeline object.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "DhcpV4Options", ConfirmImpact= ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "DhcpV4Options", ConfirmImpact= ConfirmImpact.None)]
     [OutputType(typeof(DhcpV4Options))]
 
     public class InitializeDhcpV4Options

@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds a DhcpV4StaticBindingConfig. ResourceType, IpAddress and MacAddress are mandatory, so
     /// binding fails before ProcessRecord runs if any of them is missing.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "DhcpV4StaticBindingConfig", ConfirmImpact= ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "DhcpV4StaticBindingConfig", ConfirmImpact= ConfirmImpact.None)]
     [OutputType(typeof(DhcpV4StaticBindingConfig))]
 
     public class InitializeDhcpV4StaticBindingConfig

@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// caller actually bound, so unset properties keep the model's own defaults instead of being
     /// overwritten with zero or null.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "DhcpV6StaticBindingConfig", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "DhcpV6StaticBindingConfig", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.DhcpV6StaticBindingConfig))]
     public class InitializeDhcpV6StaticBindingConfig : PSCmdlet {
         private SelfResourceLink _Self;

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds a Dhcpv6Header carrying an optional message type, then validates it and writes it to
     /// the pipeline.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "Dhcpv6Header", ConfirmImpact= ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "Dhcpv6Header", ConfirmImpact= ConfirmImpact.None)]
     [OutputType(typeof(Dhcpv6Header))]
 
     public class InitializeDhcpv6Header

@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// Builds one directory domain object per pipeline record, copying only the parameters the
     /// caller actually bound, so unset properties keep the model's own defaults.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "DirectoryAdDomain", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "DirectoryAdDomain", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.DirectoryAdDomain))]
     public class InitializeDirectoryAdDomain : PSCmdlet {
         private SelfResourceLink _Self;

@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// Builds one directory group object per pipeline record, copying only the parameters the
     /// caller bound.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "DirectoryAdGroup", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "DirectoryAdGroup", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.DirectoryAdGroup))]
     public class InitializeDirectoryAdGroup : PSCmdlet {
         private SelfResourceLink _Self;

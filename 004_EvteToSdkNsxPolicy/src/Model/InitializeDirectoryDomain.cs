@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// <para type="description">Initialize the properties that would be set in a of DirectoryDomain</para>
     /// 
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "DirectoryDomain", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "DirectoryDomain", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(global::EvteTo.Bindings.Nsx.Policy.Model.DirectoryDomain))]
     public class InitializeDirectoryDomain : PSCmdlet
     {

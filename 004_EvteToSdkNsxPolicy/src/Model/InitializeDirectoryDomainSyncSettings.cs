@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// <para type="description">Initialize the properties that would be set in a of DirectoryDomainSyncSettings</para>
     /// 
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "DirectoryDomainSyncSettings", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "DirectoryDomainSyncSettings", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(global::EvteTo.Bindings.Nsx.Policy.Model.DirectoryDomainSyncSettings))]
     public class InitializeDirectoryDomainSyncSettings : PSCmdlet
     {

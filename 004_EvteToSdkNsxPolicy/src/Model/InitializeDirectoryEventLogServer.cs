@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// <para type="description">Initialize the properties that would be set in a of DirectoryEventLogServer</para>
     /// 
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "DirectoryEventLogServer", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "DirectoryEventLogServer", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(global::EvteTo.Bindings.Nsx.Policy.Model.DirectoryEventLogServer))]
     public class InitializeDirectoryEventLogServer : PSCmdlet
     {

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// <para type="description">Initialize the properties that would be set in a of DirectoryEventLogServerStatus</para>
     /// 
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "DirectoryEventLogServerStatus", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "DirectoryEventLogServerStatus", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(global::EvteTo.Bindings.Nsx.Policy.Model.DirectoryEventLogServerStatus))]
     public class InitializeDirectoryEventLogServerStatus : PSCmdlet
     {

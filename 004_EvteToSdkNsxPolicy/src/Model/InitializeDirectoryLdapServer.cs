@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// <para type="description">Initialize the properties that would be set in a of DirectoryLdapServer</para>
     /// 
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "DirectoryLdapServer", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "DirectoryLdapServer", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(global::EvteTo.Bindings.Nsx.Policy.Model.DirectoryLdapServer))]
     public class InitializeDirectoryLdapServer : PSCmdlet
     {

@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// whichever parameters were bound, validates it and writes it to the pipeline; it sends
     /// nothing to a server.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "DiscoveryProfileBindingMap", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "DiscoveryProfileBindingMap", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(DiscoveryProfileBindingMap))]
     public class InitializeDiscoveryProfileBindingMap : PSCmdlet
     {

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// Cmdlet Initialize-DistributedFloodProtectionProfile builds a
     /// DistributedFloodProtectionProfile, validates it and writes it out.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "DistributedFloodProtectionProfile", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "DistributedFloodProtectionProfile", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(DistributedFloodProtectionProfile))]
     public class InitializeDistributedFloodProtectionProfile : PSCmdlet
     {

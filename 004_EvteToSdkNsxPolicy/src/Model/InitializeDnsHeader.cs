@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// Cmdlet Initialize-DnsHeader builds a DnsHeader from the given address and types, validates
     /// it and writes it out.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "DnsHeader", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "DnsHeader", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(DnsHeader))]
     public class InitializeDnsHeader : PSCmdlet
     {

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// Cmdlet Initialize-DnsSecurityProfile builds a DnsSecurityProfile, validates it and writes it
     /// out.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "DnsSecurityProfile", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "DnsSecurityProfile", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(DnsSecurityProfile))]
     public class InitializeDnsSecurityProfile : PSCmdlet
     {

@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// <para type="description">Constructs a new DonutConfiguration and validates its property values.</para>
     /// 
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "DonutConfiguration", ConfirmImpact=ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "DonutConfiguration", ConfirmImpact=ConfirmImpact.None)]
     [OutputTypeAttribute(typeof(EvteTo.Bindings.Nsx.Policy.Model.DonutConfiguration))]
     public class InitializeDonutConfiguration : PSCmdlet {
         

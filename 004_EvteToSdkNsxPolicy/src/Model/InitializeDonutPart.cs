@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// <para type="description">Constructs a new DonutPart and validates its property values.</para>
     /// 
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "DonutPart", ConfirmImpact=ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "DonutPart", ConfirmImpact=ConfirmImpact.None)]
     [OutputTypeAttribute(typeof(EvteTo.Bindings.Nsx.Policy.Model.DonutPart))]
     public class InitializeDonutPart : PSCmdlet {
         

@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// <para type="description">Constructs a new DonutSection and validates its property values.</para>
     /// 
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "DonutSection", ConfirmImpact=ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "DonutSection", ConfirmImpact=ConfirmImpact.None)]
     [OutputTypeAttribute(typeof(EvteTo.Bindings.Nsx.Policy.Model.DonutSection))]
     public class InitializeDonutSection : PSCmdlet {
         

@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// <para type="description">Constructs a new DropdownFilterPlotConfiguration and validates its property values.</para>
     /// 
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "DropdownFilterPlotConfiguration", ConfirmImpact=ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "DropdownFilterPlotConfiguration", ConfirmImpact=ConfirmImpact.None)]
     [OutputTypeAttribute(typeof(EvteTo.Bindings.Nsx.Policy.Model.DropdownFilterPlotConfiguration))]
     public class InitializeDropdownFilterPlotConfiguration : PSCmdlet {
         

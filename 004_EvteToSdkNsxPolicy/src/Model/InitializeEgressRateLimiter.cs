@@ -3,15 +3,13 @@ using System.Linq;
 using System.Net.Http;
 using System.Management.Automation;
 using System.ComponentModel.DataAnnotations;
-using EvteTo.VimAutomation.Sdk.Util10Ps;
-using EvteTo.Sdk.Nsx.Policy.JsonConverters;
 
 namespace EvteTo.Sdk.Nsx.Policy.Model
 {
     /// <summary>
     /// Initializes a EgressRateLimiter object.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "EgressRateLimiter")]
+    [Cmdlet(VerbsData.Initialize, "EgressRateLimiter")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.EgressRateLimiter))]
     public class InitializeEgressRateLimiter : PSCmdlet
     {

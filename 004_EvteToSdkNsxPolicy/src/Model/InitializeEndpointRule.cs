@@ -4,15 +4,13 @@ using System.Linq;
 using System.Net.Http;
 using System.Management.Automation;
 using System.ComponentModel.DataAnnotations;
-using EvteTo.VimAutomation.Sdk.Util10Ps;
-using EvteTo.Sdk.Nsx.Policy.JsonConverters;
 
 namespace EvteTo.Sdk.Nsx.Policy.Model
 {
     /// <summary>
     /// Initializes a EndpointRule object.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "EndpointRule")]
+    [Cmdlet(VerbsData.Initialize, "EndpointRule")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.EndpointRule))]
     public class InitializeEndpointRule : PSCmdlet
     {

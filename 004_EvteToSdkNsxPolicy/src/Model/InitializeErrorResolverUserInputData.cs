@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// 4.1.0.
     /// 
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ErrorResolverUserInputData", DefaultParameterSetName = null, SupportsShouldProcess = false, ConfirmImpact = ConfirmImpact.None, SupportsPaging = false, SupportsTransactions = false)]
+    [Cmdlet(VerbsData.Initialize, "ErrorResolverUserInputData", DefaultParameterSetName = null, SupportsShouldProcess = false, ConfirmImpact = ConfirmImpact.None, SupportsPaging = false, SupportsTransactions = false)]
     [OutputType(typeof(ErrorResolverUserInputData))]
     public class InitializeErrorResolverUserInputData : PSCmdlet
     {

@@ -17,7 +17,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// 4.1.0.
     /// 
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ErrorResolverUserMetadata", DefaultParameterSetName = null, SupportsShouldProcess = false, ConfirmImpact = ConfirmImpact.None, SupportsPaging = false, SupportsTransactions = false)]
+    [Cmdlet(VerbsData.Initialize, "ErrorResolverUserMetadata", DefaultParameterSetName = null, SupportsShouldProcess = false, ConfirmImpact = ConfirmImpact.None, SupportsPaging = false, SupportsTransactions = false)]
     [OutputType(typeof(ErrorResolverUserMetadata))]
     public class InitializeErrorResolverUserMetadata : PSCmdlet
     {

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// EtherType is a field in the Ethernet frame which indicates
     /// which protocol is encapsulated in the payload of the Ethernet frame.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "EtherTypeServiceEntry", DefaultParameterSetName = null, SupportsShouldProcess = false, ConfirmImpact = ConfirmImpact.None, SupportsPaging = false, SupportsTransactions = false)]
+    [Cmdlet(VerbsData.Initialize, "EtherTypeServiceEntry", DefaultParameterSetName = null, SupportsShouldProcess = false, ConfirmImpact = ConfirmImpact.None, SupportsPaging = false, SupportsTransactions = false)]
     [OutputType(typeof(EtherTypeServiceEntry))]
     public class InitializeEtherTypeServiceEntry : PSCmdlet
     {

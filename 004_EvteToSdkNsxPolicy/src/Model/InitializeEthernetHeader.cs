@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// <summary>
     /// Configure the ethernet header options for flow tracing.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "EthernetHeader", DefaultParameterSetName = null, SupportsShouldProcess = false, ConfirmImpact = ConfirmImpact.None, SupportsPaging = false, SupportsTransactions = false)]
+    [Cmdlet(VerbsData.Initialize, "EthernetHeader", DefaultParameterSetName = null, SupportsShouldProcess = false, ConfirmImpact = ConfirmImpact.None, SupportsPaging = false, SupportsTransactions = false)]
     [OutputType(typeof(EthernetHeader))]
     public class InitializeEthernetHeader : PSCmdlet
     {

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// Realization entity data model for the policy resource. It will provide the deepest
     /// state of the enforcement end-point this resources is exercised at.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "Evaluation", DefaultParameterSetName = null, SupportsShouldProcess = false, ConfirmImpact = ConfirmImpact.None, SupportsPaging = false, SupportsTransactions = false)]
+    [Cmdlet(VerbsData.Initialize, "Evaluation", DefaultParameterSetName = null, SupportsShouldProcess = false, ConfirmImpact = ConfirmImpact.None, SupportsPaging = false, SupportsTransactions = false)]
     [OutputType(typeof(Evaluation))]
     public class InitializeEvaluation : PSCmdlet
     {

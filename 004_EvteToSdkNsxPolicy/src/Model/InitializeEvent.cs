@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// This is used to attach events for alarms.It can consist of multiple 
     /// criteria's and a source from which the value is expected to be logged
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "Event", DefaultParameterSetName = null, SupportsShouldProcess = false, ConfirmImpact = ConfirmImpact.None, SupportsPaging = false, SupportsTransactions = false)]
+    [Cmdlet(VerbsData.Initialize, "Event", DefaultParameterSetName = null, SupportsShouldProcess = false, ConfirmImpact = ConfirmImpact.None, SupportsPaging = false, SupportsTransactions = false)]
     [OutputType(typeof(Event))]
     public class InitializeEvent : PSCmdlet
     {

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// <summary>
     /// EVPN configuration for the tier0 gateway
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "EvpnConfig", DefaultParameterSetName = null, SupportsShouldProcess = false, ConfirmImpact = ConfirmImpact.None, SupportsPaging = false, SupportsTransactions = false)]
+    [Cmdlet(VerbsData.Initialize, "EvpnConfig", DefaultParameterSetName = null, SupportsShouldProcess = false, ConfirmImpact = ConfirmImpact.None, SupportsPaging = false, SupportsTransactions = false)]
     [OutputType(typeof(EvpnConfig))]
     public class InitializeEvpnConfig : PSCmdlet
     {

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Management.Automation;
 
-using Model = EvteTo.Bindings.Nsx.Policy.Model;
 using ModelCommon = EvteTo.Bindings.Nsx.Policy.Model;
 
 namespace EvteTo.Sdk.Nsx.Policy.Model
@@ -12,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Cmdlet that builds one EvpnEncapConfig from its bound parameters, validates it, and either
     /// writes every violation and stops or emits the object to the pipeline.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "EvpnEncapConfig", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "EvpnEncapConfig", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.EvpnEncapConfig))]
     public class InitializeEvpnEncapConfig : PSCmdlet
     {

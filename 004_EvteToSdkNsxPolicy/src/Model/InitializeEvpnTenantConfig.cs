@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Management.Automation;
 
-using Model = EvteTo.Bindings.Nsx.Policy.Model;
 using ModelCommon = EvteTo.Bindings.Nsx.Policy.Model;
 
 namespace EvteTo.Sdk.Nsx.Policy.Model
@@ -12,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Cmdlet that builds one EvpnTenantConfig, checks it, and writes it out only when it has no
     /// validation violations.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "EvpnTenantConfig", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "EvpnTenantConfig", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.EvpnTenantConfig))]
     public class InitializeEvpnTenantConfig : PSCmdlet
     {

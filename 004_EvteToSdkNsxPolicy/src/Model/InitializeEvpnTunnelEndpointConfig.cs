@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Management.Automation;
 
-using Model = EvteTo.Bindings.Nsx.Policy.Model;
 using ModelCommon = EvteTo.Bindings.Nsx.Policy.Model;
 
 namespace EvteTo.Sdk.Nsx.Policy.Model
@@ -12,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Cmdlet that builds one EvpnTunnelEndpointConfig from its parameters and emits it only if
     /// validation reports nothing.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "EvpnTunnelEndpointConfig", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "EvpnTunnelEndpointConfig", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.EvpnTunnelEndpointConfig))]
     public class InitializeEvpnTunnelEndpointConfig : PSCmdlet
     {

@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using System.Management.Automation;
 
-using Model = EvteTo.Bindings.Nsx.Policy.Model;
 using ModelCommon = EvteTo.Bindings.Nsx.Policy.Model;
 
 namespace EvteTo.Sdk.Nsx.Policy.Model
@@ -11,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Cmdlet that builds one ExcludedMembersList from an IP address expression and/or a path
     /// expression, then validates it.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ExcludedMembersList", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ExcludedMembersList", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ExcludedMembersList))]
     public class InitializeExcludedMembersList : PSCmdlet
     {

@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using System.Management.Automation;
 
-using Model = EvteTo.Bindings.Nsx.Policy.Model;
 using ModelCommon = EvteTo.Bindings.Nsx.Policy.Model;
 
 namespace EvteTo.Sdk.Nsx.Policy.Model
@@ -11,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Cmdlet that builds one ExportRequestParameter from an optional draft path and passphrase and
     /// validates it.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ExportRequestParameter", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ExportRequestParameter", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ExportRequestParameter))]
     public class InitializeExportRequestParameter : PSCmdlet
     {

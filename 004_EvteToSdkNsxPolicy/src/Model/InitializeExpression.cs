@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// it to the pipeline. Only parameters the caller actually bound are copied onto the record, so
     /// unbound properties keep the model's own defaults.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "Expression", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "Expression", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(Expression))]
     public class InitializeExpression : PSCmdlet
     {

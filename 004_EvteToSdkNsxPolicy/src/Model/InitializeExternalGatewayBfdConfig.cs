@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Cmdlet that builds a gateway BFD configuration record from the two optional parameters and
     /// validates it.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ExternalGatewayBfdConfig", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ExternalGatewayBfdConfig", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(ExternalGatewayBfdConfig))]
     public class InitializeExternalGatewayBfdConfig : PSCmdlet
     {

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Cmdlet that builds an ExternalIDExpression record. It carries the same common resource
     /// fields as Expression plus the external ID list and member type.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ExternalIDExpression", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ExternalIDExpression", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(ExternalIDExpression))]
     public class InitializeExternalIDExpression : PSCmdlet
     {

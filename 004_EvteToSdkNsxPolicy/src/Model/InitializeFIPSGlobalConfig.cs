@@ -9,7 +9,7 @@ using EvteTo.Bindings.Nsx.Policy.Model;
 /// <para type="description">Initialize FIPSGlobalConfig object</para>
 /// <para type="description">Global system configuration of FIPS mode.</para>
 /// </summary> 
-[System.Management.Automation.Cmdlet(System.Management.Automation.VerbsCommon.Initialize, "FIPSGlobalConfig", ConfirmImpact = System.Management.Automation.ConfirmImpact.None)]
+[System.Management.Automation.Cmdlet(System.Management.Automation.VerbsData.Initialize, "FIPSGlobalConfig", ConfirmImpact = System.Management.Automation.ConfirmImpact.None)]
 [System.Management.Automation.OutputType(new System.Type[] {typeof(EvteTo.Bindings.Nsx.Policy.Model.FIPSGlobalConfig)})]
 public class InitializeFIPSGlobalConfig : PSCmdlet  {
 

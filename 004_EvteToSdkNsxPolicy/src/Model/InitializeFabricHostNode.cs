@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Cmdlet that builds a FabricHostNode record describing a host by its addresses, operating
     /// system and optional login credential.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "FabricHostNode", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "FabricHostNode", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(FabricHostNode))]
     public class InitializeFabricHostNode : PSCmdlet
     {

@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// <summary>
     /// Cmdlet that builds one FeaturePermission record pairing a feature with a permission level.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "FeaturePermission", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "FeaturePermission", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(FeaturePermission))]
     public class InitializeFeaturePermission : PSCmdlet
     {

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// <summary>
     /// Cmdlet that wraps a list of FeaturePermission records in one FeaturePermissionArray.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "FeaturePermissionArray", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "FeaturePermissionArray", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(FeaturePermissionArray))]
     public class InitializeFeaturePermissionArray : PSCmdlet
     {

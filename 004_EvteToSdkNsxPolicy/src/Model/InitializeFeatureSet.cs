@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Cmdlet that builds a FeatureSet record from an optional feature list and an optional
     /// all-permissions flag.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "FeatureSet", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "FeatureSet", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(FeatureSet))]
     public class InitializeFeatureSet : PSCmdlet
     {

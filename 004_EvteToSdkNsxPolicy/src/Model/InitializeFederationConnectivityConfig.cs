@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Cmdlet with no parameters. It always writes a freshly constructed
     /// FederationConnectivityConfig, unless the model's own validation rejects its defaults.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "FederationConnectivityConfig", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "FederationConnectivityConfig", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(FederationConnectivityConfig))]
     public class InitializeFederationConnectivityConfig : PSCmdlet
     {

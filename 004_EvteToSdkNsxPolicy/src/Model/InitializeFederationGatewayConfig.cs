@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Cmdlet with no parameters. It emits a default FederationGatewayConfig after checking it
     /// against the model's rules.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "FederationGatewayConfig", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "FederationGatewayConfig", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(FederationGatewayConfig))]
     public class InitializeFederationGatewayConfig : PSCmdlet
     {

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
 	/// Builds one FieldSanityConstraintExpression per pipeline record from the bound parameters. It
 	/// validates the object and writes it out, or reports every validation failure and stops.
 	/// </summary>
-	[Cmdlet(VerbsCommon.Initialize, "FieldSanityConstraintExpression", ConfirmImpact = ConfirmImpact.None)]
+	[Cmdlet(VerbsData.Initialize, "FieldSanityConstraintExpression", ConfirmImpact = ConfirmImpact.None)]
 	[OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.FieldSanityConstraintExpression))]
 	public class InitializeFieldSanityConstraintExpression : PSCmdlet
 	{

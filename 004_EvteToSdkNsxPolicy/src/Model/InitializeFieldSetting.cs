@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
 	/// Builds a FieldSetting that pairs a field pointer with a FieldSettingValue, which is usually
 	/// made by Initialize-FieldSettingValue.
 	/// </summary>
-	[Cmdlet(VerbsCommon.Initialize, "FieldSetting", ConfirmImpact = ConfirmImpact.None)]
+	[Cmdlet(VerbsData.Initialize, "FieldSetting", ConfirmImpact = ConfirmImpact.None)]
 	[OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.FieldSetting))]
 	public class InitializeFieldSetting : PSCmdlet
 	{

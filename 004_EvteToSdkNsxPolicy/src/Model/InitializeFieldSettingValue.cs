@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
 	/// Builds a FieldSettingValue carrying only its resource type. It has no other settable data,
 	/// so it is meant to be nested inside a FieldSetting.
 	/// </summary>
-	[Cmdlet(VerbsCommon.Initialize, "FieldSettingValue", ConfirmImpact = ConfirmImpact.None)]
+	[Cmdlet(VerbsData.Initialize, "FieldSettingValue", ConfirmImpact = ConfirmImpact.None)]
 	[OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.FieldSettingValue))]
 	public class InitializeFieldSettingValue : PSCmdlet
 	{

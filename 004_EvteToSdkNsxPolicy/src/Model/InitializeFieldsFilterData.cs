@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
 	/// Builds a FieldsFilterData for trace filtering. The resource type uses the
 	/// LiveTraceFilterData enum, not the FieldsFilterData one.
 	/// </summary>
-	[Cmdlet(VerbsCommon.Initialize, "FieldsFilterData", ConfirmImpact = ConfirmImpact.None)]
+	[Cmdlet(VerbsData.Initialize, "FieldsFilterData", ConfirmImpact = ConfirmImpact.None)]
 	[OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.FieldsFilterData))]
 	public class InitializeFieldsFilterData : PSCmdlet
 	{

@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
 	/// Builds a FieldsPacketData from optional header pieces. Only the resource type is mandatory,
 	/// so any mix of headers can be supplied.
 	/// </summary>
-	[Cmdlet(VerbsCommon.Initialize, "FieldsPacketData", ConfirmImpact = ConfirmImpact.None)]
+	[Cmdlet(VerbsData.Initialize, "FieldsPacketData", ConfirmImpact = ConfirmImpact.None)]
 	[OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.FieldsPacketData))]
 	public class InitializeFieldsPacketData : PSCmdlet
 	{

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
 	/// Builds the login details for a file transfer. SchemeName and Username are mandatory, while
 	/// Password and IdentityFile are optional and both can be set at once.
 	/// </summary>
-	[Cmdlet(VerbsCommon.Initialize, "FileTransferAuthenticationScheme", ConfirmImpact = ConfirmImpact.None)]
+	[Cmdlet(VerbsData.Initialize, "FileTransferAuthenticationScheme", ConfirmImpact = ConfirmImpact.None)]
 	[OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.FileTransferAuthenticationScheme))]
 	public class InitializeFileTransferAuthenticationScheme : PSCmdlet
 	{

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
 	/// Builds a FileTransferProtocol. Only AuthenticationScheme takes whole pipeline objects, so
 	/// output from Initialize-FileTransferAuthenticationScheme can be piped straight in.
 	/// </summary>
-	[Cmdlet(VerbsCommon.Initialize, "FileTransferProtocol", ConfirmImpact = ConfirmImpact.None)]
+	[Cmdlet(VerbsData.Initialize, "FileTransferProtocol", ConfirmImpact = ConfirmImpact.None)]
 	[OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.FileTransferProtocol))]
 	public class InitializeFileTransferProtocol : PSCmdlet
 	{

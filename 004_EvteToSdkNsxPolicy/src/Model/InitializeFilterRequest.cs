@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
 	/// <summary>
 	/// Builds a FilterRequest that matches Value against the fields named in FieldNames.
 	/// </summary>
-	[Cmdlet(VerbsCommon.Initialize, "FilterRequest", ConfirmImpact = ConfirmImpact.None)]
+	[Cmdlet(VerbsData.Initialize, "FilterRequest", ConfirmImpact = ConfirmImpact.None)]
 	[OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.FilterRequest))]
 	public class InitializeFilterRequest : PSCmdlet
 	{

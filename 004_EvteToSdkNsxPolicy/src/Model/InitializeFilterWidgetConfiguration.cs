@@ -10,7 +10,7 @@ using EvteTo.Bindings.Nsx.Policy.Model;
 /// <para type="description">Initialize FilterWidgetConfiguration object</para>
 /// <para type="description">Widget configuration which provides a set of filters that could be applied to a widget.</para>
 /// </summary> 
-[System.Management.Automation.Cmdlet(System.Management.Automation.VerbsCommon.Initialize, "FilterWidgetConfiguration", ConfirmImpact = System.Management.Automation.ConfirmImpact.None)]
+[System.Management.Automation.Cmdlet(System.Management.Automation.VerbsData.Initialize, "FilterWidgetConfiguration", ConfirmImpact = System.Management.Automation.ConfirmImpact.None)]
 [System.Management.Automation.OutputType(new System.Type[] {typeof(EvteTo.Bindings.Nsx.Policy.Model.FilterWidgetConfiguration)})]
 public class InitializeFilterWidgetConfiguration : PSCmdlet  {
 

@@ -10,7 +10,7 @@ using EvteTo.Bindings.Nsx.Policy.Model;
 /// <para type="description">Initialize FirewallConfiguration object</para>
 /// <para type="description">Firewall configuration related paramaters</para>
 /// </summary> 
-[System.Management.Automation.Cmdlet(System.Management.Automation.VerbsCommon.Initialize, "FirewallConfiguration", ConfirmImpact = System.Management.Automation.ConfirmImpact.None)]
+[System.Management.Automation.Cmdlet(System.Management.Automation.VerbsData.Initialize, "FirewallConfiguration", ConfirmImpact = System.Management.Automation.ConfirmImpact.None)]
 [System.Management.Automation.OutputType(new System.Type[] {typeof(EvteTo.Bindings.Nsx.Policy.Model.FirewallConfiguration)})]
 public class InitializeFirewallConfiguration : PSCmdlet  {
 

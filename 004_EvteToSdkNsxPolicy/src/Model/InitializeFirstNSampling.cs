@@ -9,7 +9,7 @@ using EvteTo.Bindings.Nsx.Policy.Model;
 /// <para type="description">Initialize FirstNSampling object</para>
 /// <para type="description">First N Sampling Instances</para>
 /// </summary> 
-[System.Management.Automation.Cmdlet(System.Management.Automation.VerbsCommon.Initialize, "FirstNSampling", ConfirmImpact = System.Management.Automation.ConfirmImpact.None)]
+[System.Management.Automation.Cmdlet(System.Management.Automation.VerbsData.Initialize, "FirstNSampling", ConfirmImpact = System.Management.Automation.ConfirmImpact.None)]
 [System.Management.Automation.OutputType(new System.Type[] {typeof(EvteTo.Bindings.Nsx.Policy.Model.FirstNSampling)})]
 public class InitializeFirstNSampling : PSCmdlet  {
 

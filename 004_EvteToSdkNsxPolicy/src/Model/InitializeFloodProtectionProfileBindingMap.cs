@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
 
     /// <summary>Initialize a FloodProtectionProfileBindingMap object</summary>
     /// <remarks>Cmdlet to initialize an object of type FloodProtectionProfileBindingMap with default values. Users are recommended to pipe the cmdlet with required parameters to create an object of type the FloodProtectionProfileBindingMap. <br /><h1>&nbsp;</h1> A map for a Flood Protection Profiles to resources, groups or VMs using a Packet Status Check security policy.</remarks>
-    [Cmdlet(VerbsCommon.Initialize, "FloodProtectionProfileBindingMap", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "FloodProtectionProfileBindingMap", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(Library.FloodProtectionProfileBindingMap))]
 
     public class InitializeFloodProtectionProfileBindingMap : PSCmdlet

@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
 
     /// <summary>Initialize a Footer object</summary>
     /// <remarks>Cmdlet to initialize an object of type Footer with default values. Users are recommended to pipe the cmdlet with required parameters to create an object of type the Footer. <br /><h1>&nbsp;</h1> Unresolved API</remarks>
-    [Cmdlet(VerbsCommon.Initialize, "Footer", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "Footer", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(Library.Footer))]
 
     public class InitializeFooter : PSCmdlet

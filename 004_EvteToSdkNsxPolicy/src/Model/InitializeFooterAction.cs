@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
 
     /// <summary>Initialize a FooterAction object</summary>
     /// <remarks>Cmdlet to initialize an object of type FooterAction with default values. Users are recommended to pipe the cmdlet with required parameters to create an object of type the FooterAction. <br /><h1>&nbsp;</h1> Unresolved API</remarks>
-    [Cmdlet(VerbsCommon.Initialize, "FooterAction", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "FooterAction", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(Library.FooterAction))]
 
     public class InitializeFooterAction : PSCmdlet

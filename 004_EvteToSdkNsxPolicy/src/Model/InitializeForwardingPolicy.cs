@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
 
     /// <summary>Initialize a Forwarding Policy object</summary>
     /// <remarks>Cmdlet to initialize an object of type ForwardingPolicy with default values. Users are recommended to pipe the cmdlet with required parameters to create an object of type the ForwardingPolicy. <br /><h1>&nbsp;</h1> Unresolved API</remarks>
-    [Cmdlet(VerbsCommon.Initialize, "ForwardingPolicy", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ForwardingPolicy", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(Library.ForwardingPolicy))]
 
     public class InitializeForwardingPolicy : PSCmdlet

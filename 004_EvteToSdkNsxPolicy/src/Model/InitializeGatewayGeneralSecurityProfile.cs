@@ -11,14 +11,13 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     using System.Management.Automation;
     using System.Management.Automation.Runspaces;
     using System.ComponentModel.DataAnnotations;
-    using EvteTo.Sdk.Utility;
 
     /// <summary>
     /// Creates an instance of the GatewayGeneralSecurityProfile PowerShell object which is
     /// subsequently used by the Set-NsxtPolicy* Cmdlet to set the GatewayGeneralSecurityProfile
     /// configuration in the system.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "GatewayGeneralSecurityProfile", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "GatewayGeneralSecurityProfile", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.GatewayGeneralSecurityProfile))]
     public class InitializeGatewayGeneralSecurityProfile : PSCmdlet
     {

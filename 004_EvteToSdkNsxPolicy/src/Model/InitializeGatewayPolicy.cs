@@ -12,13 +12,12 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     using System.Management.Automation;
     using System.Management.Automation.Runspaces;
     using System.ComponentModel.DataAnnotations;
-    using EvteTo.Sdk.Utility;
 
     /// <summary>
     /// Creates an instance of the GatewayPolicy PowerShell object which is subsequently used by
     /// the Set-NsxtPolicy* Cmdlet to set the GatewayPolicy configuration in the system.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "GatewayPolicy", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "GatewayPolicy", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.GatewayPolicy))]
     public class InitializeGatewayPolicy : PSCmdlet
     {

@@ -11,13 +11,12 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     using System.Management.Automation;
     using System.Management.Automation.Runspaces;
     using System.ComponentModel.DataAnnotations;
-    using EvteTo.Sdk.Utility;
 
     /// <summary>
     /// Creates an instance of the GatewayQosProfile PowerShell object which is subsequently used
     /// by the Set-NsxtPolicy* Cmdlet to set the GatewayQosProfile configuration in the system.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "GatewayQosProfile", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "GatewayQosProfile", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.GatewayQosProfile))]
     public class InitializeGatewayQosProfile : PSCmdlet
     {

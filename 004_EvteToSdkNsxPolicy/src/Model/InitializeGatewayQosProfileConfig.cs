@@ -10,14 +10,13 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     using System.Management.Automation;
     using System.Management.Automation.Runspaces;
     using System.ComponentModel.DataAnnotations;
-    using EvteTo.Sdk.Utility;
 
     /// <summary>
     /// Creates an instance of the GatewayQosProfileConfig PowerShell object which is subsequently
     /// used by the Set-NsxtPolicy* Cmdlet to set the GatewayQosProfileConfig configuration in
     /// the system.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "GatewayQosProfileConfig", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "GatewayQosProfileConfig", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.GatewayQosProfileConfig))]
     public class InitializeGatewayQosProfileConfig : PSCmdlet
     {

@@ -5,14 +5,12 @@ using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
 using System.Linq;
 using System.Management.Automation;
-using EvteTo.Sdk.Nsx.Policy.Cmdlets.Util;
-using EvteTo.Bindings.Nsx.Policy.Builders;
 using EvteTo.Bindings.Nsx.Policy.Model;
 
 namespace EvteTo.Sdk.Nsx.Policy.Model
 {
     //  Defines the general security profile instance that can aggregate profiles.
-    [Cmdlet(VerbsCommon.Initialize, "GeneralSecurityProfile", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "GeneralSecurityProfile", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.GeneralSecurityProfile))]
     public class InitializeGeneralSecurityProfile : PSCmdlet
     {

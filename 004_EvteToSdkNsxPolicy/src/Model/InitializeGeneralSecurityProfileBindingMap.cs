@@ -5,15 +5,13 @@ using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
 using System.Linq;
 using System.Management.Automation;
-using EvteTo.Sdk.Nsx.Policy.Cmdlets.Util;
-using EvteTo.Bindings.Nsx.Policy.Builders;
 using EvteTo.Bindings.Nsx.Policy.Model;
 
 namespace EvteTo.Sdk.Nsx.Policy.Model
 {
     //  DEPRECATED This binding map is deprecated and will eventually be removed. Use
     // SecurityPolicyBindingMap instead.
-    [Cmdlet(VerbsCommon.Initialize, "GeneralSecurityProfileBindingMap", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "GeneralSecurityProfileBindingMap", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.GeneralSecurityProfileBindingMap))]
     public class InitializeGeneralSecurityProfileBindingMap : PSCmdlet
     {

@@ -4,14 +4,12 @@ using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 using System.Linq;
 using System.Management.Automation;
-using EvteTo.Sdk.Nsx.Policy.Cmdlets.Util;
-using EvteTo.Bindings.Nsx.Policy.Builders;
 using EvteTo.Bindings.Nsx.Policy.Model;
 
 namespace EvteTo.Sdk.Nsx.Policy.Model
 {
     //  Generic DHCP options.
-    [Cmdlet(VerbsCommon.Initialize, "GenericDhcpOption", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "GenericDhcpOption", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.GenericDhcpOption))]
     public class InitializeGenericDhcpOption : PSCmdlet
     {

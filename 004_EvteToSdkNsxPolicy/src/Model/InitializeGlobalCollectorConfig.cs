@@ -3,14 +3,12 @@ using System;
 using System.ComponentModel.DataAnnotations;
 using System.Linq;
 using System.Management.Automation;
-using EvteTo.Sdk.Nsx.Policy.Cmdlets.Util;
-using EvteTo.Bindings.Nsx.Policy.Builders;
 using EvteTo.Bindings.Nsx.Policy.Model;
 
 namespace EvteTo.Sdk.Nsx.Policy.Model
 {
     //  Configuration for remote collector to collect logs from remote LR instance.
-    [Cmdlet(VerbsCommon.Initialize, "GlobalCollectorConfig", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "GlobalCollectorConfig", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.GlobalCollectorConfig))]
     public class InitializeGlobalCollectorConfig : PSCmdlet
     {

@@ -5,14 +5,12 @@ using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
 using System.Linq;
 using System.Management.Automation;
-using EvteTo.Sdk.Nsx.Policy.Cmdlets.Util;
-using EvteTo.Bindings.Nsx.Policy.Builders;
 using EvteTo.Bindings.Nsx.Policy.Model;
 
 namespace EvteTo.Sdk.Nsx.Policy.Model
 {
     //  Global configuration to control logical router network policy settings.
-    [Cmdlet(VerbsCommon.Initialize, "GlobalConfig", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "GlobalConfig", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.GlobalConfig))]
     public class InitializeGlobalConfig : PSCmdlet
     {

@@ -4,8 +4,6 @@ using System.Linq;
 using System.ComponentModel.DataAnnotations;
 using System.Management.Automation;
 using EvteTo.Bindings.Nsx.Policy.Model;
-using EvteTo.Sdk.Nsx.Policy.GeneratedClient;
-using EvteTo.Sdk.Nsx.Policy.Helpers;
 namespace EvteTo.Sdk.Nsx.Policy.Model
 {
     /// <summary>

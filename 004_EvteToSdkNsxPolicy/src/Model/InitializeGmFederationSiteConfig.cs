@@ -2,19 +2,14 @@ using System;
 using System.Linq;
 using System.Management.Automation;
 using System.Dynamic;
-using EvteTo.VimAutomation.Sdk.Types.V1;
 using System.ComponentModel.DataAnnotations;
-using EvteTo.Sdk.Utilities.Powershell.Bindings;
 
 namespace EvteTo.Sdk.Nsx.Policy.Model {
     using Newtonsoft.Json;
     using System.Linq;
     using System.Management.Automation;
     using System.Security.Authentication;
-    using EvteTo.Bindings.Nsx.Policy.Fluent;
-    using EvteTo.Bindings.Nsx.Policy.Help;
     using EvteTo.Bindings.Nsx.Policy.Model;
-    using EvteTo.Bindings.Runtime;
     using EvteTo.Sdk.Nsx.Policy.Model;
     
     /// <summary>

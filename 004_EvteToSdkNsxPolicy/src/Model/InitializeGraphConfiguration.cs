@@ -4,9 +4,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Management.Automation;
 using System.Dynamic;
-using EvteTo.VimAutomation.Sdk.Types.V1;
 using System.ComponentModel.DataAnnotations;
-using EvteTo.Sdk.Utilities.Powershell.Bindings;
 
 namespace EvteTo.Sdk.Nsx.Policy.Model {
     using Newtonsoft.Json;
@@ -15,10 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     using System.ComponentModel;
     using System.Management.Automation;
     using System.Security.Authentication;
-    using EvteTo.Bindings.Nsx.Policy.Fluent;
-    using EvteTo.Bindings.Nsx.Policy.Help;
     using EvteTo.Bindings.Nsx.Policy.Model;
-    using EvteTo.Bindings.Runtime;
     using EvteTo.Sdk.Nsx.Policy.Model;
     
     /// <summary>

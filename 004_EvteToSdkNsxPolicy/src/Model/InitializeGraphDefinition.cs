@@ -3,9 +3,7 @@ using System.Linq;
 using System.Collections.Generic;
 using System.Management.Automation;
 using System.Dynamic;
-using EvteTo.VimAutomation.Sdk.Types.V1;
 using System.ComponentModel.DataAnnotations;
-using EvteTo.Sdk.Utilities.Powershell.Bindings;
 
 namespace EvteTo.Sdk.Nsx.Policy.Model {
     using Newtonsoft.Json;
@@ -13,10 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     using System.Collections.Generic;
     using System.Management.Automation;
     using System.Security.Authentication;
-    using EvteTo.Bindings.Nsx.Policy.Fluent;
-    using EvteTo.Bindings.Nsx.Policy.Help;
     using EvteTo.Bindings.Nsx.Policy.Model;
-    using EvteTo.Bindings.Runtime;
     using EvteTo.Sdk.Nsx.Policy.Model;
     
     /// <summary>

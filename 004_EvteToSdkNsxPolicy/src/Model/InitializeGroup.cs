@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// <summary>
     /// Initializes a new object of  type Group.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, 
+    [Cmdlet(VerbsData.Initialize, 
             "Group", 
             ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.Group))]

@@ -1,21 +1,18 @@
 namespace EvteTo.Sdk.Nsx.Policy.Model
 {
     using EvteTo.Bindings.Nsx.Policy.Model;
-    using EvteTo.VimAutomation.Sdk.Util10Ps;
     using System;
     using System.Linq;
     using System.Collections.Generic;
     using System.IO;
     using System.Management.Automation;
-    using VMW = EvteTo.VimAutomation.Sdk;
     using System.ComponentModel.DataAnnotations;
-    using VMW20 = EvteTo.VimAutomation.Sdk.Util10;
 
     /// <summary>
     /// Builds one GroupMonitoringProfileBindingMap; each optional parameter reaches the result only
     /// when the caller actually bound it.
     /// </summary>
-    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsCommon.Initialize, "GroupMonitoringProfileBindingMap", ConfirmImpact = System.Management.Automation.ConfirmImpact.None)]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsData.Initialize, "GroupMonitoringProfileBindingMap", ConfirmImpact = System.Management.Automation.ConfirmImpact.None)]
     [System.Management.Automation.OutputType(new Type[] { typeof(EvteTo.Bindings.Nsx.Policy.Model.GroupMonitoringProfileBindingMap), })]
     public class InitializeGroupMonitoringProfileBindingMap : System.Management.Automation.PSCmdlet
     {

@@ -1,20 +1,17 @@
 namespace EvteTo.Sdk.Nsx.Policy.Model
 {
     using EvteTo.Bindings.Nsx.Policy.Model;
-    using EvteTo.VimAutomation.Sdk.Util10Ps;
     using System;
     using System.Linq;
     using System.Collections.Generic;
     using System.Management.Automation;
-    using VMW = EvteTo.VimAutomation.Sdk;
     using System.ComponentModel.DataAnnotations;
-    using VMW20 = EvteTo.VimAutomation.Sdk.Util10;
 
     /// <summary>
     /// Builds one Header; every parameter is optional, so calling with none still yields a default
     /// object that must pass validation.
     /// </summary>
-    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsCommon.Initialize, "Header", ConfirmImpact = System.Management.Automation.ConfirmImpact.None)]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsData.Initialize, "Header", ConfirmImpact = System.Management.Automation.ConfirmImpact.None)]
     [System.Management.Automation.OutputType(new Type[] { typeof(EvteTo.Bindings.Nsx.Policy.Model.Header), })]
     public class InitializeHeader : System.Management.Automation.PSCmdlet
     {

@@ -1,19 +1,16 @@
 namespace EvteTo.Sdk.Nsx.Policy.Model
 {
     using EvteTo.Bindings.Nsx.Policy.Model;
-    using EvteTo.VimAutomation.Sdk.Util10Ps;
     using System;
     using System.Linq;
     using System.Collections.Generic;
     using System.Management.Automation;
-    using VMW = EvteTo.VimAutomation.Sdk;
     using System.ComponentModel.DataAnnotations;
-    using VMW20 = EvteTo.VimAutomation.Sdk.Util10;
 
     /// <summary>
     /// Builds one HostSwitchProfileTypeIdEntry; Value is mandatory and Key is optional.
     /// </summary>
-    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsCommon.Initialize, "HostSwitchProfileTypeIdEntry", ConfirmImpact = System.Management.Automation.ConfirmImpact.None)]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsData.Initialize, "HostSwitchProfileTypeIdEntry", ConfirmImpact = System.Management.Automation.ConfirmImpact.None)]
     [System.Management.Automation.OutputType(new Type[] { typeof(EvteTo.Bindings.Nsx.Policy.Model.HostSwitchProfileTypeIdEntry), })]
     public class InitializeHostSwitchProfileTypeIdEntry : System.Management.Automation.PSCmdlet
     {

@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Cmdlet that builds an IPAddressExpression, a policy expression that matches a set of IP
     /// addresses, then validates it and writes it out.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "IPAddressExpression", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "IPAddressExpression", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.IPAddressExpression))]
     public class InitializeIPAddressExpression : PSCmdlet
     {

@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Cmdlet that builds an IPAddressList from a mandatory address list, validates it, and writes
     /// it out.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "IPAddressList", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "IPAddressList", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.IPAddressList))]
     public class InitializeIPAddressList : PSCmdlet
     {

@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Cmdlet that builds an IPAddresses model object from an optional address list, validates it,
     /// and writes it out.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "IPAddresses", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "IPAddresses", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.IPAddresses))]
     public class InitializeIPAddresses : PSCmdlet
     {

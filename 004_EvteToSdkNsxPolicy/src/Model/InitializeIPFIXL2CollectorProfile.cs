@@ -3,8 +3,6 @@ using System.Linq;
 using System.Management.Automation;
 using EvteTo.Bindings.Nsx.Policy.Model;
 using EvteTo.Sdk.Nsx.Policy;
-using EvteTo.Sdk.Nsx.Policy.Runtime.Log;
-using EvteTo.Sdk.Nsx.Policy.Runtime.Bindings;
 using ValidationContext = System.ComponentModel.DataAnnotations.ValidationContext;
 namespace EvteTo.Sdk.Nsx.Policy.Model
 {

@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// <summary>
     /// &lt;p&gt;Description: An IP protocol type service entry is comprised by the IP protocol number. Some of the well-known protocol numbers are TCP - 6 UDP - 17 ICMPv4 - 1 ICMPv6 - 58 IGMP - 2 The rest of the L3 protocol numbers can be found here http://www.iana.org/assignments/protocol-numbers/protocol-numbers.xhtml.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "IPProtocolServiceEntry")]
+    [Cmdlet(VerbsData.Initialize, "IPProtocolServiceEntry")]
     [OutputType(typeof(IPProtocolServiceEntry))]
     public class InitializeIPProtocolServiceEntry : PSCmdlet
     {

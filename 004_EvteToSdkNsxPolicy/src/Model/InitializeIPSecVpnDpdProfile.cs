@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// <summary>
     /// &lt;p&gt;Description: Manager API provides operations to manage IPSec VPN DPD Profile, which configures the settings for IKE Dead Peer Detection (DPD).
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "IPSecVpnDpdProfile")]
+    [Cmdlet(VerbsData.Initialize, "IPSecVpnDpdProfile")]
     [OutputType(typeof(IPSecVpnDpdProfile))]
     public class InitializeIPSecVpnDpdProfile : PSCmdlet
     {

@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// <summary>
     /// &lt;p&gt;Description: Manager API provides operations to manage IPSec VPN IKE Profile, which configures the properties for IKE negotiation, including authentication, integrity, and key management.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "IPSecVpnIkeProfile")]
+    [Cmdlet(VerbsData.Initialize, "IPSecVpnIkeProfile")]
     [OutputType(typeof(IPSecVpnIkeProfile))]
     public class InitializeIPSecVpnIkeProfile : PSCmdlet
     {

@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// <summary>
     /// &lt;p&gt;Description: IPSec VPN session Status.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "IPSecVpnIkeSessionStatus")]
+    [Cmdlet(VerbsData.Initialize, "IPSecVpnIkeSessionStatus")]
     [OutputType(typeof(IPSecVpnIkeSessionStatus))]
     public class InitializeIPSecVpnIkeSessionStatus : PSCmdlet
     {

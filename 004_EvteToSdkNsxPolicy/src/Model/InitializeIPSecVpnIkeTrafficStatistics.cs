@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// <summary>
     /// &lt;p&gt;Description: IKE related traffic statistics.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "IPSecVpnIkeTrafficStatistics")]
+    [Cmdlet(VerbsData.Initialize, "IPSecVpnIkeTrafficStatistics")]
     [OutputType(typeof(IPSecVpnIkeTrafficStatistics))]
     public class InitializeIPSecVpnIkeTrafficStatistics : PSCmdlet
     {

@@ -2,7 +2,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     using System;
     using System.Linq;
     using System.Management.Automation;
-    using EvteTo.VimAutomation.Sdk.Util10Ps.Attributes;
     using bindings = EvteTo.Bindings.Nsx.Policy;
     using bindings_helpers = EvteTo.Sdk.Nsx.Policy;
     using bindings_model = EvteTo.Bindings.Nsx.Policy.Model;

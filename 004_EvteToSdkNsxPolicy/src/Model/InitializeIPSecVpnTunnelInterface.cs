@@ -1,4 +1,3 @@
-using EvteTo.Bindings.Nsx.Policy.Helpers;
 using EvteTo.Bindings.Nsx.Policy.Model;
 using System;
 using System.Collections.Generic;
@@ -11,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// <summary>
     /// Construct the IPSecVpnTunnelInterface model
     /// </summary>
-    [CmdletAttribute(VerbsCommon.Initialize, "IPSecVpnTunnelInterface", ConfirmImpact = ConfirmImpact.None)]
+    [CmdletAttribute(VerbsData.Initialize, "IPSecVpnTunnelInterface", ConfirmImpact = ConfirmImpact.None)]
     [OutputTypeAttribute(typeof(IPSecVpnTunnelInterface))]
     public class InitializeIPSecVpnTunnelInterface : PSCmdlet
     {

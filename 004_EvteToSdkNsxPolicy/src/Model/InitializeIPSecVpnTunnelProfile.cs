@@ -1,4 +1,3 @@
-using EvteTo.Bindings.Nsx.Policy.Helpers;
 using EvteTo.Bindings.Nsx.Policy.Model;
 using System;
 using System.Collections.Generic;
@@ -11,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// <summary>
     /// Construct the IPSecVpnTunnelProfile model
     /// </summary>
-    [CmdletAttribute(VerbsCommon.Initialize, "IPSecVpnTunnelProfile", ConfirmImpact = ConfirmImpact.None)]
+    [CmdletAttribute(VerbsData.Initialize, "IPSecVpnTunnelProfile", ConfirmImpact = ConfirmImpact.None)]
     [OutputTypeAttribute(typeof(IPSecVpnTunnelProfile))]
     public class InitializeIPSecVpnTunnelProfile : PSCmdlet
     {

@@ -1,4 +1,3 @@
-using EvteTo.Bindings.Nsx.Policy.Helpers;
 using EvteTo.Bindings.Nsx.Policy.Model;
 using System;
 using System.Collections.Generic;
@@ -11,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// <summary>
     /// Construct the IPSubnet model
     /// </summary>
-    [CmdletAttribute(VerbsCommon.Initialize, "IPSubnet", ConfirmImpact = ConfirmImpact.None)]
+    [CmdletAttribute(VerbsData.Initialize, "IPSubnet", ConfirmImpact = ConfirmImpact.None)]
     [OutputTypeAttribute(typeof(IPSubnet))]
     public class InitializeIPSubnet : PSCmdlet
     {

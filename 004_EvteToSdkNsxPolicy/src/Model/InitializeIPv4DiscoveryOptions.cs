@@ -1,4 +1,3 @@
-using EvteTo.Bindings.Nsx.Policy.Helpers;
 using EvteTo.Bindings.Nsx.Policy.Model;
 using System;
 using System.Collections.Generic;
@@ -11,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// <summary>
     /// Construct the IPv4DiscoveryOptions model
     /// </summary>
-    [CmdletAttribute(VerbsCommon.Initialize, "IPv4DiscoveryOptions", ConfirmImpact = ConfirmImpact.None)]
+    [CmdletAttribute(VerbsData.Initialize, "IPv4DiscoveryOptions", ConfirmImpact = ConfirmImpact.None)]
     [OutputTypeAttribute(typeof(IPv4DiscoveryOptions))]
     public class InitializeIPv4DiscoveryOptions : PSCmdlet
     {

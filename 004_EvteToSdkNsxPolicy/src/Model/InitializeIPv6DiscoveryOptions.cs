@@ -18,7 +18,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds IPv6DiscoveryOptions from the bound parameters; omitted switches stay at the model's
     /// defaults rather than false.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "IPv6DiscoveryOptions")]
+    [Cmdlet(VerbsData.Initialize, "IPv6DiscoveryOptions")]
     [OutputType(typeof(IPv6DiscoveryOptions))]
     public class InitializeIPv6DiscoveryOptions : PSCmdlet
     {

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds an IdentityFirewallAdStore from the bound parameters, validates it, and writes it to
     /// the pipeline only when validation reports no errors.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "IdentityFirewallAdStore",  ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "IdentityFirewallAdStore",  ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(IdentityFirewallAdStore))]
     public class InitializeIdentityFirewallAdStore: PSCmdlet
     {

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds the base IdentityFirewallStore from bound parameters, validates it, and writes it out
     /// only when no validation errors are reported.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "IdentityFirewallStore",  ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "IdentityFirewallStore",  ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(IdentityFirewallStore))]
     public class InitializeIdentityFirewallStore: PSCmdlet
     {

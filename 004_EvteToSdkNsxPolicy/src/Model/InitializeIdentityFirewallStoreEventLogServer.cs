@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds an IdentityFirewallStoreEventLogServer from bound parameters, checks its rules, and
     /// writes it only when no validation errors are reported.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "IdentityFirewallStoreEventLogServer",  ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "IdentityFirewallStoreEventLogServer",  ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(IdentityFirewallStoreEventLogServer))]
     public class InitializeIdentityFirewallStoreEventLogServer: PSCmdlet
     {

@@ -17,7 +17,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// pipeline. Each parameter has a paired "Specified" flag, so a parameter left off the command
     /// line is never copied and the output keeps its own default for that property.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "IdentityFirewallStoreLdapServer", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "IdentityFirewallStoreLdapServer", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(IdentityFirewallStoreLdapServer))]
     public class InitializeIdentityFirewallStoreLdapServer : PSCmdlet
     {

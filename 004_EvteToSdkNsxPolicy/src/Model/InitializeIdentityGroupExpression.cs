@@ -17,7 +17,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// firewall rules. Only the parameters actually given are copied, the object is validated, and
     /// it is then written out.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "IdentityGroupExpression", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "IdentityGroupExpression", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(IdentityGroupExpression))]
     public class InitializeIdentityGroupExpression : PSCmdlet
     {

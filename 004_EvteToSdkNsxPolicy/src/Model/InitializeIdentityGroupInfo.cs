@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds one IdentityGroupInfo entry for an IdentityGroups list. DistinguishedName and
     /// DomainBaseDistinguishedName must be bound, and Sid is optional.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "IdentityGroupInfo", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "IdentityGroupInfo", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(IdentityGroupInfo))]
     public class InitializeIdentityGroupInfo : PSCmdlet
     {

@@ -16,7 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds one IdentitySourceLdapServer. Url must be bound. Only the other values that were
     /// given are copied, then the object is validated.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "IdentitySourceLdapServer", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "IdentitySourceLdapServer", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(IdentitySourceLdapServer))]
     public class InitializeIdentitySourceLdapServer : PSCmdlet
     {

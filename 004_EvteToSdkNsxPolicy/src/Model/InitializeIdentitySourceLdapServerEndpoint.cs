@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds one IdentitySourceLdapServerEndpoint from a mandatory Url and an optional
     /// UseStarttls.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "IdentitySourceLdapServerEndpoint", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "IdentitySourceLdapServerEndpoint", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(IdentitySourceLdapServerEndpoint))]
     public class InitializeIdentitySourceLdapServerEndpoint : PSCmdlet
     {

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.ComponentModel.DataAnnotations;
 using System.Management.Automation;
-using EvteTo.Sdk.Nsx.Policy.ArgumentCompleters;
 
 
 namespace EvteTo.Sdk.Nsx.Policy.Model {
@@ -11,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// Cmdlet that takes no parameters and emits a new, empty restore request after running the
     /// model's own validation on it.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "InitiateClusterRestoreRequest")]
+    [Cmdlet(VerbsData.Initialize, "InitiateClusterRestoreRequest")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.InitiateClusterRestoreRequest))]
     public class InitializeInitiateClusterRestoreRequest : PSCmdlet
     {

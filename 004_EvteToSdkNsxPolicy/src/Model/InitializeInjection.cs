@@ -3,14 +3,13 @@ using System.Collections.Generic;
 using System.Linq;
 using System.ComponentModel.DataAnnotations;
 using System.Management.Automation;
-using EvteTo.Sdk.Nsx.Policy.ArgumentCompleters;
 
 
 namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// <summary>
     /// Cmdlet that builds an injection from a key and a value, validates it and writes it out.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "Injection")]
+    [Cmdlet(VerbsData.Initialize, "Injection")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.Injection))]
     public class InitializeInjection : PSCmdlet
     {

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.ComponentModel.DataAnnotations;
 using System.Management.Automation;
-using EvteTo.Sdk.Nsx.Policy.ArgumentCompleters;
 
 
 namespace EvteTo.Sdk.Nsx.Policy.Model {
@@ -11,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// Cmdlet that builds an injection value whose only input is the resource type that drives
     /// deserialization.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "InjectionValue")]
+    [Cmdlet(VerbsData.Initialize, "InjectionValue")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.InjectionValue))]
     public class InitializeInjectionValue : PSCmdlet
     {

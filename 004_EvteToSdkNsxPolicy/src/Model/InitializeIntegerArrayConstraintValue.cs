@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.ComponentModel.DataAnnotations;
 using System.Management.Automation;
-using EvteTo.Sdk.Nsx.Policy.ArgumentCompleters;
 
 
 namespace EvteTo.Sdk.Nsx.Policy.Model {
@@ -11,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// Cmdlet that builds an integer array constraint value from a resource type and a list of
     /// integers.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "IntegerArrayConstraintValue")]
+    [Cmdlet(VerbsData.Initialize, "IntegerArrayConstraintValue")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.IntegerArrayConstraintValue))]
     public class InitializeIntegerArrayConstraintValue : PSCmdlet
     {

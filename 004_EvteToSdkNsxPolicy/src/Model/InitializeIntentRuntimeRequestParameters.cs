@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.ComponentModel.DataAnnotations;
 using System.Management.Automation;
-using EvteTo.Sdk.Nsx.Policy.ArgumentCompleters;
 
 
 namespace EvteTo.Sdk.Nsx.Policy.Model {
@@ -11,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// Cmdlet that builds the parameters for an intent runtime request: a required intent path and
     /// an optional site path.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "IntentRuntimeRequestParameters")]
+    [Cmdlet(VerbsData.Initialize, "IntentRuntimeRequestParameters")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.IntentRuntimeRequestParameters))]
     public class InitializeIntentRuntimeRequestParameters : PSCmdlet
     {

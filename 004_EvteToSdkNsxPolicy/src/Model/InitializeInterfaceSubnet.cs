@@ -3,14 +3,13 @@ using System.Collections.Generic;
 using System.Linq;
 using System.ComponentModel.DataAnnotations;
 using System.Management.Automation;
-using EvteTo.Sdk.Nsx.Policy.ArgumentCompleters;
 
 
 namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// <summary>
     /// Cmdlet that builds an interface subnet from a list of IP addresses and a prefix length.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "InterfaceSubnet")]
+    [Cmdlet(VerbsData.Initialize, "InterfaceSubnet")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.InterfaceSubnet))]
     public class InitializeInterfaceSubnet : PSCmdlet
     {

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.ComponentModel.DataAnnotations;
 using System.Management.Automation;
-using EvteTo.Sdk.Nsx.Policy.ArgumentCompleters;
 
 
 namespace EvteTo.Sdk.Nsx.Policy.Model {
@@ -11,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// Cmdlet that builds inter-site gateway settings; every parameter is optional, so the object
     /// can be built with none of them.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "IntersiteGatewayConfig")]
+    [Cmdlet(VerbsData.Initialize, "IntersiteGatewayConfig")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.IntersiteGatewayConfig))]
     public class InitializeIntersiteGatewayConfig : PSCmdlet
     {

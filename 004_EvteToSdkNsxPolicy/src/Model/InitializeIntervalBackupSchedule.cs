@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.ComponentModel.DataAnnotations;
 using System.Management.Automation;
-using EvteTo.Sdk.Nsx.Policy.ArgumentCompleters;
 
 
 namespace EvteTo.Sdk.Nsx.Policy.Model {
@@ -11,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// Cmdlet that builds an interval backup schedule from a schedule resource type and an optional
     /// interval in seconds.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "IntervalBackupSchedule")]
+    [Cmdlet(VerbsData.Initialize, "IntervalBackupSchedule")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.IntervalBackupSchedule))]
     public class InitializeIntervalBackupSchedule : PSCmdlet
     {

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.ComponentModel.DataAnnotations;
 using System.Management.Automation;
-using EvteTo.Sdk.Nsx.Policy.ArgumentCompleters;
 
 
 namespace EvteTo.Sdk.Nsx.Policy.Model {
@@ -11,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// Cmdlet that builds interval sampling settings from a sampling type and an interval, both of
     /// them required.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "IntervalSampling")]
+    [Cmdlet(VerbsData.Initialize, "IntervalSampling")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.IntervalSampling))]
     public class InitializeIntervalSampling : PSCmdlet
     {

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.ComponentModel.DataAnnotations;
 using System.Management.Automation;
-using EvteTo.Sdk.Nsx.Policy.ArgumentCompleters;
 
 
 namespace EvteTo.Sdk.Nsx.Policy.Model {
@@ -11,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// Cmdlet that builds an IP address allocation resource from the common resource fields, all of
     /// them optional.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "IpAddressAllocation")]
+    [Cmdlet(VerbsData.Initialize, "IpAddressAllocation")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.IpAddressAllocation))]
     public class InitializeIpAddressAllocation : PSCmdlet
     {

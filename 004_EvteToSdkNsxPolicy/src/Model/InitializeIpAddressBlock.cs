@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// parameters, validates it, and writes it to the pipeline. It only builds a local object and
     /// sends nothing anywhere.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "IpAddressBlock", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "IpAddressBlock", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.IpAddressBlock))]
     public class InitializeIpAddressBlock : PSCmdlet
     {

@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// rules, and writes it out. No parameter is mandatory, so a call with no arguments yields a
     /// pool holding only the model's defaults.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "IpAddressPool", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "IpAddressPool", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.IpAddressPool))]
     public class InitializeIpAddressPool : PSCmdlet
     {

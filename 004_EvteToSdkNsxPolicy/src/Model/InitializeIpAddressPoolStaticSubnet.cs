@@ -9,13 +9,9 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     using Newtonsoft.Json;
     using System.Management.Automation;
     using System.Collections.Generic;
-    using EvteTo.Sdk.Nsx.Policy.Helpers;
-    using EvteTo.Sdk.Nsx.Policy.Vapi;
     using EvteTo.Sdk.Nsx.Policy.Model;
-    using EvteTo.Sdk.Nsx.Policy.ErrorHandling;
 
 using EvteTo.Bindings.Nsx.Policy.Model;
-using EvteTo.VimAutomation.Sdk.Util10;
 
 /// <summary>
 /// Create data type: Pool which contains a statically defined subnet with manual IP assignment without using network interfaces
@@ -24,7 +20,7 @@ using EvteTo.VimAutomation.Sdk.Util10;
 /// Any member function(implicit in the interface) of this class is meant for internal use only.
 /// Backward compatibility is not guaranteed for any change. Please DO NOT use them in your source code.
 /// </remarks>
-    [Cmdlet(VerbsCommon.Initialize, "IpAddressPoolStaticSubnet", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "IpAddressPoolStaticSubnet", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(IpAddressPoolStaticSubnet))]
     public class InitializeIpAddressPoolStaticSubnet : PSCmdlet
     {

@@ -7,13 +7,9 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     using Newtonsoft.Json.Converters;
     using Newtonsoft.Json;
     using System.Management.Automation;
-    using EvteTo.Sdk.Nsx.Policy.Helpers;
-    using EvteTo.Sdk.Nsx.Policy.Vapi;
     using EvteTo.Sdk.Nsx.Policy.Model;
-    using EvteTo.Sdk.Nsx.Policy.ErrorHandling;
 
 using EvteTo.Bindings.Nsx.Policy.Model;
-using EvteTo.VimAutomation.Sdk.Util10;
 
 /// <summary>
 /// IP Assignment used for realization
@@ -22,7 +18,7 @@ using EvteTo.VimAutomation.Sdk.Util10;
 /// Any member function(implicit in the interface) of this class is meant for internal use only.
 /// Backward compatibility is not guaranteed for any change. Please DO NOT use them in your source code.
 /// </remarks>
-    [Cmdlet(VerbsCommon.Initialize, "IpAssignmentSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "IpAssignmentSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(IpAssignmentSpec))]
     public class InitializeIpAssignmentSpec : PSCmdlet
     {

@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// <summary>
     /// &lt;p&gt;Description: Representation of an IP address range that is used to allocate IP addresses in an IP pool.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "IpPoolRange")]
+    [Cmdlet(VerbsData.Initialize, "IpPoolRange")]
     [OutputType(typeof(IpPoolRange))]
     public class InitializeIpPoolRange : PSCmdlet
     {

@@ -18,7 +18,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds one Ipv4Header per pipeline record from only the parameters the caller bound,
     /// validates it, and writes it to the pipeline or reports every validation error.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "Ipv4Header")]
+    [Cmdlet(VerbsData.Initialize, "Ipv4Header")]
     [OutputType(typeof(Ipv4Header))]
     public class InitializeIpv4Header : PSCmdlet
     {

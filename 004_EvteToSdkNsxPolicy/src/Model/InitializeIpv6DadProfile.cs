@@ -18,7 +18,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds an Ipv6DadProfile from the bound parameters only; all parameters are optional, so
     /// with none given the object carries only the model's defaults and is still validated.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "Ipv6DadProfile")]
+    [Cmdlet(VerbsData.Initialize, "Ipv6DadProfile")]
     [OutputType(typeof(Ipv6DadProfile))]
     public class InitializeIpv6DadProfile : PSCmdlet
     {

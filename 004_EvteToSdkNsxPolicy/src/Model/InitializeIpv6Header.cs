@@ -17,7 +17,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// <summary>
     /// Builds an Ipv6Header from the bound parameters only and outputs it if it validates.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "Ipv6Header")]
+    [Cmdlet(VerbsData.Initialize, "Ipv6Header")]
     [OutputType(typeof(Ipv6Header))]
     public class InitializeIpv6Header : PSCmdlet
     {

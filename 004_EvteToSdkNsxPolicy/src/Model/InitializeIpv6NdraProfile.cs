@@ -18,7 +18,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds an Ipv6NdraProfile; RaConfig and RaMode are mandatory, so PowerShell prompts for or
     /// rejects a call without them before this runs.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "Ipv6NdraProfile")]
+    [Cmdlet(VerbsData.Initialize, "Ipv6NdraProfile")]
     [OutputType(typeof(Ipv6NdraProfile))]
     public class InitializeIpv6NdraProfile : PSCmdlet
     {

@@ -18,7 +18,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds an IssuerSerialNumber from the bound Issuer and SerialNumbers and outputs it if it
     /// validates.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "IssuerSerialNumber")]
+    [Cmdlet(VerbsData.Initialize, "IssuerSerialNumber")]
     [OutputType(typeof(IssuerSerialNumber))]
     public class InitializeIssuerSerialNumber : PSCmdlet
     {

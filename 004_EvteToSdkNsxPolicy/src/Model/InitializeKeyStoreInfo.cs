@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds one KeyStoreInfo per pipeline record from whichever of the four parameters were
     /// bound, validates it, and writes it to the pipeline.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "KeyStoreInfo", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "KeyStoreInfo", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.KeyStoreInfo))]
     public class InitializeKeyStoreInfo : PSCmdlet
     {

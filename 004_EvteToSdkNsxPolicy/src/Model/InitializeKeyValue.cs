@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds one KeyValue per pipeline record; both Key and Value are mandatory, so PowerShell
     /// prompts or fails binding before ProcessRecord runs if either is absent.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "KeyValue", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "KeyValue", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.KeyValue))]
     public class InitializeKeyValue : PSCmdlet
     {

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds a KubeconfigInfo from any subset of its parameters; nothing is required, so with no
     /// parameters the model holds only its own defaults before validation.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "KubeconfigInfo", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "KubeconfigInfo", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.KubeconfigInfo))]
     public class InitializeKubeconfigInfo : PSCmdlet
     {

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds an L2BridgeEndpointProfile from any subset of its parameters, validates it, and
     /// writes it out.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "L2BridgeEndpointProfile", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "L2BridgeEndpointProfile", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.L2BridgeEndpointProfile))]
     public class InitializeL2BridgeEndpointProfile : PSCmdlet
     {

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds an L2Extension from any of L2vpnPath, L2vpnPaths, LocalEgress and TunnelId; any
     /// combination can be bound, and validation alone decides which combinations are accepted.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "L2Extension", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "L2Extension", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.L2Extension))]
     public class InitializeL2Extension : PSCmdlet
     {

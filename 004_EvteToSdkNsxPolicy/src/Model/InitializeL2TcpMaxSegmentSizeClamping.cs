@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds an L2TcpMaxSegmentSizeClamping from an optional direction and segment size, validates
     /// it, and writes it out.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "L2TcpMaxSegmentSizeClamping", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "L2TcpMaxSegmentSizeClamping", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.L2TcpMaxSegmentSizeClamping))]
     public class InitializeL2TcpMaxSegmentSizeClamping : PSCmdlet
     {

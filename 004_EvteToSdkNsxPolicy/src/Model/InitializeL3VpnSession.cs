@@ -2,16 +2,11 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using System;
 using System.Linq;
-using EvteTo.Binding.Client;
-using EvteTo.Binding.Structure;
-using EvteTo.Runtime.Client;
 using System.Net.Http;
 using System.Management.Automation;
-using EvteTo.Helper.Base.Connect;
 using System.Security.Cryptography.X509Certificates;
 using System.Net.Security;
 using EvteTo.Bindings.Nsx.Policy.Model;
-using MetadataLib = EvteTo.Binding.Structure;
 using System.ComponentModel.DataAnnotations;
 
 

@@ -1,7 +1,5 @@
 namespace EvteTo.Sdk.Nsx.Policy.Model
 {
-    using static EvteTo.Sdk.Nsx.Policy.Runtime.Cmdlets.PowershellCmdlet;
-    using EvteTo.Sdk.Nsx.Policy.Runtime.Cmdlets;
     using System;
     using System.Linq;   
     using System.Management.Automation;
@@ -11,7 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds one LBEdgeNodeUsage per pipeline record from NodePath and ResourceType, validates it,
     /// and writes it to the output only if validation reports nothing.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "LBEdgeNodeUsage")]
+    [Cmdlet(VerbsData.Initialize, "LBEdgeNodeUsage")]
     [OutputType(typeof(LBEdgeNodeUsage))]
 
     public class InitializeLBEdgeNodeUsage : PSCmdlet

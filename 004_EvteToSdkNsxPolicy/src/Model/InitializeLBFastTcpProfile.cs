@@ -1,7 +1,5 @@
 namespace EvteTo.Sdk.Nsx.Policy.Model
 {
-    using static EvteTo.Sdk.Nsx.Policy.Runtime.Cmdlets.PowershellCmdlet;
-    using EvteTo.Sdk.Nsx.Policy.Runtime.Cmdlets;
     using System;
     using System.Linq;   
     using System.Collections.Generic;
@@ -12,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds one LBFastTcpProfile per pipeline record. Only ResourceType is mandatory; every other
     /// value is copied only when it was bound.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "LBFastTcpProfile")]
+    [Cmdlet(VerbsData.Initialize, "LBFastTcpProfile")]
     [OutputType(typeof(LBFastTcpProfile))]
 
     public class InitializeLBFastTcpProfile : PSCmdlet

@@ -1,7 +1,5 @@
 namespace EvteTo.Sdk.Nsx.Policy.Model
 {
-    using static EvteTo.Sdk.Nsx.Policy.Runtime.Cmdlets.PowershellCmdlet;
-    using EvteTo.Sdk.Nsx.Policy.Runtime.Cmdlets;
     using System;
     using System.Linq;   
     using System.Collections.Generic;
@@ -12,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds one LBFastUdpProfile per pipeline record. It follows the same pattern as the TCP
     /// version but has FlowMirroringEnabled and no CloseTimeout.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "LBFastUdpProfile")]
+    [Cmdlet(VerbsData.Initialize, "LBFastUdpProfile")]
     [OutputType(typeof(LBFastUdpProfile))]
 
     public class InitializeLBFastUdpProfile : PSCmdlet

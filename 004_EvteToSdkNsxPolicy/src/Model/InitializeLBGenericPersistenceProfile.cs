@@ -1,7 +1,5 @@
 namespace EvteTo.Sdk.Nsx.Policy.Model
 {
-    using static EvteTo.Sdk.Nsx.Policy.Runtime.Cmdlets.PowershellCmdlet;
-    using EvteTo.Sdk.Nsx.Policy.Runtime.Cmdlets;
     using System;
     using System.Linq;   
     using System.Collections.Generic;
@@ -12,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds one LBGenericPersistenceProfile per pipeline record. ResourceType is mandatory and
     /// the rest are copied only when bound.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "LBGenericPersistenceProfile")]
+    [Cmdlet(VerbsData.Initialize, "LBGenericPersistenceProfile")]
     [OutputType(typeof(LBGenericPersistenceProfile))]
 
     public class InitializeLBGenericPersistenceProfile : PSCmdlet

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// passes the model's own validation. Parameters that were never bound stay unset on the model
     /// rather than being written as defaults.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "LBHttpMonitorProfile", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "LBHttpMonitorProfile", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.LBHttpMonitorProfile))]
     public class InitializeLBHttpMonitorProfile : PSCmdlet {
         /// <summary>

@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// Builds an LBHttpProfile from the bound parameters and emits it only after the model's own
     /// validation passes. Unbound parameters are left unset.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "LBHttpProfile", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "LBHttpProfile", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.LBHttpProfile))]
     public class InitializeLBHttpProfile : PSCmdlet {
         /// <summary>

@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// Builds an LBHttpRedirectAction from the three mandatory parameters and emits it only after
     /// it passes validation.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "LBHttpRedirectAction", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "LBHttpRedirectAction", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.LBHttpRedirectAction))]
     public class InitializeLBHttpRedirectAction : PSCmdlet {
         /// <summary>

@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// Builds an LBHttpRejectAction. Type and ReplyStatus are required, and ReplyMessage is
     /// optional.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "LBHttpRejectAction", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "LBHttpRejectAction", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.LBHttpRejectAction))]
     public class InitializeLBHttpRejectAction : PSCmdlet {
         [Parameter(Mandatory=true, ValueFromPipelineByPropertyName=true)]

@@ -1,7 +1,6 @@
 using System;
 using System.Collections;
 using System.Management.Automation;
-using EvteTo.VimAutomation;
 using System.Linq;
 
 using EvteTo.Bindings.Nsx.Policy.Model;
@@ -9,7 +8,7 @@ using System.Collections.Generic;
 
 namespace EvteTo.Sdk.Nsx.Policy.Model
 {
-	[Cmdlet(VerbsCommon.Initialize, "LBHttpResponseHeaderDeleteAction", ConfirmImpact = ConfirmImpact.None)]
+	[Cmdlet(VerbsData.Initialize, "LBHttpResponseHeaderDeleteAction", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.LBHttpResponseHeaderDeleteAction))]
     public partial class InitializeLBHttpResponseHeaderDeleteAction : PSCmdlet
     {

@@ -30,7 +30,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// 
     /// This example illustrates creating Source IP Persistence Profile
     /// </example>
-    [Cmdlet(VerbsCommon.Initialize, "LBPersistenceCookieTime", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "LBPersistenceCookieTime", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.LBPersistenceCookieTime))]
     public class InitializeLBPersistenceCookieTime : PSCmdlet
     {

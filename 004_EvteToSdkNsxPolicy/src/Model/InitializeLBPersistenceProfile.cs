@@ -30,7 +30,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// 
     /// This example illustrates creating Source IP Persistence Profile
     /// </example>
-    [Cmdlet(VerbsCommon.Initialize, "LBPersistenceProfile", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "LBPersistenceProfile", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.LBPersistenceProfile))]
     public class InitializeLBPersistenceProfile : PSCmdlet
     {

@@ -23,7 +23,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// 
     /// This example illustrates creating a load balancer pool
     /// </example>
-    [Cmdlet(VerbsCommon.Initialize, "LBPool", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "LBPool", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.LBPool))]
     public class InitializeLBPool : PSCmdlet
     {

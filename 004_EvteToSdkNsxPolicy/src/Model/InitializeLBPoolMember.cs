@@ -23,7 +23,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// 
     /// This example illustrates creating a load balancer pool member
     /// </example>
-    [Cmdlet(VerbsCommon.Initialize, "LBPoolMember", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "LBPoolMember", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.LBPoolMember))]
     public class InitializeLBPoolMember : PSCmdlet
     {

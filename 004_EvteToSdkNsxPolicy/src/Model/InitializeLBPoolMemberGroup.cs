@@ -28,7 +28,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// 
     /// This example illustrates creating pool group with customized members 
     /// </example>
-    [Cmdlet(VerbsCommon.Initialize, "LBPoolMemberGroup", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "LBPoolMemberGroup", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.LBPoolMemberGroup))]
     public class InitializeLBPoolMemberGroup : PSCmdlet
     {

@@ -23,7 +23,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// 
     /// This example illustrates creating pool member statistics object
     /// </example>
-    [Cmdlet(VerbsCommon.Initialize, "LBPoolMemberStatistics", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "LBPoolMemberStatistics", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.LBPoolMemberStatistics))]
     public class InitializeLBPoolMemberStatistics : PSCmdlet
     {

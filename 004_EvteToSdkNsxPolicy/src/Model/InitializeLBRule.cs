@@ -7,8 +7,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     using System.Management.Automation;
 
     using EvteTo.Bindings.Nsx.Policy.Model;
-    using EvteTo.VimAutomation.Sdk.Types.V1.CloudSdk;
-    using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling;
 
     /// <summary>Provides a cmdlet for initializing the LBRule class.</summary>
     [Cmdlet("Initialize", "LBRule", ConfirmImpact = ConfirmImpact.None)]

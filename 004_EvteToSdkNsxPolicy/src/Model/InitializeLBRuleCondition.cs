@@ -6,8 +6,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     using System.Management.Automation;
 
     using EvteTo.Bindings.Nsx.Policy.Model;
-    using EvteTo.VimAutomation.Sdk.Types.V1.CloudSdk;
-    using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling;
 
     /// <summary>Provides a cmdlet for initializing the LBRuleCondition class.</summary>
     [Cmdlet("Initialize", "LBRuleCondition", ConfirmImpact = ConfirmImpact.None)]

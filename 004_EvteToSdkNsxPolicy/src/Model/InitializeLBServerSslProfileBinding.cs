@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// <summary>
     /// <para type="synopsis">Use the Initialize-LBServerSslProfileBinding to create an instance of the LBServerSslProfileBinding structure.</para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "LBServerSslProfileBinding")]
+    [Cmdlet(VerbsData.Initialize, "LBServerSslProfileBinding")]
     [OutputType(typeof(LBServerSslProfileBinding))]
 
 

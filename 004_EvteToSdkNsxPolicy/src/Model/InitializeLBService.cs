@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// <summary>
     /// <para type="synopsis">Use the Initialize-LBService to create an instance of the LBService structure.</para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "LBService")]
+    [Cmdlet(VerbsData.Initialize, "LBService")]
     [OutputType(typeof(LBService))]
 
 

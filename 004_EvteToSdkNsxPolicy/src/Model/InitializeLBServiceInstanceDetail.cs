@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// <summary>
     /// <para type="synopsis">Use the Initialize-LBServiceInstanceDetail to create an instance of the LBServiceInstanceDetail structure.</para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "LBServiceInstanceDetail")]
+    [Cmdlet(VerbsData.Initialize, "LBServiceInstanceDetail")]
     [OutputType(typeof(LBServiceInstanceDetail))]
 
 

@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// <summary>
     /// <para type="synopsis">Use the Initialize-LBServiceInstanceDetailPerStatus to create an instance of the LBServiceInstanceDetailPerStatus structure.</para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "LBServiceInstanceDetailPerStatus")]
+    [Cmdlet(VerbsData.Initialize, "LBServiceInstanceDetailPerStatus")]
     [OutputType(typeof(LBServiceInstanceDetailPerStatus))]
 
 

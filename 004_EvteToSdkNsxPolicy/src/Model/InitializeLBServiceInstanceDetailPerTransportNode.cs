@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// <summary>
     /// <para type="synopsis">Use the Initialize-LBServiceInstanceDetailPerTransportNode to create an instance of the LBServiceInstanceDetailPerTransportNode structure.</para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "LBServiceInstanceDetailPerTransportNode")]
+    [Cmdlet(VerbsData.Initialize, "LBServiceInstanceDetailPerTransportNode")]
     [OutputType(typeof(LBServiceInstanceDetailPerTransportNode))]
 
 

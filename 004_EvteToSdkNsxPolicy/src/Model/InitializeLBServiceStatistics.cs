@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// <summary>
     /// <para type="synopsis">Use the Initialize-LBServiceStatistics to create an instance of the LBServiceStatistics structure.</para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "LBServiceStatistics")]
+    [Cmdlet(VerbsData.Initialize, "LBServiceStatistics")]
     [OutputType(typeof(LBServiceStatistics))]
 
 

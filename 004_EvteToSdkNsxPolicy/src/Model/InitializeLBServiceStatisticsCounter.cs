@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// <summary>
     /// <para type="synopsis">Use the Initialize-LBServiceStatisticsCounter to create an instance of the LBServiceStatisticsCounter structure.</para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "LBServiceStatisticsCounter")]
+    [Cmdlet(VerbsData.Initialize, "LBServiceStatisticsCounter")]
     [OutputType(typeof(LBServiceStatisticsCounter))]
 
     public class InitializeLBServiceStatisticsCounter : PSCmdlet

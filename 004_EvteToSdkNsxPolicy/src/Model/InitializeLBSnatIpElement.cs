@@ -6,7 +6,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     using System.Linq;
     using System.Management.Automation;
     using EvteTo.Bindings.Nsx.Policy.Model;
-    using EvteTo.VimAutomation.Sdk.Interop.V1.Data;
 
     /// <summary>
     /// Builds one LBSnatIpElement, an address with an optional prefix length, for use in an IP pool

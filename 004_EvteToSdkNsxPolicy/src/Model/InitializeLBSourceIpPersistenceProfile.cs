@@ -7,7 +7,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     using System.Linq;
     using System.Management.Automation;
     using EvteTo.Bindings.Nsx.Policy.Model;
-    using EvteTo.VimAutomation.Sdk.Interop.V1.Data;
 
     /// <summary>
     /// Builds an LBSourceIpPersistenceProfile with up to twelve properties, validates it, and

@@ -6,14 +6,13 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     using System.Linq;
     using System.Management.Automation;
     using EvteTo.Bindings.Nsx.Policy.Model;
-    using EvteTo.Binding.Helpers.Cmdlets.Attributes;
 
     /// <summary>
     /// Builds one LBUdpMonitorProfile from the bound parameters, validates it and writes it to the
     /// pipeline. Each parameter has a matching Specified flag so that only parameters the caller
     /// actually bound are copied onto the model.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "LBUdpMonitorProfile")]
+    [Cmdlet(VerbsData.Initialize, "LBUdpMonitorProfile")]
     [OutputType(typeof(LBUdpMonitorProfile))]
     public class InitializeLBUdpMonitorProfile : PSCmdlet 
     {

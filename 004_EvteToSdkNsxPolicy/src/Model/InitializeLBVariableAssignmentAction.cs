@@ -5,13 +5,12 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     using System.Linq;
     using System.Management.Automation;
     using EvteTo.Bindings.Nsx.Policy.Model;
-    using EvteTo.Binding.Helpers.Cmdlets.Attributes;
 
     /// <summary>
     /// Builds one LBVariableAssignmentAction from its three mandatory parameters, validates it and
     /// writes it out. All three must be bound, but empty strings still reach the model's Validate.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "LBVariableAssignmentAction")]
+    [Cmdlet(VerbsData.Initialize, "LBVariableAssignmentAction")]
     [OutputType(typeof(LBVariableAssignmentAction))]
     public class InitializeLBVariableAssignmentAction : PSCmdlet 
     {

@@ -5,13 +5,12 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     using System.Linq;
     using System.Management.Automation;
     using EvteTo.Bindings.Nsx.Policy.Model;
-    using EvteTo.Binding.Helpers.Cmdlets.Attributes;
 
     /// <summary>
     /// Builds one LBVariableCondition, validates it and writes it out. Type, VariableName and
     /// VariableValue are mandatory; Inverse, CaseSensitive and MatchType are optional.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "LBVariableCondition")]
+    [Cmdlet(VerbsData.Initialize, "LBVariableCondition")]
     [OutputType(typeof(LBVariableCondition))]
     public class InitializeLBVariableCondition : PSCmdlet 
     {

@@ -5,13 +5,12 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     using System.Linq;
     using System.Management.Automation;
     using EvteTo.Bindings.Nsx.Policy.Model;
-    using EvteTo.Binding.Helpers.Cmdlets.Attributes;
 
     /// <summary>
     /// Builds one LBVariablePersistenceOnAction, validates it and writes it out. Type and
     /// VariableName are mandatory; PersistenceProfilePath and VariableHashEnabled are optional.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "LBVariablePersistenceOnAction")]
+    [Cmdlet(VerbsData.Initialize, "LBVariablePersistenceOnAction")]
     [OutputType(typeof(LBVariablePersistenceOnAction))]
     public class InitializeLBVariablePersistenceOnAction : PSCmdlet 
     {

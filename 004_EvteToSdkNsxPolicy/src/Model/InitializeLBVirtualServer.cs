@@ -22,7 +22,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
   /// pipeline. ProcessRecord runs once per piped input record, so each record yields its own
   /// object.
   /// </summary>
-  [Cmdlet(VerbsCommon.Initialize, "LBVirtualServer")]
+  [Cmdlet(VerbsData.Initialize, "LBVirtualServer")]
   [OutputType(typeof(LBVirtualServer))]
   public class InitializeLBVirtualServer : PSCmdlet
   {

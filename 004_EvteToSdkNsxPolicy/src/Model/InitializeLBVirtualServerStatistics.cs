@@ -20,7 +20,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
   /// Builds an LBVirtualServerStatistics. Alarm accepts whole pipeline objects, so piping alarms
   /// produces one statistics object per alarm.
   /// </summary>
-  [Cmdlet(VerbsCommon.Initialize, "LBVirtualServerStatistics")]
+  [Cmdlet(VerbsData.Initialize, "LBVirtualServerStatistics")]
   [OutputType(typeof(LBVirtualServerStatistics))]
   public class InitializeLBVirtualServerStatistics : PSCmdlet
   {

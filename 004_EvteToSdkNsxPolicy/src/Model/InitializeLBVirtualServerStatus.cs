@@ -20,7 +20,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
   /// Builds an LBVirtualServerStatus from an optional Alarm and a required ResourceType. Piped
   /// alarms produce one status object each.
   /// </summary>
-  [Cmdlet(VerbsCommon.Initialize, "LBVirtualServerStatus")]
+  [Cmdlet(VerbsData.Initialize, "LBVirtualServerStatus")]
   [OutputType(typeof(LBVirtualServerStatus))]
   public class InitializeLBVirtualServerStatus : PSCmdlet
   {

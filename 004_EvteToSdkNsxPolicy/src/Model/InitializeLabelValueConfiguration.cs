@@ -4,21 +4,16 @@ using System.Linq;
 using System;
 using EvteTo.Sdk.Nsx.Policy;
 using Newtonsoft.Json;
-using EvteTo.VimAutomation.ExtensionService.Common;
-using EvteTo.VimAutomation.Sdk.Util10;
 
 
-using Model = EvteTo.Bindings.Nsx.Policy.Model;
-using VmodlHelper = EvteTo.VimAutomation.Sdk.Util10.VmodlHelper;
 using System.ComponentModel.DataAnnotations;
-using EvteTo.VimAutomation.Sdk.Util10Ps;
 
 namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// <summary>
     /// Initialize LabelValueConfiguration
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "LabelValueConfiguration")]
-    [OutputType(typeof(Model.LabelValueConfiguration))]
+    [Cmdlet(VerbsData.Initialize, "LabelValueConfiguration")]
+    [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.LabelValueConfiguration))]
     public class InitializeLabelValueConfiguration : PSCmdlet  {
         
         
@@ -28,14 +23,14 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
         /// as 0, false or null.
         /// </summary>
         [Parameter(Mandatory = false, ValueFromPipelineByPropertyName = true)]
-        public Model.SelfResourceLink Self {
+        public EvteTo.Bindings.Nsx.Policy.Model.SelfResourceLink Self {
             get { return this._Self; }
             set { 
                 this._Self = value;
                 this._SelfSpecified = true;
             }
         }
-        private Model.SelfResourceLink _Self;
+        private EvteTo.Bindings.Nsx.Policy.Model.SelfResourceLink _Self;
         private bool _SelfSpecified;
         
         /// <summary>
@@ -87,14 +82,14 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
         private bool _IdSpecified;
         
         [Parameter(Mandatory = false, ValueFromPipelineByPropertyName = true)]
-        public List<Model.Tag> Tags {
+        public List<EvteTo.Bindings.Nsx.Policy.Model.Tag> Tags {
             get { return this._Tags; }
             set { 
                 this._Tags = value;
                 this._TagsSpecified = true;
             }
         }
-        private List<Model.Tag> _Tags;
+        private List<EvteTo.Bindings.Nsx.Policy.Model.Tag> _Tags;
         private bool _TagsSpecified;
         
         [Parameter(Mandatory = false, ValueFromPipelineByPropertyName = true)]
@@ -109,25 +104,25 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
         private bool _ConditionSpecified;
         
         [Parameter(Mandatory = false, ValueFromPipelineByPropertyName = true)]
-        public List<Model.Datasource> Datasources {
+        public List<EvteTo.Bindings.Nsx.Policy.Model.Datasource> Datasources {
             get { return this._Datasources; }
             set { 
                 this._Datasources = value;
                 this._DatasourcesSpecified = true;
             }
         }
-        private List<Model.Datasource> _Datasources;
+        private List<EvteTo.Bindings.Nsx.Policy.Model.Datasource> _Datasources;
         private bool _DatasourcesSpecified;
         
         [Parameter(Mandatory = false, ValueFromPipelineByPropertyName = true)]
-        public List<Model.DefaultFilterValue> DefaultFilterValue {
+        public List<EvteTo.Bindings.Nsx.Policy.Model.DefaultFilterValue> DefaultFilterValue {
             get { return this._DefaultFilterValue; }
             set { 
                 this._DefaultFilterValue = value;
                 this._DefaultFilterValueSpecified = true;
             }
         }
-        private List<Model.DefaultFilterValue> _DefaultFilterValue;
+        private List<EvteTo.Bindings.Nsx.Policy.Model.DefaultFilterValue> _DefaultFilterValue;
         private bool _DefaultFilterValueSpecified;
         
         [Parameter(Mandatory = false, ValueFromPipelineByPropertyName = true)]
@@ -142,14 +137,14 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
         private bool _DrilldownIdSpecified;
         
         [Parameter(Mandatory = false, ValueFromPipelineByPropertyName = true)]
-        public Model.FeatureSet FeatureSet {
+        public EvteTo.Bindings.Nsx.Policy.Model.FeatureSet FeatureSet {
             get { return this._FeatureSet; }
             set { 
                 this._FeatureSet = value;
                 this._FeatureSetSpecified = true;
             }
         }
-        private Model.FeatureSet _FeatureSet;
+        private EvteTo.Bindings.Nsx.Policy.Model.FeatureSet _FeatureSet;
         private bool _FeatureSetSpecified;
         
         [Parameter(Mandatory = false, ValueFromPipelineByPropertyName = true)]
@@ -190,25 +185,25 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
         private bool _FiltersSpecified;
         
         [Parameter(Mandatory = false, ValueFromPipelineByPropertyName = true)]
-        public Model.Footer Footer {
+        public EvteTo.Bindings.Nsx.Policy.Model.Footer Footer {
             get { return this._Footer; }
             set { 
                 this._Footer = value;
                 this._FooterSpecified = true;
             }
         }
-        private Model.Footer _Footer;
+        private EvteTo.Bindings.Nsx.Policy.Model.Footer _Footer;
         private bool _FooterSpecified;
         
         [Parameter(Mandatory = false, ValueFromPipelineByPropertyName = true)]
-        public List<Model.Icon> Icons {
+        public List<EvteTo.Bindings.Nsx.Policy.Model.Icon> Icons {
             get { return this._Icons; }
             set { 
                 this._Icons = value;
                 this._IconsSpecified = true;
             }
         }
-        private List<Model.Icon> _Icons;
+        private List<EvteTo.Bindings.Nsx.Policy.Model.Icon> _Icons;
         private bool _IconsSpecified;
         
         [Parameter(Mandatory = false, ValueFromPipelineByPropertyName = true)]
@@ -223,25 +218,25 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
         private bool _IsDrilldownSpecified;
         
         [Parameter(Mandatory = false, ValueFromPipelineByPropertyName = true)]
-        public Model.Legend Legend {
+        public EvteTo.Bindings.Nsx.Policy.Model.Legend Legend {
             get { return this._Legend; }
             set { 
                 this._Legend = value;
                 this._LegendSpecified = true;
             }
         }
-        private Model.Legend _Legend;
+        private EvteTo.Bindings.Nsx.Policy.Model.Legend _Legend;
         private bool _LegendSpecified;
         
         [Parameter(Mandatory = false, ValueFromPipelineByPropertyName = true)]
-        public List<Model.WidgetPlotConfiguration> PlotConfigs {
+        public List<EvteTo.Bindings.Nsx.Policy.Model.WidgetPlotConfiguration> PlotConfigs {
             get { return this._PlotConfigs; }
             set { 
                 this._PlotConfigs = value;
                 this._PlotConfigsSpecified = true;
             }
         }
-        private List<Model.WidgetPlotConfiguration> _PlotConfigs;
+        private List<EvteTo.Bindings.Nsx.Policy.Model.WidgetPlotConfiguration> _PlotConfigs;
         private bool _PlotConfigsSpecified;
         
         /// <summary>
@@ -304,14 +299,14 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
         private bool _WeightSpecified;
         
         [Parameter(Mandatory = false, ValueFromPipelineByPropertyName = true)]
-        public Model.Layout Layout {
+        public EvteTo.Bindings.Nsx.Policy.Model.Layout Layout {
             get { return this._Layout; }
             set { 
                 this._Layout = value;
                 this._LayoutSpecified = true;
             }
         }
-        private Model.Layout _Layout;
+        private EvteTo.Bindings.Nsx.Policy.Model.Layout _Layout;
         private bool _LayoutSpecified;
         
         [Parameter(Mandatory = false, ValueFromPipelineByPropertyName = true)]
@@ -331,14 +326,14 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
         /// the same name.
         /// </summary>
         [Parameter(Mandatory = true, ValueFromPipelineByPropertyName = true)]
-        public List<Model.PropertyItem> Properties {
+        public List<EvteTo.Bindings.Nsx.Policy.Model.PropertyItem> Properties {
             get { return this._Properties; }
             set { 
                 this._Properties = value;
                 this._PropertiesSpecified = true;
             }
         }
-        private List<Model.PropertyItem> _Properties;
+        private List<EvteTo.Bindings.Nsx.Policy.Model.PropertyItem> _Properties;
         private bool _PropertiesSpecified;
         
         /// <summary>
@@ -346,14 +341,14 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
         /// while binding, before ProcessRecord runs.
         /// </summary>
         [Parameter(Mandatory = false, ValueFromPipelineByPropertyName = true)]
-        public Model.LabelValueConfiguration.SubTypeEnum SubType {
+        public EvteTo.Bindings.Nsx.Policy.Model.LabelValueConfiguration.SubTypeEnum SubType {
             get { return this._SubType; }
             set { 
                 this._SubType = value;
                 this._SubTypeSpecified = true;
             }
         }
-        private Model.LabelValueConfiguration.SubTypeEnum _SubType;
+        private EvteTo.Bindings.Nsx.Policy.Model.LabelValueConfiguration.SubTypeEnum _SubType;
         private bool _SubTypeSpecified;
         
         
@@ -364,7 +359,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
             // ProcessRecord runs once per pipeline input, so each input object gets its own fresh
             // model, built only from the parameters bound so far.
             this.WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy => EvteTo.Bindings.Nsx.Policy.Model.LabelValueConfiguration");
-            var valueToSet = new Model.LabelValueConfiguration();
+            var valueToSet = new EvteTo.Bindings.Nsx.Policy.Model.LabelValueConfiguration();
             
             
             // Each value is copied only when its flag is set; unset properties keep whatever the

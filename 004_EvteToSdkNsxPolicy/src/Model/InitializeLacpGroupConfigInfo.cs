@@ -4,21 +4,16 @@ using System.Linq;
 using System;
 using EvteTo.Sdk.Nsx.Policy;
 using Newtonsoft.Json;
-using EvteTo.VimAutomation.ExtensionService.Common;
-using EvteTo.VimAutomation.Sdk.Util10;
 
 
-using Model = EvteTo.Bindings.Nsx.Policy.Model;
-using VmodlHelper = EvteTo.VimAutomation.Sdk.Util10.VmodlHelper;
 using System.ComponentModel.DataAnnotations;
-using EvteTo.VimAutomation.Sdk.Util10Ps;
 
 namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// <summary>
     /// Initialize LacpGroupConfigInfo
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "LacpGroupConfigInfo")]
-    [OutputType(typeof(Model.LacpGroupConfigInfo))]
+    [Cmdlet(VerbsData.Initialize, "LacpGroupConfigInfo")]
+    [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.LacpGroupConfigInfo))]
     public class InitializeLacpGroupConfigInfo : PSCmdlet  {
         
         
@@ -53,14 +48,14 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
         private bool _LoadBalanceAlgorithmSpecified;
         
         [Parameter(Mandatory = false, ValueFromPipelineByPropertyName = true)]
-        public Model.LacpGroupConfigInfo.ModeEnum Mode {
+        public EvteTo.Bindings.Nsx.Policy.Model.LacpGroupConfigInfo.ModeEnum Mode {
             get { return this._Mode; }
             set { 
                 this._Mode = value;
                 this._ModeSpecified = true;
             }
         }
-        private Model.LacpGroupConfigInfo.ModeEnum _Mode;
+        private EvteTo.Bindings.Nsx.Policy.Model.LacpGroupConfigInfo.ModeEnum _Mode;
         private bool _ModeSpecified;
         
         [Parameter(Mandatory = false, ValueFromPipelineByPropertyName = true)]
@@ -75,14 +70,14 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
         private bool _NameSpecified;
         
         [Parameter(Mandatory = false, ValueFromPipelineByPropertyName = true)]
-        public Model.LacpGroupConfigInfo.TimeoutTypeEnum TimeoutType {
+        public EvteTo.Bindings.Nsx.Policy.Model.LacpGroupConfigInfo.TimeoutTypeEnum TimeoutType {
             get { return this._TimeoutType; }
             set { 
                 this._TimeoutType = value;
                 this._TimeoutTypeSpecified = true;
             }
         }
-        private Model.LacpGroupConfigInfo.TimeoutTypeEnum _TimeoutType;
+        private EvteTo.Bindings.Nsx.Policy.Model.LacpGroupConfigInfo.TimeoutTypeEnum _TimeoutType;
         private bool _TimeoutTypeSpecified;
         
         [Parameter(Mandatory = false, ValueFromPipelineByPropertyName = true)]
@@ -128,7 +123,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
         /// </summary>
         protected override void ProcessRecord() {
             this.WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy => EvteTo.Bindings.Nsx.Policy.Model.LacpGroupConfigInfo");
-            var valueToSet = new Model.LacpGroupConfigInfo();
+            var valueToSet = new EvteTo.Bindings.Nsx.Policy.Model.LacpGroupConfigInfo();
             
             
             // Only values the caller gave are copied, so the model keeps its own defaults for the

@@ -3,21 +3,16 @@ using System.Linq;
 using System;
 using EvteTo.Sdk.Nsx.Policy;
 using Newtonsoft.Json;
-using EvteTo.VimAutomation.ExtensionService.Common;
-using EvteTo.VimAutomation.Sdk.Util10;
 
 
-using Model = EvteTo.Bindings.Nsx.Policy.Model;
-using VmodlHelper = EvteTo.VimAutomation.Sdk.Util10.VmodlHelper;
 using System.ComponentModel.DataAnnotations;
-using EvteTo.VimAutomation.Sdk.Util10Ps;
 
 namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// <summary>
     /// Initialize Lag
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "Lag")]
-    [OutputType(typeof(Model.Lag))]
+    [Cmdlet(VerbsData.Initialize, "Lag")]
+    [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.Lag))]
     public class InitializeLag : PSCmdlet  {
         
         
@@ -26,25 +21,25 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
         /// are always true there; only TimeoutType can be left unset.
         /// </summary>
         [Parameter(Mandatory = true, ValueFromPipelineByPropertyName = true)]
-        public Model.Lag.LoadBalanceAlgorithmEnum LoadBalanceAlgorithm {
+        public EvteTo.Bindings.Nsx.Policy.Model.Lag.LoadBalanceAlgorithmEnum LoadBalanceAlgorithm {
             get { return this._LoadBalanceAlgorithm; }
             set { 
                 this._LoadBalanceAlgorithm = value;
                 this._LoadBalanceAlgorithmSpecified = true;
             }
         }
-        private Model.Lag.LoadBalanceAlgorithmEnum _LoadBalanceAlgorithm;
+        private EvteTo.Bindings.Nsx.Policy.Model.Lag.LoadBalanceAlgorithmEnum _LoadBalanceAlgorithm;
         private bool _LoadBalanceAlgorithmSpecified;
         
         [Parameter(Mandatory = true, ValueFromPipelineByPropertyName = true)]
-        public Model.Lag.ModeEnum Mode {
+        public EvteTo.Bindings.Nsx.Policy.Model.Lag.ModeEnum Mode {
             get { return this._Mode; }
             set { 
                 this._Mode = value;
                 this._ModeSpecified = true;
             }
         }
-        private Model.Lag.ModeEnum _Mode;
+        private EvteTo.Bindings.Nsx.Policy.Model.Lag.ModeEnum _Mode;
         private bool _ModeSpecified;
         
         [Parameter(Mandatory = true, ValueFromPipelineByPropertyName = true)]
@@ -74,14 +69,14 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
         private bool _NumberOfUplinksSpecified;
         
         [Parameter(Mandatory = false, ValueFromPipelineByPropertyName = true)]
-        public Model.Lag.TimeoutTypeEnum TimeoutType {
+        public EvteTo.Bindings.Nsx.Policy.Model.Lag.TimeoutTypeEnum TimeoutType {
             get { return this._TimeoutType; }
             set { 
                 this._TimeoutType = value;
                 this._TimeoutTypeSpecified = true;
             }
         }
-        private Model.Lag.TimeoutTypeEnum _TimeoutType;
+        private EvteTo.Bindings.Nsx.Policy.Model.Lag.TimeoutTypeEnum _TimeoutType;
         private bool _TimeoutTypeSpecified;
         
         
@@ -90,7 +85,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
         /// </summary>
         protected override void ProcessRecord() {
             this.WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy => EvteTo.Bindings.Nsx.Policy.Model.Lag");
-            var valueToSet = new Model.Lag();
+            var valueToSet = new EvteTo.Bindings.Nsx.Policy.Model.Lag();
             
             
             // The flag checks keep the same form as the other commands even though the mandatory

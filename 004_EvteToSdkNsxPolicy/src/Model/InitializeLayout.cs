@@ -3,21 +3,16 @@ using System.Linq;
 using System;
 using EvteTo.Sdk.Nsx.Policy;
 using Newtonsoft.Json;
-using EvteTo.VimAutomation.ExtensionService.Common;
-using EvteTo.VimAutomation.Sdk.Util10;
 
 
-using Model = EvteTo.Bindings.Nsx.Policy.Model;
-using VmodlHelper = EvteTo.VimAutomation.Sdk.Util10.VmodlHelper;
 using System.ComponentModel.DataAnnotations;
-using EvteTo.VimAutomation.Sdk.Util10Ps;
 
 namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// <summary>
     /// Initialize Layout
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "Layout")]
-    [OutputType(typeof(Model.Layout))]
+    [Cmdlet(VerbsData.Initialize, "Layout")]
+    [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.Layout))]
     public class InitializeLayout : PSCmdlet  {
         
         
@@ -26,28 +21,28 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
         /// in becomes this value directly.
         /// </summary>
         [Parameter(Mandatory = false, ValueFromPipeline = true, ValueFromPipelineByPropertyName = true)]
-        public Model.LayoutProperties Properties {
+        public EvteTo.Bindings.Nsx.Policy.Model.LayoutProperties Properties {
             get { return this._Properties; }
             set { 
                 this._Properties = value;
                 this._PropertiesSpecified = true;
             }
         }
-        private Model.LayoutProperties _Properties;
+        private EvteTo.Bindings.Nsx.Policy.Model.LayoutProperties _Properties;
         private bool _PropertiesSpecified;
         
         /// <summary>
         /// Type is optional; when left out, the model keeps its default enum value.
         /// </summary>
         [Parameter(Mandatory = false, ValueFromPipelineByPropertyName = true)]
-        public Model.Layout.TypeEnum Type {
+        public EvteTo.Bindings.Nsx.Policy.Model.Layout.TypeEnum Type {
             get { return this._Type; }
             set { 
                 this._Type = value;
                 this._TypeSpecified = true;
             }
         }
-        private Model.Layout.TypeEnum _Type;
+        private EvteTo.Bindings.Nsx.Policy.Model.Layout.TypeEnum _Type;
         private bool _TypeSpecified;
         
         
@@ -56,7 +51,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
         /// </summary>
         protected override void ProcessRecord() {
             this.WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy => EvteTo.Bindings.Nsx.Policy.Model.Layout");
-            var valueToSet = new Model.Layout();
+            var valueToSet = new EvteTo.Bindings.Nsx.Policy.Model.Layout();
             
             
             if (this._PropertiesSpecified) {

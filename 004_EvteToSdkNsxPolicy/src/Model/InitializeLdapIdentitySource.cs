@@ -21,7 +21,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
   /// Builds an LdapIdentitySource from the bound parameters. Only the parameters the caller
   /// supplied are copied onto the new object; everything else keeps the model's own defaults.
   /// </summary>
-  [Cmdlet(VerbsCommon.Initialize, "LdapIdentitySource")]
+  [Cmdlet(VerbsData.Initialize, "LdapIdentitySource")]
   [OutputType(typeof(LdapIdentitySource))]
   public class InitializeLdapIdentitySource : PSCmdlet
   {

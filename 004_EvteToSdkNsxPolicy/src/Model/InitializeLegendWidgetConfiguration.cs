@@ -7,7 +7,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     using System.Linq;
     using System.Management.Automation;
     using System.Net.Http;
-    using static EvteTo.Sdk.Nsx.Policy.ArgumentTransformationAttributes;
     using BindingModels = EvteTo.Bindings.Nsx.Policy.Model;
 
     /// <summary>

@@ -3,7 +3,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
 
     using Resource = EvteTo.Bindings.Nsx.Policy.Model.Resource;
     using RevisionedResource = EvteTo.Bindings.Nsx.Policy.Model.RevisionedResource;
-    using ManagedResource = EvteTo.Bindings.Nsx.Policy.Model.ManagedResource;
     using PolicyConfigResource = EvteTo.Bindings.Nsx.Policy.Model.PolicyConfigResource;
     using LiveTraceConfig = EvteTo.Bindings.Nsx.Policy.Model.LiveTraceConfig;
     using LiveTraceFilterData = EvteTo.Bindings.Nsx.Policy.Model.LiveTraceFilterData;

@@ -2,9 +2,7 @@ using System;
 using System.ComponentModel.DataAnnotations;
 using System.Linq;
 using System.Management.Automation;
-using EvteTo.Sdk.Utility.Util;
 using EvteTo.Bindings.Nsx.Policy.Model;
-using static EvteTo.Bindings.Nsx.Policy.Model.NDRAAdvertisedRoute;
 
 namespace EvteTo.Sdk.Nsx.Policy.Model
 {
@@ -12,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds an NDRAAdvertisedRoute; only Subnet is mandatory, and its format is checked only by
     /// the model's Validate, not here.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "NDRAAdvertisedRoute", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "NDRAAdvertisedRoute", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(NDRAAdvertisedRoute))]
     public class InitializeNDRAAdvertisedRoute : PSCmdlet
     {

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds NSXTConnectionInfo. Address and resource type belong to the
     /// EnforcementPointConnectionInfo base and are set through that type.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "NSXTConnectionInfo", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "NSXTConnectionInfo", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(NSXTConnectionInfo))]
     public class InitializeNSXTConnectionInfo : PSCmdlet
     {

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds an NSXVConnectionInfo from the bound parameters and emits it only if the model's own
     /// validation reports no errors.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "NSXVConnectionInfo")]
+    [Cmdlet(VerbsData.Initialize, "NSXVConnectionInfo")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.NSXVConnectionInfo))]
     public class InitializeNSXVConnectionInfo : PSCmdlet
     {

@@ -3,9 +3,7 @@ using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 using System.Linq;
 using System.Management.Automation;
-using EvteTo.Sdk.Utility.Util;
 using EvteTo.Bindings.Nsx.Policy.Model;
-using static EvteTo.Bindings.Nsx.Policy.Model.NamedTeamingPolicy;
 
 namespace EvteTo.Sdk.Nsx.Policy.Model
 {
@@ -13,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds a NamedTeamingPolicy from the bound parameters and writes it to the pipeline only if
     /// it passes its own validation; nothing is sent to a server here.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "NamedTeamingPolicy", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "NamedTeamingPolicy", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(NamedTeamingPolicy))]
     public class InitializeNamedTeamingPolicy : PSCmdlet
     {

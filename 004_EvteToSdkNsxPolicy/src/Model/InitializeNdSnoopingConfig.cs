@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel.DataAnnotations;
 using System.Linq;
 using System.Management.Automation;
-using EvteTo.Sdk.Utility.Util;
 using EvteTo.Bindings.Nsx.Policy.Model;
 
 namespace EvteTo.Sdk.Nsx.Policy.Model
@@ -11,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds an NdSnoopingConfig; both settings are optional value types, so an omitted one must
     /// not be copied as false or 0.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "NdSnoopingConfig", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "NdSnoopingConfig", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(NdSnoopingConfig))]
     public class InitializeNdSnoopingConfig : PSCmdlet
     {

@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel.DataAnnotations;
 using System.Linq;
 using System.Management.Automation;
-using EvteTo.Sdk.Utility.Util;
 using EvteTo.Bindings.Nsx.Policy.Model;
 
 namespace EvteTo.Sdk.Nsx.Policy.Model
@@ -11,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds an NdpHeader; both parameters are optional, so with none bound the object is whatever
     /// the model's defaults are, and it still has to pass validation.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "NdpHeader", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "NdpHeader", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(NdpHeader))]
     public class InitializeNdpHeader : PSCmdlet
     {

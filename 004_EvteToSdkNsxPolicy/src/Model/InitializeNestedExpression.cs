@@ -3,9 +3,7 @@ using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 using System.Linq;
 using System.Management.Automation;
-using EvteTo.Sdk.Utility.Util;
 using EvteTo.Bindings.Nsx.Policy.Model;
-using static EvteTo.Bindings.Nsx.Policy.Model.Expression;
 
 namespace EvteTo.Sdk.Nsx.Policy.Model
 {
@@ -13,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds a NestedExpression; ResourceType and Expressions are mandatory, all other fields are
     /// copied only when bound.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "NestedExpression", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "NestedExpression", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(NestedExpression))]
     public class InitializeNestedExpression : PSCmdlet
     {

@@ -3,9 +3,7 @@ using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 using System.Linq;
 using System.Management.Automation;
-using EvteTo.Sdk.Utility.Util;
 using EvteTo.Bindings.Nsx.Policy.Model;
-using static EvteTo.Bindings.Nsx.Policy.Model.ServiceEntry;
 
 namespace EvteTo.Sdk.Nsx.Policy.Model
 {
@@ -13,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds a NestedServiceServiceEntry; ResourceType and NestedServicePath are mandatory, all
     /// other fields are optional.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "NestedServiceServiceEntry", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "NestedServiceServiceEntry", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(NestedServiceServiceEntry))]
     public class InitializeNestedServiceServiceEntry : PSCmdlet
     {

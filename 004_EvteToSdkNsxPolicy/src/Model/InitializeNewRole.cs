@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel.DataAnnotations;
 using System.Linq;
 using System.Management.Automation;
-using EvteTo.Sdk.Utility.Util;
 using EvteTo.Bindings.Nsx.Policy.Model;
 
 namespace EvteTo.Sdk.Nsx.Policy.Model
@@ -11,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds a NewRole; Id and Name are mandatory, Description is optional and is copied only when
     /// bound.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "NewRole", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "NewRole", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(NewRole))]
     public class InitializeNewRole : PSCmdlet
     {

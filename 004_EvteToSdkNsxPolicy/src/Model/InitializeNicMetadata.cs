@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// writes it to the pipeline. Invalid input produces one error record per rule and then stops
     /// the command.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "NicMetadata", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "NicMetadata", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(NicMetadata))]
     public class InitializeNicMetadata : PSCmdlet
     {

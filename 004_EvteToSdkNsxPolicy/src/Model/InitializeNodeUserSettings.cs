@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds a NodeUserSettings from optional user names and passwords. Each one is copied only
     /// when the caller bound it.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "NodeUserSettings", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "NodeUserSettings", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(NodeUserSettings))]
     public class InitializeNodeUserSettings : PSCmdlet
     {

@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds NsxTDNSForwarderStatistics. ResourceType is mandatory, and zone statistics for the
     /// default forwarder are optional.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "NsxTDNSForwarderStatistics", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "NsxTDNSForwarderStatistics", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(NsxTDNSForwarderStatistics))]
     public class InitializeNsxTDNSForwarderStatistics : PSCmdlet
     {

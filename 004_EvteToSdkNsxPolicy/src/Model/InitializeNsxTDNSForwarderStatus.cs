@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds NsxTDNSForwarderStatus. Only the inherited ResourceType is exposed, so every other
     /// field keeps the model's default.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "NsxTDNSForwarderStatus", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "NsxTDNSForwarderStatus", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(NsxTDNSForwarderStatus))]
     public class InitializeNsxTDNSForwarderStatus : PSCmdlet
     {

@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Takes no parameters. It emits a default NsxTDNSForwarderZoneStatistics, validated as
     /// constructed.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "NsxTDNSForwarderZoneStatistics", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "NsxTDNSForwarderZoneStatistics", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(NsxTDNSForwarderZoneStatistics))]
     public class InitializeNsxTDNSForwarderZoneStatistics : PSCmdlet
     {

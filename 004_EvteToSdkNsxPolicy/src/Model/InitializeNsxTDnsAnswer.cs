@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds NsxTDnsAnswer. ResourceType, DnsServer and EdgeNodeId are mandatory, and the answer
     /// lists and the raw answer are optional.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "NsxTDnsAnswer", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "NsxTDnsAnswer", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(NsxTDnsAnswer))]
     public class InitializeNsxTDnsAnswer : PSCmdlet
     {

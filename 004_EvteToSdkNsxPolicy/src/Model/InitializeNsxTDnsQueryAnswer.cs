@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds a single DNS query answer, typically used in the answer lists of
     /// Initialize-NsxTDnsAnswer.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "NsxTDnsQueryAnswer", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "NsxTDnsQueryAnswer", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(NsxTDnsQueryAnswer))]
     public class InitializeNsxTDnsQueryAnswer : PSCmdlet
     {

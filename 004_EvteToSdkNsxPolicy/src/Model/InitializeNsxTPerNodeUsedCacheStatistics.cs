@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Takes no parameters and emits a default NsxTPerNodeUsedCacheStatistics, validated as
     /// constructed.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "NsxTPerNodeUsedCacheStatistics", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "NsxTPerNodeUsedCacheStatistics", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(NsxTPerNodeUsedCacheStatistics))]
     public class InitializeNsxTPerNodeUsedCacheStatistics : PSCmdlet
     {

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Takes no parameters, so every call yields a default NsxTUpstreamServerStatistics that still
     /// has to pass its own validation before it is written out.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "NsxTUpstreamServerStatistics")]
+    [Cmdlet(VerbsData.Initialize, "NsxTUpstreamServerStatistics")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.NsxTUpstreamServerStatistics))]
     public class InitializeNsxTUpstreamServerStatistics : PSCmdlet
     {

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds an NvdsUpgradeTopology; ComputeManagerTopology, NvdsId and NvdsName must be bound,
     /// and the rest are copied only when given.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "NvdsUpgradeTopology")]
+    [Cmdlet(VerbsData.Initialize, "NvdsUpgradeTopology")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.NvdsUpgradeTopology))]
     public class InitializeNvdsUpgradeTopology : PSCmdlet
     {

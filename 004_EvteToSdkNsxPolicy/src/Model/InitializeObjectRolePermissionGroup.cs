@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds an ObjectRolePermissionGroup; only PathPrefix and RoleName are required, and every
     /// other property keeps the model default unless bound.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ObjectRolePermissionGroup")]
+    [Cmdlet(VerbsData.Initialize, "ObjectRolePermissionGroup")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ObjectRolePermissionGroup))]
     public class InitializeObjectRolePermissionGroup : PSCmdlet
     {

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds an OpenLdapIdentitySource; ResourceType, BaseDn and DomainName must be bound, and the
     /// server list and alternative names are optional.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "OpenLdapIdentitySource")]
+    [Cmdlet(VerbsData.Initialize, "OpenLdapIdentitySource")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.OpenLdapIdentitySource))]
     public class InitializeOpenLdapIdentitySource : PSCmdlet
     {

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Takes no parameters; it emits a default OperationVerticalConfig only if that default passes
     /// the model's own validation.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "OperationVerticalConfig")]
+    [Cmdlet(VerbsData.Initialize, "OperationVerticalConfig")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.OperationVerticalConfig))]
     public class InitializeOperationVerticalConfig : PSCmdlet
     {

@@ -6,9 +6,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     using System.Management.Automation;
     using System.Runtime.InteropServices;
     using EvteTo.Bindings.Nsx.Policy.Model;
-    using EvteTo.VimAutomation.Sdk.Interop.V1.Binding;
-    using EvteTo.VimAutomation.Sdk.Interop.V1.Security;
-    using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling;
 
     /// <summary>
 /// This class consists of all configuration options for operation metrics

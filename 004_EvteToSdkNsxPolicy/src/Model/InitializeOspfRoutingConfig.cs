@@ -5,9 +5,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     using System.Linq;
     using System.Management.Automation;
     using EvteTo.Bindings.Nsx.Policy.Model;
-    using EvteTo.VimAutomation.Sdk.Interop.V1.Binding;
-    using EvteTo.VimAutomation.Sdk.Interop.V1.Security;
-    using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling;
 
     /// <summary>
 /// OspfRoutingConfig defines the OSPF routing configurations that are

@@ -4,21 +4,7 @@ using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
 using System.Linq;
 using System.Management.Automation;
-using EvteTo.Bindings.Nsx.Policy.Help;
-using EvteTo.Bindings.Nsx.Policy.Messages;
 using EvteTo.Bindings.Nsx.Policy.Model;
-using EvteTo.Bindings.Nsx.Policy.Security;
-using EvteTo.Bindings.Runtime;
-using EvteTo.Bindings.Runtime.Annotation;
-using EvteTo.VimAutomation.Sdk.Types.V1;
-using EvteTo.VimAutomation.Sdk.Util10;
-using EvteTo.VimAutomation.Sdk.Util10Ps;
-using EvteTo.VimAutomation.Sdk.Util10Ps.Infrastructure;
-using EvteTo.VimAutomation.Sdk.Util10Ps.Linq;
-using EvteTo.VimAutomation.Sdk.Util10Ps.Optional;
-using EvteTo.VimAutomation.Sdk.Util10Ps.Parameters;
-using EvteTo.VimAutomation.Sdk.Util10Ps.Parameters.Path;
-using EvteTo.VimAutomation.Sdk.Util10Ps.Util;
 using System.Management.Automation.Runspaces;
 
 namespace EvteTo.Sdk.Nsx.Policy.Model {
@@ -27,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// binds are copied, so unbound properties keep whatever the model's constructor leaves in
     /// them.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "PolicyAttributes")]
+    [Cmdlet(VerbsData.Initialize, "PolicyAttributes")]
     [OutputType(typeof(PolicyAttributes))]
     public class InitializePolicyAttributes : PSCmdlet
     {

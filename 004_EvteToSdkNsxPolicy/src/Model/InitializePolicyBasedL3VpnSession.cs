@@ -3,21 +3,7 @@ using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 using System.Linq;
 using System.Management.Automation;
-using EvteTo.Bindings.Nsx.Policy.Help;
-using EvteTo.Bindings.Nsx.Policy.Messages;
 using EvteTo.Bindings.Nsx.Policy.Model;
-using EvteTo.Bindings.Nsx.Policy.Security;
-using EvteTo.Bindings.Runtime;
-using EvteTo.Bindings.Runtime.Annotation;
-using EvteTo.VimAutomation.Sdk.Types.V1;
-using EvteTo.VimAutomation.Sdk.Util10;
-using EvteTo.VimAutomation.Sdk.Util10Ps;
-using EvteTo.VimAutomation.Sdk.Util10Ps.Infrastructure;
-using EvteTo.VimAutomation.Sdk.Util10Ps.Linq;
-using EvteTo.VimAutomation.Sdk.Util10Ps.Optional;
-using EvteTo.VimAutomation.Sdk.Util10Ps.Parameters;
-using EvteTo.VimAutomation.Sdk.Util10Ps.Parameters.Path;
-using EvteTo.VimAutomation.Sdk.Util10Ps.Util;
 using System.Management.Automation.Runspaces;
 
 namespace EvteTo.Sdk.Nsx.Policy.Model {
@@ -25,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// Builds a PolicyBasedL3VpnSession. Only ResourceType and Rules are exposed, and ResourceType
     /// is mandatory at binding time.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "PolicyBasedL3VpnSession")]
+    [Cmdlet(VerbsData.Initialize, "PolicyBasedL3VpnSession")]
     [OutputType(typeof(PolicyBasedL3VpnSession))]
     public class InitializePolicyBasedL3VpnSession : PSCmdlet
     {

@@ -6,7 +6,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     using EvteTo.Sdk.Nsx.Policy;
 
     /// <summary>Cmdlet to create a an object of type EvteTo.Bindings.Nsx.Policy.Model.PolicyConfigResource</summary>
-    [Cmdlet(VerbsCommon.Initialize, "PolicyConfigResource", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "PolicyConfigResource", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.PolicyConfigResource))]
     public class InitializePolicyConfigResource : PSCmdlet
     {

@@ -6,7 +6,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     using EvteTo.Sdk.Nsx.Policy;
 
     /// <summary>Cmdlet to create a an object of type EvteTo.Bindings.Nsx.Policy.Model.PolicyContextProfile</summary>
-    [Cmdlet(VerbsCommon.Initialize, "PolicyContextProfile", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "PolicyContextProfile", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.PolicyContextProfile))]
     public class InitializePolicyContextProfile : PSCmdlet
     {

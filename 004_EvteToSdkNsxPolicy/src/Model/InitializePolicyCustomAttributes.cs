@@ -6,7 +6,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     using EvteTo.Sdk.Nsx.Policy;
 
     /// <summary>Cmdlet to create a an object of type EvteTo.Bindings.Nsx.Policy.Model.PolicyCustomAttributes</summary>
-    [Cmdlet(VerbsCommon.Initialize, "PolicyCustomAttributes", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "PolicyCustomAttributes", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.PolicyCustomAttributes))]
     public class InitializePolicyCustomAttributes : PSCmdlet
     {

@@ -6,7 +6,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     using EvteTo.Sdk.Nsx.Policy;
 
     /// <summary>Cmdlet to create a an object of type EvteTo.Bindings.Nsx.Policy.Model.PolicyDnsForwarder</summary>
-    [Cmdlet(VerbsCommon.Initialize, "PolicyDnsForwarder", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "PolicyDnsForwarder", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.PolicyDnsForwarder))]
     public class InitializePolicyDnsForwarder : PSCmdlet
     {

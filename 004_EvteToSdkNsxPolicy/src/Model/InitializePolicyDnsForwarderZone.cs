@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// Only parameters the caller actually bound are copied, so unbound properties keep whatever
     /// the new object starts with.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "PolicyDnsForwarderZone")]
+    [Cmdlet(VerbsData.Initialize, "PolicyDnsForwarderZone")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.PolicyDnsForwarderZone))]
     public class InitializePolicyDnsForwarderZone : PSCmdlet {
 

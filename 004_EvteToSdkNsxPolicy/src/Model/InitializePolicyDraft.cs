@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// Builds a PolicyDraft from the bound parameters. Unbound properties are left untouched on the
     /// new object, and the result is validated before output.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "PolicyDraft")]
+    [Cmdlet(VerbsData.Initialize, "PolicyDraft")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.PolicyDraft))]
     public class InitializePolicyDraft : PSCmdlet {
 

@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// Builds a PolicyExcludeList. Members is the only mandatory input, and the other values are
     /// copied only when bound.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "PolicyExcludeList")]
+    [Cmdlet(VerbsData.Initialize, "PolicyExcludeList")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.PolicyExcludeList))]
     public class InitializePolicyExcludeList : PSCmdlet {
 

@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// Wraps one key/value pair as a PolicyExtraConfig. This is the only initializer here that also
     /// takes its parameter directly from the pipeline.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "PolicyExtraConfig")]
+    [Cmdlet(VerbsData.Initialize, "PolicyExtraConfig")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.PolicyExtraConfig))]
     public class InitializePolicyExtraConfig : PSCmdlet {
 

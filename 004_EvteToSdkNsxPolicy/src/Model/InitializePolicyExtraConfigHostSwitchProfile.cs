@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// Builds a PolicyExtraConfigHostSwitchProfile. Unlike the other initializers, ResourceType
     /// here is a mandatory enum, not a free string.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "PolicyExtraConfigHostSwitchProfile")]
+    [Cmdlet(VerbsData.Initialize, "PolicyExtraConfigHostSwitchProfile")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.PolicyExtraConfigHostSwitchProfile))]
     public class InitializePolicyExtraConfigHostSwitchProfile : PSCmdlet {
 

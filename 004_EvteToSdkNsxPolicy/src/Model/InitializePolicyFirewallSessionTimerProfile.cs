@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
 
     /// <summary>Initialize a PolicyFirewallSessionTimerProfile service</summary>
     ///
-    [Cmdlet(VerbsCommon.Initialize, "PolicyFirewallSessionTimerProfile", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "PolicyFirewallSessionTimerProfile", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(PolicyFirewallSessionTimerProfile))]
     public class  InitializePolicyFirewallSessionTimerProfile : PSCmdlet
     {

@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
 
     /// <summary>Initialize a PolicyFirewallSessionTimerProfileBindingMap service</summary>
     ///
-    [Cmdlet(VerbsCommon.Initialize, "PolicyFirewallSessionTimerProfileBindingMap", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "PolicyFirewallSessionTimerProfileBindingMap", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(PolicyFirewallSessionTimerProfileBindingMap))]
     public class  InitializePolicyFirewallSessionTimerProfileBindingMap : PSCmdlet
     {

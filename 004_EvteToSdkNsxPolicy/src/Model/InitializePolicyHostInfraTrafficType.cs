@@ -7,7 +7,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
 
     /// <summary>Initialize a PolicyHostInfraTrafficType service</summary>
     ///
-    [Cmdlet(VerbsCommon.Initialize, "PolicyHostInfraTrafficType", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "PolicyHostInfraTrafficType", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(PolicyHostInfraTrafficType))]
     public class  InitializePolicyHostInfraTrafficType : PSCmdlet
     {

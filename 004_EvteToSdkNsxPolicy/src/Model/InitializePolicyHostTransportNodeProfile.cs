@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
 
     /// <summary>Initialize a PolicyHostTransportNodeProfile service</summary>
     ///
-    [Cmdlet(VerbsCommon.Initialize, "PolicyHostTransportNodeProfile", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "PolicyHostTransportNodeProfile", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(PolicyHostTransportNodeProfile))]
     public class  InitializePolicyHostTransportNodeProfile : PSCmdlet
     {

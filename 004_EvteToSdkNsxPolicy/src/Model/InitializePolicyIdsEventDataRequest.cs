@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
 
     /// <summary>Initialize a PolicyIdsEventDataRequest service</summary>
     ///
-    [Cmdlet(VerbsCommon.Initialize, "PolicyIdsEventDataRequest", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "PolicyIdsEventDataRequest", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(PolicyIdsEventDataRequest))]
     public class  InitializePolicyIdsEventDataRequest : PSCmdlet
     {

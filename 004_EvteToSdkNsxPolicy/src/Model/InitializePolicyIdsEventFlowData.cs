@@ -6,8 +6,6 @@ using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 using Newtonsoft.Json;
 
-using EvteTo.Sdk.Utils;
-using EvteTo.Sdk.Utils.Pagination;
 
 using A = EvteTo.Bindings.Nsx.Policy;
 
@@ -17,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Cmdlet that emits a default PolicyIdsEventFlowData object; it takes no parameters, so every
     /// property keeps the value the model's constructor gives it.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "PolicyIdsEventFlowData", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "PolicyIdsEventFlowData", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new Type[]{typeof(A.Model.PolicyIdsEventFlowData)})]
     public class InitializePolicyIdsEventFlowData : PSCmdlet
     {

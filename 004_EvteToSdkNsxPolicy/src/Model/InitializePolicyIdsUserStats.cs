@@ -6,8 +6,6 @@ using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 using Newtonsoft.Json;
 
-using EvteTo.Sdk.Utils;
-using EvteTo.Sdk.Utils.Pagination;
 
 using A = EvteTo.Bindings.Nsx.Policy;
 
@@ -17,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Cmdlet that emits a default PolicyIdsUserStats object; with no parameters, the result
     /// depends only on the model's constructor defaults.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "PolicyIdsUserStats", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "PolicyIdsUserStats", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new Type[]{typeof(A.Model.PolicyIdsUserStats)})]
     public class InitializePolicyIdsUserStats : PSCmdlet
     {

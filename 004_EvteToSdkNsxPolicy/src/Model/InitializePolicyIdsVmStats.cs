@@ -6,8 +6,6 @@ using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 using Newtonsoft.Json;
 
-using EvteTo.Sdk.Utils;
-using EvteTo.Sdk.Utils.Pagination;
 
 using A = EvteTo.Bindings.Nsx.Policy;
 
@@ -17,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Cmdlet that emits a default PolicyIdsVmStats object; it has no parameters, so the output
     /// reflects only constructor defaults.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "PolicyIdsVmStats", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "PolicyIdsVmStats", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new Type[]{typeof(A.Model.PolicyIdsVmStats)})]
     public class InitializePolicyIdsVmStats : PSCmdlet
     {

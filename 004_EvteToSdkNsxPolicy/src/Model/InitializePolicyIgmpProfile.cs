@@ -6,8 +6,6 @@ using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 using Newtonsoft.Json;
 
-using EvteTo.Sdk.Utils;
-using EvteTo.Sdk.Utils.Pagination;
 
 using A = EvteTo.Bindings.Nsx.Policy;
 
@@ -17,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds a PolicyIgmpProfile from whichever parameters are bound; unbound parameters leave the
     /// model's own defaults in place.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "PolicyIgmpProfile", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "PolicyIgmpProfile", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new Type[]{typeof(A.Model.PolicyIgmpProfile)})]
     public class InitializePolicyIgmpProfile : PSCmdlet
     {

@@ -6,8 +6,6 @@ using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 using Newtonsoft.Json;
 
-using EvteTo.Sdk.Utils;
-using EvteTo.Sdk.Utils.Pagination;
 
 using A = EvteTo.Bindings.Nsx.Policy;
 
@@ -17,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds PolicyInsertParameters from the optional anchor path and operation; both may be left
     /// unbound.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "PolicyInsertParameters", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "PolicyInsertParameters", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new Type[]{typeof(A.Model.PolicyInsertParameters)})]
     public class InitializePolicyInsertParameters : PSCmdlet
     {

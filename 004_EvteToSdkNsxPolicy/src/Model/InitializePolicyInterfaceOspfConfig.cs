@@ -6,8 +6,6 @@ using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 using Newtonsoft.Json;
 
-using EvteTo.Sdk.Utils;
-using EvteTo.Sdk.Utils.Pagination;
 
 using A = EvteTo.Bindings.Nsx.Policy;
 
@@ -17,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds PolicyInterfaceOspfConfig; OspfArea is the only mandatory parameter, and all others
     /// are copied only when bound.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "PolicyInterfaceOspfConfig", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "PolicyInterfaceOspfConfig", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new Type[]{typeof(A.Model.PolicyInterfaceOspfConfig)})]
     public class InitializePolicyInterfaceOspfConfig : PSCmdlet
     {

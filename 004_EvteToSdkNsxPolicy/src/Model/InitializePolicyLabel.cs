@@ -6,8 +6,6 @@ using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 using Newtonsoft.Json;
 
-using EvteTo.Sdk.Utils;
-using EvteTo.Sdk.Utils.Pagination;
 
 using A = EvteTo.Bindings.Nsx.Policy;
 
@@ -17,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds a PolicyLabel; Type is mandatory, and every other property is copied only when the
     /// caller bound it.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "PolicyLabel", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "PolicyLabel", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new Type[]{typeof(A.Model.PolicyLabel)})]
     public class InitializePolicyLabel : PSCmdlet
     {

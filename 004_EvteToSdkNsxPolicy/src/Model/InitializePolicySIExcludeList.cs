@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     ///<para role="synopsis">CMDLET to Define the list of SVM excluded VMs from Service Profile Failover.</para>
     ///<para role="description">No description available.</para>
     ///</summary>
-    [Cmdlet(VerbsCommon.Initialize, "PolicySIExcludeList", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "PolicySIExcludeList", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new Type[] { typeof(PolicySIExcludeList) })]
     public class InitializePolicySIExcludeList : PSCmdlet
     {

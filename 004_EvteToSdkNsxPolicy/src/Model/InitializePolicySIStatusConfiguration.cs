@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     ///<para role="synopsis">CMDLET to Configure the global HA status of the service insertion.  By default, HA is enabled for EW on each host.</para>
     ///<para role="description">No description available.</para>
     ///</summary>
-    [Cmdlet(VerbsCommon.Initialize, "PolicySIStatusConfiguration", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "PolicySIStatusConfiguration", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new Type[] { typeof(PolicySIStatusConfiguration) })]
     public class InitializePolicySIStatusConfiguration : PSCmdlet
     {

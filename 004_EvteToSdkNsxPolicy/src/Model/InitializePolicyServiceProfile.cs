@@ -1,14 +1,9 @@
 namespace EvteTo.Sdk.Nsx.Policy.Model 
 {
-        using DepInjection = global::EvteTo.VimAutomation.Sdk.Runtime.DependencyInjection;
-        using DataValue = global::EvteTo.Binding.Structs.DataValue;
-        using global::EvteTo.Protocol.Rest;
-        using global::EvteTo.Binding.Contract.Context;
         using Std = System;
         using System;
         using System.Linq;
         using System.Collections.Generic;
-        using EvteTo.VimAutomation.Sdk.Util10Ps;
         using System.Management.Automation;
         using global::EvteTo.Bindings.Nsx.Policy.Model;
 
@@ -16,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
         /// The <c>Initialize-PolicyServiceProfile</c> cmdlet initializes a <c>EvteTo.Bindings.Nsx.Policy.Model.PolicyServiceProfile</c> object which can be used to invoke new operations on the vSphere Automation API.
         /// </summary>
         /// <include file='.\CmdletsDoc.xml' path='doc/examples/example[@name="InitializePolicyServiceProfile"]/*' />
-        [Cmdlet(VerbsCommon.Initialize, "PolicyServiceProfile",  ConfirmImpact = ConfirmImpact.None )]
+        [Cmdlet(VerbsData.Initialize, "PolicyServiceProfile",  ConfirmImpact = ConfirmImpact.None )]
         [OutputType(typeof(global::EvteTo.Bindings.Nsx.Policy.Model.PolicyServiceProfile))]
         public class InitializePolicyServiceProfile : global::System.Management.Automation.PSCmdlet
         {

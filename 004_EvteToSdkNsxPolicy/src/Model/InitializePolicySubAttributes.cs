@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     ///<para role="synopsis">CMDLET to Describes the data type and least value allowed for a specific key</para>
     ///<para role="description">No description available.</para>
     ///</summary>
-    [Cmdlet(VerbsCommon.Initialize, "PolicySubAttributes", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "PolicySubAttributes", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new Type[] { typeof(PolicySubAttributes) })]
     public class InitializePolicySubAttributes : PSCmdlet
     {

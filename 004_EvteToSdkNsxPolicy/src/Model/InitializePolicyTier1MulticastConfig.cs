@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     ///<para role="synopsis">CMDLET to Tier1 Multicast local configurations</para>
     ///<para role="description">No description available.</para>
     ///</summary>
-    [Cmdlet(VerbsCommon.Initialize, "PolicyTier1MulticastConfig", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "PolicyTier1MulticastConfig", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new Type[] { typeof(PolicyTier1MulticastConfig) })]
     public class InitializePolicyTier1MulticastConfig : PSCmdlet
     {

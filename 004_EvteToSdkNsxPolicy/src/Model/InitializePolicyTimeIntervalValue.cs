@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     ///<para role="synopsis">CMDLET to Single time interval</para>
     ///<para role="description">No description available.</para>
     ///</summary>
-    [Cmdlet(VerbsCommon.Initialize, "PolicyTimeIntervalValue", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "PolicyTimeIntervalValue", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new Type[] { typeof(PolicyTimeIntervalValue) })]
     public class InitializePolicyTimeIntervalValue : PSCmdlet
     {

@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     ///<para role="synopsis">CMDLET to The common server-side TLS settings is also referred to as Server-Side-Profile.</para>
     ///<para role="description">No description available.</para>
     ///</summary>
-    [Cmdlet(VerbsCommon.Initialize, "PolicyTlsConfigProfile", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "PolicyTlsConfigProfile", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new Type[] { typeof(PolicyTlsConfigProfile) })]
     public class InitializePolicyTlsConfigProfile : PSCmdlet
     {

@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
   /// input record. Only options the caller actually bound are copied onto the new object, so every
   /// other property keeps whatever default the model gives it.
   /// </summary>
-  [System.Management.Automation.CmdletAttribute(VerbsCommon.Initialize, "PortMirroringProfile",
+  [System.Management.Automation.CmdletAttribute(VerbsData.Initialize, "PortMirroringProfile",
     ConfirmImpact = ConfirmImpact.None)]
   [System.Management.Automation.OutputTypeAttribute(new [] {typeof(EvteTo.Bindings.Nsx.Policy.Model.PortMirroringProfile)})]
   public class InitializePortMirroringProfile : PSCmdlet {

@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
   /// Builds a PortMonitoringProfileBindingMap from the named options, linking a port to monitoring
   /// profiles. Only options the caller bound are set on the object.
   /// </summary>
-  [System.Management.Automation.CmdletAttribute(VerbsCommon.Initialize, "PortMonitoringProfileBindingMap",
+  [System.Management.Automation.CmdletAttribute(VerbsData.Initialize, "PortMonitoringProfileBindingMap",
     ConfirmImpact = ConfirmImpact.None)]
   [System.Management.Automation.OutputTypeAttribute(new [] {typeof(EvteTo.Bindings.Nsx.Policy.Model.PortMonitoringProfileBindingMap)})]
   public class InitializePortMonitoringProfileBindingMap : PSCmdlet {

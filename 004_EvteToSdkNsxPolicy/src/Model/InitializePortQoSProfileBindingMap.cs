@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
   /// Builds a PortQoSProfileBindingMap from the named options, linking a port to a
   /// quality-of-service profile. Only bound options are copied.
   /// </summary>
-  [System.Management.Automation.CmdletAttribute(VerbsCommon.Initialize, "PortQoSProfileBindingMap",
+  [System.Management.Automation.CmdletAttribute(VerbsData.Initialize, "PortQoSProfileBindingMap",
     ConfirmImpact = ConfirmImpact.None)]
   [System.Management.Automation.OutputTypeAttribute(new [] {typeof(EvteTo.Bindings.Nsx.Policy.Model.PortQoSProfileBindingMap)})]
   public class InitializePortQoSProfileBindingMap : PSCmdlet {

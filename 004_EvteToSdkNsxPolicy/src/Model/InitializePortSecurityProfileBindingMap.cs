@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// 
     /// Cmdlet to initialize {@link PortSecurityProfileBindingMap}
     /// 
-    [Cmdlet(VerbsCommon.Initialize, "PortSecurityProfileBindingMap", ConfirmImpact=ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "PortSecurityProfileBindingMap", ConfirmImpact=ConfirmImpact.None)]
     [OutputType(typeof(PortSecurityProfileBindingMap))]
     public class InitializePortSecurityProfileBindingMap : PSCmdlet
     {

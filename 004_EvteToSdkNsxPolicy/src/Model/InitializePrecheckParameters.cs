@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// 
     /// Cmdlet to initialize {@link PrecheckParameters}
     /// 
-    [Cmdlet(VerbsCommon.Initialize, "PrecheckParameters", ConfirmImpact=ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "PrecheckParameters", ConfirmImpact=ConfirmImpact.None)]
     [OutputType(typeof(PrecheckParameters))]
     public class InitializePrecheckParameters : PSCmdlet
     {

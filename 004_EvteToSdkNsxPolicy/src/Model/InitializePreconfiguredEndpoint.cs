@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// 
     /// Cmdlet to initialize {@link PreconfiguredEndpoint}
     /// 
-    [Cmdlet(VerbsCommon.Initialize, "PreconfiguredEndpoint", ConfirmImpact=ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "PreconfiguredEndpoint", ConfirmImpact=ConfirmImpact.None)]
     [OutputType(typeof(PreconfiguredEndpoint))]
     public class InitializePreconfiguredEndpoint : PSCmdlet
     {

@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// 
     /// Cmdlet to initialize {@link PreconfiguredHostSwitch}
     /// 
-    [Cmdlet(VerbsCommon.Initialize, "PreconfiguredHostSwitch", ConfirmImpact=ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "PreconfiguredHostSwitch", ConfirmImpact=ConfirmImpact.None)]
     [OutputType(typeof(PreconfiguredHostSwitch))]
     public class InitializePreconfiguredHostSwitch : PSCmdlet
     {

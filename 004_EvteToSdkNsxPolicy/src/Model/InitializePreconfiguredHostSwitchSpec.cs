@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// 
     /// Cmdlet to initialize {@link PreconfiguredHostSwitchSpec}
     /// 
-    [Cmdlet(VerbsCommon.Initialize, "PreconfiguredHostSwitchSpec", ConfirmImpact=ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "PreconfiguredHostSwitchSpec", ConfirmImpact=ConfirmImpact.None)]
     [OutputType(typeof(PreconfiguredHostSwitchSpec))]
     public class InitializePreconfiguredHostSwitchSpec : PSCmdlet
     {

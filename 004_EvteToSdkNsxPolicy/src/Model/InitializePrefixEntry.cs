@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// 
     /// Cmdlet to initialize {@link PrefixEntry}
     /// 
-    [Cmdlet(VerbsCommon.Initialize, "PrefixEntry", ConfirmImpact=ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "PrefixEntry", ConfirmImpact=ConfirmImpact.None)]
     [OutputType(typeof(PrefixEntry))]
     public class InitializePrefixEntry : PSCmdlet
     {

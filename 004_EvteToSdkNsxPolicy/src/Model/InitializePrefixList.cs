@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// 
     /// Cmdlet to initialize {@link PrefixList}
     /// 
-    [Cmdlet(VerbsCommon.Initialize, "PrefixList", ConfirmImpact=ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "PrefixList", ConfirmImpact=ConfirmImpact.None)]
     [OutputType(typeof(PrefixList))]
     public class InitializePrefixList : PSCmdlet
     {

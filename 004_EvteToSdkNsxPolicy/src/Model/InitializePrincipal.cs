@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// 
     /// Cmdlet to initialize {@link Principal}
     /// 
-    [Cmdlet(VerbsCommon.Initialize, "Principal", ConfirmImpact=ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "Principal", ConfirmImpact=ConfirmImpact.None)]
     [OutputType(typeof(Principal))]
     public class InitializePrincipal : PSCmdlet
     {

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds one ProfileBindingMap per pipeline record, copying only the parameters the caller
     /// actually bound so unset fields keep the model's own defaults instead of C# zero values.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ProfileBindingMap", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ProfileBindingMap", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ProfileBindingMap))]
     public class InitializeProfileBindingMap : PSCmdlet
     {

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds one PropertyItem per pipeline record; Field and Type are mandatory, every other field
     /// is copied only when bound.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "PropertyItem", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "PropertyItem", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.PropertyItem))]
     public class InitializePropertyItem : PSCmdlet
     {

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// <summary>
     /// Builds one ProtocolVersion per pipeline record; both Enabled and Name must be bound.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ProtocolVersion", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ProtocolVersion", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ProtocolVersion))]
     public class InitializeProtocolVersion : PSCmdlet
     {

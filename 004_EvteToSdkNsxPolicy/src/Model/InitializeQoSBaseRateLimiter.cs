@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds one QoSBaseRateLimiter per pipeline record from a mandatory Enabled flag and resource
     /// type.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "QoSBaseRateLimiter", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "QoSBaseRateLimiter", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.QoSBaseRateLimiter))]
     public class InitializeQoSBaseRateLimiter : PSCmdlet
     {

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds one QoSDscp per pipeline record; both fields are optional, so an object with neither
     /// set is possible.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "QoSDscp", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "QoSDscp", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.QoSDscp))]
     public class InitializeQoSDscp : PSCmdlet
     {

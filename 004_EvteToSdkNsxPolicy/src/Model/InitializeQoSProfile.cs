@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds one QoSProfile per pipeline record; all parameters are optional and only those bound
     /// are copied.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "QoSProfile", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "QoSProfile", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.QoSProfile))]
     public class InitializeQoSProfile : PSCmdlet
     {

@@ -4,17 +4,13 @@ using System.ComponentModel.DataAnnotations;
 using System.Linq;
 using System.Management.Automation;
 using Newtonsoft.Json;
-using EvteTo.VimAutomation.Sdk.Types.V1.Interop.V1;
-using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling;
 using EvteTo.Bindings.Nsx.Policy.Model;
-using EvteTo.Bindings.Nsx.Policy.Clients;
-using EvteTo.Sdk.Nsx.Policy.Helpers;
 namespace EvteTo.Sdk.Nsx.Policy.Model
 {
     /// <summary>
     /// Initialize the specification for QoSProfileBindingMap instances
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "QoSProfileBindingMap", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "QoSProfileBindingMap", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.QoSProfileBindingMap))]
     public class InitializeQoSProfileBindingMap : PSCmdlet
     {

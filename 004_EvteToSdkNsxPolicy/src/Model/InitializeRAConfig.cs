@@ -3,17 +3,13 @@ using System.ComponentModel.DataAnnotations;
 using System.Linq;
 using System.Management.Automation;
 using Newtonsoft.Json;
-using EvteTo.VimAutomation.Sdk.Types.V1.Interop.V1;
-using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling;
 using EvteTo.Bindings.Nsx.Policy.Model;
-using EvteTo.Bindings.Nsx.Policy.Clients;
-using EvteTo.Sdk.Nsx.Policy.Helpers;
 namespace EvteTo.Sdk.Nsx.Policy.Model
 {
     /// <summary>
     /// Initialize the specification for RAConfig instances
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "RAConfig", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "RAConfig", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.RAConfig))]
     public class InitializeRAConfig : PSCmdlet
     {

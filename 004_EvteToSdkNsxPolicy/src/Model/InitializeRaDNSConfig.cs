@@ -4,17 +4,13 @@ using System.ComponentModel.DataAnnotations;
 using System.Linq;
 using System.Management.Automation;
 using Newtonsoft.Json;
-using EvteTo.VimAutomation.Sdk.Types.V1.Interop.V1;
-using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling;
 using EvteTo.Bindings.Nsx.Policy.Model;
-using EvteTo.Bindings.Nsx.Policy.Clients;
-using EvteTo.Sdk.Nsx.Policy.Helpers;
 namespace EvteTo.Sdk.Nsx.Policy.Model
 {
     /// <summary>
     /// Initialize the specification for RaDNSConfig instances
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "RaDNSConfig", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "RaDNSConfig", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.RaDNSConfig))]
     public class InitializeRaDNSConfig : PSCmdlet
     {

@@ -5,16 +5,8 @@ using System.Management.Automation;
 using System.Net.Http;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using com.evteto.nsx_policy.model;
-using com.evteto.nsx_policy;
-using EvteTo.Binding.Sample.Nsx.Policy.cmdlet;
-using com.evteto.nsx_policy.model_client;
 using System.ComponentModel.DataAnnotations;
-using com.evteto.nsx_policy.introspection.data;
-using com.evteto.nsx_policy.introspection.cli;
-using EvteTo.Bindings.Nsx.Policy.Cli;
 using EvteTo.Bindings.Nsx.Policy;
-using EvteTo.Bindings.Nsx.Policy.Model.Converters;
 using EvteTo.Bindings.Nsx.Policy.Model;
 
 namespace EvteTo.Sdk.Nsx.Policy.Model {
@@ -24,7 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// State are mandatory, so PowerShell prompts or fails binding before ProcessRecord runs if
     /// either is missing.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "RealizedNSGroup", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "RealizedNSGroup", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.RealizedNSGroup))]
     public class InitializeRealizedNSGroup : PSCmdlet {
 

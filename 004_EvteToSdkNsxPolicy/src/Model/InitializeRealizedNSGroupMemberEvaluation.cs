@@ -5,16 +5,8 @@ using System.Management.Automation;
 using System.Net.Http;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using com.evteto.nsx_policy.model;
-using com.evteto.nsx_policy;
-using EvteTo.Binding.Sample.Nsx.Policy.cmdlet;
-using com.evteto.nsx_policy.model_client;
 using System.ComponentModel.DataAnnotations;
-using com.evteto.nsx_policy.introspection.data;
-using com.evteto.nsx_policy.introspection.cli;
-using EvteTo.Bindings.Nsx.Policy.Cli;
 using EvteTo.Bindings.Nsx.Policy;
-using EvteTo.Bindings.Nsx.Policy.Model.Converters;
 using EvteTo.Bindings.Nsx.Policy.Model;
 
 namespace EvteTo.Sdk.Nsx.Policy.Model {
@@ -23,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// writes it to the pipeline. Only State is mandatory here; unlike the NSGroup command,
     /// ResourceType is optional.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "RealizedNSGroupMemberEvaluation", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "RealizedNSGroupMemberEvaluation", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.RealizedNSGroupMemberEvaluation))]
     public class InitializeRealizedNSGroupMemberEvaluation : PSCmdlet {
 

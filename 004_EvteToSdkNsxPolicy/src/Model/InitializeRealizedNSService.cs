@@ -5,7 +5,6 @@ using System.ComponentModel.DataAnnotations;
 using System.Linq;
 using System.Management.Automation;
 using System.Net.Http;
-using EvteTo.Bindings.Nsx.Policy.Cmdlets;
 using EvteTo.Bindings.Nsx.Policy.Model;
 
 namespace EvteTo.Sdk.Nsx.Policy.Model
@@ -14,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Cmdlet that builds a RealizedNSService from its bound parameters, validates it and writes it
     /// to the pipeline. It never contacts a server.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "RealizedNSService", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "RealizedNSService", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(RealizedNSService))]
     public class InitializeRealizedNSService : PSCmdlet
     {

@@ -5,7 +5,6 @@ using System.ComponentModel.DataAnnotations;
 using System.Linq;
 using System.Management.Automation;
 using System.Net.Http;
-using EvteTo.Bindings.Nsx.Policy.Cmdlets;
 using EvteTo.Bindings.Nsx.Policy.Model;
 
 namespace EvteTo.Sdk.Nsx.Policy.Model
@@ -14,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Cmdlet that builds a RedirectionPolicy, including its Rules, from the bound parameters. It
     /// validates the object and writes it to the pipeline.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "RedirectionPolicy", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "RedirectionPolicy", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(RedirectionPolicy))]
     public class InitializeRedirectionPolicy : PSCmdlet
     {

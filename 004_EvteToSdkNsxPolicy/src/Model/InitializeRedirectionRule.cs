@@ -4,8 +4,6 @@ using System.Linq;
 using System.Management.Automation;
 using System.ComponentModel.DataAnnotations;
 using System.Collections;
-using EvteTo.VimAutomation.Sdk.Types.V1.Service;
-using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling;
 using EvteTo.Bindings.Nsx.Policy.Model;
 
 namespace EvteTo.Sdk.Nsx.Policy.Model
@@ -16,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// validates it, and either writes it to the pipeline or reports every validation problem and
     /// stops.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "RedirectionRule")]
+    [Cmdlet(VerbsData.Initialize, "RedirectionRule")]
     [OutputType(typeof(RedirectionRule))]
     public class InitializeRedirectionRule : PSCmdlet
     {

@@ -4,8 +4,6 @@ using System.Linq;
 using System.Management.Automation;
 using System.ComponentModel.DataAnnotations;
 using System.Collections;
-using EvteTo.VimAutomation.Sdk.Types.V1.Service;
-using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling;
 using EvteTo.Bindings.Nsx.Policy.Model;
 
 namespace EvteTo.Sdk.Nsx.Policy.Model
@@ -15,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds a RelatedAttribute from the single mandatory Attribute parameter, validates it, and
     /// writes it out or reports each problem.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "RelatedAttribute")]
+    [Cmdlet(VerbsData.Initialize, "RelatedAttribute")]
     [OutputType(typeof(RelatedAttribute))]
     public class InitializeRelatedAttribute : PSCmdlet
     {

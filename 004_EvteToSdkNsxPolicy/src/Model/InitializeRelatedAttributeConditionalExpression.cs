@@ -4,8 +4,6 @@ using System.Linq;
 using System.Management.Automation;
 using System.ComponentModel.DataAnnotations;
 using System.Collections;
-using EvteTo.VimAutomation.Sdk.Types.V1.Service;
-using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling;
 using EvteTo.Bindings.Nsx.Policy.Model;
 
 namespace EvteTo.Sdk.Nsx.Policy.Model
@@ -16,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Condition and RelatedAttribute are mandatory, so PowerShell prompts for or rejects a call
     /// without them before this class runs.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "RelatedAttributeConditionalExpression")]
+    [Cmdlet(VerbsData.Initialize, "RelatedAttributeConditionalExpression")]
     [OutputType(typeof(RelatedAttributeConditionalExpression))]
     public class InitializeRelatedAttributeConditionalExpression : PSCmdlet
     {

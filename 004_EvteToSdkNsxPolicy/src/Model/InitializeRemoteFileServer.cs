@@ -4,8 +4,6 @@ using System.Linq;
 using System.Management.Automation;
 using System.ComponentModel.DataAnnotations;
 using System.Collections;
-using EvteTo.VimAutomation.Sdk.Types.V1.Service;
-using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling;
 using EvteTo.Bindings.Nsx.Policy.Model;
 
 namespace EvteTo.Sdk.Nsx.Policy.Model
@@ -15,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds a RemoteFileServer; DirectoryPath, Protocol and Server are mandatory, Port is
     /// optional.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "RemoteFileServer")]
+    [Cmdlet(VerbsData.Initialize, "RemoteFileServer")]
     [OutputType(typeof(RemoteFileServer))]
     public class InitializeRemoteFileServer : PSCmdlet
     {

@@ -1,7 +1,6 @@
 namespace EvteTo.Sdk.Nsx.Policy.Model {
     using System.ComponentModel.DataAnnotations;
     using System.Linq;
-    using EvteTo.VimAutomation.Sdk.Util10Ps;
     using System;
     using System.Management.Automation;
     using EvteTo.Bindings.Nsx.Policy.Model;

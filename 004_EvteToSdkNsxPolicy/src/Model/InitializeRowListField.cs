@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// <summary type="cmdlet">
     /// Initialize an object of type EvteTo.Sdk.Nsx.Policy=&gt;EvteTo.Bindings.Nsx.Policy.Model.RowListField
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "RowListField", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "RowListField", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(Bindings.Nsx.Policy.Model.RowListField))]
     public class InitializeRowListField : PSCmdlet
     {

@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// <summary type="cmdlet">
     /// Initialize an object of type EvteTo.Sdk.Nsx.Policy=&gt;EvteTo.Bindings.Nsx.Policy.Model.RpAddressMulticastRanges
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "RpAddressMulticastRanges", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "RpAddressMulticastRanges", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(Bindings.Nsx.Policy.Model.RpAddressMulticastRanges))]
     public class InitializeRpAddressMulticastRanges : PSCmdlet
     {

@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// <summary type="cmdlet">
     /// Initialize an object of type EvteTo.Sdk.Nsx.Policy=&gt;EvteTo.Bindings.Nsx.Policy.Model.Rule
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "Rule", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "Rule", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(Bindings.Nsx.Policy.Model.Rule))]
     public class InitializeRule : PSCmdlet
     {

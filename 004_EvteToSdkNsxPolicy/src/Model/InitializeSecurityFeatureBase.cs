@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// <summary type="cmdlet">
     /// Initialize an object of type EvteTo.Sdk.Nsx.Policy=&gt;EvteTo.Bindings.Nsx.Policy.Model.SecurityFeatureBase
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "SecurityFeatureBase", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "SecurityFeatureBase", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(Bindings.Nsx.Policy.Model.SecurityFeatureBase))]
     public class InitializeSecurityFeatureBase : PSCmdlet
     {

@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// <summary type="cmdlet">
     /// Initialize an object of type EvteTo.Sdk.Nsx.Policy=&gt;EvteTo.Bindings.Nsx.Policy.Model.SecurityFeatures
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "SecurityFeatures", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "SecurityFeatures", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(Bindings.Nsx.Policy.Model.SecurityFeatures))]
     public class InitializeSecurityFeatures : PSCmdlet
     {

@@ -7,7 +7,6 @@ using System.Linq;
 using System.Management.Automation;
 using System.Management.Automation.Runspaces;
 using EvteTo.Bindings.Nsx.Policy.Model;
-using EvteTo.Sdk.Nsx.Policy.Helpers;
 
 namespace EvteTo.Sdk.Nsx.Policy.Model
 {
@@ -18,7 +17,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// <para type="description">Properties that apply to cmdlets and not NSX APIs are not listed here. The complete properties list is the union of constructor parameters and cmdlet parameters.</para>    /// <para type="description">Properties that apply to cmdlets and not NSX APIs are not listed here.</para>
 
 #pragma warning restore 1574
-    [Cmdlet(VerbsCommon.Initialize, "Segment", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "Segment", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.Segment))]
     public class InitializeSegment : PSCmdlet
     {

@@ -4,7 +4,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Management.Automation;
-using EvteTo.Sdk.Nsx.Policy.Cmdlets.Utilities;
 using EvteTo.Bindings.Nsx.Policy;
 using EvteTo.Bindings.Nsx.Policy.Model;
 
@@ -15,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// writes it to the pipeline. ConfirmImpact None means it never asks for confirmation, since it
     /// only builds an object in memory.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "SegmentDhcpV4Config", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "SegmentDhcpV4Config", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.SegmentDhcpV4Config))]
     public class InitializeSegmentDhcpV4Config : PSCmdlet
     {

@@ -4,7 +4,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Management.Automation;
-using EvteTo.Sdk.Nsx.Policy.Cmdlets.Utilities;
 using EvteTo.Bindings.Nsx.Policy;
 using EvteTo.Bindings.Nsx.Policy.Model;
 
@@ -14,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Same pattern as the DHCPv4 command, with the extra DHCPv6 fields. Each property is copied
     /// only when its parameter was bound.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "SegmentDhcpV6Config", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "SegmentDhcpV6Config", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.SegmentDhcpV6Config))]
     public class InitializeSegmentDhcpV6Config : PSCmdlet
     {

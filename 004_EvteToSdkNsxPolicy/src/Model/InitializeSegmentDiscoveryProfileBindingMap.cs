@@ -4,7 +4,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Management.Automation;
-using EvteTo.Sdk.Nsx.Policy.Cmdlets.Utilities;
 using EvteTo.Bindings.Nsx.Policy;
 using EvteTo.Bindings.Nsx.Policy.Model;
 
@@ -15,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// writes it to the pipeline. No parameter is mandatory, so with none given it validates an
     /// object with only the defaults of its type.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "SegmentDiscoveryProfileBindingMap", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "SegmentDiscoveryProfileBindingMap", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.SegmentDiscoveryProfileBindingMap))]
     public class InitializeSegmentDiscoveryProfileBindingMap : PSCmdlet
     {

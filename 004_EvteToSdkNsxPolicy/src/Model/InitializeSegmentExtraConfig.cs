@@ -3,7 +3,6 @@
 using System;
 using System.Linq;
 using System.Management.Automation;
-using EvteTo.Sdk.Nsx.Policy.Cmdlets.Utilities;
 using EvteTo.Bindings.Nsx.Policy;
 using EvteTo.Bindings.Nsx.Policy.Model;
 
@@ -13,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Wraps one key/value pair in a SegmentExtraConfig. ConfigPair binds from the pipeline by
     /// value too, so piping several pairs yields one object per pair.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "SegmentExtraConfig", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "SegmentExtraConfig", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.SegmentExtraConfig))]
     public class InitializeSegmentExtraConfig : PSCmdlet
     {

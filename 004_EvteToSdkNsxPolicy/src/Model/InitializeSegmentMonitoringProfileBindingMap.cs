@@ -4,7 +4,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Management.Automation;
-using EvteTo.Sdk.Nsx.Policy.Cmdlets.Utilities;
 using EvteTo.Bindings.Nsx.Policy;
 using EvteTo.Bindings.Nsx.Policy.Model;
 
@@ -14,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Same pattern as the discovery binding map, but with the monitoring profile paths (IPFIX L2
     /// and port mirroring). It builds and validates one object per input record.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "SegmentMonitoringProfileBindingMap", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "SegmentMonitoringProfileBindingMap", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.SegmentMonitoringProfileBindingMap))]
     public class InitializeSegmentMonitoringProfileBindingMap : PSCmdlet
     {

@@ -8,7 +8,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     using System.Management.Automation;
     using System.Runtime.InteropServices;
     using EvteTo.Bindings.Nsx.Policy.Model;
-    using EvteTo.VimAutomation.Sdk.Util10;
 
 
     ///<summary>
@@ -17,7 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// 
     /// Entity representing m_SegmentPort object
     ///</summary>
-    [Cmdlet(VerbsCommon.Initialize, "SegmentPort")]
+    [Cmdlet(VerbsData.Initialize, "SegmentPort")]
     [OutputType(typeof(SegmentPort))]
     public class InitializeSegmentPort : System.Management.Automation.PSCmdlet
     {

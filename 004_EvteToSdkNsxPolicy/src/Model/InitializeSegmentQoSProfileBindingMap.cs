@@ -8,14 +8,13 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     using System.Management.Automation;
     using System.Runtime.InteropServices;
     using EvteTo.Bindings.Nsx.Policy.Model;
-    using EvteTo.VimAutomation.Sdk.Util10;
 
 
     ///<summary>
     /// 
     /// Entity representing m_SegmentQoSProfileBindingMap object
     ///</summary>
-    [Cmdlet(VerbsCommon.Initialize, "SegmentQoSProfileBindingMap")]
+    [Cmdlet(VerbsData.Initialize, "SegmentQoSProfileBindingMap")]
     [OutputType(typeof(SegmentQoSProfileBindingMap))]
     public class InitializeSegmentQoSProfileBindingMap : System.Management.Automation.PSCmdlet
     {

@@ -7,14 +7,13 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     using System.Linq;
     using System.Management.Automation;
     using EvteTo.Bindings.Nsx.Policy.Model;
-    using EvteTo.VimAutomation.Sdk.Util10;
 
 
     ///<summary>
     /// 
     /// Request parameters for get subnet attachment
     ///</summary>
-    [Cmdlet(VerbsCommon.Initialize, "SegmentRequestParameter")]
+    [Cmdlet(VerbsData.Initialize, "SegmentRequestParameter")]
     [OutputType(typeof(SegmentRequestParameter))]
     public class InitializeSegmentRequestParameter : System.Management.Automation.PSCmdlet
     {

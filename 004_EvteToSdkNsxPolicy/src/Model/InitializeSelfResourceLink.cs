@@ -4,10 +4,6 @@ using System.Management.Automation;
 using System.ComponentModel.DataAnnotations;
 using System.Linq;
 using Newtonsoft.Json;
-using EvteTo.VimAutomation.Sdk.Common.Cmdlets;
-using EvteTo.VimAutomation.Sdk.Util10Ps;
-using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling;
-using EvteTo.Sdk.Nsx.Policy.Common;
 
 namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// <summary>

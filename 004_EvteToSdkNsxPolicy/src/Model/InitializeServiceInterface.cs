@@ -16,7 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     ///          The ServiceInterface resource describes a service interface.
     ///     
     /// </remarks>
-    [Cmdlet(VerbsCommon.Initialize, "ServiceInterface", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ServiceInterface", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(ServiceInterface))]
     public class InitializeServiceInterface : PSCmdlet
     {

@@ -17,7 +17,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     ///          this logical router.
     ///     
     /// </remarks>
-    [Cmdlet(VerbsCommon.Initialize, "ServiceReference", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ServiceReference", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(ServiceReference))]
     public class InitializeServiceReference : PSCmdlet
     {

@@ -16,7 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     ///          The ServiceSegment resource describes a service segment.
     ///     
     /// </remarks>
-    [Cmdlet(VerbsCommon.Initialize, "ServiceSegment", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ServiceSegment", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(ServiceSegment))]
     public class InitializeServiceSegment : PSCmdlet
     {

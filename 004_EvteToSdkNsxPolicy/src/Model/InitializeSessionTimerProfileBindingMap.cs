@@ -17,7 +17,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     ///          with the specified policy based session timer profile.
     ///     
     /// </remarks>
-    [Cmdlet(VerbsCommon.Initialize, "SessionTimerProfileBindingMap", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "SessionTimerProfileBindingMap", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(SessionTimerProfileBindingMap))]
     public class InitializeSessionTimerProfileBindingMap : PSCmdlet
     {

@@ -17,7 +17,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     ///          types of resources SecurityPolicy, L7AccessEntry are supported.
     ///     
     /// </remarks>
-    [Cmdlet(VerbsCommon.Initialize, "SetFields", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "SetFields", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(SetFields))]
     public class InitializeSetFields : PSCmdlet
     {

@@ -8,7 +8,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     using Newtonsoft.Json;
     using Newtonsoft.Json.Converters;
     using System.Management.Automation;
-    using EvteTo.Util;
     using EvteTo.Bindings.Nsx.Policy.Model;
 
     /// <summary>
@@ -19,7 +18,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
 
 
 
-    [Cmdlet(VerbsCommon.Initialize, "TcpHeader", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "TcpHeader", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(TcpHeader))]
     public class InitializeTcpHeader : PSCmdlet
     {

@@ -8,7 +8,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     using Newtonsoft.Json;
     using Newtonsoft.Json.Converters;
     using System.Management.Automation;
-    using EvteTo.Util;
     using EvteTo.Bindings.Nsx.Policy.Model;
 
     /// <summary>
@@ -25,7 +24,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
 
 
 
-    [Cmdlet(VerbsCommon.Initialize, "Tier0", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "Tier0", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(Tier0))]
     public class InitializeTier0 : PSCmdlet
     {

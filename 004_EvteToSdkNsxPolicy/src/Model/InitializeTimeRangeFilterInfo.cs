@@ -1,4 +1,3 @@
-using EvteTo.Bindings.Helpers;
 using EvteTo.Bindings.Nsx.Policy.Model;
 using System;
 using System.Collections.Generic;
@@ -11,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// Builds one TimeRangeFilterInfo per pipeline record from whichever parameters were bound,
     /// validates it, and either emits it or reports every validation error and stops.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "TimeRangeFilterInfo", ConfirmImpact=ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "TimeRangeFilterInfo", ConfirmImpact=ConfirmImpact.None)]
     [OutputType(new [] { typeof(EvteTo.Bindings.Nsx.Policy.Model.TimeRangeFilterInfo) })]
     public class InitializeTimeRangeFilterInfo : PSCmdlet {
         private string _FromParamName = default(string);

@@ -1,4 +1,3 @@
-using EvteTo.Bindings.Helpers;
 using EvteTo.Bindings.Nsx.Policy.Model;
 using System;
 using System.Collections.Generic;
@@ -11,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// Builds one TlsConfigProfileBindingMap per pipeline record, setting only the bound
     /// properties, then validates it before output.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "TlsConfigProfileBindingMap", ConfirmImpact=ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "TlsConfigProfileBindingMap", ConfirmImpact=ConfirmImpact.None)]
     [OutputType(new [] { typeof(EvteTo.Bindings.Nsx.Policy.Model.TlsConfigProfileBindingMap) })]
     public class InitializeTlsConfigProfileBindingMap : PSCmdlet {
         private EvteTo.Bindings.Nsx.Policy.Model.SelfResourceLink _Self = default(EvteTo.Bindings.Nsx.Policy.Model.SelfResourceLink);

@@ -1,4 +1,3 @@
-using EvteTo.Bindings.Helpers;
 using EvteTo.Bindings.Nsx.Policy.Model;
 using System;
 using System.Collections.Generic;
@@ -11,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// Builds one TlsCrl per pipeline record from the bound parameters only, validates it, then
     /// emits it or reports all errors and throws.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "TlsCrl", ConfirmImpact=ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "TlsCrl", ConfirmImpact=ConfirmImpact.None)]
     [OutputType(new [] { typeof(EvteTo.Bindings.Nsx.Policy.Model.TlsCrl) })]
     public class InitializeTlsCrl : PSCmdlet {
         private EvteTo.Bindings.Nsx.Policy.Model.SelfResourceLink _Self = default(EvteTo.Bindings.Nsx.Policy.Model.SelfResourceLink);

@@ -1,4 +1,3 @@
-using EvteTo.Bindings.Helpers;
 using EvteTo.Bindings.Nsx.Policy.Model;
 using System;
 using System.Collections.Generic;
@@ -11,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// Builds one TlsCsr per pipeline record from the bound parameters, validates it, then emits it
     /// or reports all errors and throws.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "TlsCsr", ConfirmImpact=ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "TlsCsr", ConfirmImpact=ConfirmImpact.None)]
     [OutputType(new [] { typeof(EvteTo.Bindings.Nsx.Policy.Model.TlsCsr) })]
     public class InitializeTlsCsr : PSCmdlet {
         private EvteTo.Bindings.Nsx.Policy.Model.SelfResourceLink _Self = default(EvteTo.Bindings.Nsx.Policy.Model.SelfResourceLink);

@@ -4,7 +4,7 @@ using System.Linq;
 using System.ComponentModel.DataAnnotations;
 using System.Collections.Generic;
 namespace EvteTo.Sdk.Nsx.Policy.Model {
-    [Cmdlet(VerbsCommon.Initialize, "TlsCsrWithDaysValid", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "TlsCsrWithDaysValid", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.TlsCsrWithDaysValid))]
     public class InitializeTlsCsrWithDaysValid : PSCmdlet {
         private EvteTo.Bindings.Nsx.Policy.Model.SelfResourceLink _Self;

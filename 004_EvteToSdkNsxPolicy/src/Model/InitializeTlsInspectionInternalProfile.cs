@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// validates it and writes it to the pipeline. Nothing is sent anywhere; the object is only
     /// constructed and emitted.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "TlsInspectionInternalProfile", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "TlsInspectionInternalProfile", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.TlsInspectionInternalProfile))]
     public class InitializeTlsInspectionInternalProfile : PSCmdlet
     {

@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// parameters, validates it, and either writes it out or reports every validation error and
     /// stops.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "TlsPolicy", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "TlsPolicy", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.TlsPolicy))]
     public class InitializeTlsPolicy : PSCmdlet
     {

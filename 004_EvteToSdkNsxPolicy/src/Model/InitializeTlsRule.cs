@@ -4,7 +4,6 @@ using System.Linq;
 using System.Management.Automation;
 using System.ComponentModel.DataAnnotations;
 using EvteTo.Bindings.Nsx.Policy.Model;
-using EvteTo.Bindings.Nsx.Policy.Helpers;
 
 
 namespace EvteTo.Sdk.Nsx.Policy.Model {

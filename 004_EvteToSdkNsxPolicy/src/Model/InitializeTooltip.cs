@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel.DataAnnotations;
 using System.Management.Automation;
 using System.Linq;
-using EvteTo.VimAutomation.Sdk.Util10Ps;
 using EvtetoBindingsNsxPolicyModel = EvteTo.Bindings.Nsx.Policy.Model;
 
 namespace EvteTo.Sdk.Nsx.Policy.Model
@@ -10,7 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// <summary>
     /// Builds one Tooltip per pipeline record and writes it out only if it passes validation.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "Tooltip", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "Tooltip", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvtetoBindingsNsxPolicyModel.Tooltip))]
     public class InitializeTooltip : PSCmdlet
     {

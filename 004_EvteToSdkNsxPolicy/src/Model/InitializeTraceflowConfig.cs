@@ -3,7 +3,6 @@ using System.ComponentModel.DataAnnotations;
 using System.Management.Automation;
 using System.Collections.Generic;
 using System.Linq;
-using EvteTo.VimAutomation.Sdk.Util10Ps;
 using EvtetoBindingsNsxPolicyModel = EvteTo.Bindings.Nsx.Policy.Model;
 
 namespace EvteTo.Sdk.Nsx.Policy.Model
@@ -12,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds one TraceflowConfig per pipeline record. Only the values the user supplied are
     /// copied, and the result is written only if it is valid.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "TraceflowConfig", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "TraceflowConfig", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvtetoBindingsNsxPolicyModel.TraceflowConfig))]
     public class InitializeTraceflowConfig : PSCmdlet
     {

@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel.DataAnnotations;
 using System.Management.Automation;
 using System.Linq;
-using EvteTo.VimAutomation.Sdk.Util10Ps;
 using EvtetoBindingsNsxPolicyModel = EvteTo.Bindings.Nsx.Policy.Model;
 
 namespace EvteTo.Sdk.Nsx.Policy.Model
@@ -11,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds a TraceflowObservationDelivered from the bound parameters, validates it, and writes
     /// it out.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "TraceflowObservationDelivered", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "TraceflowObservationDelivered", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvtetoBindingsNsxPolicyModel.TraceflowObservationDelivered))]
     public class InitializeTraceflowObservationDelivered : PSCmdlet
     {

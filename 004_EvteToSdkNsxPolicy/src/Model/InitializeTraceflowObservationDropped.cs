@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel.DataAnnotations;
 using System.Management.Automation;
 using System.Linq;
-using EvteTo.VimAutomation.Sdk.Util10Ps;
 using EvtetoBindingsNsxPolicyModel = EvteTo.Bindings.Nsx.Policy.Model;
 
 namespace EvteTo.Sdk.Nsx.Policy.Model
@@ -11,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds a TraceflowObservationDropped. Its only input is the mandatory ResourceType, so the
     /// flag check always passes.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "TraceflowObservationDropped", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "TraceflowObservationDropped", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvtetoBindingsNsxPolicyModel.TraceflowObservationDropped))]
     public class InitializeTraceflowObservationDropped : PSCmdlet
     {

@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel.DataAnnotations;
 using System.Management.Automation;
 using System.Linq;
-using EvteTo.VimAutomation.Sdk.Util10Ps;
 using EvtetoBindingsNsxPolicyModel = EvteTo.Bindings.Nsx.Policy.Model;
 
 namespace EvteTo.Sdk.Nsx.Policy.Model
@@ -11,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds a TraceflowObservationForwardedLogical with the mandatory ResourceType and an
     /// optional nested IpsecVpn object.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "TraceflowObservationForwardedLogical", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "TraceflowObservationForwardedLogical", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvtetoBindingsNsxPolicyModel.TraceflowObservationForwardedLogical))]
     public class InitializeTraceflowObservationForwardedLogical : PSCmdlet
     {

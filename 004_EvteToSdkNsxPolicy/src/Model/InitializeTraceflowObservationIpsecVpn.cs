@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel.DataAnnotations;
 using System.Management.Automation;
 using System.Linq;
-using EvteTo.VimAutomation.Sdk.Util10Ps;
 using EvtetoBindingsNsxPolicyModel = EvteTo.Bindings.Nsx.Policy.Model;
 
 namespace EvteTo.Sdk.Nsx.Policy.Model
@@ -11,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Takes no parameters, so each call builds a default TraceflowObservationIpsecVpn and
     /// validates it as is.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "TraceflowObservationIpsecVpn", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "TraceflowObservationIpsecVpn", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvtetoBindingsNsxPolicyModel.TraceflowObservationIpsecVpn))]
     public class InitializeTraceflowObservationIpsecVpn : PSCmdlet
     {

@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel.DataAnnotations;
 using System.Management.Automation;
 using System.Linq;
-using EvteTo.VimAutomation.Sdk.Util10Ps;
 using EvtetoBindingsNsxPolicyModel = EvteTo.Bindings.Nsx.Policy.Model;
 
 namespace EvteTo.Sdk.Nsx.Policy.Model
@@ -11,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds a TraceflowObservationReceived. It has the same address, uplink and label inputs as
     /// Forwarded, but no Context.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "TraceflowObservationReceived", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "TraceflowObservationReceived", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvtetoBindingsNsxPolicyModel.TraceflowObservationReceived))]
     public class InitializeTraceflowObservationReceived : PSCmdlet
     {

@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds one TraceflowObservationReceivedLogical from the bound parameters, validates it and
     /// writes it to the pipeline once per input record.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "TraceflowObservationReceivedLogical", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "TraceflowObservationReceivedLogical", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.TraceflowObservationReceivedLogical))]
     public class InitializeTraceflowObservationReceivedLogical : PSCmdlet
     {

@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds one TraceflowObservationRelayedLogical; ResourceType is mandatory, so PowerShell
     /// always binds it before ProcessRecord runs.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "TraceflowObservationRelayedLogical", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "TraceflowObservationRelayedLogical", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.TraceflowObservationRelayedLogical))]
     public class InitializeTraceflowObservationRelayedLogical : PSCmdlet
     {

@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds one TraceflowObservationReplicationLogical; only the mandatory ResourceType is
     /// copied, then the model is validated and written.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "TraceflowObservationReplicationLogical", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "TraceflowObservationReplicationLogical", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.TraceflowObservationReplicationLogical))]
     public class InitializeTraceflowObservationReplicationLogical : PSCmdlet
     {

@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds one TraceflowRequestParameter; both string parameters are mandatory, so each is
     /// always bound.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "TraceflowRequestParameter", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "TraceflowRequestParameter", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.TraceflowRequestParameter))]
     public class InitializeTraceflowRequestParameter : PSCmdlet
     {

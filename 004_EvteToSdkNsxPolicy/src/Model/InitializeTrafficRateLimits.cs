@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds one TrafficRateLimits; all four limits are optional nullable unsigned values, and
     /// only the ones supplied are copied.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "TrafficRateLimits", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "TrafficRateLimits", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.TrafficRateLimits))]
     public class InitializeTrafficRateLimits : PSCmdlet
     {

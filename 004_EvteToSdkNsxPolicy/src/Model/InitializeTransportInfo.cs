@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds one TransportInfo from optional ports, protocol and Spi; only supplied values reach
     /// the model.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "TransportInfo", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "TransportInfo", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.TransportInfo))]
     public class InitializeTransportInfo : PSCmdlet
     {

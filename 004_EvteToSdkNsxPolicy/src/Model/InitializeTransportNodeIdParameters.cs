@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds one TransportNodeIdParameters; both parameters are optional, so an empty model is
     /// allowed through to validation.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "TransportNodeIdParameters", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "TransportNodeIdParameters", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.TransportNodeIdParameters))]
     public class InitializeTransportNodeIdParameters : PSCmdlet
     {

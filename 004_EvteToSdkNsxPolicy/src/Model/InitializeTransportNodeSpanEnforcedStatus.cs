@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Takes no parameters: it always builds a default TransportNodeSpanEnforcedStatus, validates
     /// it and writes it.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "TransportNodeSpanEnforcedStatus", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "TransportNodeSpanEnforcedStatus", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.TransportNodeSpanEnforcedStatus))]
     public class InitializeTransportNodeSpanEnforcedStatus : PSCmdlet
     {

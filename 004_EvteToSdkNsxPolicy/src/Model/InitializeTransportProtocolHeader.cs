@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds one TransportProtocolHeader from any subset of seven optional protocol headers; none
     /// is required here.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "TransportProtocolHeader", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "TransportProtocolHeader", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.TransportProtocolHeader))]
     public class InitializeTransportProtocolHeader : PSCmdlet
     {

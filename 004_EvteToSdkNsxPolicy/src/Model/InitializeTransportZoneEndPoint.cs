@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds one TransportZoneEndPoint; TransportZoneId is mandatory and the profile id list is
     /// optional.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "TransportZoneEndPoint", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "TransportZoneEndPoint", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.TransportZoneEndPoint))]
     public class InitializeTransportZoneEndPoint : PSCmdlet
     {

@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// <para type="synopsis">Initialize a Uplink object.</para>
     /// <para type="description">Initialize a Uplink object.</para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "Uplink", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "Uplink", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new[] { typeof(EvteTo.Bindings.Nsx.Policy.Model.Uplink) })]
     public class InitializeUplink : PSCmdlet
     {

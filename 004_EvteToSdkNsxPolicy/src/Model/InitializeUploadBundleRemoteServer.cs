@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// <para type="synopsis">Initialize a UploadBundleRemoteServer object.</para>
     /// <para type="description">Initialize a UploadBundleRemoteServer object.</para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "UploadBundleRemoteServer", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "UploadBundleRemoteServer", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new[] { typeof(EvteTo.Bindings.Nsx.Policy.Model.UploadBundleRemoteServer) })]
     public class InitializeUploadBundleRemoteServer : PSCmdlet
     {

@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// <para type="synopsis">Initialize a UrlAlias object.</para>
     /// <para type="description">Initialize a UrlAlias object.</para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "UrlAlias", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "UrlAlias", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new[] { typeof(EvteTo.Bindings.Nsx.Policy.Model.UrlAlias) })]
     public class InitializeUrlAlias : PSCmdlet
     {

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// <para type="synopsis">Initialize a ValueConstraintExpression object.</para>
     /// <para type="description">Initialize a ValueConstraintExpression object.</para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ValueConstraintExpression", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ValueConstraintExpression", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new[] { typeof(EvteTo.Bindings.Nsx.Policy.Model.ValueConstraintExpression) })]
     public class InitializeValueConstraintExpression : PSCmdlet
     {

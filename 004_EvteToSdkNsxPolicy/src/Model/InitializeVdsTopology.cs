@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// <para type="synopsis">Initialize a VdsTopology object.</para>
     /// <para type="description">Initialize a VdsTopology object.</para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VdsTopology", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VdsTopology", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new[] { typeof(EvteTo.Bindings.Nsx.Policy.Model.VdsTopology) })]
     public class InitializeVdsTopology : PSCmdlet
     {

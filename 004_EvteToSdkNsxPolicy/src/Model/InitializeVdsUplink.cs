@@ -23,7 +23,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     ///       
     ///   </code>
     /// </example>
-    [Cmdlet(VerbsCommon.Initialize, "VdsUplink", SupportsShouldProcess = false, ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VdsUplink", SupportsShouldProcess = false, ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.VdsUplink))]
     public class InitializeVdsUplink  : PSCmdlet
     {

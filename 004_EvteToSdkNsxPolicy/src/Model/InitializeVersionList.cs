@@ -22,7 +22,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     ///       
     ///   </code>
     /// </example>
-    [Cmdlet(VerbsCommon.Initialize, "VersionList", SupportsShouldProcess = false, ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VersionList", SupportsShouldProcess = false, ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.VersionList))]
     public class InitializeVersionList  : PSCmdlet
     {

@@ -24,7 +24,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     ///       
     ///   </code>
     /// </example>
-    [Cmdlet(VerbsCommon.Initialize, "View", SupportsShouldProcess = false, ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "View", SupportsShouldProcess = false, ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.View))]
     public class InitializeView  : PSCmdlet
     {

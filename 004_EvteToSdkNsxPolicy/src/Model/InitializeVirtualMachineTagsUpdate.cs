@@ -22,7 +22,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     ///       
     ///   </code>
     /// </example>
-    [Cmdlet(VerbsCommon.Initialize, "VirtualMachineTagsUpdate", SupportsShouldProcess = false, ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VirtualMachineTagsUpdate", SupportsShouldProcess = false, ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.VirtualMachineTagsUpdate))]
     public class InitializeVirtualMachineTagsUpdate  : PSCmdlet
     {

@@ -21,7 +21,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     ///       
     ///   </code>
     /// </example>
-    [Cmdlet(VerbsCommon.Initialize, "VlanVniRangePair", SupportsShouldProcess = false, ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VlanVniRangePair", SupportsShouldProcess = false, ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.VlanVniRangePair))]
     public class InitializeVlanVniRangePair  : PSCmdlet
     {

@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
    /// Builds a WidgetConfiguration from the bound parameters, validates it, and writes it to the
    /// pipeline. Nothing is sent to a server; the object is meant to be passed on to other cmdlets.
    /// </summary>
-   [Cmdlet(VerbsCommon.Initialize, "WidgetConfiguration", ConfirmImpact = ConfirmImpact.None)]
+   [Cmdlet(VerbsData.Initialize, "WidgetConfiguration", ConfirmImpact = ConfirmImpact.None)]
    [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.WidgetConfiguration))]
    public class InitializeWidgetConfiguration : PSCmdlet
    {

@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
    /// Builds and validates a WidgetItem from the bound parameters. The output is a local object
    /// only; no server call is made.
    /// </summary>
-   [Cmdlet(VerbsCommon.Initialize, "WidgetItem", ConfirmImpact = ConfirmImpact.None)]
+   [Cmdlet(VerbsData.Initialize, "WidgetItem", ConfirmImpact = ConfirmImpact.None)]
    [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.WidgetItem))]
    public class InitializeWidgetItem : PSCmdlet
    {

@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
    /// Builds and validates a WidgetPlotConfiguration from two optional parameters. It can be passed
    /// to Initialize-WidgetConfiguration through the PlotConfigs parameter.
    /// </summary>
-   [Cmdlet(VerbsCommon.Initialize, "WidgetPlotConfiguration", ConfirmImpact = ConfirmImpact.None)]
+   [Cmdlet(VerbsData.Initialize, "WidgetPlotConfiguration", ConfirmImpact = ConfirmImpact.None)]
    [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.WidgetPlotConfiguration))]
    public class InitializeWidgetPlotConfiguration : PSCmdlet
    {

@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
    /// Takes no parameters. It emits a new X509Certificate with only constructor defaults, after
    /// running the model's own validation on it.
    /// </summary>
-   [Cmdlet(VerbsCommon.Initialize, "X509Certificate", ConfirmImpact = ConfirmImpact.None)]
+   [Cmdlet(VerbsData.Initialize, "X509Certificate", ConfirmImpact = ConfirmImpact.None)]
    [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.X509Certificate))]
    public class InitializeX509Certificate : PSCmdlet
    {

@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
    /// Takes no parameters. It emits a new X509Crl with only constructor defaults, once the model's
    /// own validation has passed.
    /// </summary>
-   [Cmdlet(VerbsCommon.Initialize, "X509Crl", ConfirmImpact = ConfirmImpact.None)]
+   [Cmdlet(VerbsData.Initialize, "X509Crl", ConfirmImpact = ConfirmImpact.None)]
    [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.X509Crl))]
    public class InitializeX509Crl : PSCmdlet
    {

@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
    /// Takes no parameters. It emits a new X509CrlEntry with only constructor defaults, after the
    /// model's own validation.
    /// </summary>
-   [Cmdlet(VerbsCommon.Initialize, "X509CrlEntry", ConfirmImpact = ConfirmImpact.None)]
+   [Cmdlet(VerbsData.Initialize, "X509CrlEntry", ConfirmImpact = ConfirmImpact.None)]
    [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.X509CrlEntry))]
    public class InitializeX509CrlEntry : PSCmdlet
    {

@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// PS> Initialize-ALBAutoScaleLaunchConfig -arg ...
     /// </code>
     /// </example>
-    [Cmdlet(VerbsCommon.Initialize, "ALBAutoScaleLaunchConfig", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ALBAutoScaleLaunchConfig", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ALBAutoScaleLaunchConfig))]
     public class InitializeALBAutoScaleLaunchConfig : PSCmdlet
     {
@@ -325,7 +325,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// PS> Initialize-ALBAutoScaleMesosSettings -arg ...
     /// </code>
     /// </example>
-    [Cmdlet(VerbsCommon.Initialize, "ALBAutoScaleMesosSettings", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ALBAutoScaleMesosSettings", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ALBAutoScaleMesosSettings))]
     public class InitializeALBAutoScaleMesosSettings : PSCmdlet
     {
@@ -391,7 +391,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// PS> Initialize-ALBAutoScaleOpenStackSettings -arg ...
     /// </code>
     /// </example>
-    [Cmdlet(VerbsCommon.Initialize, "ALBAutoScaleOpenStackSettings", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ALBAutoScaleOpenStackSettings", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ALBAutoScaleOpenStackSettings))]
     public class InitializeALBAutoScaleOpenStackSettings : PSCmdlet
     {
@@ -474,7 +474,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// PS> Initialize-ALBCertificateAuthority -arg ...
     /// </code>
     /// </example>
-    [Cmdlet(VerbsCommon.Initialize, "ALBCertificateAuthority", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ALBCertificateAuthority", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ALBCertificateAuthority))]
     public class InitializeALBCertificateAuthority : PSCmdlet
     {

@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// Emits one LBSslProfile per pipeline record; only the parameters that were bound are copied
     /// onto it, so unbound properties keep whatever the model's constructor leaves.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "LBSslProfile", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "LBSslProfile", ConfirmImpact = ConfirmImpact.None)]
     [OutputType( typeof(LBSslProfile))]
     public class InitializeLBSslProfile : PSCmdlet { 
         [Parameter(Mandatory = false, ValueFromPipelineByPropertyName = true)]

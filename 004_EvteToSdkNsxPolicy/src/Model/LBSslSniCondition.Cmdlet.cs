@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// Type and Sni are mandatory, so PowerShell rejects the call before ProcessRecord runs if
     /// either is missing.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "LBSslSniCondition", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "LBSslSniCondition", ConfirmImpact = ConfirmImpact.None)]
     [OutputType( typeof(LBSslSniCondition))]
     public class InitializeLBSslSniCondition : PSCmdlet { 
         [Parameter(Mandatory = false, ValueFromPipelineByPropertyName = true)]

@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// Both counters are optional, so calling with no parameters yields an object with neither
     /// counter set, and it is still validated and output.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "LBStatisticsCounter", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "LBStatisticsCounter", ConfirmImpact = ConfirmImpact.None)]
     [OutputType( typeof(LBStatisticsCounter))]
     public class InitializeLBStatisticsCounter : PSCmdlet { 
         [Parameter(Mandatory = false, ValueFromPipelineByPropertyName = true)]

@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// Type and SourcePort are required at binding time; Inverse is optional and is left at the
     /// model's default when omitted.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "LBTcpHeaderCondition", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "LBTcpHeaderCondition", ConfirmImpact = ConfirmImpact.None)]
     [OutputType( typeof(LBTcpHeaderCondition))]
     public class InitializeLBTcpHeaderCondition : PSCmdlet { 
         [Parameter(Mandatory = false, ValueFromPipelineByPropertyName = true)]

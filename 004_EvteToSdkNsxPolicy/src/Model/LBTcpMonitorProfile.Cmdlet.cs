@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// RevisionedResource, ManagedResource (the metadata), LBMonitorProfile (ResourceType) and
     /// LBActiveMonitor (timing and port), plus its own Send and Receive.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "LBTcpMonitorProfile", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "LBTcpMonitorProfile", ConfirmImpact = ConfirmImpact.None)]
     [OutputType( typeof(LBTcpMonitorProfile))]
     public class InitializeLBTcpMonitorProfile : PSCmdlet { 
         [Parameter(Mandatory = false, ValueFromPipelineByPropertyName = true)]

@@ -5,7 +5,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     using System.ComponentModel.DataAnnotations;
     using System.Linq;
 
-    [Cmdlet(VerbsCommon.Initialize, "LayoutProperties", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "LayoutProperties", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.LayoutProperties))]
     public partial class InitializeLayoutProperties : PSCmdlet
     {
@@ -89,7 +89,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
         }
     }
 
-    [Cmdlet(VerbsCommon.Initialize, "LBAccessListControl", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "LBAccessListControl", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.LBAccessListControl))]
     public partial class InitializeLBAccessListControl : PSCmdlet
     {
@@ -176,7 +176,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
         }
     }
 
-    [Cmdlet(VerbsCommon.Initialize, "LBActiveMonitor", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "LBActiveMonitor", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.LBActiveMonitor))]
     public partial class InitializeLBActiveMonitor : PSCmdlet
     {
@@ -406,7 +406,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
         }
     }
 
-    [Cmdlet(VerbsCommon.Initialize, "LBAppProfile", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "LBAppProfile", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.LBAppProfile))]
     public partial class InitializeLBAppProfile : PSCmdlet
     {
@@ -551,7 +551,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
         }
     }
 
-    [Cmdlet(VerbsCommon.Initialize, "LBClientCertificateIssuerDnCondition", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "LBClientCertificateIssuerDnCondition", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.LBClientCertificateIssuerDnCondition))]
     public partial class InitializeLBClientCertificateIssuerDnCondition : PSCmdlet
     {
@@ -635,7 +635,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
         }
     }
 
-    [Cmdlet(VerbsCommon.Initialize, "LBClientCertificateSubjectDnCondition", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "LBClientCertificateSubjectDnCondition", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.LBClientCertificateSubjectDnCondition))]
     public partial class InitializeLBClientCertificateSubjectDnCondition : PSCmdlet
     {

@@ -1,7 +1,6 @@
 using System.Management.Automation;
 using EvteTo.Bindings.Nsx.Policy.Model;
 using System.ComponentModel.DataAnnotations;
-using EvteTo.VimAutomation.Sdk.Util10Ps;
 using System.Collections.Generic;
 using System.Linq;
 namespace EvteTo.Sdk.Nsx.Policy.Model
@@ -11,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// model's own Validate returns no results. Every parameter is optional, so a call with no
     /// arguments still yields an object, provided it validates.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "RoleBinding", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "RoleBinding", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(RoleBinding))]
     public class InitializeRoleBinding : PSCmdlet
     {
@@ -227,7 +226,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// ProcessRecord if either is missing. The Specified checks are still kept, matching the other
     /// cmdlets.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "RolesForPath", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "RolesForPath", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(RolesForPath))]
     public class InitializeRolesForPath : PSCmdlet
     {
@@ -297,7 +296,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds one RoleWithFeatures. Only Features is Mandatory; the inherited resource members are
     /// copied only when bound.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "RoleWithFeatures", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "RoleWithFeatures", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(RoleWithFeatures))]
     public class InitializeRoleWithFeatures : PSCmdlet
     {
@@ -446,7 +445,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds one RouteAdvertisementRule. Action and Name are Mandatory; PrefixOperator,
     /// RouteAdvertisementTypes and Subnets are copied only when bound.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "RouteAdvertisementRule", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "RouteAdvertisementRule", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(RouteAdvertisementRule))]
     public class InitializeRouteAdvertisementRule : PSCmdlet
     {
@@ -619,7 +618,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// <summary>
     /// Builds one RouteAggregationEntry. Prefix is Mandatory; SummaryOnly is optional.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "RouteAggregationEntry", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "RouteAggregationEntry", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(RouteAggregationEntry))]
     public class InitializeRouteAggregationEntry : PSCmdlet
     {

@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// pipeline. Only parameters the caller actually bound are copied, so the model keeps its own
     /// defaults for everything else.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "RouteBasedIPSecVpnSession", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "RouteBasedIPSecVpnSession", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.RouteBasedIPSecVpnSession))]
     public class InitializeRouteBasedIPSecVpnSession : PSCmdlet
     {
@@ -364,7 +364,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds a route-based L3 VPN session. The same rules apply: copy only bound parameters,
     /// validate, report every error, then stop.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "RouteBasedL3VpnSession", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "RouteBasedL3VpnSession", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.RouteBasedL3VpnSession))]
     public class InitializeRouteBasedL3VpnSession : PSCmdlet
     {
@@ -475,7 +475,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// <summary>
     /// Builds one route map entry. Action is required; the match lists and Set are optional.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "RouteMapEntry", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "RouteMapEntry", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.RouteMapEntry))]
     public class InitializeRouteMapEntry : PSCmdlet
     {
@@ -575,7 +575,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds the set clause of a route map entry. Every parameter is optional, so a call with none
     /// yields the model's defaults, provided they validate.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "RouteMapEntrySet", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "RouteMapEntrySet", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.RouteMapEntrySet))]
     public class InitializeRouteMapEntrySet : PSCmdlet
     {
@@ -701,7 +701,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds a router next hop. No parameter is Mandatory, so whether IpAddress or Scope must be
     /// present is left entirely to item.Validate.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "RouterNexthop", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "RouterNexthop", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.RouterNexthop))]
     public class InitializeRouterNexthop : PSCmdlet
     {

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Management.Automation;
-using EvteTo.VimAutomation.Common.BaseClasses;
 using EvteTo.Sdk.Nsx.Policy;
 
 #pragma warning disable CS0219
@@ -15,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// This cmdlet does not change any remote state, so ConfirmImpact is None and no confirmation
     /// prompt applies.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ChildSegmentPort", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ChildSegmentPort", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(global::EvteTo.Bindings.Nsx.Policy.Model.ChildSegmentPort))]
     public class InitializeChildSegmentPort : PSCmdlet
     {
@@ -239,7 +238,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// This cmdlet follows the same rules as Initialize-ChildSegmentPort, but its payload is a
     /// SegmentQoSProfileBindingMap.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ChildSegmentQoSProfileBindingMap", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ChildSegmentQoSProfileBindingMap", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(global::EvteTo.Bindings.Nsx.Policy.Model.ChildSegmentQoSProfileBindingMap))]
     public class InitializeChildSegmentQoSProfileBindingMap : PSCmdlet
     {
@@ -434,7 +433,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// <summary>
     /// This cmdlet follows the same pattern for a SegmentSecurityProfile child wrapper.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ChildSegmentSecurityProfile", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ChildSegmentSecurityProfile", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(global::EvteTo.Bindings.Nsx.Policy.Model.ChildSegmentSecurityProfile))]
     public class InitializeChildSegmentSecurityProfile : PSCmdlet
     {
@@ -629,7 +628,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// <summary>
     /// This cmdlet follows the same pattern for a SegmentSecurityProfileBindingMap child wrapper.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ChildSegmentSecurityProfileBindingMap", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ChildSegmentSecurityProfileBindingMap", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(global::EvteTo.Bindings.Nsx.Policy.Model.ChildSegmentSecurityProfileBindingMap))]
     public class InitializeChildSegmentSecurityProfileBindingMap : PSCmdlet
     {

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// Builds one ALBStreamingSyslogConfig from the parameters given. Fields that are not given are
     /// never assigned, so the binding type keeps its own defaults for them.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ALBStreamingSyslogConfig")]
+    [Cmdlet(VerbsData.Initialize, "ALBStreamingSyslogConfig")]
     [OutputType(typeof(ALBStreamingSyslogConfig))]
     public class InitializeALBStreamingSyslogConfig : PSCmdlet
     {
@@ -99,7 +99,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// <summary>
     /// Builds an ALBStringGroup. Type is the only mandatory parameter.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ALBStringGroup")]
+    [Cmdlet(VerbsData.Initialize, "ALBStringGroup")]
     [OutputType(typeof(ALBStringGroup))]
     public class InitializeALBStringGroup : PSCmdlet
     {
@@ -234,7 +234,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// Builds an ALBStringMatch. MatchCriteria is required; MatchStr and StringGroupPaths are each
     /// optional here. Any rule about which of them must be present is left to the model's Validate.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ALBStringMatch")]
+    [Cmdlet(VerbsData.Initialize, "ALBStringMatch")]
     [OutputType(typeof(ALBStringMatch))]
     public class InitializeALBStringMatch : PSCmdlet
     {
@@ -281,7 +281,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// Builds ALBTacacsPlusAuthSettings. Server must be bound, but PowerShell still accepts a list
     /// the caller passes in for it. Whether that list may be empty is decided by Validate.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ALBTacacsPlusAuthSettings")]
+    [Cmdlet(VerbsData.Initialize, "ALBTacacsPlusAuthSettings")]
     [OutputType(typeof(ALBTacacsPlusAuthSettings))]
     public class InitializeALBTacacsPlusAuthSettings : PSCmdlet
     {
@@ -351,7 +351,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// <summary>
     /// Builds an ALBTag. Only Value is mandatory; Type is assigned only when given.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ALBTag")]
+    [Cmdlet(VerbsData.Initialize, "ALBTag")]
     [OutputType(typeof(ALBTag))]
     public class InitializeALBTag : PSCmdlet
     {
@@ -395,7 +395,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// bound. Validate receives them together, so combinations such as a version without proxy
     /// protocol enabled are judged there.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ALBTCPApplicationProfile")]
+    [Cmdlet(VerbsData.Initialize, "ALBTCPApplicationProfile")]
     [OutputType(typeof(ALBTCPApplicationProfile))]
     public class InitializeALBTCPApplicationProfile : PSCmdlet
     {
@@ -449,7 +449,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// <summary>
     /// Builds an ALBTCPFastPathProfile.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ALBTCPFastPathProfile")]
+    [Cmdlet(VerbsData.Initialize, "ALBTCPFastPathProfile")]
     [OutputType(typeof(ALBTCPFastPathProfile))]
     public class InitializeALBTCPFastPathProfile : PSCmdlet
     {

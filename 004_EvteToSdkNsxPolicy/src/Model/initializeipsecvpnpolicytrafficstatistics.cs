@@ -3,7 +3,6 @@ using System.Linq;
 using System.Management.Automation;
 using System.ComponentModel.DataAnnotations;
 using EvteTo.Sdk.Nsx.Policy;
-using EvteTo.VimAutomation.Sdk.Util10;
 using EvteTo.Bindings.Nsx.Policy.Model;
 
 namespace EvteTo.Sdk.Nsx.Policy.Model {

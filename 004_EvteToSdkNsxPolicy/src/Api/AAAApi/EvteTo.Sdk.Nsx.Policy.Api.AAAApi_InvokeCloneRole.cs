@@ -1,13 +1,4 @@
-using EvteTo.VimAutomation.Sdk.Interop.V1;
-using EvteTo.VimAutomation.Sdk.Reflection.Operations;
-using EvteTo.VimAutomation.Sdk.Runtime;
-using EvteTo.VimAutomation.Sdk.Types.V1.DataTypes;
-using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling;
-using EvteTo.VimAutomation.Sdk.Types.V1.Interop;
-using EvteTo.VimAutomation.Sdk.Util10;
-using EvteTo.VimAutomation.Sdk.Util10Ps;
 using EvteTo.Sdk.Nsx;
-using EvteTo.Sdk.Nsx.Cmdlets;
 using EvteTo.Bindings.Nsx.Policy.Model;
 using VMW = EvteTo.Bindings.Nsx.Policy;
 using System;
@@ -25,6 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.AAAApi {
 /// (Enterprise Admin)', auth/roles/Security%20Operator%20(Enterprise%20Admin)
 /// should be used for the Role Name.</p>
 /// </summary>
+[Cmdlet(VerbsLifecycle.Invoke, "CloneRole")]
 [System.Management.Automation.OutputTypeAttribute(new System.Type[] {typeof(EvteTo.Bindings.Nsx.Policy.Model.NewRole)})]
 public class InvokeCloneRole : PSCmdlet {
 #region Fields

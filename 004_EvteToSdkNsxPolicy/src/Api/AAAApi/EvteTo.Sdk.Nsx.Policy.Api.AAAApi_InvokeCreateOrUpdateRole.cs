@@ -1,13 +1,4 @@
-using EvteTo.VimAutomation.Sdk.Interop.V1;
-using EvteTo.VimAutomation.Sdk.Reflection.Operations;
-using EvteTo.VimAutomation.Sdk.Runtime;
-using EvteTo.VimAutomation.Sdk.Types.V1.DataTypes;
-using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling;
-using EvteTo.VimAutomation.Sdk.Types.V1.Interop;
-using EvteTo.VimAutomation.Sdk.Util10;
-using EvteTo.VimAutomation.Sdk.Util10Ps;
 using EvteTo.Sdk.Nsx;
-using EvteTo.Sdk.Nsx.Cmdlets;
 using EvteTo.Bindings.Nsx.Policy.Model;
 using VMW = EvteTo.Bindings.Nsx.Policy;
 using System;
@@ -29,6 +20,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.AAAApi {
 /// Alternatively, a role can also use PATCH role API to update the list of
 /// permissions by adding new permission(s).</p>
 /// </summary>
+[Cmdlet(VerbsLifecycle.Invoke, "CreateOrUpdateRole")]
 [System.Management.Automation.OutputTypeAttribute(new System.Type[] {typeof(EvteTo.Bindings.Nsx.Policy.Model.RoleWithFeatures)})]
 public class InvokeCreateOrUpdateRole : PSCmdlet {
 #region Fields

@@ -1,13 +1,4 @@
-using EvteTo.VimAutomation.Sdk.Interop.V1;
-using EvteTo.VimAutomation.Sdk.Reflection.Operations;
-using EvteTo.VimAutomation.Sdk.Runtime;
-using EvteTo.VimAutomation.Sdk.Types.V1.DataTypes;
-using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling;
-using EvteTo.VimAutomation.Sdk.Types.V1.Interop;
-using EvteTo.VimAutomation.Sdk.Util10;
-using EvteTo.VimAutomation.Sdk.Util10Ps;
 using EvteTo.Sdk.Nsx;
-using EvteTo.Sdk.Nsx.Cmdlets;
 using EvteTo.Bindings.Nsx.Policy.Model;
 using VMW = EvteTo.Bindings.Nsx.Policy;
 using System;
@@ -18,6 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.AAAApi {
 /// <summary>
 /// <p>Role binding is used to assign role to an user or a group.</p>
 /// </summary>
+[Cmdlet(VerbsLifecycle.Invoke, "CreateRoleBinding")]
 [System.Management.Automation.OutputTypeAttribute(new System.Type[] {typeof(EvteTo.Bindings.Nsx.Policy.Model.RoleBinding)})]
 public class InvokeCreateRoleBinding : PSCmdlet {
 #region Fields

@@ -1,13 +1,4 @@
-using EvteTo.VimAutomation.Sdk.Interop.V1;
-using EvteTo.VimAutomation.Sdk.Reflection.Operations;
-using EvteTo.VimAutomation.Sdk.Runtime;
-using EvteTo.VimAutomation.Sdk.Types.V1.DataTypes;
-using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling;
-using EvteTo.VimAutomation.Sdk.Types.V1.Interop;
-using EvteTo.VimAutomation.Sdk.Util10;
-using EvteTo.VimAutomation.Sdk.Util10Ps;
 using EvteTo.Sdk.Nsx;
-using EvteTo.Sdk.Nsx.Cmdlets;
 using EvteTo.Bindings.Nsx.Policy.Model;
 using VMW = EvteTo.Bindings.Nsx.Policy;
 using System;
@@ -19,6 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.AAAApi {
 /// <p>Delete all stale role bindings. A role binding is considered to be stale if
 /// the association between role of role binding and current role is stale.</p>
 /// </summary>
+[Cmdlet(VerbsLifecycle.Invoke, "DeleteAllStaleRoleBindings")]
 [System.Management.Automation.OutputTypeAttribute(new System.Type[] {typeof(void)})]
 public class InvokeDeleteAllStaleRoleBindings : PSCmdlet {
 #region Fields

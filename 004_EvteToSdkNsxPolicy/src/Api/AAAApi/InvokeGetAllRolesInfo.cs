@@ -10,6 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.AAAApi
     /// <summary>
     /// Cmdlet that writes one role list result per resolved server, in server order.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GetAllRolesInfo")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.RoleListResult))]
     public class InvokeGetAllRolesInfo : System.Management.Automation.PSCmdlet
     {

@@ -10,6 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.AAAApi
     /// <summary>
     /// Cmdlet that writes the current user's info once per resolved server.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GetCurrentUserInfo")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.UserInfo))]
     public class InvokeGetCurrentUserInfo : System.Management.Automation.PSCmdlet
     {

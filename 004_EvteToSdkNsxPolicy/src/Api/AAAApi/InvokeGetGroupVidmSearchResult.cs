@@ -11,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.AAAApi
     /// Cmdlet that searches directory groups on every resolved server and writes one result list
     /// per server.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GetGroupVidmSearchResult")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.VidmInfoListResult))]
     public class InvokeGetGroupVidmSearchResult : System.Management.Automation.PSCmdlet
     {

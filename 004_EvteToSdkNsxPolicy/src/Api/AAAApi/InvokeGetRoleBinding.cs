@@ -10,6 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.AAAApi
     /// <summary>
     /// Cmdlet that fetches one role binding by id from every resolved server.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GetRoleBinding")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.RoleBinding))]
     public class InvokeGetRoleBinding : System.Management.Automation.PSCmdlet
     {

@@ -10,6 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.AAAApi
     /// <summary>
     /// Cmdlet that gets one role, with its features, from every resolved server.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GetRoleInfo")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.RoleWithFeatures))]
     public class InvokeGetRoleInfo : System.Management.Automation.PSCmdlet
     {

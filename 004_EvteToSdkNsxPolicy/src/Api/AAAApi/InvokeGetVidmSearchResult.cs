@@ -10,6 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.AAAApi
     /// <summary>
     /// Cmdlet that runs a combined directory search on every resolved server.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GetVidmSearchResult")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.VidmInfoListResult))]
     public class InvokeGetVidmSearchResult : System.Management.Automation.PSCmdlet
     {

@@ -10,6 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.AAAApi
     /// <summary>
     /// Cmdlet that lists permission features from every resolved server; it takes no filters.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "ListFeatures")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.FeaturePermissionListResult))]
     public class InvokeListFeatures : System.Management.Automation.PSCmdlet
     {

@@ -10,6 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.AAAApi
     /// <summary>
     /// Cmdlet that lists roles with their features, one paged result per resolved server.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "ListRolesInfo")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.RoleWithFeaturesListResult))]
     public class InvokeListRolesInfo : System.Management.Automation.PSCmdlet
     {

@@ -10,6 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.AAAApi
     /// <summary>
     /// Cmdlet that sends the same role binding update to every resolved server.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "UpdateRoleBinding")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.RoleBinding))]
     public class InvokeUpdateRoleBinding : System.Management.Automation.PSCmdlet
     {

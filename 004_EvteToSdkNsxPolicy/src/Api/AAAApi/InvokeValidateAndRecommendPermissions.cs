@@ -10,6 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.AAAApi
     /// <summary>
     /// Cmdlet that asks every resolved server to validate a permission set and recommend changes.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "ValidateAndRecommendPermissions")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.RecommendedFeaturePermissionListResult))]
     public class InvokeValidateAndRecommendPermissions : System.Management.Automation.PSCmdlet
     {

@@ -1,13 +1,4 @@
-using EvteTo.VimAutomation.Sdk.Interop.V1;
-using EvteTo.VimAutomation.Sdk.Reflection.Operations;
-using EvteTo.VimAutomation.Sdk.Runtime;
-using EvteTo.VimAutomation.Sdk.Types.V1.DataTypes;
-using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling;
-using EvteTo.VimAutomation.Sdk.Types.V1.Interop;
-using EvteTo.VimAutomation.Sdk.Util10;
-using EvteTo.VimAutomation.Sdk.Util10Ps;
 using EvteTo.Sdk.Nsx;
-using EvteTo.Sdk.Nsx.Cmdlets;
 using EvteTo.Bindings.Nsx.Policy.Model;
 using VMW = EvteTo.Bindings.Nsx.Policy;
 using System;
@@ -19,6 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.BackupConfigurationApi {
 /// <p> Queues a one-time Inventory Summary notification flow.</p>
 /// <p>Please refer to the example for sample request and response.</p>
 /// </summary>
+[Cmdlet(VerbsLifecycle.Invoke, "RequestOnetimeInventorySummary")]
 [System.Management.Automation.OutputTypeAttribute(new System.Type[] {typeof(void)})]
 public class InvokeRequestOnetimeInventorySummary : PSCmdlet {
 #region Fields

@@ -2,9 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Management.Automation;
-using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling;
-using EvteTo.VimAutomation.Sdk.Util10;
-using EvteTo.VimAutomation.Sdk.Util10.Commands.Common;
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Model;
 
@@ -14,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.BackupConfigurationApi {
     ///  Tells whether backup is configured. if yes, it also gives last backup details.
     /// </summary>
 
+    [Cmdlet(VerbsLifecycle.Invoke, "GetBackupOverview")]
     [OutputType(typeof(BackupOverview))]
     public class InvokeGetBackupOverview : PSCmdlet {
 

@@ -2,9 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Management.Automation;
-using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling;
-using EvteTo.VimAutomation.Sdk.Util10;
-using EvteTo.VimAutomation.Sdk.Util10.Commands.Common;
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Model;
 
@@ -15,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.ClusterControlPlaneApi {
     ///  is the prefix used for any of the rules or network sessions or port/ip sets created by the corresponding distributed firewall.
     /// </summary>
 
+    [Cmdlet(VerbsLifecycle.Invoke, "CreateOrUpdateClusterControlPlane")]
     [OutputType(typeof(ClusterControlPlane))]
     public class InvokeCreateOrUpdateClusterControlPlane : PSCmdlet {
 

@@ -2,9 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Management.Automation;
-using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling;
-using EvteTo.VimAutomation.Sdk.Util10;
-using EvteTo.VimAutomation.Sdk.Util10.Commands.Common;
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Model;
 
@@ -14,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.ClusterControlPlaneApi {
     ///  Paginated list of all ClusterControlPlane.
     /// </summary>
 
+    [Cmdlet(VerbsLifecycle.Invoke, "ListClusterControlPlane")]
     [OutputType(typeof(ClusterControlPlaneListResult))]
     public class InvokeListClusterControlPlane : PSCmdlet {
 

@@ -15,6 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.ClusterNodeVMDeploymentApi
     /// Cmdlet that submits a request to add cluster node machines on each resolved server and
     /// writes each returned request list.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "AddClusterNodeVM")]
     [System.Management.Automation.OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ClusterNodeVMDeploymentRequestList))]
     public class InvokeAddClusterNodeVM : PSCmdlet
     {

@@ -15,6 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.ClusterNodeVMDeploymentApi
     /// Cmdlet that deletes an auto-deployed cluster node machine on each resolved server; the
     /// output type is void and nothing is written.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "DeleteAutoDeployedClusterNodeVM")]
     [System.Management.Automation.OutputType(typeof(void))]
     public class InvokeDeleteAutoDeployedClusterNodeVM : PSCmdlet
     {

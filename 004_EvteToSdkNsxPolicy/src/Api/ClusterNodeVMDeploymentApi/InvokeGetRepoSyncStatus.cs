@@ -15,6 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.ClusterNodeVMDeploymentApi
     /// Cmdlet that reads the repository sync status for a node from each resolved server and writes
     /// one report per server.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GetRepoSyncStatus")]
     [System.Management.Automation.OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.RepoSyncStatusReport))]
     public class InvokeGetRepoSyncStatus : PSCmdlet
     {

@@ -15,6 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.ClusterNodeVMDeploymentApi
     /// Cmdlet that lists cluster node machine deployment requests from each resolved server and
     /// writes one list per server; it takes no input besides Server.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "ListClusterNodeVMDeploymentRequests")]
     [System.Management.Automation.OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ClusterNodeVMDeploymentRequestList))]
     public class InvokeListClusterNodeVMDeploymentRequests : PSCmdlet
     {

@@ -2,9 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Management.Automation;
-using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling;
-using EvteTo.VimAutomation.Sdk.Util10;
-using EvteTo.VimAutomation.Sdk.Util10.Commands.Common;
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Model;
 
@@ -14,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.ClusterNodeVMDeploymentApi {
     /// Triggers a repository sync on the deployment service of every resolved connection. It writes
     /// nothing to the pipeline, so success shows only as the absence of an error.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "PerformRepoSync")]
     [OutputType(typeof(void))]
     public class InvokePerformRepoSync : PSCmdlet {
 

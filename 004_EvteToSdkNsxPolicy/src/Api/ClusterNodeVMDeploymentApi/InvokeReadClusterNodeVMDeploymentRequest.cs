@@ -2,9 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Management.Automation;
-using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling;
-using EvteTo.VimAutomation.Sdk.Util10;
-using EvteTo.VimAutomation.Sdk.Util10.Commands.Common;
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Model;
 
@@ -17,6 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.ClusterNodeVMDeploymentApi {
     ///  on the ClusterNodeVmDeployment Service. Repo bundle and version information are available with the GET cluster-node-vm-deployment result in the API.
     /// </summary>
 
+    [Cmdlet(VerbsLifecycle.Invoke, "ReadClusterNodeVMDeploymentRequest")]
     [OutputType(typeof(ClusterNodeVMDeploymentRequest))]
     public class InvokeReadClusterNodeVMDeploymentRequest : PSCmdlet {
 

@@ -15,6 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.ClusterRestoreApi
     /// Cmdlet that sends an advance request for a cluster restore to every resolved server and
     /// writes each returned restore status.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "AdvanceClusterRestore")]
     [System.Management.Automation.OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ClusterRestoreStatus))]
     public class InvokeAdvanceClusterRestore : PSCmdlet
     {

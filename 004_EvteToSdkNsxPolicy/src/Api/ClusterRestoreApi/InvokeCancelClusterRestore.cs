@@ -15,6 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.ClusterRestoreApi
     /// Cmdlet that calls the restore cancel operation on each resolved server and writes each
     /// returned status; it takes no input besides Server.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "CancelClusterRestore")]
     [System.Management.Automation.OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ClusterRestoreStatus))]
     public class InvokeCancelClusterRestore : PSCmdlet
     {

@@ -15,6 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.ClusterRestoreApi
     /// Cmdlet that starts a cluster restore on each resolved server with the given request and
     /// writes each returned status.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "InitiateClusterRestore")]
     [System.Management.Automation.OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ClusterRestoreStatus))]
     public class InvokeInitiateClusterRestore : PSCmdlet
     {

@@ -15,6 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.ClusterRestoreApi
     /// Cmdlet that lists cluster backup timestamps from each resolved server and writes one list
     /// result per server.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "ListClusterBackupTimestamps")]
     [System.Management.Automation.OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ClusterBackupInfoListResult))]
     public class InvokeListClusterBackupTimestamps : PSCmdlet
     {

@@ -15,6 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.ClusterRestoreApi
     /// Cmdlet that lists the resources for one restore instruction on each resolved server and
     /// writes one list result per server.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "ListRestoreInstructionResources")]
     [System.Management.Automation.OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ActionableResourceListResult))]
     public class InvokeListRestoreInstructionResources : PSCmdlet
     {

@@ -15,6 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.ClusterRestoreApi
     /// Cmdlet that calls the restore retry operation on each resolved server and writes each
     /// returned status; it takes no input besides Server.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "RetryClusterRestore")]
     [System.Management.Automation.OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ClusterRestoreStatus))]
     public class InvokeRetryClusterRestore : PSCmdlet
     {

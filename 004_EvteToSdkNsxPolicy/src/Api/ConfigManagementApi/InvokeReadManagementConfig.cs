@@ -15,6 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.ConfigManagementApi
     /// Cmdlet that reads the management settings from each resolved server and writes one result
     /// per server.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "ReadManagementConfig")]
     [System.Management.Automation.OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ManagementConfig))]
     public class InvokeReadManagementConfig : PSCmdlet
     {

@@ -15,6 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.ConfigManagementApi
     /// Cmdlet that sends a management settings object to the update call on every resolved server
     /// and writes back each server's stored result.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "UpdateManagementConfig")]
     [System.Management.Automation.OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ManagementConfig))]
     public class InvokeUpdateManagementConfig : PSCmdlet
     {

@@ -15,6 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.DfwSecurityPolicyApi
     /// Cmdlet that adds a container cluster span to a security policy in a domain and writes the
     /// server's returned object for each connection.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "AddContainerClusterSpan")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.SecurityPolicyContainerCluster))]
     public class InvokeAddContainerClusterSpan : PSCmdlet
     {

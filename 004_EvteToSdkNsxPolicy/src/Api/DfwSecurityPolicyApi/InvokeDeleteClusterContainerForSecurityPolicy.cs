@@ -15,6 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.DfwSecurityPolicyApi
     /// Cmdlet that removes a container cluster from a security policy's span on every resolved
     /// connection; it produces no output.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "DeleteClusterContainerForSecurityPolicy")]
     [OutputType(typeof(void))]
     public class InvokeDeleteClusterContainerForSecurityPolicy : PSCmdlet
     {

@@ -15,6 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.DfwSecurityPolicyApi
     /// Cmdlet that deletes one security policy in a domain on every resolved connection; it writes
     /// nothing.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "DeleteSecurityPolicyForDomain")]
     [OutputType(typeof(void))]
     public class InvokeDeleteSecurityPolicyForDomain : PSCmdlet
     {

@@ -15,6 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.DfwSecurityPolicyApi
     /// Cmdlet that deletes one rule of a security policy on every resolved connection; it writes no
     /// output.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "DeleteSecurityRule")]
     [OutputType(typeof(void))]
     public class InvokeDeleteSecurityRule : PSCmdlet
     {

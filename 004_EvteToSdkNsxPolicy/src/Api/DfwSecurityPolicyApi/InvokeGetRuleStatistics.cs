@@ -15,6 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.DfwSecurityPolicyApi
     /// Cmdlet that reads statistics for one rule and writes one result per connection per input
     /// record.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GetRuleStatistics")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.RuleStatisticsListResult))]
     public class InvokeGetRuleStatistics : PSCmdlet
     {

@@ -15,6 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.DfwSecurityPolicyApi
     /// Cmdlet that reads statistics for a whole security policy and writes one result per
     /// connection per record.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GetSecurityPolicyStatistics")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.SecurityPolicyStatisticsListResult))]
     public class InvokeGetSecurityPolicyStatistics : PSCmdlet
     {

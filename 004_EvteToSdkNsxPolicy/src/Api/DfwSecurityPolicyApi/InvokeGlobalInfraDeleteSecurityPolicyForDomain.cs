@@ -15,6 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.DfwSecurityPolicyApi
     /// Cmdlet that calls the global-infra variant of the security policy delete on every resolved
     /// connection; it writes no output.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraDeleteSecurityPolicyForDomain")]
     [OutputType(typeof(void))]
     public class InvokeGlobalInfraDeleteSecurityPolicyForDomain : PSCmdlet
     {

@@ -15,6 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.DfwSecurityPolicyApi
     /// Cmdlet that calls the global-infra variant of the rule delete on each resolved connection;
     /// it writes nothing.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraDeleteSecurityRule")]
     [OutputType(typeof(void))]
     public class InvokeGlobalInfraDeleteSecurityRule : PSCmdlet
     {

@@ -15,6 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.DfwSecurityPolicyApi
     /// Cmdlet that reads global-infra rule statistics and writes one result per connection per
     /// input record.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraGetRuleStatistics")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.RuleStatisticsListResult))]
     public class InvokeGlobalInfraGetRuleStatistics : PSCmdlet
     {

@@ -4,16 +4,15 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Management.Automation;
 using System.Net.Http;
-using EvteTo.Binding.Sdk;
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Model;
-using EvteTo.Vim.Binding.Protocol.Cis.Metadata.Client;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.DfwSecurityPolicyApi
 {
     /// <summary>
     /// Get statistics for all security policy rules
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraGetSecurityPolicyStatistics")]
     [OutputType(typeof(SecurityPolicyStatisticsListResult))]
     public class InvokeGlobalInfraGetSecurityPolicyStatistics : PSCmdlet
     {

@@ -4,10 +4,8 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Management.Automation;
 using System.Net.Http;
-using EvteTo.Binding.Sdk;
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Model;
-using EvteTo.Vim.Binding.Protocol.Cis.Metadata.Client;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.DfwSecurityPolicyApi
 {
@@ -17,6 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.DfwSecurityPolicyApi
     /// <remarks>
     /// Modify an existing Rule
     /// </remarks>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraReviseSecurityRule")]
     [OutputType(typeof(Rule))]
     public class InvokeGlobalInfraReviseSecurityRule : PSCmdlet
     {

@@ -4,10 +4,8 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Management.Automation;
 using System.Net.Http;
-using EvteTo.Binding.Sdk;
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Model;
-using EvteTo.Vim.Binding.Protocol.Cis.Metadata.Client;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.DfwSecurityPolicyApi
 {
@@ -18,6 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.DfwSecurityPolicyApi
     /// If this Security policy does not exist, it will get created. Else it updates the existing Security
     /// policy.
     /// </remarks>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraUpdateSecurityPolicyForDomain")]
     [OutputType(typeof(SecurityPolicy))]
     public class InvokeGlobalInfraUpdateSecurityPolicyForDomain : PSCmdlet
     {

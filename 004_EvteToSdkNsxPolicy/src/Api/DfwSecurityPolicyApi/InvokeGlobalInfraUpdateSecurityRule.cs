@@ -4,10 +4,8 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Management.Automation;
 using System.Net.Http;
-using EvteTo.Binding.Sdk;
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Model;
-using EvteTo.Vim.Binding.Protocol.Cis.Metadata.Client;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.DfwSecurityPolicyApi
 {
@@ -18,6 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.DfwSecurityPolicyApi
     /// If the security rule referenced by &lt;b&gt;rule-id&lt;/b&gt; does not exist, it will get created.
     /// Else it updates the existing security rule.
     /// </remarks>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraUpdateSecurityRule")]
     [OutputType(typeof(Rule))]
     public class InvokeGlobalInfraUpdateSecurityRule : PSCmdlet
     {

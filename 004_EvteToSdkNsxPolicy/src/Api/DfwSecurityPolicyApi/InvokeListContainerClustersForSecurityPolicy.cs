@@ -17,6 +17,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.DfwSecurityPolicyApi
     /// <summary>
     /// Contains objects of type SecurityPolicyContainerClusterListResult
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "ListContainerClustersForSecurityPolicy")]
     [OutputType(typeof(SecurityPolicyContainerClusterListResult))]
     public class InvokeListContainerClustersForSecurityPolicy : PSCmdlet
     {

@@ -17,6 +17,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.DfwSecurityPolicyApi
     /// <summary>
     /// Contains objects of type SecurityPolicyListResult
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "ListSecurityPoliciesForDomain")]
     [OutputType(typeof(SecurityPolicyListResult))]
     public class InvokeListSecurityPoliciesForDomain : PSCmdlet
     {

@@ -17,6 +17,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.DfwSecurityPolicyApi
     /// <summary>
     /// Contains objects of type RuleListResult
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "ListSecurityRules")]
     [OutputType(typeof(RuleListResult))]
     public class InvokeListSecurityRules : PSCmdlet
     {

@@ -17,6 +17,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.DfwSecurityPolicyApi
     /// <summary>
     /// Contains objects of type void
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "PatchContainerClusterSpan")]
     [OutputType(typeof(void))]
     public class InvokePatchContainerClusterSpan : PSCmdlet
     {

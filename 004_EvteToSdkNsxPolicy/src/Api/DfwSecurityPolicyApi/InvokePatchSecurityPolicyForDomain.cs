@@ -17,6 +17,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.DfwSecurityPolicyApi
     /// <summary>
     /// Contains objects of type void
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "PatchSecurityPolicyForDomain")]
     [OutputType(typeof(void))]
     public class InvokePatchSecurityPolicyForDomain : PSCmdlet
     {

@@ -17,6 +17,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.DfwSecurityPolicyApi
     /// <summary>
     /// Contains objects of type SecurityPolicyContainerCluster
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "ReadContainerClusterSpanForSecurityPolicy")]
     [OutputType(typeof(SecurityPolicyContainerCluster))]
     public class InvokeReadContainerClusterSpanForSecurityPolicy : PSCmdlet
     {

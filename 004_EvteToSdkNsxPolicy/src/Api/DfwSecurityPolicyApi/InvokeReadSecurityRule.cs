@@ -17,6 +17,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.DfwSecurityPolicyApi
     /// <summary>
     /// Contains objects of type Rule
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "ReadSecurityRule")]
     [OutputType(typeof(Rule))]
     public class InvokeReadSecurityRule : PSCmdlet
     {

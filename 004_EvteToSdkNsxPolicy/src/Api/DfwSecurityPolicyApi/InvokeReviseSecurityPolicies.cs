@@ -17,6 +17,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.DfwSecurityPolicyApi
     /// <summary>
     /// Contains objects of type SecurityPolicy
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "ReviseSecurityPolicies")]
     [OutputType(typeof(SecurityPolicy))]
     public class InvokeReviseSecurityPolicies : PSCmdlet
     {

@@ -17,6 +17,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.DfwSecurityPolicyApi
     /// <summary>
     /// Contains objects of type Rule
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "ReviseSecurityRule")]
     [OutputType(typeof(Rule))]
     public class InvokeReviseSecurityRule : PSCmdlet
     {

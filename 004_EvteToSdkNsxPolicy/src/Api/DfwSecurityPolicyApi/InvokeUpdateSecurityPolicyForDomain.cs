@@ -15,6 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.DfwSecurityPolicyApi
     /// Cmdlet that sends a security policy to the update call for one domain on every resolved
     /// server and writes each server's returned policy to the pipeline.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "UpdateSecurityPolicyForDomain")]
     [System.Management.Automation.OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.SecurityPolicy))]
     public class InvokeUpdateSecurityPolicyForDomain : PSCmdlet
     {

@@ -15,6 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.DfwSecurityPolicyApi
     /// Cmdlet that sends a firewall rule to the update call for a given domain, policy and rule id
     /// on each resolved server, writing each returned rule.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "UpdateSecurityRule")]
     [System.Management.Automation.OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.Rule))]
     public class InvokeUpdateSecurityRule : PSCmdlet
     {

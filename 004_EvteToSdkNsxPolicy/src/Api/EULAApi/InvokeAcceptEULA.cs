@@ -8,9 +8,6 @@ using System.Collections.Generic;
 using System.Net.Http.Headers;
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Model;
-using EvteTo.Bindings.Nsx.Policy.Runtime.Client;
-using EvteTo.Sdk.Nsx.Policy.Utilities;
-using EvteTo.Sdk.Nsx.Policy.Cmdlets;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.EULAApi
 {
@@ -18,6 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.EULAApi
     /// Cmdlet that accepts the licence agreement on every resolved server. It writes nothing to the
     /// pipeline.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "AcceptEULA")]
     [OutputType(new Type[] { typeof(void)})]
     public class InvokeAcceptEULA : PSCmdlet
     {

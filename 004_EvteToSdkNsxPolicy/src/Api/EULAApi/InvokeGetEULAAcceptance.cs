@@ -8,15 +8,13 @@ using System.Collections.Generic;
 using System.Net.Http.Headers;
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Model;
-using EvteTo.Bindings.Nsx.Policy.Runtime.Client;
-using EvteTo.Sdk.Nsx.Policy.Utilities;
-using EvteTo.Sdk.Nsx.Policy.Cmdlets;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.EULAApi
 {
     /// <summary>
     /// Cmdlet that reads the licence-agreement acceptance state from each resolved server.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GetEULAAcceptance")]
     [OutputType(new Type[] { typeof(EvteTo.Bindings.Nsx.Policy.Model.EULAAcceptance)})]
     public class InvokeGetEULAAcceptance : PSCmdlet
     {

@@ -15,6 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.EULAApi
     /// Cmdlet that fetches the licence agreement content from every resolved connection and writes
     /// one EULAContent object per connection per input record.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GetEULAContent")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.EULAContent))]
     public class InvokeGetEULAContent : PSCmdlet
     {

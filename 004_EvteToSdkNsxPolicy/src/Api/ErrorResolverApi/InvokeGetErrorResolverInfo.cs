@@ -14,6 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.ErrorResolverApi
     /// <summary>
     /// Cmdlet that looks up resolver information for one error id on each resolved connection.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GetErrorResolverInfo")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ErrorResolverInfo))]
     public class InvokeGetErrorResolverInfo : PSCmdlet
     {

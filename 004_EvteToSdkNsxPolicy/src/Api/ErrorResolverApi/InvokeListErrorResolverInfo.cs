@@ -15,6 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.ErrorResolverApi
     /// Cmdlet that lists all error resolver entries. It takes no pipeline input, so ProcessRecord
     /// runs once and writes one list per connection.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "ListErrorResolverInfo")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ErrorResolverInfoList))]
     public class InvokeListErrorResolverInfo : PSCmdlet
     {

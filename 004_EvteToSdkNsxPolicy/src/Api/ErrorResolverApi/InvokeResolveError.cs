@@ -15,6 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.ErrorResolverApi
     /// Cmdlet that asks each resolved connection to resolve errors described by the given metadata
     /// list; it writes no output.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "ResolveError")]
     [OutputType(typeof(void))]
     public class InvokeResolveError : PSCmdlet
     {

@@ -8,9 +8,6 @@ using System.Collections.Generic;
 using System.Net.Http.Headers;
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Model;
-using EvteTo.Bindings.Nsx.Policy.Runtime.Client;
-using EvteTo.Sdk.Nsx.Policy.Utilities;
-using EvteTo.Sdk.Nsx.Policy.Cmdlets;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.FederationObservabilityApi
 {
@@ -18,6 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.FederationObservabilityApi
     /// Cmdlet that fetches flow monitoring details from each resolved server, optionally for one
     /// site path.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GetFlowDetails")]
     [OutputType(new Type[] { typeof(EvteTo.Bindings.Nsx.Policy.Model.MonitoringInfo)})]
     public class InvokeGetFlowDetails : PSCmdlet
     {

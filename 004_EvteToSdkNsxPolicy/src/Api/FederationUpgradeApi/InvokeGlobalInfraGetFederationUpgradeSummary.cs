@@ -8,9 +8,6 @@ using System.Collections.Generic;
 using System.Net.Http.Headers;
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Model;
-using EvteTo.Bindings.Nsx.Policy.Runtime.Client;
-using EvteTo.Sdk.Nsx.Policy.Utilities;
-using EvteTo.Sdk.Nsx.Policy.Cmdlets;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.FederationUpgradeApi
 {
@@ -18,6 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.FederationUpgradeApi
     /// Cmdlet that lists the federation upgrade summary from each resolved server, with optional
     /// paging and sorting.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraGetFederationUpgradeSummary")]
     [OutputType(new Type[] { typeof(EvteTo.Bindings.Nsx.Policy.Model.FederationUpgradeSummaryListResult)})]
     public class InvokeGlobalInfraGetFederationUpgradeSummary : PSCmdlet
     {

@@ -8,9 +8,6 @@ using System.Collections.Generic;
 using System.Net.Http.Headers;
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Model;
-using EvteTo.Bindings.Nsx.Policy.Runtime.Client;
-using EvteTo.Sdk.Nsx.Policy.Utilities;
-using EvteTo.Sdk.Nsx.Policy.Cmdlets;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.GmConfigOnboardingApi
 {
@@ -18,6 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.GmConfigOnboardingApi
     /// Cmdlet that checks each resolved server for config onboarding conflicts for one site and
     /// writes the status object returned.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraCheckConfigOnboardingConflict")]
     [OutputType(new Type[] { typeof(EvteTo.Bindings.Nsx.Policy.Model.ConfigOnboardingConflictStatus)})]
     public class InvokeGlobalInfraCheckConfigOnboardingConflict : PSCmdlet
     {

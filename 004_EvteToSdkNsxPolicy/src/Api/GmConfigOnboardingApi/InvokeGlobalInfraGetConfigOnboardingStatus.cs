@@ -8,15 +8,13 @@ using System.Collections.Generic;
 using System.Net.Http.Headers;
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Model;
-using EvteTo.Bindings.Nsx.Policy.Runtime.Client;
-using EvteTo.Sdk.Nsx.Policy.Utilities;
-using EvteTo.Sdk.Nsx.Policy.Cmdlets;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.GmConfigOnboardingApi
 {
     /// <summary>
     /// Cmdlet that reads the config onboarding status of one site from each resolved server.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraGetConfigOnboardingStatus")]
     [OutputType(new Type[] { typeof(EvteTo.Bindings.Nsx.Policy.Model.ConfigOnboardingStatus)})]
     public class InvokeGlobalInfraGetConfigOnboardingStatus : PSCmdlet
     {

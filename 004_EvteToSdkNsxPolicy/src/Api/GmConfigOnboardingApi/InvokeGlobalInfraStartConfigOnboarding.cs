@@ -8,9 +8,6 @@ using System.Collections.Generic;
 using System.Net.Http.Headers;
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Model;
-using EvteTo.Bindings.Nsx.Policy.Runtime.Client;
-using EvteTo.Sdk.Nsx.Policy.Utilities;
-using EvteTo.Sdk.Nsx.Policy.Cmdlets;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.GmConfigOnboardingApi
 {
@@ -18,6 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.GmConfigOnboardingApi
     /// Cmdlet that starts config onboarding of one site on every resolved server and writes each
     /// returned status.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraStartConfigOnboarding")]
     [OutputType(new Type[] { typeof(EvteTo.Bindings.Nsx.Policy.Model.ConfigOnboardingStatus)})]
     public class InvokeGlobalInfraStartConfigOnboarding : PSCmdlet
     {

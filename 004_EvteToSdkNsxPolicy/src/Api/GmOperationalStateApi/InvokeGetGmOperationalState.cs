@@ -8,9 +8,6 @@ using System.Collections.Generic;
 using System.Net.Http.Headers;
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Model;
-using EvteTo.Bindings.Nsx.Policy.Runtime.Client;
-using EvteTo.Sdk.Nsx.Policy.Utilities;
-using EvteTo.Sdk.Nsx.Policy.Cmdlets;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.GmOperationalStateApi
 {
@@ -18,6 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.GmOperationalStateApi
     /// Cmdlet that reads the operational state from each resolved server. It takes no input besides
     /// Server.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GetGmOperationalState")]
     [OutputType(new Type[] { typeof(EvteTo.Bindings.Nsx.Policy.Model.GmOperationalState)})]
     public class InvokeGetGmOperationalState : PSCmdlet
     {

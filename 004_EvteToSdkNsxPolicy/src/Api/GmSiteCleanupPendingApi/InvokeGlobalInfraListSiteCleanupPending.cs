@@ -8,9 +8,6 @@ using System.Collections.Generic;
 using System.Net.Http.Headers;
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Model;
-using EvteTo.Bindings.Nsx.Policy.Runtime.Client;
-using EvteTo.Sdk.Nsx.Policy.Utilities;
-using EvteTo.Sdk.Nsx.Policy.Cmdlets;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.GmSiteCleanupPendingApi
 {
@@ -18,6 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.GmSiteCleanupPendingApi
     /// Cmdlet that lists sites pending cleanup from every resolved server and writes one result
     /// object per server.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraListSiteCleanupPending")]
     [OutputType(new Type[] { typeof(EvteTo.Bindings.Nsx.Policy.Model.SiteCleanupPendingListResult)})]
     public class InvokeGlobalInfraListSiteCleanupPending : PSCmdlet
     {

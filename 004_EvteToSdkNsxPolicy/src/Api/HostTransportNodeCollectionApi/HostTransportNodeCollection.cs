@@ -13,6 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.HostTransportNodeCollectionApi {
     /// <remarks>
     /// Configure the TransportNodeCollection to enforce realtime for querying active flows and packet capture
     /// </remarks>
+    [Cmdlet(VerbsLifecycle.Invoke, "ConfigureTransportNodeCollectionForSecurity")]
     [OutputType(typeof(void))]
     public class InvokeConfigureTransportNodeCollectionForSecurity : PSCmdlet {
         
@@ -95,6 +96,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.HostTransportNodeCollectionApi {
     /// <remarks>
     /// Create or update a HostTransportNodeCollection.
     /// </remarks>
+    [Cmdlet(VerbsLifecycle.Invoke, "CreateOrUpdateHostTransportNodeCollection")]
     [OutputType(typeof(Bindings.Model.HostTransportNodeCollection))]
     public class InvokeCreateOrUpdateHostTransportNodeCollection : PSCmdlet {
         
@@ -184,6 +186,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.HostTransportNodeCollectionApi {
     /// <remarks>
     /// Delete HostTransportNodeCollection
     /// </remarks>
+    [Cmdlet(VerbsLifecycle.Invoke, "DeleteHostTransportNodeCollection")]
     [OutputType(typeof(void))]
     public class InvokeDeleteHostTransportNodeCollection : PSCmdlet {
         
@@ -251,6 +254,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.HostTransportNodeCollectionApi {
     /// <remarks>
     /// Get HostTransportNodeCollection
     /// </remarks>
+    [Cmdlet(VerbsLifecycle.Invoke, "GetHostTransportNodeCollection")]
     [OutputType(typeof(Bindings.Model.HostTransportNodeCollection))]
     public class InvokeGetHostTransportNodeCollection : PSCmdlet {
         
@@ -317,6 +321,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.HostTransportNodeCollectionApi {
     /// <remarks>
     /// Get the state of TNC
     /// </remarks>
+    [Cmdlet(VerbsLifecycle.Invoke, "GetHostTransportNodeCollectionState")]
     [OutputType(typeof(Bindings.Model.TransportNodeCollectionState))]
     public class InvokeGetHostTransportNodeCollectionState : PSCmdlet {
         
@@ -383,6 +388,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.HostTransportNodeCollectionApi {
     /// <remarks>
     /// If enforcement point is not passed, default enforcementpoint(nsx) is considered. If transport node collection id is not passed, all transport node collections with the compute collection id are returned. If both compute collection id and transport node collection id are passed, compute collection id is ignored. In case enforcement point resource is not found, empty list is returned.
     /// </remarks>
+    [Cmdlet(VerbsLifecycle.Invoke, "ListHostTransportNodeCollections")]
     [OutputType(typeof(Bindings.Model.HostTransportNodeCollectionListResult))]
     public class InvokeListHostTransportNodeCollections : PSCmdlet {
         
@@ -469,6 +475,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.HostTransportNodeCollectionApi {
     /// <remarks>
     /// Patch the HostTransportNodeCollection.
     /// </remarks>
+    [Cmdlet(VerbsLifecycle.Invoke, "PatchHostTransportNodeCollection")]
     [OutputType(typeof(void))]
     public class InvokePatchHostTransportNodeCollection : PSCmdlet {
         
@@ -543,6 +550,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.HostTransportNodeCollectionApi {
     /// <remarks>
     /// Remove NSX software from the transport nodes in the HostTransportNodeCollection. This operation will detach all NSX logical switches in this cluster and remove NSX software from all components (hostswitches) on host and the host transport node will be moved from &#39;orphaned&#39; state to &#39;unconfigured&#39; state. Please remove any routers that may be present before proceeding with this operation.<br>Note: If the clusters that have undergone manager-to-policy migration still have the manager based host transport node collections, then it is sufficient to include those collections in this API to remove NSX from such hosts.
     /// </remarks>
+    [Cmdlet(VerbsLifecycle.Invoke, "RemoveNSXOnTransportNodeCollection")]
     [OutputType(typeof(void))]
     public class InvokeRemoveNSXOnTransportNodeCollection : PSCmdlet {
         

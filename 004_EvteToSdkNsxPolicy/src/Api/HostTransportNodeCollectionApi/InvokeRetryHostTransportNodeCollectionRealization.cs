@@ -8,9 +8,6 @@ using System.Collections.Generic;
 using System.Net.Http.Headers;
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Model;
-using EvteTo.Bindings.Nsx.Policy.Runtime.Client;
-using EvteTo.Sdk.Nsx.Policy.Utilities;
-using EvteTo.Sdk.Nsx.Policy.Cmdlets;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.HostTransportNodeCollectionApi
 {
@@ -18,6 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.HostTransportNodeCollectionApi
     /// Cmdlet that asks every resolved manager server to retry realization of one transport node
     /// collection. The call returns nothing, so nothing is written to the pipeline.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "RetryHostTransportNodeCollectionRealization")]
     [OutputType(new Type[] { typeof(void)})]
     public class InvokeRetryHostTransportNodeCollectionRealization : PSCmdlet
     {

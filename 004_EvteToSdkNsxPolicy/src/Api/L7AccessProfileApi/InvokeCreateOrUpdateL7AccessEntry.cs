@@ -10,13 +10,14 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.L7AccessProfileApi
 
     ///<summary>
     ///Creates an L7 Access Entry in an L7 Access Profile.</summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "CreateOrUpdateL7AccessEntry")]
     [OutputType(typeof(L7AccessEntry))]
     public class InvokeCreateOrUpdateL7AccessEntry : PSCmdlet
     {
         /// <summary>
         /// Resolved once and reused for every piped record.
         /// </summary>
-        private Server.IServerConnection[] _resolvedServers;
+        private IServerConnection[] _resolvedServers;
         /// <summary>
         /// Only the profile id binds from bare pipeline input. The entry id and the entry body must
         /// come from properties or from parameters.
@@ -35,7 +36,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.L7AccessProfileApi
         ///The server or servers to communicate with. May be an HTTP endpoint such as: "https://1.1.1.1" or a named connection such as "1.1.1.1". May be one or more servers, all will receive the same commands.</summary>
         [Parameter()]
         [ValidateNotNullOrEmpty()]
-        public Server.IServerConnection[] Server { get; set; }
+        public IServerConnection[] Server { get; set; }
 
         /// <summary>
         /// Chooses the target servers before any write. No write is attempted when there are none.
@@ -49,7 +50,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.L7AccessProfileApi
             else
             {
                 // A global value of another type leads to the no-connection error.
-                _resolvedServers = (SessionState.PSVariable.GetValue("global:defaultNsxConnections") as List<Server.IServerConnection> ?? new List<Server.IServerConnection>()).ToArray();
+                _resolvedServers = (SessionState.PSVariable.GetValue("global:defaultNsxConnections") as List<IServerConnection> ?? new List<IServerConnection>()).ToArray();
             }
             if (!_resolvedServers.Any())
             {
@@ -67,7 +68,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.L7AccessProfileApi
             }
         }
 
-        private void ProcessSingleServer(Server.IServerConnection server)
+        private void ProcessSingleServer(IServerConnection server)
         {
             // The returned entry is written, one per server.
             EvteTo.Bindings.Nsx.Policy.Model.L7AccessEntry result = new EvteTo.Bindings.Nsx.Policy.Api.L7AccessProfileApi(server.GetClient(), server.GetConfigucation()).CreateOrUpdateL7AccessEntry(L7AccessProfileId, L7AccessEntryId, L7AccessEntry);

@@ -10,13 +10,14 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.L7AccessProfileApi
 
     ///<summary>
     ///Creates an L7 Access Profile. Specify &#34;override&#34; as true to overwrite the modified system owned L7 access profile</summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "CreateOrUpdateL7AccessProfile")]
     [OutputType(typeof(L7AccessProfile))]
     public class InvokeCreateOrUpdateL7AccessProfile : PSCmdlet
     {
         /// <summary>
         /// Set once per invocation, so every record writes to the same servers.
         /// </summary>
-        private Server.IServerConnection[] _resolvedServers;
+        private IServerConnection[] _resolvedServers;
         [Parameter(Mandatory=true, Position=0, ValueFromPipeline=true, ValueFromPipelineByPropertyName=true)]
         public System.String L7AccessProfileId { get; set; }
         /// <summary>
@@ -35,7 +36,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.L7AccessProfileApi
         ///The server or servers to communicate with. May be an HTTP endpoint such as: "https://1.1.1.1" or a named connection such as "1.1.1.1". May be one or more servers, all will receive the same commands.</summary>
         [Parameter()]
         [ValidateNotNullOrEmpty()]
-        public Server.IServerConnection[] Server { get; set; }
+        public IServerConnection[] Server { get; set; }
 
         /// <summary>
         /// Resolves the targets up front, and throws before any profile is written if there are
@@ -50,7 +51,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.L7AccessProfileApi
             else
             {
                 // A non-List global value is treated as empty.
-                _resolvedServers = (SessionState.PSVariable.GetValue("global:defaultNsxConnections") as List<Server.IServerConnection> ?? new List<Server.IServerConnection>()).ToArray();
+                _resolvedServers = (SessionState.PSVariable.GetValue("global:defaultNsxConnections") as List<IServerConnection> ?? new List<IServerConnection>()).ToArray();
             }
             if (!_resolvedServers.Any())
             {
@@ -68,7 +69,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.L7AccessProfileApi
             }
         }
 
-        private void ProcessSingleServer(Server.IServerConnection server)
+        private void ProcessSingleServer(IServerConnection server)
         {
             // The saved profile from each server is written to the pipeline.
             EvteTo.Bindings.Nsx.Policy.Model.L7AccessProfile result = new EvteTo.Bindings.Nsx.Policy.Api.L7AccessProfileApi(server.GetClient(), server.GetConfigucation()).CreateOrUpdateL7AccessProfile(L7AccessProfileId, L7AccessProfile, _override);

@@ -10,13 +10,14 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.L7AccessProfileApi
 
     ///<summary>
     ///Deletes the L7 Access Entry. </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "DeleteL7AccessEntry")]
     [OutputType(typeof(void))]
     public class InvokeDeleteL7AccessEntry : PSCmdlet
     {
         /// <summary>
         /// Resolved once, and shared by every deletion record.
         /// </summary>
-        private Server.IServerConnection[] _resolvedServers;
+        private IServerConnection[] _resolvedServers;
         [Parameter(Mandatory=true, Position=0, ValueFromPipeline=true, ValueFromPipelineByPropertyName=true)]
         public System.String L7AccessProfileId { get; set; }
         /// <summary>
@@ -34,7 +35,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.L7AccessProfileApi
         ///The server or servers to communicate with. May be an HTTP endpoint such as: "https://1.1.1.1" or a named connection such as "1.1.1.1". May be one or more servers, all will receive the same commands.</summary>
         [Parameter()]
         [ValidateNotNullOrEmpty()]
-        public Server.IServerConnection[] Server { get; set; }
+        public IServerConnection[] Server { get; set; }
 
         /// <summary>
         /// A missing connection raises an error before anything is deleted.
@@ -48,7 +49,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.L7AccessProfileApi
             else
             {
                 // A global value that is not a List of connections counts as none.
-                _resolvedServers = (SessionState.PSVariable.GetValue("global:defaultNsxConnections") as List<Server.IServerConnection> ?? new List<Server.IServerConnection>()).ToArray();
+                _resolvedServers = (SessionState.PSVariable.GetValue("global:defaultNsxConnections") as List<IServerConnection> ?? new List<IServerConnection>()).ToArray();
             }
             if (!_resolvedServers.Any())
             {
@@ -65,7 +66,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.L7AccessProfileApi
             }
         }
 
-        private void ProcessSingleServer(Server.IServerConnection server)
+        private void ProcessSingleServer(IServerConnection server)
         {
             // Nothing is written to the pipeline, which matches the void output type.
             new EvteTo.Bindings.Nsx.Policy.Api.L7AccessProfileApi(server.GetClient(), server.GetConfigucation()).DeleteL7AccessEntry(L7AccessProfileId, L7AccessEntryId, _override);

@@ -10,13 +10,14 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.L7AccessProfileApi
 
     ///<summary>
     ///Deletes the L7 Access Profile. Specify &#34;override&#34; as true to reset the system owned L7 access profile</summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "DeleteL7AccessProfile")]
     [OutputType(typeof(void))]
     public class InvokeDeleteL7AccessProfile : PSCmdlet
     {
         /// <summary>
         /// Fixed for the whole pipeline.
         /// </summary>
-        private Server.IServerConnection[] _resolvedServers;
+        private IServerConnection[] _resolvedServers;
         /// <summary>
         /// Each piped id deletes that profile on every resolved server.
         /// </summary>
@@ -32,7 +33,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.L7AccessProfileApi
         ///The server or servers to communicate with. May be an HTTP endpoint such as: "https://1.1.1.1" or a named connection such as "1.1.1.1". May be one or more servers, all will receive the same commands.</summary>
         [Parameter()]
         [ValidateNotNullOrEmpty()]
-        public Server.IServerConnection[] Server { get; set; }
+        public IServerConnection[] Server { get; set; }
 
         /// <summary>
         /// Resolves targets before any deletion. It throws if there are none.
@@ -46,7 +47,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.L7AccessProfileApi
             else
             {
                 // Only a List of connections counts. Anything else leads to the error below.
-                _resolvedServers = (SessionState.PSVariable.GetValue("global:defaultNsxConnections") as List<Server.IServerConnection> ?? new List<Server.IServerConnection>()).ToArray();
+                _resolvedServers = (SessionState.PSVariable.GetValue("global:defaultNsxConnections") as List<IServerConnection> ?? new List<IServerConnection>()).ToArray();
             }
             if (!_resolvedServers.Any())
             {
@@ -63,7 +64,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.L7AccessProfileApi
             }
         }
 
-        private void ProcessSingleServer(Server.IServerConnection server)
+        private void ProcessSingleServer(IServerConnection server)
         {
             // No output is produced, because the call's result is not captured.
             new EvteTo.Bindings.Nsx.Policy.Api.L7AccessProfileApi(server.GetClient(), server.GetConfigucation()).DeleteL7AccessProfile(L7AccessProfileId, _override);

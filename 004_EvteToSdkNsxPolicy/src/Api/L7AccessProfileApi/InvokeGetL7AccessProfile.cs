@@ -10,13 +10,14 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.L7AccessProfileApi
 
     ///<summary>
     ///Returns an L7 Access Profile.</summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GetL7AccessProfile")]
     [OutputType(typeof(L7AccessProfile))]
     public class InvokeGetL7AccessProfile : PSCmdlet
     {
         /// <summary>
         /// Computed once, and read for each piped profile id.
         /// </summary>
-        private Server.IServerConnection[] _resolvedServers;
+        private IServerConnection[] _resolvedServers;
         /// <summary>
         /// Piped strings bind as ids. Each id yields one read per server.
         /// </summary>
@@ -27,7 +28,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.L7AccessProfileApi
         ///The server or servers to communicate with. May be an HTTP endpoint such as: "https://1.1.1.1" or a named connection such as "1.1.1.1". May be one or more servers, all will receive the same commands.</summary>
         [Parameter()]
         [ValidateNotNullOrEmpty()]
-        public Server.IServerConnection[] Server { get; set; }
+        public IServerConnection[] Server { get; set; }
 
         /// <summary>
         /// -Server overrides the global default, and an empty resolution throws.
@@ -41,7 +42,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.L7AccessProfileApi
             else
             {
                 // A non-List global value becomes an empty array.
-                _resolvedServers = (SessionState.PSVariable.GetValue("global:defaultNsxConnections") as List<Server.IServerConnection> ?? new List<Server.IServerConnection>()).ToArray();
+                _resolvedServers = (SessionState.PSVariable.GetValue("global:defaultNsxConnections") as List<IServerConnection> ?? new List<IServerConnection>()).ToArray();
             }
             if (!_resolvedServers.Any())
             {
@@ -58,7 +59,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.L7AccessProfileApi
             }
         }
 
-        private void ProcessSingleServer(Server.IServerConnection server)
+        private void ProcessSingleServer(IServerConnection server)
         {
             // A failing server throws, and no results are written for the servers after it.
             EvteTo.Bindings.Nsx.Policy.Model.L7AccessProfile result = new EvteTo.Bindings.Nsx.Policy.Api.L7AccessProfileApi(server.GetClient(), server.GetConfigucation()).GetL7AccessProfile(L7AccessProfileId);

@@ -10,13 +10,14 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.L7AccessProfileApi
 
     ///<summary>
     ///Returns all L7 Access Entries for an L7 Access Profile.</summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "ListL7AccessEntries")]
     [OutputType(typeof(L7AccessEntryListResult))]
     public class InvokeListL7AccessEntries : PSCmdlet
     {
         /// <summary>
         /// Resolved once. All pages for all records come from the same servers.
         /// </summary>
-        private Server.IServerConnection[] _resolvedServers;
+        private IServerConnection[] _resolvedServers;
         /// <summary>
         /// Only the profile id binds from bare pipeline input. The paging options bind by property
         /// name.
@@ -52,7 +53,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.L7AccessProfileApi
         ///The server or servers to communicate with. May be an HTTP endpoint such as: "https://1.1.1.1" or a named connection such as "1.1.1.1". May be one or more servers, all will receive the same commands.</summary>
         [Parameter()]
         [ValidateNotNullOrEmpty()]
-        public Server.IServerConnection[] Server { get; set; }
+        public IServerConnection[] Server { get; set; }
 
         /// <summary>
         /// Picks -Server or the global connections. It throws before any request when neither gives
@@ -67,7 +68,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.L7AccessProfileApi
             else
             {
                 // A global value of another type counts as no connections.
-                _resolvedServers = (SessionState.PSVariable.GetValue("global:defaultNsxConnections") as List<Server.IServerConnection> ?? new List<Server.IServerConnection>()).ToArray();
+                _resolvedServers = (SessionState.PSVariable.GetValue("global:defaultNsxConnections") as List<IServerConnection> ?? new List<IServerConnection>()).ToArray();
             }
             if (!_resolvedServers.Any())
             {
@@ -89,7 +90,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.L7AccessProfileApi
         /// server. A cursor comes from a single server's previous page, so it only makes sense when
         /// one server is targeted.
         /// </summary>
-        private void ProcessSingleServer(Server.IServerConnection server)
+        private void ProcessSingleServer(IServerConnection server)
         {
             // Returns one page per call. Reaching later pages needs another call with the returned
             // cursor.

@@ -10,13 +10,14 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.L7AccessProfileApi
 
     ///<summary>
     ///List supported Profile attributes to L7 Access Profile. The supported attributes can be specified in pre_rules, post_rules and pre_post_rules section in policy firewall configuration creation or update. This API does not return all profile attributes supported by DFW.</summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "ListL7AccessProfileProfileSupportedAttributes")]
     [OutputType(typeof(PolicyContextProfileListResult))]
     public class InvokeListL7AccessProfileProfileSupportedAttributes : PSCmdlet
     {
         /// <summary>
         /// Shared by all records, and set only in BeginProcessing.
         /// </summary>
-        private Server.IServerConnection[] _resolvedServers;
+        private IServerConnection[] _resolvedServers;
         ///<summary>
         ///Profile Attribute Key</summary>
         [Parameter(Mandatory=false, Position=0, ValueFromPipeline=true, ValueFromPipelineByPropertyName=true)]
@@ -54,7 +55,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.L7AccessProfileApi
         ///The server or servers to communicate with. May be an HTTP endpoint such as: "https://1.1.1.1" or a named connection such as "1.1.1.1". May be one or more servers, all will receive the same commands.</summary>
         [Parameter()]
         [ValidateNotNullOrEmpty()]
-        public Server.IServerConnection[] Server { get; set; }
+        public IServerConnection[] Server { get; set; }
 
         /// <summary>
         /// Resolves the servers once. It throws when no explicit or global connection exists.
@@ -68,7 +69,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.L7AccessProfileApi
             else
             {
                 // A global value that is not a List of connections is treated as empty.
-                _resolvedServers = (SessionState.PSVariable.GetValue("global:defaultNsxConnections") as List<Server.IServerConnection> ?? new List<Server.IServerConnection>()).ToArray();
+                _resolvedServers = (SessionState.PSVariable.GetValue("global:defaultNsxConnections") as List<IServerConnection> ?? new List<IServerConnection>()).ToArray();
             }
             if (!_resolvedServers.Any())
             {
@@ -90,7 +91,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.L7AccessProfileApi
         /// arguments would silently pass values to the wrong options, because several of them share
         /// the same type.
         /// </summary>
-        private void ProcessSingleServer(Server.IServerConnection server)
+        private void ProcessSingleServer(IServerConnection server)
         {
             // A null option is sent as unset. A page size of zero or a cursor is interpreted by
             // the server, not checked here.

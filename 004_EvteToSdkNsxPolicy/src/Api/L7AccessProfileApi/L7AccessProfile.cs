@@ -13,6 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.L7AccessProfileApi {
     /// <remarks>
     /// Get Layer7 AccessProfiles
     /// </remarks>
+    [Cmdlet(VerbsLifecycle.Invoke, "ListL7AccessProfiles")]
     [OutputType(typeof(Bindings.Model.L7AccessProfileListResult))]
     public class InvokeListL7AccessProfiles : PSCmdlet {
         
@@ -128,6 +129,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.L7AccessProfileApi {
     /// <remarks>
     /// Patch Layer7 AccessEntry
     /// </remarks>
+    [Cmdlet(VerbsLifecycle.Invoke, "PatchL7AccessEntry")]
     [OutputType(typeof(Bindings.Model.L7AccessEntry))]
     public class InvokePatchL7AccessEntry : PSCmdlet {
         
@@ -200,6 +202,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.L7AccessProfileApi {
     /// <remarks>
     /// Update custom Layer7 AccessProfile
     /// </remarks>
+    [Cmdlet(VerbsLifecycle.Invoke, "PatchL7AccessProfile")]
     [OutputType(typeof(Bindings.Model.L7AccessProfile))]
     public class InvokePatchL7AccessProfile : PSCmdlet {
         
@@ -270,6 +273,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.L7AccessProfileApi {
     /// <remarks>
     /// Get Layer7 AccessEntry
     /// </remarks>
+    [Cmdlet(VerbsLifecycle.Invoke, "ReadL7AccessEntry")]
     [OutputType(typeof(Bindings.Model.L7AccessEntry))]
     public class InvokeReadL7AccessEntry : PSCmdlet {
         

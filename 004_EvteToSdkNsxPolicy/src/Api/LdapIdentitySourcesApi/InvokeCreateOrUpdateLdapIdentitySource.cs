@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Management.Automation;
-using EvteTo.VimAutomation.Cis.Core.Types.V1;
-using EvteTo.VimAutomation.Cis.Core.Util;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.LdapIdentitySourcesApi
 {
@@ -11,6 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.LdapIdentitySourcesApi
     /// Creates or updates the LDAP identity source with the given id on each resolved server. The
     /// call is the same whether the id exists or not, and one result per server is written.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "CreateOrUpdateLdapIdentitySource")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.LdapIdentitySource))]
     public class InvokeCreateOrUpdateLdapIdentitySource : PSCmdlet
     {

@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Management.Automation;
-using EvteTo.VimAutomation.Cis.Core.Types.V1;
-using EvteTo.VimAutomation.Cis.Core.Util;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.LdapIdentitySourcesApi
 {
@@ -11,6 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.LdapIdentitySourcesApi
     /// Deletes the LDAP identity source on each resolved server and writes nothing, matching
     /// OutputType void.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "DeleteLdapIdentitySource")]
     [OutputType(typeof(void))]
     public class InvokeDeleteLdapIdentitySource : PSCmdlet
     {

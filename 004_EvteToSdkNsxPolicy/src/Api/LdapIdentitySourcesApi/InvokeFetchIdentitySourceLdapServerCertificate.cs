@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Management.Automation;
-using EvteTo.VimAutomation.Cis.Core.Types.V1;
-using EvteTo.VimAutomation.Cis.Core.Util;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.LdapIdentitySourcesApi
 {
@@ -12,6 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.LdapIdentitySourcesApi
     /// endpoint. One PeerCertificateChain is written per server, so results from different servers
     /// may differ.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "FetchIdentitySourceLdapServerCertificate")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.PeerCertificateChain))]
     public class InvokeFetchIdentitySourceLdapServerCertificate : PSCmdlet
     {

@@ -10,6 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.LdapIdentitySourcesApi
 
     ///<summary>
     ///Paginated list of LDAP Identity Sources for the given domain type.</summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "ListLdapIdentitySources")]
     [OutputType(typeof(LdapIdentitySourceListResult))]
     public class InvokeListLdapIdentitySources : PSCmdlet
     {
@@ -17,7 +18,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.LdapIdentitySourcesApi
         /// Filled once per invocation in BeginProcessing and reused for every pipeline record, so
         /// servers are never re-resolved mid-pipeline.
         /// </summary>
-        private Server.IServerConnection[] _resolvedServers;
+        private IServerConnection[] _resolvedServers;
         ///<summary>
         ///Opaque cursor to be used for getting next page of records (supplied by current result page)</summary>
         [Parameter(Mandatory=false, Position=0, ValueFromPipeline=true, ValueFromPipelineByPropertyName=true)]
@@ -43,7 +44,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.LdapIdentitySourcesApi
         ///The server or servers to communicate with. May be an HTTP endpoint such as: "https://1.1.1.1" or a named connection such as "1.1.1.1". May be one or more servers, all will receive the same commands.</summary>
         [Parameter()]
         [ValidateNotNullOrEmpty()]
-        public Server.IServerConnection[] Server { get; set; }
+        public IServerConnection[] Server { get; set; }
 
         /// <summary>
         /// Runs once before any record. An explicit -Server wins. Otherwise the global connection
@@ -59,7 +60,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.LdapIdentitySourcesApi
             {
                 // Only a List of connections is accepted here. A missing variable, or one of any
                 // other type, becomes an empty array and then hits the error below.
-                _resolvedServers = (SessionState.PSVariable.GetValue("global:defaultNsxConnections") as List<Server.IServerConnection> ?? new List<Server.IServerConnection>()).ToArray();
+                _resolvedServers = (SessionState.PSVariable.GetValue("global:defaultNsxConnections") as List<IServerConnection> ?? new List<IServerConnection>()).ToArray();
             }
             // An explicit empty -Server is already rejected by ValidateNotNullOrEmpty, so this
             // check only fires when the global fallback yields nothing.
@@ -85,7 +86,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.LdapIdentitySourcesApi
         /// Optional parameters left unset stay null and are passed through unchanged, leaving the
         /// defaults to the server side. With two servers, one record writes two result pages.
         /// </summary>
-        private void ProcessSingleServer(Server.IServerConnection server)
+        private void ProcessSingleServer(IServerConnection server)
         {
             // A new API client is built for each server on every record. An exception here stops
             // the remaining servers, because nothing catches it.

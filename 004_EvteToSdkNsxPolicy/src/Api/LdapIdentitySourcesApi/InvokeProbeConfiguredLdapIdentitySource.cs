@@ -10,6 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.LdapIdentitySourcesApi
 
     ///<summary>
     ///Probe a configured LDAP Identity Source.</summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "ProbeConfiguredLdapIdentitySource")]
     [OutputType(typeof(LdapIdentitySourceProbeResults))]
     public class InvokeProbeConfiguredLdapIdentitySource : PSCmdlet
     {
@@ -17,7 +18,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.LdapIdentitySourcesApi
         /// Holds either the -Server value or a snapshot of the global connections, fixed for the
         /// whole pipeline.
         /// </summary>
-        private Server.IServerConnection[] _resolvedServers;
+        private IServerConnection[] _resolvedServers;
         [Parameter(Mandatory=true, Position=0, ValueFromPipeline=true, ValueFromPipelineByPropertyName=true)]
         public System.String LdapIdentitySourceId { get; set; }
         ///<summary>
@@ -25,7 +26,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.LdapIdentitySourcesApi
         ///The server or servers to communicate with. May be an HTTP endpoint such as: "https://1.1.1.1" or a named connection such as "1.1.1.1". May be one or more servers, all will receive the same commands.</summary>
         [Parameter()]
         [ValidateNotNullOrEmpty()]
-        public Server.IServerConnection[] Server { get; set; }
+        public IServerConnection[] Server { get; set; }
 
         /// <summary>
         /// Decides the target servers before input arrives, so a missing connection fails early,
@@ -41,7 +42,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.LdapIdentitySourcesApi
             {
                 // Anything other than a List of connections in the global variable counts as no
                 // connections.
-                _resolvedServers = (SessionState.PSVariable.GetValue("global:defaultNsxConnections") as List<Server.IServerConnection> ?? new List<Server.IServerConnection>()).ToArray();
+                _resolvedServers = (SessionState.PSVariable.GetValue("global:defaultNsxConnections") as List<IServerConnection> ?? new List<IServerConnection>()).ToArray();
             }
             if (!_resolvedServers.Any())
             {
@@ -60,7 +61,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.LdapIdentitySourcesApi
             }
         }
 
-        private void ProcessSingleServer(Server.IServerConnection server)
+        private void ProcessSingleServer(IServerConnection server)
         {
             // One result per server per id: three ids against two servers write six objects.
             EvteTo.Bindings.Nsx.Policy.Model.LdapIdentitySourceProbeResults result = new EvteTo.Bindings.Nsx.Policy.Api.LdapIdentitySourcesApi(server.GetClient(), server.GetConfigucation()).ProbeConfiguredLdapIdentitySource(LdapIdentitySourceId);

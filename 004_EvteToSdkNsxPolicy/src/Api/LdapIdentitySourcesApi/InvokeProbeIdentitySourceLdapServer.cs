@@ -14,13 +14,14 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.LdapIdentitySourcesApi
     ///The identity source configuration will not be persisted on the server, the user will need to call POST on this API with an identity source configuration first, retrieve the list of probe results, check the results of the probe and take action. If probe does not succeed, a user needs to take corrective action on the nsx appliance to connect to the endpoint. This could be an issue like needing to add firewall exclusion list or http/https proxy settings for NSX Manager etc.
     ///
     ///Once the probe is successful, the user will need to send a PUT or PATCH command with the same identity source configuration to persist the identity source on the server. The time taken by the probe operation could be upto 40 seconds depending on the system load.</summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "ProbeIdentitySourceLdapServer")]
     [OutputType(typeof(IdentitySourceLdapServerProbeResult))]
     public class InvokeProbeIdentitySourceLdapServer : PSCmdlet
     {
         /// <summary>
         /// Resolved once, so every piped server definition is probed against the same servers.
         /// </summary>
-        private Server.IServerConnection[] _resolvedServers;
+        private IServerConnection[] _resolvedServers;
         /// <summary>
         /// Taken from the pipeline as a whole object. Each object is sent as it arrives, and one
         /// probe request goes out per server.
@@ -32,7 +33,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.LdapIdentitySourcesApi
         ///The server or servers to communicate with. May be an HTTP endpoint such as: "https://1.1.1.1" or a named connection such as "1.1.1.1". May be one or more servers, all will receive the same commands.</summary>
         [Parameter()]
         [ValidateNotNullOrEmpty()]
-        public Server.IServerConnection[] Server { get; set; }
+        public IServerConnection[] Server { get; set; }
 
         /// <summary>
         /// Prefers -Server and falls back to the global connection list. It throws if neither gives
@@ -48,7 +49,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.LdapIdentitySourcesApi
             {
                 // A global value of another type is treated as an empty list rather than
                 // converted.
-                _resolvedServers = (SessionState.PSVariable.GetValue("global:defaultNsxConnections") as List<Server.IServerConnection> ?? new List<Server.IServerConnection>()).ToArray();
+                _resolvedServers = (SessionState.PSVariable.GetValue("global:defaultNsxConnections") as List<IServerConnection> ?? new List<IServerConnection>()).ToArray();
             }
             if (!_resolvedServers.Any())
             {
@@ -68,7 +69,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.LdapIdentitySourcesApi
             }
         }
 
-        private void ProcessSingleServer(Server.IServerConnection server)
+        private void ProcessSingleServer(IServerConnection server)
         {
             // The probe result is written as-is. A failing server throws and ends the loop for any
             // servers after it.

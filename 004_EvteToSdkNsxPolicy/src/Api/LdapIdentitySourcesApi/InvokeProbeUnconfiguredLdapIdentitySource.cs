@@ -10,13 +10,14 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.LdapIdentitySourcesApi
 
     ///<summary>
     ///Probe an unconfigured LDAP Identity Source.</summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "ProbeUnconfiguredLdapIdentitySource")]
     [OutputType(typeof(LdapIdentitySourceProbeResults))]
     public class InvokeProbeUnconfiguredLdapIdentitySource : PSCmdlet
     {
         /// <summary>
         /// Shared by all records, because it is set only in BeginProcessing.
         /// </summary>
-        private Server.IServerConnection[] _resolvedServers;
+        private IServerConnection[] _resolvedServers;
         /// <summary>
         /// A piped source definition is probed without being stored. Each record gets one request
         /// per server.
@@ -28,7 +29,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.LdapIdentitySourcesApi
         ///The server or servers to communicate with. May be an HTTP endpoint such as: "https://1.1.1.1" or a named connection such as "1.1.1.1". May be one or more servers, all will receive the same commands.</summary>
         [Parameter()]
         [ValidateNotNullOrEmpty()]
-        public Server.IServerConnection[] Server { get; set; }
+        public IServerConnection[] Server { get; set; }
 
         /// <summary>
         /// Resolves targets once. An empty result raises ArgumentException before any input is
@@ -44,7 +45,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.LdapIdentitySourcesApi
             {
                 // Only a List of connections is recognised. Otherwise the empty fallback leads to
                 // the error below.
-                _resolvedServers = (SessionState.PSVariable.GetValue("global:defaultNsxConnections") as List<Server.IServerConnection> ?? new List<Server.IServerConnection>()).ToArray();
+                _resolvedServers = (SessionState.PSVariable.GetValue("global:defaultNsxConnections") as List<IServerConnection> ?? new List<IServerConnection>()).ToArray();
             }
             if (!_resolvedServers.Any())
             {
@@ -61,7 +62,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.LdapIdentitySourcesApi
             }
         }
 
-        private void ProcessSingleServer(Server.IServerConnection server)
+        private void ProcessSingleServer(IServerConnection server)
         {
             // One probe-results object is written for each server.
             EvteTo.Bindings.Nsx.Policy.Model.LdapIdentitySourceProbeResults result = new EvteTo.Bindings.Nsx.Policy.Api.LdapIdentitySourcesApi(server.GetClient(), server.GetConfigucation()).ProbeUnconfiguredLdapIdentitySource(LdapIdentitySource);

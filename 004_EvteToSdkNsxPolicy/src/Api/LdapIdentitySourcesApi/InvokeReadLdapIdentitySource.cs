@@ -10,13 +10,14 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.LdapIdentitySourcesApi
 
     ///<summary>
     ///Get LDAP identity source for the given domain type.</summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "ReadLdapIdentitySource")]
     [OutputType(typeof(LdapIdentitySource))]
     public class InvokeReadLdapIdentitySource : PSCmdlet
     {
         /// <summary>
         /// Set once in BeginProcessing, and read by every ProcessRecord call.
         /// </summary>
-        private Server.IServerConnection[] _resolvedServers;
+        private IServerConnection[] _resolvedServers;
         /// <summary>
         /// Piped strings bind here, so each id becomes one read per server.
         /// </summary>
@@ -27,7 +28,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.LdapIdentitySourcesApi
         ///The server or servers to communicate with. May be an HTTP endpoint such as: "https://1.1.1.1" or a named connection such as "1.1.1.1". May be one or more servers, all will receive the same commands.</summary>
         [Parameter()]
         [ValidateNotNullOrEmpty()]
-        public Server.IServerConnection[] Server { get; set; }
+        public IServerConnection[] Server { get; set; }
 
         /// <summary>
         /// An explicit -Server takes priority over the global default connections.
@@ -41,7 +42,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.LdapIdentitySourcesApi
             else
             {
                 // A global value that is not a List of connections becomes an empty array.
-                _resolvedServers = (SessionState.PSVariable.GetValue("global:defaultNsxConnections") as List<Server.IServerConnection> ?? new List<Server.IServerConnection>()).ToArray();
+                _resolvedServers = (SessionState.PSVariable.GetValue("global:defaultNsxConnections") as List<IServerConnection> ?? new List<IServerConnection>()).ToArray();
             }
             if (!_resolvedServers.Any())
             {
@@ -58,7 +59,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.LdapIdentitySourcesApi
             }
         }
 
-        private void ProcessSingleServer(Server.IServerConnection server)
+        private void ProcessSingleServer(IServerConnection server)
         {
             // An exception from any server ends processing for the servers that follow.
             EvteTo.Bindings.Nsx.Policy.Model.LdapIdentitySource result = new EvteTo.Bindings.Nsx.Policy.Api.LdapIdentitySourcesApi(server.GetClient(), server.GetConfigucation()).ReadLdapIdentitySource(LdapIdentitySourceId);

@@ -17,13 +17,14 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.LdapIdentitySourcesApi
     /// - Use value the &#34;DOMAIN_USER&#34;, &#34;DOMAIN_GROUP&#34; to search only for users or only for groups based the value on &lt;filter_value&gt;
     /// - Attributes such as OU (Organisation Unit) and CN (Common Name) are searched first and the query is expanded to other attributes only if no results are found. 
     /// - For example, if stringToMatch is &#34;moba&#34;, CN&#34;*moba*&#34; is searched first and if the results are not yet found, &#34;*moba*&#34; is searched on other attributes.</summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "SearchLdapIdentitySource")]
     [OutputType(typeof(LdapIdentitySourceSearchResultList))]
     public class InvokeSearchLdapIdentitySource : PSCmdlet
     {
         /// <summary>
         /// Fixed for the whole pipeline, so all searches hit the same servers.
         /// </summary>
-        private Server.IServerConnection[] _resolvedServers;
+        private IServerConnection[] _resolvedServers;
         /// <summary>
         /// Only the id binds from bare pipeline input. FilterValue must come from a property of the
         /// same name or from a parameter.
@@ -39,7 +40,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.LdapIdentitySourcesApi
         ///The server or servers to communicate with. May be an HTTP endpoint such as: "https://1.1.1.1" or a named connection such as "1.1.1.1". May be one or more servers, all will receive the same commands.</summary>
         [Parameter()]
         [ValidateNotNullOrEmpty()]
-        public Server.IServerConnection[] Server { get; set; }
+        public IServerConnection[] Server { get; set; }
 
         /// <summary>
         /// Resolves servers once, before any search runs. It throws when no connection is
@@ -54,7 +55,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.LdapIdentitySourcesApi
             else
             {
                 // A non-List global value is treated as no connections.
-                _resolvedServers = (SessionState.PSVariable.GetValue("global:defaultNsxConnections") as List<Server.IServerConnection> ?? new List<Server.IServerConnection>()).ToArray();
+                _resolvedServers = (SessionState.PSVariable.GetValue("global:defaultNsxConnections") as List<IServerConnection> ?? new List<IServerConnection>()).ToArray();
             }
             if (!_resolvedServers.Any())
             {
@@ -77,7 +78,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.LdapIdentitySourcesApi
         /// The id and FilterValue are sent unmodified. Matching rules, and the 50-record cap, come
         /// from the server.
         /// </summary>
-        private void ProcessSingleServer(Server.IServerConnection server)
+        private void ProcessSingleServer(IServerConnection server)
         {
             // Results from different servers are written as separate lists, never merged.
             EvteTo.Bindings.Nsx.Policy.Model.LdapIdentitySourceSearchResultList result = new EvteTo.Bindings.Nsx.Policy.Api.LdapIdentitySourcesApi(server.GetClient(), server.GetConfigucation()).SearchLdapIdentitySource(LdapIdentitySourceId, FilterValue);

@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Management.Automation;
-using EvteTo.VimAutomation.Cis.Core.Types.V1;
-using EvteTo.VimAutomation.Cis.Core.Util;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.NsxDashboardApi
 {
@@ -11,6 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.NsxDashboardApi
     /// Creates the piped View on each resolved server. The same View object is sent to every
     /// server, and one result per server is written.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "CreateView")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.View))]
     public class InvokeCreateView : PSCmdlet
     {

@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Management.Automation;
-using EvteTo.VimAutomation.Cis.Core.Types.V1;
-using EvteTo.VimAutomation.Cis.Core.Util;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.NsxDashboardApi
 {
@@ -11,6 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.NsxDashboardApi
     /// Adds a widget configuration to the view named by ViewId on each resolved server. Only ViewId
     /// binds from the pipeline by value, so WidgetConfiguration must come by name or argument.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "CreateWidgetConfiguration")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.WidgetConfiguration))]
     public class InvokeCreateWidgetConfiguration : PSCmdlet
     {

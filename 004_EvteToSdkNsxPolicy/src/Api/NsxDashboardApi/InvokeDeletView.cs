@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Management.Automation;
-using EvteTo.VimAutomation.Cis.Core.Types.V1;
-using EvteTo.VimAutomation.Cis.Core.Util;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.NsxDashboardApi
 {
@@ -11,6 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.NsxDashboardApi
     /// Deletes a view on each resolved server. Nothing is written to the pipeline, which matches
     /// OutputType void.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "DeletView")]
     [OutputType(typeof(void))]
     public class InvokeDeletView : PSCmdlet
     {

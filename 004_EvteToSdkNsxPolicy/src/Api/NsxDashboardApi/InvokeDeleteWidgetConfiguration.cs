@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Management.Automation;
-using EvteTo.VimAutomation.Cis.Core.Types.V1;
-using EvteTo.VimAutomation.Cis.Core.Util;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.NsxDashboardApi
 {
@@ -11,6 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.NsxDashboardApi
     /// Deletes one widget configuration inside a view on each resolved server and writes no output.
     /// Both identifiers are mandatory, but only ViewId binds from the pipeline by value.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "DeleteWidgetConfiguration")]
     [OutputType(typeof(void))]
     public class InvokeDeleteWidgetConfiguration : PSCmdlet
     {

@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Management.Automation;
-using EvteTo.VimAutomation.Cis.Core.Types.V1;
-using EvteTo.VimAutomation.Cis.Core.Util;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.NsxDashboardApi
 {
@@ -11,6 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.NsxDashboardApi
     /// Reads one view per piped ViewId from every resolved server. Results are written separately,
     /// so the same id may appear once per server.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GetView")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.View))]
     public class InvokeGetView : PSCmdlet
     {

@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Management.Automation;
-using EvteTo.VimAutomation.Cis.Core.Types.V1;
-using EvteTo.VimAutomation.Cis.Core.Util;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.NsxDashboardApi
 {
@@ -12,6 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.NsxDashboardApi
     /// server. ViewId binds from the pipeline by value, while the widget id must be given by name
     /// or argument.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GetWidgetConfiguration")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.WidgetConfiguration))]
     public class InvokeGetWidgetConfiguration : PSCmdlet
     {

@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Management.Automation;
-using EvteTo.VimAutomation.Cis.Core.Types.V1;
-using EvteTo.VimAutomation.Cis.Core.Util;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.NsxDashboardApi
 {
@@ -11,6 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.NsxDashboardApi
     /// Lists views on each resolved server. All filters are optional, so a call with none of them
     /// passes three nulls through to ListViews. One ViewList is written per server, not flattened.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "ListViews")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ViewList))]
     public class InvokeListViews : PSCmdlet
     {

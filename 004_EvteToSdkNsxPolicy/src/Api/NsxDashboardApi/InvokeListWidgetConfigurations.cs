@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Management.Automation;
-using EvteTo.VimAutomation.Cis.Core.Types.V1;
-using EvteTo.VimAutomation.Cis.Core.Util;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.NsxDashboardApi
 {
@@ -11,6 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.NsxDashboardApi
     /// Lists widget configurations of one view on each resolved server. Container and WidgetIds are
     /// optional and go through as null when omitted. One list object is written per server.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "ListWidgetConfigurations")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.WidgetConfigurationList))]
     public class InvokeListWidgetConfigurations : PSCmdlet
     {

@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Management.Automation;
-using EvteTo.VimAutomation.Cis.Core.Types.V1;
-using EvteTo.VimAutomation.Cis.Core.Util;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.NsxDashboardApi
 {
@@ -11,6 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.NsxDashboardApi
     /// Replaces a view on each resolved server. The parameter help requires the body id to match
     /// ViewId, but nothing here compares them, so a mismatch is left to the server.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "UpdateView")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.View))]
     public class InvokeUpdateView : PSCmdlet
     {

@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Management.Automation;
-using EvteTo.VimAutomation.Cis.Core.Types.V1;
-using EvteTo.VimAutomation.Cis.Core.Util;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.NsxDashboardApi
 {
@@ -12,6 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.NsxDashboardApi
     /// result. Only ViewId binds from the pipeline by value, and the widget id and body must be
     /// bound by name or argument.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "UpdateWidgetConfiguration")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.WidgetConfiguration))]
     public class InvokeUpdateWidgetConfiguration : PSCmdlet
     {

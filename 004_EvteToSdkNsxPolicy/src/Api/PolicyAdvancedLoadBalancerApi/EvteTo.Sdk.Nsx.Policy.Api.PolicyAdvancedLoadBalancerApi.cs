@@ -10,6 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi
     /// <p class="first">Query for traffic Clone Profiles.</p>
     /// <p>Description: Query for traffic Clone Profiles.</p>
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "ListALBTrafficCloneProfile")]
     [OutputType(typeof(ALBTrafficCloneProfileApiResponse))]
     public class InvokeListALBTrafficCloneProfile : PSCmdlet
     {
@@ -133,6 +134,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi
     /// <p class="first">List vs data scripts in ALB.</p>
     /// <p>Description: List  vs data scripts in ALB.</p>
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "ListALBVSDataScriptSet")]
     [OutputType(typeof(ALBVSDataScriptSetApiResponse))]
     public class InvokeListALBVSDataScriptSet : PSCmdlet
     {
@@ -248,6 +250,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi
     /// <p class="first">List ALB Virtual Services.</p>
     /// <p>Description: List virtual services configured for load balancing.</p>
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "ListALBVirtualService")]
     [OutputType(typeof(ALBVirtualServiceApiResponse))]
     public class InvokeListALBVirtualService : PSCmdlet
     {
@@ -359,6 +362,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi
     /// <p class="first">List ALB VS VIP router objects.</p>
     /// <p>Description: List ALB VS VIP router objects</p>
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "ListALBVsVip")]
     [OutputType(typeof(ALBVsVipApiResponse))]
     public class InvokeListALBVsVip : PSCmdlet
     {
@@ -469,6 +473,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi
     /// <p class="first">List ALB WAF CRS objects.</p>
     /// <p>Description: List ALB WAF CRS objects</p>
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "ListALBWafCRS")]
     [OutputType(typeof(ALBWafCRSApiResponse))]
     public class InvokeListALBWafCRS : PSCmdlet
     {
@@ -579,6 +584,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi
     /// <p class="first">List ALB WAF policy objects.</p>
     /// <p>Description: List ALB WAF policy objects</p>
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "ListALBWafPolicy")]
     [OutputType(typeof(ALBWafPolicyApiResponse))]
     public class InvokeListALBWafPolicy : PSCmdlet
     {
@@ -689,6 +695,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi
     /// <p class="first">List PSM Group References attached to WAF policies.</p>
     /// <p>Description: List Policy Set Group References attached to WAF policies.</p>
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "ListALBWafPolicyPSMGroup")]
     [OutputType(typeof(ALBWafPolicyPSMGroupApiResponse))]
     public class InvokeListALBWafPolicyPSMGroup : PSCmdlet
     {
@@ -799,6 +806,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi
     /// <p class="first">List ALB WAF Profiles</p>
     /// <p>Description: List ALB WAF Profiles</p>
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "ListALBWafProfile")]
     [OutputType(typeof(ALBWafProfileApiResponse))]
     public class InvokeListALBWafProfile : PSCmdlet
     {
@@ -909,6 +917,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi
     /// <p class="first">List Webhooks</p>
     /// <p>Description: List Webhooks</p>
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "ListALBWebhook")]
     [OutputType(typeof(ALBWebhookApiResponse))]
     public class InvokeListALBWebhook : PSCmdlet
     {
@@ -1019,6 +1028,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi
     /// <p class="first">Partially Update the ALB Analytics Profile</p>
     /// <p>Description: Partially Update the ALB Analytics Profile</p>
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "PatchALBAnalyticsProfile")]
     [OutputType(typeof(void))]
     public class InvokePatchALBAnalyticsProfile : PSCmdlet
     {
@@ -1097,6 +1107,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi
     /// <p class="first">Partially Update the ALB Application Persistence Profile</p>
     /// <p>Description: Partially Update the ALB Application Persistence Profile</p>
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "PatchALBApplicationPersistenceProfile")]
     [OutputType(typeof(void))]
     public class InvokePatchALBApplicationPersistenceProfile : PSCmdlet
     {

@@ -4,15 +4,6 @@ using System.Linq;
 using System.Management.Automation;
 using System.Runtime.CompilerServices;
 using Newtonsoft.Json.Linq;
-using EvteTo.Sdk.Utilities;
-using EvteTo.Sdk.Utilities.Attributes;
-using EvteTo.VimAutomation.Sdk.Interop.V1.Invocation;
-using EvteTo.VimAutomation.Sdk.Runtime.Utils;
-using EvteTo.VimAutomation.Sdk.Types.V1;
-using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling;
-using EvteTo.VimAutomation.Sdk.Types.V1.Logging;
-using EvteTo.VimAutomation.Sdk.Util10;
-using EvteTo.Bindings.Nsx.Policy.Models;
 using EvteTo.Bindings.Nsx.Policy.Api;
 using PolicyAdvancedLoadBalancerApiImpl = EvteTo.Bindings.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi;
 
@@ -20,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi {
     /// <summary>
     /// Delete ALB IpAddrGroup.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraDeleteALBIpAddrGroup")]
     [OutputType(typeof(void))]
     public class InvokeGlobalInfraDeleteALBIpAddrGroup : PSCmdlet { 
 
@@ -99,6 +91,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi {
     /// <summary>
     /// Delete ALB Layer 4 Security policy
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraDeleteALBL4PolicySet")]
     [OutputType(typeof(void))]
     public class InvokeGlobalInfraDeleteALBL4PolicySet : PSCmdlet { 
 
@@ -154,6 +147,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi {
     /// <summary>
     /// Delete Network Profile.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraDeleteALBNetworkProfile")]
     [OutputType(typeof(void))]
     public class InvokeGlobalInfraDeleteALBNetworkProfile : PSCmdlet { 
 
@@ -208,6 +202,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi {
     /// <summary>
     /// Delete Network Security Policy.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraDeleteALBNetworkSecurityPolicy")]
     [OutputType(typeof(void))]
     public class InvokeGlobalInfraDeleteALBNetworkSecurityPolicy : PSCmdlet { 
 
@@ -261,6 +256,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi {
     /// <summary>
     /// Delete ALB PKI Profile.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraDeleteALBPKIProfile")]
     [OutputType(typeof(void))]
     public class InvokeGlobalInfraDeleteALBPKIProfile : PSCmdlet { 
 
@@ -314,6 +310,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi {
     /// <summary>
     /// Delete ALB Pool.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraDeleteALBPool")]
     [OutputType(typeof(void))]
     public class InvokeGlobalInfraDeleteALBPool : PSCmdlet { 
 
@@ -368,6 +365,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi {
     /// <summary>
     /// Delete ALB Pool Group.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraDeleteALBPoolGroup")]
     [OutputType(typeof(void))]
     public class InvokeGlobalInfraDeleteALBPoolGroup : PSCmdlet { 
 
@@ -420,6 +418,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi {
     /// <summary>
     /// Delete ALB Pool Group Deployment Policy.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraDeleteALBPoolGroupDeploymentPolicy")]
     [OutputType(typeof(void))]
     public class InvokeGlobalInfraDeleteALBPoolGroupDeploymentPolicy : PSCmdlet { 
 
@@ -474,6 +473,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi {
     /// <summary>
     /// Delete Priority Labels.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraDeleteALBPriorityLabels")]
     [OutputType(typeof(void))]
     public class InvokeGlobalInfraDeleteALBPriorityLabels : PSCmdlet { 
 
@@ -528,6 +528,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi {
     /// <summary>
     /// Delete ALB Protocol Parser.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraDeleteALBProtocolParser")]
     [OutputType(typeof(void))]
     public class InvokeGlobalInfraDeleteALBProtocolParser : PSCmdlet { 
 
@@ -582,6 +583,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi {
     /// <summary>
     /// Delete SSL Key and Certificate.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraDeleteALBSSLKeyAndCertificate")]
     [OutputType(typeof(void))]
     public class InvokeGlobalInfraDeleteALBSSLKeyAndCertificate : PSCmdlet { 
 
@@ -637,6 +639,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi {
     /// <summary>
     /// Delete ALB SSL Profile
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraDeleteALBSSLProfile")]
     [OutputType(typeof(void))]
     public class InvokeGlobalInfraDeleteALBSSLProfile : PSCmdlet { 
 
@@ -690,6 +693,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi {
     /// <summary>
     /// To delete ALB SSO Policy.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraDeleteALBSSOPolicy")]
     [OutputType(typeof(void))]
     public class InvokeGlobalInfraDeleteALBSSOPolicy : PSCmdlet { 
 
@@ -744,6 +748,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi {
     /// <summary>
     /// Delete ALB Layer 7 Security policy.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraDeleteALBSecurityPolicy")]
     [OutputType(typeof(void))]
     public class InvokeGlobalInfraDeleteALBSecurityPolicy : PSCmdlet { 
 
@@ -795,6 +800,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi {
     /// <summary>
     /// Delete ALB Server auto scale policy.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraDeleteALBServerAutoScalePolicy")]
     [OutputType(typeof(void))]
     public class InvokeGlobalInfraDeleteALBServerAutoScalePolicy : PSCmdlet { 
 

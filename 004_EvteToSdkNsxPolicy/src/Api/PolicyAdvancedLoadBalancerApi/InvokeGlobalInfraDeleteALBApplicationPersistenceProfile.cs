@@ -6,10 +6,6 @@ using System.Net.Http;
 using EvteTo.Bindings.Nsx.Policy;
 using System.Management.Automation;
 using EvteTo.Sdk.Nsx.Policy;
-using EvteTo.Sdk.Nsx.Policy.Authentication;
-using Common.Helpers;
-using Common.Attributes;
-using EvteTo.Binding.Contracts;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi
 {

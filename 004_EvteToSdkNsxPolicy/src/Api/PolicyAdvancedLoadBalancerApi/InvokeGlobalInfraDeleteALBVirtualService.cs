@@ -5,8 +5,6 @@ using System.Linq;
 using System.Management.Automation;
 using System.Net.Http;
 using EvteTo.Bindings.Nsx.Policy.Api;
-using EvteTo.Bindings.Nsx.Policy.Serialization.Converters;
-using EvteTo.PowerCLI.Nsx.Policy.Strongly_Typed_Cmdlets;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi
 {
@@ -14,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi
     /// Deletes one virtual service by ID on every resolved server. Nothing is written to the
     /// pipeline.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraDeleteALBVirtualService")]
     [OutputType(typeof(void))]
     public class InvokeGlobalInfraDeleteALBVirtualService : PSCmdlet
     {

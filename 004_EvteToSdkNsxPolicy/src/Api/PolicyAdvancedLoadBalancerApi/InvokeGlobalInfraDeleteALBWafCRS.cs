@@ -5,14 +5,13 @@ using System.Linq;
 using System.Management.Automation;
 using System.Net.Http;
 using EvteTo.Bindings.Nsx.Policy.Api;
-using EvteTo.Bindings.Nsx.Policy.Serialization.Converters;
-using EvteTo.PowerCLI.Nsx.Policy.Strongly_Typed_Cmdlets;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi
 {
     /// <summary>
     /// Deletes one WAF CRS by ID on every resolved server. Nothing is written to the pipeline.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraDeleteALBWafCRS")]
     [OutputType(typeof(void))]
     public class InvokeGlobalInfraDeleteALBWafCRS : PSCmdlet
     {

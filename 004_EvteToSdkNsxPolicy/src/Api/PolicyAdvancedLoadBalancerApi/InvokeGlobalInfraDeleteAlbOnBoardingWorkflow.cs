@@ -5,8 +5,6 @@ using System.Linq;
 using System.Management.Automation;
 using System.Net.Http;
 using EvteTo.Bindings.Nsx.Policy.Api;
-using EvteTo.Bindings.Nsx.Policy.Serialization.Converters;
-using EvteTo.PowerCLI.Nsx.Policy.Strongly_Typed_Cmdlets;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi
 {
@@ -14,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi
     /// Removes onboarding for the given ManagedBy value on every resolved server. Unlike the delete
     /// cmdlets, it has no Force parameter. Nothing is written to the pipeline.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraDeleteAlbOnBoardingWorkflow")]
     [OutputType(typeof(void))]
     public class InvokeGlobalInfraDeleteAlbOnBoardingWorkflow : PSCmdlet
     {

@@ -5,14 +5,13 @@ using System.Linq;
 using System.Management.Automation;
 using System.Net.Http;
 using EvteTo.Bindings.Nsx.Policy.Api;
-using EvteTo.Bindings.Nsx.Policy.Serialization.Converters;
-using EvteTo.PowerCLI.Nsx.Policy.Strongly_Typed_Cmdlets;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi
 {
     /// <summary>
     /// Sends an ALBAuthToken request object to each server and writes each server's response.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraGetALBAuthToken")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ALBAuthToken))]
     public class InvokeGlobalInfraGetALBAuthToken : PSCmdlet
     {

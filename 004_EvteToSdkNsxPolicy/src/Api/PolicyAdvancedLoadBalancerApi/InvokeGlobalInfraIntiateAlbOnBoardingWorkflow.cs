@@ -5,8 +5,6 @@ using System.Linq;
 using System.Management.Automation;
 using System.Net.Http;
 using EvteTo.Bindings.Nsx.Policy.Api;
-using EvteTo.Bindings.Nsx.Policy.Serialization.Converters;
-using EvteTo.PowerCLI.Nsx.Policy.Strongly_Typed_Cmdlets;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi
 {
@@ -14,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi
     /// Starts onboarding with the given controller configuration on each server. Writes each
     /// returned EnforcementPoint.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraIntiateAlbOnBoardingWorkflow")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.EnforcementPoint))]
     public class InvokeGlobalInfraIntiateAlbOnBoardingWorkflow : PSCmdlet
     {

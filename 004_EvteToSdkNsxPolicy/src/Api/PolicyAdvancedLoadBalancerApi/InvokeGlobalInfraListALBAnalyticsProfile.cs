@@ -5,8 +5,6 @@ using System.Linq;
 using System.Management.Automation;
 using System.Net.Http;
 using EvteTo.Bindings.Nsx.Policy.Api;
-using EvteTo.Bindings.Nsx.Policy.Serialization.Converters;
-using EvteTo.PowerCLI.Nsx.Policy.Strongly_Typed_Cmdlets;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi
 {
@@ -15,6 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi
     /// and paging parameters are optional, and each is passed to the binding as given, including
     /// null.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraListALBAnalyticsProfile")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ALBAnalyticsProfileApiResponse))]
     public class InvokeGlobalInfraListALBAnalyticsProfile : PSCmdlet
     {

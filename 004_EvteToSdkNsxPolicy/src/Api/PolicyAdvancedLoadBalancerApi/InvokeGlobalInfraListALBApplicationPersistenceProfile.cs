@@ -9,6 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi
     /// <summary>
     /// Queries every resolved server in turn and writes one response object per server.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraListALBApplicationPersistenceProfile")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ALBApplicationPersistenceProfileApiResponse))]
     public class InvokeGlobalInfraListALBApplicationPersistenceProfile : PSCmdlet
     {

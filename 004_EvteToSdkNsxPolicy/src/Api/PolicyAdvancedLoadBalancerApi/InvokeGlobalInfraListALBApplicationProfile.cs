@@ -9,6 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi
     /// <summary>
     /// Writes one response per resolved server, for every record the pipeline supplies.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraListALBApplicationProfile")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ALBApplicationProfileApiResponse))]
     public class InvokeGlobalInfraListALBApplicationProfile : PSCmdlet
     {

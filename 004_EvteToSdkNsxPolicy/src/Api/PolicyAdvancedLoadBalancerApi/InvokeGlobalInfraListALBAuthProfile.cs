@@ -9,6 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi
     /// <summary>
     /// Emits one response object per server for each incoming record.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraListALBAuthProfile")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ALBAuthProfileApiResponse))]
     public class InvokeGlobalInfraListALBAuthProfile : PSCmdlet
     {

@@ -9,6 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi
     /// <summary>
     /// Each record sends one list request per resolved server and writes each response whole.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraListALBAutoScaleLaunchConfig")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ALBAutoScaleLaunchConfigApiResponse))]
     public class InvokeGlobalInfraListALBAutoScaleLaunchConfig : PSCmdlet
     {

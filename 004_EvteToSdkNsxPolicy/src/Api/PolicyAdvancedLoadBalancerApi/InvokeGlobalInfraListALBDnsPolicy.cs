@@ -10,6 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi
     /// One output object per server per record; two servers and three piped cursors give six
     /// outputs.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraListALBDnsPolicy")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ALBDnsPolicyApiResponse))]
     public class InvokeGlobalInfraListALBDnsPolicy : PSCmdlet
     {

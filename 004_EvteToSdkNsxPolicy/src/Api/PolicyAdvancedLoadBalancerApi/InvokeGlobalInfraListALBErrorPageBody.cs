@@ -9,6 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi
     /// <summary>
     /// Runs the list request against each resolved server and writes the responses unchanged.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraListALBErrorPageBody")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ALBErrorPageBodyApiResponse))]
     public class InvokeGlobalInfraListALBErrorPageBody : PSCmdlet
     {

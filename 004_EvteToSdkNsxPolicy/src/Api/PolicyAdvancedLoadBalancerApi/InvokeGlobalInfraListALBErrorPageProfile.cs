@@ -9,6 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi
     /// <summary>
     /// For each record, writes one response per resolved server, in server order.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraListALBErrorPageProfile")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ALBErrorPageProfileApiResponse))]
     public class InvokeGlobalInfraListALBErrorPageProfile : PSCmdlet
     {

@@ -9,6 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi
     /// <summary>
     /// Writes each server's response as one object, once per server for every record.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraListALBHTTPPolicySet")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ALBHTTPPolicySetApiResponse))]
     public class InvokeGlobalInfraListALBHTTPPolicySet : PSCmdlet
     {

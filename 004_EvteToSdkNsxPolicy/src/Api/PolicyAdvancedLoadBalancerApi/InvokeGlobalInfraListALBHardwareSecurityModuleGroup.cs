@@ -9,6 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi
     /// <summary>
     /// Sends one list request per resolved server for each record and writes every response.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraListALBHardwareSecurityModuleGroup")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ALBHardwareSecurityModuleGroupApiResponse))]
     public class InvokeGlobalInfraListALBHardwareSecurityModuleGroup : PSCmdlet
     {

@@ -9,6 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi
     /// <summary>
     /// Output is one response object per server per record, not merged across servers.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraListALBHealthMonitor")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ALBHealthMonitorApiResponse))]
     public class InvokeGlobalInfraListALBHealthMonitor : PSCmdlet
     {

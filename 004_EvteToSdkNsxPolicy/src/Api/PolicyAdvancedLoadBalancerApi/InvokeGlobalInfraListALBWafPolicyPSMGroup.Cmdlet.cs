@@ -5,8 +5,6 @@ using System.Management.Automation;
 using EvteTo.Bindings.Nsx.Policy;
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Model;
-using EvteTo.Sdk.Nsx.Policy.Cmdlets;
-using EvteTo.Sdk.Nsx.Policy.Utilities;
 
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi
@@ -14,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi
     /// <summary>
     /// list ALB WAFPolicyPSMGroup
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraListALBWafPolicyPSMGroup")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ALBWafPolicyPSMGroupApiResponse))]
     public class InvokeGlobalInfraListALBWafPolicyPSMGroup: PSCmdlet
     {

@@ -5,8 +5,6 @@ using System.Management.Automation;
 using EvteTo.Bindings.Nsx.Policy;
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Model;
-using EvteTo.Sdk.Nsx.Policy.Cmdlets;
-using EvteTo.Sdk.Nsx.Policy.Utilities;
 
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi
@@ -14,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi
     /// <summary>
     /// Patch ALB AutoScale LaunchConfig.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraPatchALBAutoScaleLaunchConfig")]
     [OutputType(typeof(void))]
     public class InvokeGlobalInfraPatchALBAutoScaleLaunchConfig: PSCmdlet
     {

@@ -3,14 +3,13 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi {
      using System.Collections.Generic;
      using System.Linq;
      using System.Management.Automation;
-     using ServerAdapterNS;
-     using EvtetoBindingsUtilitiesNS;
      using EvteTo.Bindings.Nsx.Policy.Api;
      using System.Net.Http;
     /// <summary>
     /// Cmdlet that sends an ALBSSOPolicy to every resolved server under AlbSsopolicyId; it writes
     /// nothing to the pipeline.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraPatchALBSSOPolicy")]
     [OutputTypeAttribute(typeof(void))]
     public class InvokeGlobalInfraPatchALBSSOPolicy : PSCmdlet {
         /// <summary>

@@ -3,14 +3,13 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi {
      using System.Collections.Generic;
      using System.Linq;
      using System.Management.Automation;
-     using ServerAdapterNS;
-     using EvtetoBindingsUtilitiesNS;
      using EvteTo.Bindings.Nsx.Policy.Api;
      using System.Net.Http;
     /// <summary>
     /// Cmdlet that sends an ALBVsVip to every resolved server under AlbVsvipId; it writes nothing
     /// to the pipeline.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraPatchALBVsVip")]
     [OutputTypeAttribute(typeof(void))]
     public class InvokeGlobalInfraPatchALBVsVip : PSCmdlet {
         /// <summary>

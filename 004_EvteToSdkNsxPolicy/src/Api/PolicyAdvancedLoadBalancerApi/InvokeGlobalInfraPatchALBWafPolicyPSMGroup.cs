@@ -3,14 +3,13 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi {
      using System.Collections.Generic;
      using System.Linq;
      using System.Management.Automation;
-     using ServerAdapterNS;
-     using EvtetoBindingsUtilitiesNS;
      using EvteTo.Bindings.Nsx.Policy.Api;
      using System.Net.Http;
     /// <summary>
     /// Cmdlet that sends an ALBWafPolicyPSMGroup to every resolved server under
     /// AlbWafpolicypsmgroupId; it writes nothing to the pipeline.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraPatchALBWafPolicyPSMGroup")]
     [OutputTypeAttribute(typeof(void))]
     public class InvokeGlobalInfraPatchALBWafPolicyPSMGroup : PSCmdlet {
         /// <summary>

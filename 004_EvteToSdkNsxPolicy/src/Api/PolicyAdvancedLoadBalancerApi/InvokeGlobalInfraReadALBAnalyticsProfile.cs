@@ -3,13 +3,13 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi {
     using System.Management.Automation;
     using EvteTo.Bindings.Nsx.Policy.Api;
     using EvteTo.Bindings.Nsx.Policy.Model;
-    using EvteTo.VimAutomation.Sdk.Util10Ps;
 
 
     /// <summary>
     /// Cmdlet that reads one object by id from each resolved server; with N ids piped in and M
     /// servers, it writes N × M results, grouped by id and then in server order.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraReadALBAnalyticsProfile")]
     [OutputType(typeof(ALBAnalyticsProfile))]
     public class InvokeGlobalInfraReadALBAnalyticsProfile : PSCmdlet {
 

@@ -3,13 +3,13 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi {
     using System.Management.Automation;
     using EvteTo.Bindings.Nsx.Policy.Api;
     using EvteTo.Bindings.Nsx.Policy.Model;
-    using EvteTo.VimAutomation.Sdk.Util10Ps;
 
 
     /// <summary>
     /// Reads one application persistence profile by id. Each piped id is queried against every
     /// resolved server, so 2 ids and 3 servers give 6 results.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraReadALBApplicationPersistenceProfile")]
     [OutputType(typeof(ALBApplicationPersistenceProfile))]
     public class InvokeGlobalInfraReadALBApplicationPersistenceProfile : PSCmdlet {
 

@@ -3,13 +3,13 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi {
     using System.Management.Automation;
     using EvteTo.Bindings.Nsx.Policy.Api;
     using EvteTo.Bindings.Nsx.Policy.Model;
-    using EvteTo.VimAutomation.Sdk.Util10Ps;
 
 
     /// <summary>
     /// Reads one application profile by id from every resolved server and writes each server's
     /// result separately, with nothing merged or deduplicated.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraReadALBApplicationProfile")]
     [OutputType(typeof(ALBApplicationProfile))]
     public class InvokeGlobalInfraReadALBApplicationProfile : PSCmdlet {
 

@@ -3,13 +3,13 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi {
     using System.Management.Automation;
     using EvteTo.Bindings.Nsx.Policy.Api;
     using EvteTo.Bindings.Nsx.Policy.Model;
-    using EvteTo.VimAutomation.Sdk.Util10Ps;
 
 
     /// <summary>
     /// Reads one auth profile by id from each resolved server; output order follows the piped ids
     /// and then the server order.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraReadALBAuthProfile")]
     [OutputType(typeof(ALBAuthProfile))]
     public class InvokeGlobalInfraReadALBAuthProfile : PSCmdlet {
 

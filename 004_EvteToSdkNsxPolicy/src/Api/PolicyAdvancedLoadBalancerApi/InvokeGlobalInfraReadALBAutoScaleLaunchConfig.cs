@@ -3,13 +3,13 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi {
     using System.Management.Automation;
     using EvteTo.Bindings.Nsx.Policy.Api;
     using EvteTo.Bindings.Nsx.Policy.Model;
-    using EvteTo.VimAutomation.Sdk.Util10Ps;
 
 
     /// <summary>
     /// Reads one auto-scale launch config by id on every resolved server, so with 2 servers one
     /// piped id writes 2 objects.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraReadALBAutoScaleLaunchConfig")]
     [OutputType(typeof(ALBAutoScaleLaunchConfig))]
     public class InvokeGlobalInfraReadALBAutoScaleLaunchConfig : PSCmdlet {
 

@@ -3,13 +3,13 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi {
     using System.Management.Automation;
     using EvteTo.Bindings.Nsx.Policy.Api;
     using EvteTo.Bindings.Nsx.Policy.Model;
-    using EvteTo.VimAutomation.Sdk.Util10Ps;
 
 
     /// <summary>
     /// Takes no id, so it makes one request per resolved server and writes one supported-version
     /// result for each.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraReadALBControllerSupportedVersion")]
     [OutputType(typeof(ALBControllerVersion))]
     public class InvokeGlobalInfraReadALBControllerSupportedVersion : PSCmdlet {
 

@@ -3,13 +3,13 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi {
     using System.Management.Automation;
     using EvteTo.Bindings.Nsx.Policy.Api;
     using EvteTo.Bindings.Nsx.Policy.Model;
-    using EvteTo.VimAutomation.Sdk.Util10Ps;
 
 
     /// <summary>
     /// Reads one DNS policy by id from every resolved server, writing one object per server for
     /// each piped id.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraReadALBDnsPolicy")]
     [OutputType(typeof(ALBDnsPolicy))]
     public class InvokeGlobalInfraReadALBDnsPolicy : PSCmdlet {
 

@@ -3,13 +3,13 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi {
     using System.Management.Automation;
     using EvteTo.Bindings.Nsx.Policy.Api;
     using EvteTo.Bindings.Nsx.Policy.Model;
-    using EvteTo.VimAutomation.Sdk.Util10Ps;
 
 
     /// <summary>
     /// Reads one error page body by id on each resolved server; 3 piped ids against 2 servers write
     /// 6 results.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraReadALBErrorPageBody")]
     [OutputType(typeof(ALBErrorPageBody))]
     public class InvokeGlobalInfraReadALBErrorPageBody : PSCmdlet {
 

@@ -3,13 +3,13 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi {
     using System.Management.Automation;
     using EvteTo.Bindings.Nsx.Policy.Api;
     using EvteTo.Bindings.Nsx.Policy.Model;
-    using EvteTo.VimAutomation.Sdk.Util10Ps;
 
 
     /// <summary>
     /// Reads one error page profile by id from every resolved server, with output grouped by id and
     /// then by server.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraReadALBErrorPageProfile")]
     [OutputType(typeof(ALBErrorPageProfile))]
     public class InvokeGlobalInfraReadALBErrorPageProfile : PSCmdlet {
 

@@ -3,13 +3,13 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi {
     using System.Management.Automation;
     using EvteTo.Bindings.Nsx.Policy.Api;
     using EvteTo.Bindings.Nsx.Policy.Model;
-    using EvteTo.VimAutomation.Sdk.Util10Ps;
 
 
     /// <summary>
     /// Reads one HTTP policy set by id from each resolved server, writing each server's answer as
     /// its own object.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraReadALBHTTPPolicySet")]
     [OutputType(typeof(ALBHTTPPolicySet))]
     public class InvokeGlobalInfraReadALBHTTPPolicySet : PSCmdlet {
 

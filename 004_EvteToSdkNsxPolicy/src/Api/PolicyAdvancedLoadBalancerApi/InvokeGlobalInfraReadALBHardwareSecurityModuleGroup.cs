@@ -3,13 +3,13 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi {
     using System.Management.Automation;
     using EvteTo.Bindings.Nsx.Policy.Api;
     using EvteTo.Bindings.Nsx.Policy.Model;
-    using EvteTo.VimAutomation.Sdk.Util10Ps;
 
 
     /// <summary>
     /// Reads one hardware security module group by id from every resolved server; N ids and M
     /// servers give N × M outputs.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraReadALBHardwareSecurityModuleGroup")]
     [OutputType(typeof(ALBHardwareSecurityModuleGroup))]
     public class InvokeGlobalInfraReadALBHardwareSecurityModuleGroup : PSCmdlet {
 

@@ -3,12 +3,12 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi {
     using System.Management.Automation;
     using EvteTo.Bindings.Nsx.Policy.Api;
     using EvteTo.Bindings.Nsx.Policy.Model;
-    using EvteTo.VimAutomation.Sdk.Util10Ps;
 
 
     /// <summary>
     /// Reads one health monitor by id on each resolved server and writes one result per server.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraReadALBHealthMonitor")]
     [OutputType(typeof(ALBHealthMonitor))]
     public class InvokeGlobalInfraReadALBHealthMonitor : PSCmdlet {
 

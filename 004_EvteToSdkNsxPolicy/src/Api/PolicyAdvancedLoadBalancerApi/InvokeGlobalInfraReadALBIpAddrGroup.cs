@@ -3,13 +3,13 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi {
     using System.Management.Automation;
     using EvteTo.Bindings.Nsx.Policy.Api;
     using EvteTo.Bindings.Nsx.Policy.Model;
-    using EvteTo.VimAutomation.Sdk.Util10Ps;
 
 
     /// <summary>
     /// Reads one IP address group by id from every resolved server, so 2 servers give 2 objects per
     /// piped id.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraReadALBIpAddrGroup")]
     [OutputType(typeof(ALBIpAddrGroup))]
     public class InvokeGlobalInfraReadALBIpAddrGroup : PSCmdlet {
 

@@ -3,13 +3,13 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi {
     using System.Management.Automation;
     using EvteTo.Bindings.Nsx.Policy.Api;
     using EvteTo.Bindings.Nsx.Policy.Model;
-    using EvteTo.VimAutomation.Sdk.Util10Ps;
 
 
     /// <summary>
     /// Reads one L4 policy set by id from every resolved server, with output grouped by id and then
     /// in server order.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraReadALBL4PolicySet")]
     [OutputType(typeof(ALBL4PolicySet))]
     public class InvokeGlobalInfraReadALBL4PolicySet : PSCmdlet {
 

@@ -3,13 +3,13 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi {
     using System.Management.Automation;
     using EvteTo.Bindings.Nsx.Policy.Api;
     using EvteTo.Bindings.Nsx.Policy.Model;
-    using EvteTo.VimAutomation.Sdk.Util10Ps;
 
 
     /// <summary>
     /// Reads one network profile by id from each resolved server; 3 ids and 1 server give 3
     /// results.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraReadALBNetworkProfile")]
     [OutputType(typeof(ALBNetworkProfile))]
     public class InvokeGlobalInfraReadALBNetworkProfile : PSCmdlet {
 

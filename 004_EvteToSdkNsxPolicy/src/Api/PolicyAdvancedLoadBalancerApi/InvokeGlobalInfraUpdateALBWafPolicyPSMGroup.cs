@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi
     /// Cmdlet that sends one WAF policy PSM group to every resolved server and emits each server's
     /// response.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraUpdateALBWafPolicyPSMGroup")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ALBWafPolicyPSMGroup))]
     public class InvokeGlobalInfraUpdateALBWafPolicyPSMGroup : PSCmdlet
     {

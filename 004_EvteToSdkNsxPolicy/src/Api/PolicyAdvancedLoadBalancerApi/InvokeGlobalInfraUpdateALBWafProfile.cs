@@ -11,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi
     /// <summary>
     /// Cmdlet that sends one WAF profile to every resolved server and emits each server's response.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraUpdateALBWafProfile")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ALBWafProfile))]
     public class InvokeGlobalInfraUpdateALBWafProfile : PSCmdlet
     {

@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi
     /// Cmdlet that sends one webhook definition to every resolved server and emits each server's
     /// response.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraUpdateALBWebhook")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ALBWebhook))]
     public class InvokeGlobalInfraUpdateALBWebhook : PSCmdlet
     {

@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi
     /// Cmdlet that starts controller onboarding on every resolved server and emits the returned
     /// EnforcementPoint for each one.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "IntiateAlbOnBoardingWorkflow")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.EnforcementPoint))]
     public class InvokeIntiateAlbOnBoardingWorkflow : PSCmdlet
     {

@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi
     /// Cmdlet that lists analytics profiles from every resolved server and writes one response
     /// object per server.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "ListALBAnalyticsProfile")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ALBAnalyticsProfileApiResponse))]
     public class InvokeListALBAnalyticsProfile : PSCmdlet
     {

@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi
     /// Cmdlet that lists application persistence profiles from every resolved server and writes one
     /// response object per server.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "ListALBApplicationPersistenceProfile")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ALBApplicationPersistenceProfileApiResponse))]
     public class InvokeListALBApplicationPersistenceProfile : PSCmdlet
     {

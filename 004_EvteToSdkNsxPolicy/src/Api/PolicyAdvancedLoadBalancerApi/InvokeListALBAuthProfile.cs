@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi
     /// Cmdlet that lists authentication profiles from every resolved server and writes one response
     /// object per server.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "ListALBAuthProfile")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ALBAuthProfileApiResponse))]
     public class InvokeListALBAuthProfile : PSCmdlet
     {

@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi
     /// Cmdlet that lists autoscale launch configurations from every resolved server and writes one
     /// response object per server.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "ListALBAutoScaleLaunchConfig")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ALBAutoScaleLaunchConfigApiResponse))]
     public class InvokeListALBAutoScaleLaunchConfig : PSCmdlet
     {

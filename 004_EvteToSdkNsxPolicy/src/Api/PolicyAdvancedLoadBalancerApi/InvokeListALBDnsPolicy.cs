@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi
     /// Cmdlet that lists DNS policies from every resolved server and writes one response object per
     /// server.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "ListALBDnsPolicy")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ALBDnsPolicyApiResponse))]
     public class InvokeListALBDnsPolicy : PSCmdlet
     {

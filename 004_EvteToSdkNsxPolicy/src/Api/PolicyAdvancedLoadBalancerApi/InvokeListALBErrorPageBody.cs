@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi
     /// Cmdlet that lists error page bodies from every resolved server and writes one response
     /// object per server.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "ListALBErrorPageBody")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ALBErrorPageBodyApiResponse))]
     public class InvokeListALBErrorPageBody : PSCmdlet
     {

@@ -2,13 +2,11 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Management.Automation;
-using EvteTo.VimAutomation.Sdk.Types.V1;
-using EvteTo.VimAutomation.Sdk.Util10Ps;
-using EvteTo.VimAutomation.Sdk.Util10;
 using System.Net.Http;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi
 {
+    [Cmdlet(VerbsLifecycle.Invoke, "ListALBPool")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ALBPoolApiResponse))]
     public class InvokeListALBPool : PSCmdlet
     {

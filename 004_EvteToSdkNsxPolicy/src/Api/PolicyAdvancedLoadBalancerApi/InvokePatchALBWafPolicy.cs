@@ -15,6 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi
     /// Nothing is written to the pipeline. Each piped id gets the same body patched onto every
     /// resolved server.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "PatchALBWafPolicy")]
     [OutputType(typeof(void))]
     public class InvokePatchALBWafPolicy : PSCmdlet
     {

@@ -11,6 +11,7 @@ using EvteTo.Bindings.Nsx.Policy.Model;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi
 {
+    [Cmdlet(VerbsLifecycle.Invoke, "PatchALBWafProfile")]
     [OutputType(typeof(void))]
     public class InvokePatchALBWafProfile : PSCmdlet
     {

@@ -15,6 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi
     /// The output type is void. The webhook is patched on each resolved server and nothing is
     /// returned to the caller.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "PatchALBWebhook")]
     [OutputType(typeof(void))]
     public class InvokePatchALBWebhook : PSCmdlet
     {

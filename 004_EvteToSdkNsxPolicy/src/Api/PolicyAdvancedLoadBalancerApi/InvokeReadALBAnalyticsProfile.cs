@@ -15,6 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi
     /// One object is emitted per resolved server for each id, so results from several connections
     /// arrive in server order.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "ReadALBAnalyticsProfile")]
     [OutputType(typeof(global::EvteTo.Bindings.Nsx.Policy.Model.ALBAnalyticsProfile))]
     public class InvokeReadALBAnalyticsProfile : PSCmdlet
     {

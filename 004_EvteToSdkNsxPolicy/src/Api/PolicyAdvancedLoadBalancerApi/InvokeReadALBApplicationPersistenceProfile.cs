@@ -11,6 +11,7 @@ using EvteTo.Bindings.Nsx.Policy.Model;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi
 {
+    [Cmdlet(VerbsLifecycle.Invoke, "ReadALBApplicationPersistenceProfile")]
     [OutputType(typeof(global::EvteTo.Bindings.Nsx.Policy.Model.ALBApplicationPersistenceProfile))]
     public class InvokeReadALBApplicationPersistenceProfile : PSCmdlet
     {

@@ -15,6 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi
     /// One ALBApplicationProfile is written per server per id, so callers combining results get one
     /// copy from each connection.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "ReadALBApplicationProfile")]
     [OutputType(typeof(global::EvteTo.Bindings.Nsx.Policy.Model.ALBApplicationProfile))]
     public class InvokeReadALBApplicationProfile : PSCmdlet
     {

@@ -15,6 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi
     /// Each piped id is read from every resolved server, and each result is written as its own
     /// pipeline object.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "ReadALBAuthProfile")]
     [OutputType(typeof(global::EvteTo.Bindings.Nsx.Policy.Model.ALBAuthProfile))]
     public class InvokeReadALBAuthProfile : PSCmdlet
     {

@@ -15,6 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi
     /// This command takes no id and binds no pipeline input, so ProcessRecord runs once and writes
     /// one version object per resolved server.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "ReadALBControllerSupportedVersion")]
     [OutputType(typeof(global::EvteTo.Bindings.Nsx.Policy.Model.ALBControllerVersion))]
     public class InvokeReadALBControllerSupportedVersion : PSCmdlet
     {

@@ -15,6 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi
     /// Every piped id produces one ALBDnsPolicy object per resolved server, and duplicates across
     /// servers are not merged.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "ReadALBDnsPolicy")]
     [OutputType(typeof(global::EvteTo.Bindings.Nsx.Policy.Model.ALBDnsPolicy))]
     public class InvokeReadALBDnsPolicy : PSCmdlet
     {

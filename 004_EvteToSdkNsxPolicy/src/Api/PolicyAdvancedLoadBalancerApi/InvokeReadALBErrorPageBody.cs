@@ -11,6 +11,7 @@ using EvteTo.Bindings.Nsx.Policy.Model;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi
 {
+    [Cmdlet(VerbsLifecycle.Invoke, "ReadALBErrorPageBody")]
     [OutputType(typeof(global::EvteTo.Bindings.Nsx.Policy.Model.ALBErrorPageBody))]
     public class InvokeReadALBErrorPageBody : PSCmdlet
     {

@@ -14,6 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi
     /// <summary>
     /// Output is one object per server per id, written as soon as each read returns.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "ReadALBErrorPageProfile")]
     [OutputType(typeof(global::EvteTo.Bindings.Nsx.Policy.Model.ALBErrorPageProfile))]
     public class InvokeReadALBErrorPageProfile : PSCmdlet
     {

@@ -15,6 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi
     /// One group object is written per resolved server for each id, so the same id may appear
     /// several times in the output.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "ReadALBHardwareSecurityModuleGroup")]
     [OutputType(typeof(global::EvteTo.Bindings.Nsx.Policy.Model.ALBHardwareSecurityModuleGroup))]
     public class InvokeReadALBHardwareSecurityModuleGroup : PSCmdlet
     {

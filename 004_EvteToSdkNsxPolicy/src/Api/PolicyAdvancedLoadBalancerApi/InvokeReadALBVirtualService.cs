@@ -7,6 +7,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi {
     /// <summary>
     /// Reads one virtual service by Id from each resolved server and writes each result.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "ReadALBVirtualService")]
     [System.Management.Automation.OutputTypeAttribute(typeof(EvteTo.Bindings.Nsx.Policy.Model.ALBVirtualService))]
     public class InvokeReadALBVirtualService : System.Management.Automation.PSCmdlet {
 
@@ -55,7 +56,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi {
             }
         }
 
-        private void ProcessSingleServer(EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi.IServerConnection server) {
+        private void ProcessSingleServer(IServerConnection server) {
 
         string alb_virtualservice_id_ = this.AlbVirtualserviceId;
 

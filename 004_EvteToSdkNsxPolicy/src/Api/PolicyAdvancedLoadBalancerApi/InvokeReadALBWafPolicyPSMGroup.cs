@@ -7,6 +7,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi {
     /// <summary>
     /// Reads one WAF policy PSM group by Id from each resolved server and writes each result.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "ReadALBWafPolicyPSMGroup")]
     [System.Management.Automation.OutputTypeAttribute(typeof(EvteTo.Bindings.Nsx.Policy.Model.ALBWafPolicyPSMGroup))]
     public class InvokeReadALBWafPolicyPSMGroup : System.Management.Automation.PSCmdlet {
 
@@ -56,7 +57,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi {
             }
         }
 
-        private void ProcessSingleServer(EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi.IServerConnection server) {
+        private void ProcessSingleServer(IServerConnection server) {
 
         string alb_wafpolicypsmgroup_id_ = this.AlbWafpolicypsmgroupId;
 

@@ -8,6 +8,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi {
     /// Sends one analytics profile to the given Id on each resolved server and writes what each
     /// server returns.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "UpdateALBAnalyticsProfile")]
     [System.Management.Automation.OutputTypeAttribute(typeof(EvteTo.Bindings.Nsx.Policy.Model.ALBAnalyticsProfile))]
     public class InvokeUpdateALBAnalyticsProfile : System.Management.Automation.PSCmdlet {
 
@@ -67,7 +68,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi {
             }
         }
 
-        private void ProcessSingleServer(EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi.IServerConnection server) {
+        private void ProcessSingleServer(IServerConnection server) {
 
         string alb_analyticsprofile_id_ = this.AlbAnalyticsprofileId;
 

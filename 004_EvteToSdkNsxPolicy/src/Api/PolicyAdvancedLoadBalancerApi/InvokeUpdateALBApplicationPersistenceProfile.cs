@@ -8,6 +8,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi {
     /// Sends one application persistence profile to the given Id on each resolved server and writes
     /// each server's result.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "UpdateALBApplicationPersistenceProfile")]
     [System.Management.Automation.OutputTypeAttribute(typeof(EvteTo.Bindings.Nsx.Policy.Model.ALBApplicationPersistenceProfile))]
     public class InvokeUpdateALBApplicationPersistenceProfile : System.Management.Automation.PSCmdlet {
 
@@ -66,7 +67,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi {
             }
         }
 
-        private void ProcessSingleServer(EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi.IServerConnection server) {
+        private void ProcessSingleServer(IServerConnection server) {
 
         string alb_applicationpersistenceprofile_id_ = this.AlbApplicationpersistenceprofileId;
 

@@ -8,6 +8,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi {
     /// Sends one auth profile to the given Id on each resolved server and writes each server's
     /// result.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "UpdateALBAuthProfile")]
     [System.Management.Automation.OutputTypeAttribute(typeof(EvteTo.Bindings.Nsx.Policy.Model.ALBAuthProfile))]
     public class InvokeUpdateALBAuthProfile : System.Management.Automation.PSCmdlet {
 
@@ -65,7 +66,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi {
             }
         }
 
-        private void ProcessSingleServer(EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi.IServerConnection server) {
+        private void ProcessSingleServer(IServerConnection server) {
 
         string alb_authprofile_id_ = this.AlbAuthprofileId;
 

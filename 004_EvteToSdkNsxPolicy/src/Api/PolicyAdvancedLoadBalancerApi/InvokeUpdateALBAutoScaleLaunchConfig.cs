@@ -8,6 +8,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi {
     /// Sends one auto scale launch config to the given Id on each resolved server and writes each
     /// server's result.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "UpdateALBAutoScaleLaunchConfig")]
     [System.Management.Automation.OutputTypeAttribute(typeof(EvteTo.Bindings.Nsx.Policy.Model.ALBAutoScaleLaunchConfig))]
     public class InvokeUpdateALBAutoScaleLaunchConfig : System.Management.Automation.PSCmdlet {
 
@@ -66,7 +67,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi {
             }
         }
 
-        private void ProcessSingleServer(EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi.IServerConnection server) {
+        private void ProcessSingleServer(IServerConnection server) {
 
         string alb_autoscalelaunchconfig_id_ = this.AlbAutoscalelaunchconfigId;
 

@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Management.Automation;
-using EvteTo.VimAutomation.Cis.Core.Types.V1;
-using EvteTo.VimAutomation.Cis.Core.Util;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi
 {
@@ -11,6 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi
     /// Updates one WAF profile per pipeline record on every resolved server. It writes the object
     /// each server returns, so two servers give two outputs per record.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "UpdateALBWafProfile")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ALBWafProfile))]
     public class InvokeUpdateALBWafProfile : PSCmdlet
     {

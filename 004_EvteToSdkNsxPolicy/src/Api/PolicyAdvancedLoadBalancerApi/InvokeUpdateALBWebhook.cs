@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Management.Automation;
-using EvteTo.VimAutomation.Cis.Core.Types.V1;
-using EvteTo.VimAutomation.Cis.Core.Util;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi
 {
@@ -11,6 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi
     /// Updates one webhook per pipeline record on every resolved server. It writes each server's
     /// returned object, so the output count equals records times servers.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "UpdateALBWebhook")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ALBWebhook))]
     public class InvokeUpdateALBWebhook : PSCmdlet
     {

@@ -11,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi {
     /// Updates one error page body by id on each resolved server and writes back what each server
     /// returns. The other cmdlets in this file follow the same pattern with a different model type.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "UpdateALBErrorPageBody")]
     [OutputTypeAttribute(new Type[] {typeof(EvteTo.Bindings.Nsx.Policy.Model.ALBErrorPageBody)})]
     public class InvokeUpdateALBErrorPageBody : PSCmdlet {
         
@@ -80,6 +81,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi {
     /// <summary>
     /// Same flow as the error page body cmdlet, for error page profiles.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "UpdateALBErrorPageProfile")]
     [OutputTypeAttribute(new Type[] {typeof(EvteTo.Bindings.Nsx.Policy.Model.ALBErrorPageProfile)})]
     public class InvokeUpdateALBErrorPageProfile : PSCmdlet {
         
@@ -124,6 +126,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi {
     /// <summary>
     /// Same flow, for HTTP policy sets.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "UpdateALBHTTPPolicySet")]
     [OutputTypeAttribute(new Type[] {typeof(EvteTo.Bindings.Nsx.Policy.Model.ALBHTTPPolicySet)})]
     public class InvokeUpdateALBHTTPPolicySet : PSCmdlet {
         
@@ -167,6 +170,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi {
     /// <summary>
     /// Same flow, for hardware security module groups.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "UpdateALBHardwareSecurityModuleGroup")]
     [OutputTypeAttribute(new Type[] {typeof(EvteTo.Bindings.Nsx.Policy.Model.ALBHardwareSecurityModuleGroup)})]
     public class InvokeUpdateALBHardwareSecurityModuleGroup : PSCmdlet {
         
@@ -211,6 +215,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi {
     /// <summary>
     /// Same flow, for health monitors.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "UpdateALBHealthMonitor")]
     [OutputTypeAttribute(new Type[] {typeof(EvteTo.Bindings.Nsx.Policy.Model.ALBHealthMonitor)})]
     public class InvokeUpdateALBHealthMonitor : PSCmdlet {
         
@@ -253,6 +258,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi {
     /// <summary>
     /// Same flow, for IP address groups.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "UpdateALBIpAddrGroup")]
     [OutputTypeAttribute(new Type[] {typeof(EvteTo.Bindings.Nsx.Policy.Model.ALBIpAddrGroup)})]
     public class InvokeUpdateALBIpAddrGroup : PSCmdlet {
         
@@ -295,6 +301,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi {
     /// <summary>
     /// Same flow, for L4 policy sets.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "UpdateALBL4PolicySet")]
     [OutputTypeAttribute(new Type[] {typeof(EvteTo.Bindings.Nsx.Policy.Model.ALBL4PolicySet)})]
     public class InvokeUpdateALBL4PolicySet : PSCmdlet {
         
@@ -337,6 +344,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi {
     /// <summary>
     /// Same flow, for network profiles.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "UpdateALBNetworkProfile")]
     [OutputTypeAttribute(new Type[] {typeof(EvteTo.Bindings.Nsx.Policy.Model.ALBNetworkProfile)})]
     public class InvokeUpdateALBNetworkProfile : PSCmdlet {
         
@@ -380,6 +388,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi {
     /// <summary>
     /// Same flow, for network security policies.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "UpdateALBNetworkSecurityPolicy")]
     [OutputTypeAttribute(new Type[] {typeof(EvteTo.Bindings.Nsx.Policy.Model.ALBNetworkSecurityPolicy)})]
     public class InvokeUpdateALBNetworkSecurityPolicy : PSCmdlet {
         
@@ -422,6 +431,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi {
     /// <summary>
     /// Same flow, for PKI profiles.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "UpdateALBPKIProfile")]
     [OutputTypeAttribute(new Type[] {typeof(EvteTo.Bindings.Nsx.Policy.Model.ALBPKIProfile)})]
     public class InvokeUpdateALBPKIProfile : PSCmdlet {
         
@@ -464,6 +474,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi {
     /// <summary>
     /// Same flow, for pools.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "UpdateALBPool")]
     [OutputTypeAttribute(new Type[] {typeof(EvteTo.Bindings.Nsx.Policy.Model.ALBPool)})]
     public class InvokeUpdateALBPool : PSCmdlet {
         
@@ -506,6 +517,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi {
     /// <summary>
     /// Same flow, for pool groups.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "UpdateALBPoolGroup")]
     [OutputTypeAttribute(new Type[] {typeof(EvteTo.Bindings.Nsx.Policy.Model.ALBPoolGroup)})]
     public class InvokeUpdateALBPoolGroup : PSCmdlet {
         
@@ -548,6 +560,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi {
     /// <summary>
     /// Same flow, for pool group deployment policies.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "UpdateALBPoolGroupDeploymentPolicy")]
     [OutputTypeAttribute(new Type[] {typeof(EvteTo.Bindings.Nsx.Policy.Model.ALBPoolGroupDeploymentPolicy)})]
     public class InvokeUpdateALBPoolGroupDeploymentPolicy : PSCmdlet {
         
@@ -590,6 +603,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi {
     /// <summary>
     /// Same flow, for priority labels.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "UpdateALBPriorityLabels")]
     [OutputTypeAttribute(new Type[] {typeof(EvteTo.Bindings.Nsx.Policy.Model.ALBPriorityLabels)})]
     public class InvokeUpdateALBPriorityLabels : PSCmdlet {
         

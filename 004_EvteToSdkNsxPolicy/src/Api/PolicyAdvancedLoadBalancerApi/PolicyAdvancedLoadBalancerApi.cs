@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi
     /// controller API response in the response body.
     /// @exclude
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "DeleteALBPoolGroupDeploymentPolicy")]
     [OutputType(typeof(void))]
     public class InvokeDeleteALBPoolGroupDeploymentPolicy : PSCmdlet
     {
@@ -109,6 +110,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi
     /// API response in the response body.
     /// @exclude
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "DeleteALBPriorityLabels")]
     [OutputType(typeof(void))]
     public class InvokeDeleteALBPriorityLabels : PSCmdlet
     {
@@ -186,6 +188,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi
     /// API response in the response body.
     /// @exclude
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "DeleteALBProtocolParser")]
     [OutputType(typeof(void))]
     public class InvokeDeleteALBProtocolParser : PSCmdlet
     {
@@ -264,6 +267,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi
     /// controller API response in the response body.
     /// @exclude
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "DeleteALBSSLKeyAndCertificate")]
     [OutputType(typeof(void))]
     public class InvokeDeleteALBSSLKeyAndCertificate : PSCmdlet
     {
@@ -341,6 +345,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi
     /// response in the response body.
     /// @exclude
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "DeleteALBSSLProfile")]
     [OutputType(typeof(void))]
     public class InvokeDeleteALBSSLProfile : PSCmdlet
     {
@@ -418,6 +423,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi
     /// response in the response body.
     /// @exclude
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "DeleteALBSSOPolicy")]
     [OutputType(typeof(void))]
     public class InvokeDeleteALBSSOPolicy : PSCmdlet
     {
@@ -494,6 +500,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi
     /// controller API response in the response body.
     /// @exclude
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "DeleteALBSecurityPolicy")]
     [OutputType(typeof(void))]
     public class InvokeDeleteALBSecurityPolicy : PSCmdlet
     {
@@ -569,6 +576,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi
     /// controller API response in the response body.
     /// @exclude
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "DeleteALBServerAutoScalePolicy")]
     [OutputType(typeof(void))]
     public class InvokeDeleteALBServerAutoScalePolicy : PSCmdlet
     {
@@ -646,6 +654,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi
     /// response in the response body.
     /// @exclude
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "DeleteALBStringGroup")]
     [OutputType(typeof(void))]
     public class InvokeDeleteALBStringGroup : PSCmdlet
     {
@@ -722,6 +731,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi
     /// API response in the response body.
     /// @exclude
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "DeleteALBTrafficCloneProfile")]
     [OutputType(typeof(void))]
     public class InvokeDeleteALBTrafficCloneProfile : PSCmdlet
     {
@@ -798,6 +808,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi
     /// response in the response body.
     /// @exclude
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "DeleteALBVSDataScriptSet")]
     [OutputType(typeof(void))]
     public class InvokeDeleteALBVSDataScriptSet : PSCmdlet
     {
@@ -873,6 +884,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi
     /// Avi controller API response in the response body.
     /// @exclude
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "DeleteALBVirtualService")]
     [OutputType(typeof(void))]
     public class InvokeDeleteALBVirtualService : PSCmdlet
     {
@@ -950,6 +962,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi
     /// API response in the response body.
     /// @exclude
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "DeleteALBVsVip")]
     [OutputType(typeof(void))]
     public class InvokeDeleteALBVsVip : PSCmdlet
     {
@@ -1025,6 +1038,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi
     /// controller API response in the response body.
     /// @exclude
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "DeleteALBWafCRS")]
     [OutputType(typeof(void))]
     public class InvokeDeleteALBWafCRS : PSCmdlet
     {
@@ -1102,6 +1116,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi
     /// API response in the response body.
     /// @exclude
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "DeleteALBWafPolicy")]
     [OutputType(typeof(void))]
     public class InvokeDeleteALBWafPolicy : PSCmdlet
     {
@@ -1178,6 +1193,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi
     /// with Avi controller API response in the response body.
     /// @exclude
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "DeleteALBWafPolicyPSMGroup")]
     [OutputType(typeof(void))]
     public class InvokeDeleteALBWafPolicyPSMGroup : PSCmdlet
     {

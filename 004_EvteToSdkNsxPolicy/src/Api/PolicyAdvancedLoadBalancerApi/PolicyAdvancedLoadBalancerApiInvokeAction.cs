@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Management.Automation;
-using EvteTo.Bindings.Common;
 using EvteTo.Bindings.Nsx.Policy.Model;
 using EvteTo.Bindings.Nsx.Policy.Api;
 
@@ -13,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi
     /// servers once, then each pipeline record sends one request per server and writes each
     /// server's reply to the output as its own object.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraReadALBVirtualService")]
     [OutputType(typeof(ALBVirtualService))]
     public class InvokeGlobalInfraReadALBVirtualService : PSCmdlet
     {
@@ -118,6 +118,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi
     /// Has the same server resolution and per-server loop as
     /// InvokeGlobalInfraReadALBVirtualService.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraReadALBVsVip")]
     [OutputType(typeof(ALBVsVip))]
     public class InvokeGlobalInfraReadALBVsVip : PSCmdlet
     {
@@ -200,6 +201,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi
     /// <summary>
     /// Has the same server resolution and per-server loop as the other read cmdlets in this file.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraReadALBWafCRS")]
     [OutputType(typeof(ALBWafCRS))]
     public class InvokeGlobalInfraReadALBWafCRS : PSCmdlet
     {
@@ -283,6 +285,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi
     /// <summary>
     /// Has the same server resolution and per-server loop as the other read cmdlets in this file.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraReadALBWafPolicy")]
     [OutputType(typeof(ALBWafPolicy))]
     public class InvokeGlobalInfraReadALBWafPolicy : PSCmdlet
     {
@@ -362,6 +365,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi
     /// <summary>
     /// Has the same server resolution and per-server loop as the other read cmdlets in this file.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraReadALBWafPolicyPSMGroup")]
     [OutputType(typeof(ALBWafPolicyPSMGroup))]
     public class InvokeGlobalInfraReadALBWafPolicyPSMGroup : PSCmdlet
     {
@@ -444,6 +448,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi
     /// <summary>
     /// Has the same server resolution and per-server loop as the other read cmdlets in this file.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraReadALBWafProfile")]
     [OutputType(typeof(ALBWafProfile))]
     public class InvokeGlobalInfraReadALBWafProfile : PSCmdlet
     {
@@ -522,6 +527,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi
     /// <summary>
     /// Has the same server resolution and per-server loop as the other read cmdlets in this file.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraReadALBWebhook")]
     [OutputType(typeof(ALBWebhook))]
     public class InvokeGlobalInfraReadALBWebhook : PSCmdlet
     {
@@ -605,6 +611,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi
     /// This is a write cmdlet. The same id and body go to every resolved server, and each server
     /// creates or updates its own copy independently.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraUpdateALBAnalyticsProfile")]
     [OutputType(typeof(ALBAnalyticsProfile))]
     public class InvokeGlobalInfraUpdateALBAnalyticsProfile : PSCmdlet
     {
@@ -694,6 +701,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi
     /// <summary>
     /// Has the same per-server write loop as InvokeGlobalInfraUpdateALBAnalyticsProfile.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraUpdateALBApplicationPersistenceProfile")]
     [OutputType(typeof(ALBApplicationPersistenceProfile))]
     public class InvokeGlobalInfraUpdateALBApplicationPersistenceProfile : PSCmdlet
     {
@@ -778,6 +786,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi
     /// <summary>
     /// Has the same per-server write loop as InvokeGlobalInfraUpdateALBAnalyticsProfile.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraUpdateALBApplicationProfile")]
     [OutputType(typeof(ALBApplicationProfile))]
     public class InvokeGlobalInfraUpdateALBApplicationProfile : PSCmdlet
     {
@@ -862,6 +871,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi
     /// <summary>
     /// Has the same per-server write loop as InvokeGlobalInfraUpdateALBAnalyticsProfile.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraUpdateALBAuthProfile")]
     [OutputType(typeof(ALBAuthProfile))]
     public class InvokeGlobalInfraUpdateALBAuthProfile : PSCmdlet
     {
@@ -946,6 +956,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi
     /// <summary>
     /// Has the same per-server write loop as InvokeGlobalInfraUpdateALBAnalyticsProfile.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraUpdateALBAutoScaleLaunchConfig")]
     [OutputType(typeof(ALBAutoScaleLaunchConfig))]
     public class InvokeGlobalInfraUpdateALBAutoScaleLaunchConfig : PSCmdlet
     {
@@ -1030,6 +1041,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi
     /// <summary>
     /// Has the same per-server write loop as InvokeGlobalInfraUpdateALBAnalyticsProfile.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraUpdateALBDnsPolicy")]
     [OutputType(typeof(ALBDnsPolicy))]
     public class InvokeGlobalInfraUpdateALBDnsPolicy : PSCmdlet
     {
@@ -1118,6 +1130,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi
     /// <summary>
     /// Has the same per-server write loop as InvokeGlobalInfraUpdateALBAnalyticsProfile.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraUpdateALBErrorPageBody")]
     [OutputType(typeof(ALBErrorPageBody))]
     public class InvokeGlobalInfraUpdateALBErrorPageBody : PSCmdlet
     {

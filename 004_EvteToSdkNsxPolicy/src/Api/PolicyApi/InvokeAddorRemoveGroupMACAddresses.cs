@@ -3,7 +3,6 @@ using System.Collections;
 using System.Linq;
 using System.Collections.Generic;
 using System.Management.Automation;
-using EvteTo.VimAutomation.Sdk.Common.Binding.Attributes;
 using Newtonsoft.Json;
 using System.Net.Http;
 
@@ -13,25 +12,14 @@ using EvteTo.Bindings.Nsx.Policy.Model;
 
 using Path = System.IO.Path;
 using PsObject = System.Management.Automation.PSObject;
-using EvteTo.VimAutomation.Sdk.Runtime.RestClient;
 using Environment = System.Environment;
-using EvteTo.VimAutomation.Sdk.Interop.V1.Runtime;
-using SwaggerBinding = EvteTo.VimAutomation.Sdk.Common.Runtime.SwaggerBinding;
-using EvteTo.VimAutomation.Sdk.Common.Binding.Attributes;
-using EvteTo.VimAutomation.Sdk.Common.Binding.Attributes.Restriction;
-using EvteTo.VimAutomation.Sdk.Types.V1.Utils;
-using EvteTo.Sdk.Nsx.Policy.Core;
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyApi {
-    using EvteTo.Sdk.Nsx.Policy.Infrastructure.Models;
-    using EvteTo.Sdk.Nsx.Policy.Commands.Helpers;
 
     /// <summary>
     /// Add or remove MAC addresses from a group with static membership  &lt;img src= &quot;img/info.png&quot; border=&quot;0&quot;/&gt;  Note : - This API is supported only in incremental mode.  &lt;/aside&gt;
     /// </summary>
     [Cmdlet(VerbsLifecycle.Invoke, "NSXAdvPolicyAddorRemoveGroupMACAddresses", DefaultParameterSetName = "default")]
     [OutputType(typeof(void))]
-    [SwaggerGeneratedAttribute(Api = "PolicyApi", Tag = "Infra", Operation = "AddorRemoveGroupMACAddresses", Summary = "Add or remove MAC addresses from a group with static membership  &lt;img src= &quot;img/info.png&quot; border=&quot;0&quot;/&gt;  Note : - This API is supported only in incremental mode.  &lt;/aside&gt;", OperationId = "addorRemoveGroupMACAddresses", Type = OperationType.Action)]
-    [CmdletReference("Policy", "NSXAdvPolicyAddorRemoveGroupMACAddresses", "Advanced")]
     public class InvokeAddorRemoveGroupMACAddresses : PSCmdlet {
         
         /// <summary>
@@ -54,7 +42,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyApi {
         /// </para>
         /// </summary>
         [Parameter(ValueFromPipeline = true, ValueFromPipelineByPropertyName = true, Mandatory = true, Position=0)]
-        [Hashtable(Type = typeof(string))]
         public string DomainId { get; set; }
       
         
@@ -67,7 +54,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyApi {
         /// </para>
         /// </summary>
         [Parameter(ValueFromPipelineByPropertyName = true, Mandatory = true, Position=1)]
-        [Hashtable(Type = typeof(string))]
         public string GroupId { get; set; }
       
         
@@ -80,7 +66,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyApi {
         /// </para>
         /// </summary>
         [Parameter(ValueFromPipelineByPropertyName = true, Mandatory = true, Position=2)]
-        [Hashtable(Type = typeof(string))]
         public string ExpressionId { get; set; }
 
         /// <summary>
@@ -91,7 +76,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyApi {
         /// </para>
         /// </summary>
         [Parameter(ValueFromPipelineByPropertyName = true, Mandatory = true, Position=3)]
-        [Hashtable(Type = typeof(string))]
         [ValidateSet("ADD", "REMOVE", "SET")]
         public string Action { get; set; }
       
@@ -105,7 +89,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyApi {
         /// </para>
         /// </summary>
         [Parameter(ValueFromPipelineByPropertyName = true, Mandatory = true, Position=4)]
-        [Hashtable(Type = typeof(EvteTo.Bindings.Nsx.Policy.Model.MACAddressList))]
         public EvteTo.Bindings.Nsx.Policy.Model.MACAddressList MACAddressList { get; set; }
         
         

@@ -3,7 +3,6 @@ using System.Collections;
 using System.Linq;
 using System.Collections.Generic;
 using System.Management.Automation;
-using EvteTo.VimAutomation.Sdk.Common.Binding.Attributes;
 using Newtonsoft.Json;
 using System.Net.Http;
 
@@ -13,25 +12,14 @@ using EvteTo.Bindings.Nsx.Policy.Model;
 
 using Path = System.IO.Path;
 using PsObject = System.Management.Automation.PSObject;
-using EvteTo.VimAutomation.Sdk.Runtime.RestClient;
 using Environment = System.Environment;
-using EvteTo.VimAutomation.Sdk.Interop.V1.Runtime;
-using SwaggerBinding = EvteTo.VimAutomation.Sdk.Common.Runtime.SwaggerBinding;
-using EvteTo.VimAutomation.Sdk.Common.Binding.Attributes;
-using EvteTo.VimAutomation.Sdk.Common.Binding.Attributes.Restriction;
-using EvteTo.VimAutomation.Sdk.Types.V1.Utils;
-using EvteTo.Sdk.Nsx.Policy.Core;
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyApi {
-    using EvteTo.Sdk.Nsx.Policy.Infrastructure.Models;
-    using EvteTo.Sdk.Nsx.Policy.Commands.Helpers;
 
     /// <summary>
     /// Delete ServiceEntry.
     /// </summary>
     [Cmdlet(VerbsLifecycle.Invoke, "NSXAdvPolicyServiceEntry", DefaultParameterSetName = "default")]
     [OutputType(typeof(void))]
-    [SwaggerGeneratedAttribute(Api = "PolicyApi", Tag = "Infra", Operation = "DeleteServiceEntry", Summary = "Delete ServiceEntry.", OperationId = "deleteServiceEntry", Type = OperationType.Action)]
-    [CmdletReference("Policy", "NSXAdvPolicyDeleteServiceEntry", "Advanced")]
     public class InvokeDeleteServiceEntry : PSCmdlet {
         
         /// <summary>
@@ -54,7 +42,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyApi {
         /// </para>
         /// </summary>
         [Parameter(ValueFromPipeline = true, ValueFromPipelineByPropertyName = true, Mandatory = true, Position=0)]
-        [Hashtable(Type = typeof(string))]
         public string ServiceId { get; set; }
       
         
@@ -67,7 +54,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyApi {
         /// </para>
         /// </summary>
         [Parameter(ValueFromPipelineByPropertyName = true, Mandatory = true, Position=1)]
-        [Hashtable(Type = typeof(string))]
         public string ServiceEntryId { get; set; }
         
         

@@ -3,7 +3,6 @@ using System.Linq;
 using System.Collections.Generic;
 using System.Management.Automation;
 using System.Net.Http;
-using EvteTo.Sdk.Utility;
 using EvteTo.Bindings.Nsx.Policy.Model;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyApi {
@@ -11,6 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyApi {
     /// Cmdlet that adds or removes IP addresses on one group expression, once per resolved server;
     /// it writes nothing to the pipeline.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraAddorRemoveGroupIPAddresses")]
     [OutputType(typeof(void))]
     public class InvokeGlobalInfraAddorRemoveGroupIPAddresses : PSCmdlet {
         /// <summary>

@@ -3,13 +3,13 @@ using System.Linq;
 using System.Collections.Generic;
 using System.Management.Automation;
 using System.Net.Http;
-using EvteTo.Sdk.Utility;
 using EvteTo.Bindings.Nsx.Policy.Model;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyApi {
     /// <summary>
     /// Cmdlet that deletes a group on every resolved server; it writes nothing to the pipeline.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraDeleteGroup")]
     [OutputType(typeof(void))]
     public class InvokeGlobalInfraDeleteGroup : PSCmdlet {
         [Parameter(Mandatory = true, Position = 0, ValueFromPipeline = true, ValueFromPipelineByPropertyName = true)]

@@ -3,13 +3,13 @@ using System.Linq;
 using System.Collections.Generic;
 using System.Management.Automation;
 using System.Net.Http;
-using EvteTo.Sdk.Utility;
 using EvteTo.Bindings.Nsx.Policy.Model;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyApi {
     /// <summary>
     /// Cmdlet that deletes a service on every resolved server; it writes nothing to the pipeline.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraDeleteServiceForTenant")]
     [OutputType(typeof(void))]
     public class InvokeGlobalInfraDeleteServiceForTenant : PSCmdlet {
         /// <summary>

@@ -3,13 +3,13 @@ using System.Linq;
 using System.Collections.Generic;
 using System.Management.Automation;
 using System.Net.Http;
-using EvteTo.Sdk.Utility;
 using EvteTo.Bindings.Nsx.Policy.Model;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyApi {
     /// <summary>
     /// Cmdlet that fetches a group's member types, writing one result per server.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraGetMemberTypesForGroup")]
     [OutputType(typeof(GroupMemberTypeListResult))]
     public class InvokeGlobalInfraGetMemberTypesForGroup : PSCmdlet {
         /// <summary>

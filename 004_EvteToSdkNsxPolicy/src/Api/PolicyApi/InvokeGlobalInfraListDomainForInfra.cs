@@ -3,13 +3,13 @@ using System.Linq;
 using System.Collections.Generic;
 using System.Management.Automation;
 using System.Net.Http;
-using EvteTo.Sdk.Utility;
 using EvteTo.Bindings.Nsx.Policy.Model;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyApi {
     /// <summary>
     /// Cmdlet that lists domains, writing one page result per server.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraListDomainForInfra")]
     [OutputType(typeof(DomainListResult))]
     public class InvokeGlobalInfraListDomainForInfra : PSCmdlet {
         /// <summary>

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Management.Automation;
-using EvteTo.Sdk.Nsx.Policy.Utilities;
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Model;
 
@@ -12,7 +11,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Management.Automation;
-using EvteTo.Sdk.Nsx.Policy.Utilities;
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Model;
 
@@ -21,6 +19,7 @@ using EvteTo.Bindings.Nsx.Policy.Model;
     /// Cmdlet that lists the groups of one domain from every resolved server, writing one list
     /// result per server for each pipeline input.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraListGroupForDomain")]
     [OutputType(typeof(GroupListResult))]
     public class InvokeGlobalInfraListGroupForDomain : PSCmdlet {
         private IServerConnection[] _resolvedServers;

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Management.Automation;
-using EvteTo.Sdk.Nsx.Policy.Utilities;
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Model;
 
@@ -12,7 +11,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Management.Automation;
-using EvteTo.Sdk.Nsx.Policy.Utilities;
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Model;
 
@@ -21,6 +19,7 @@ using EvteTo.Bindings.Nsx.Policy.Model;
     /// Cmdlet that sends an IP address expression for a group to every resolved server and writes
     /// nothing.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraPatchGroupIPAddressExpressionForDomain")]
     [OutputType(typeof(void))]
     public class InvokeGlobalInfraPatchGroupIPAddressExpressionForDomain : PSCmdlet {
         private IServerConnection[] _resolvedServers;

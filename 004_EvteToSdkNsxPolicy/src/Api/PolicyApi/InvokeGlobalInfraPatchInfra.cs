@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Management.Automation;
-using EvteTo.Sdk.Nsx.Policy.Utilities;
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Model;
 
@@ -12,7 +11,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Management.Automation;
-using EvteTo.Sdk.Nsx.Policy.Utilities;
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Model;
 
@@ -20,6 +18,7 @@ using EvteTo.Bindings.Nsx.Policy.Model;
     /// <summary>
     /// Cmdlet that sends a whole Infra object to every resolved server and writes nothing.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraPatchInfra")]
     [OutputType(typeof(void))]
     public class InvokeGlobalInfraPatchInfra : PSCmdlet {
         private IServerConnection[] _resolvedServers;

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Management.Automation;
-using EvteTo.Sdk.Nsx.Policy.Utilities;
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Model;
 
@@ -12,7 +11,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Management.Automation;
-using EvteTo.Sdk.Nsx.Policy.Utilities;
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Model;
 
@@ -21,6 +19,7 @@ using EvteTo.Bindings.Nsx.Policy.Model;
     /// Cmdlet that reads one domain from every resolved server, so one piped ID can yield several
     /// Domain objects.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraReadDomainForInfra")]
     [OutputType(typeof(Domain))]
     public class InvokeGlobalInfraReadDomainForInfra : PSCmdlet {
         private IServerConnection[] _resolvedServers;

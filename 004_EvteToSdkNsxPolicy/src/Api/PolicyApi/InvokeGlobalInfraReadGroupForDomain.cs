@@ -11,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyApi
     /// Cmdlet that reads one group from a domain on each resolved server and writes one result per
     /// server to the pipeline.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraReadGroupForDomain")]
     [OutputType(typeof(Group))]
     public class InvokeGlobalInfraReadGroupForDomain : PSCmdlet
     {

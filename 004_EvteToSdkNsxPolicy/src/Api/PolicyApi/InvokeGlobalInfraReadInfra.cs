@@ -11,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyApi
     /// Cmdlet that reads the infra tree from each resolved server; every filter parameter is
     /// optional and passed through as given, null included.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraReadInfra")]
     [OutputType(typeof(Infra))]
     public class InvokeGlobalInfraReadInfra : PSCmdlet
     {

@@ -11,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyApi
     /// Cmdlet that reads the global security configuration from each resolved server; it takes no
     /// input besides Server.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraReadSecurityGlobalConfig")]
     [OutputType(typeof(InfraSecurityConfig))]
     public class InvokeGlobalInfraReadSecurityGlobalConfig : PSCmdlet
     {

@@ -10,6 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyApi
     /// <summary>
     /// Cmdlet that reads one service entry of a service on each resolved server.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraReadServiceEntry")]
     [OutputType(typeof(ServiceEntry))]
     public class InvokeGlobalInfraReadServiceEntry : PSCmdlet
     {

@@ -10,6 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyApi
     /// <summary>
     /// Cmdlet that reads one service by id from each resolved server.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraReadServiceForTenant")]
     [OutputType(typeof(Service))]
     public class InvokeGlobalInfraReadServiceForTenant : PSCmdlet
     {

@@ -11,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyApi
     /// Cmdlet that writes a Domain under DomainId on every resolved server and outputs each
     /// server's response.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraUpdateDomainForInfra")]
     [OutputType(typeof(Domain))]
     public class InvokeGlobalInfraUpdateDomainForInfra : PSCmdlet
     {

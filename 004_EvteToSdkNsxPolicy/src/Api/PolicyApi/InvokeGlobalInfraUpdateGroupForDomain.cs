@@ -10,6 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyApi
     /// <summary>
     /// Cmdlet that writes a Group under DomainId and GroupId on every resolved server.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraUpdateGroupForDomain")]
     [OutputType(typeof(Group))]
     public class InvokeGlobalInfraUpdateGroupForDomain : PSCmdlet
     {

@@ -10,6 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyApi
     /// <summary>
     /// Cmdlet that sends a whole Infra object to each resolved server and outputs each response.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraUpdateInfra")]
     [OutputType(typeof(Infra))]
     public class InvokeGlobalInfraUpdateInfra : PSCmdlet
     {

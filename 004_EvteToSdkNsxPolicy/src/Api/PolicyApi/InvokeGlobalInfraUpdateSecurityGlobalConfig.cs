@@ -10,6 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyApi
     /// <summary>
     /// Cmdlet that writes the global security configuration to each resolved server.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraUpdateSecurityGlobalConfig")]
     [OutputType(typeof(InfraSecurityConfig))]
     public class InvokeGlobalInfraUpdateSecurityGlobalConfig : PSCmdlet
     {

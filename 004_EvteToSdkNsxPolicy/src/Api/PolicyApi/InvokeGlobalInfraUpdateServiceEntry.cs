@@ -11,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyApi
     /// Cmdlet that writes a ServiceEntry under ServiceId and ServiceEntryId on each resolved
     /// server.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraUpdateServiceEntry")]
     [OutputType(typeof(ServiceEntry))]
     public class InvokeGlobalInfraUpdateServiceEntry : PSCmdlet
     {

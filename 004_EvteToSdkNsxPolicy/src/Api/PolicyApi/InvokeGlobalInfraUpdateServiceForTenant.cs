@@ -11,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyApi
     /// Cmdlet that writes a Service under ServiceId on each resolved server and outputs each
     /// response.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraUpdateServiceForTenant")]
     [OutputType(typeof(Service))]
     public class InvokeGlobalInfraUpdateServiceForTenant : PSCmdlet
     {

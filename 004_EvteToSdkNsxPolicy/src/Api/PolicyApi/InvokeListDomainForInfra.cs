@@ -11,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyApi
     /// Cmdlet that lists domains on each resolved server; it returns one page per server and does
     /// not follow the cursor.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "ListDomainForInfra")]
     [OutputType(typeof(DomainListResult))]
     public class InvokeListDomainForInfra : PSCmdlet
     {

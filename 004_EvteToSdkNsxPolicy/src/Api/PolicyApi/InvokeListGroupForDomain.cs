@@ -11,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyApi
     /// Cmdlet that lists groups of one domain on each resolved server, returning a single page per
     /// server.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "ListGroupForDomain")]
     [OutputType(typeof(GroupListResult))]
     public class InvokeListGroupForDomain : PSCmdlet
     {

@@ -3,8 +3,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyApi {
     using System.Linq;
     using System.Collections.Generic;
     using System.Management.Automation;
-    using EvteTo.VimAutomation.Sdk.Types.V1.Authentication;
-    using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling;
     using EvteTo.Bindings.Nsx.Policy;
     using EvteTo.Bindings.Nsx.Policy.Api;
     /// <summary>
@@ -14,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyApi {
     /// Required Parameters: <c>OpsGlobalConfig</c>     <para>Op Global configuration.</para>
     /// Optional Parameters: None
     /// </remarks>
+    [Cmdlet(VerbsLifecycle.Invoke, "PutOpsGlobalConfig")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.OpsGlobalConfig))]
     public class InvokePutOpsGlobalConfig : PSCmdlet {
         /// <summary>

@@ -3,8 +3,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyApi {
     using System.Linq;
     using System.Collections.Generic;
     using System.Management.Automation;
-    using EvteTo.VimAutomation.Sdk.Types.V1.Authentication;
-    using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling;
     using EvteTo.Bindings.Nsx.Policy;
     using EvteTo.Bindings.Nsx.Policy.Api;
     /// <summary>
@@ -12,6 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyApi {
     ///   <para>Returns networking and connectivity related global configurations</para>
     /// </summary>
     /// <remarks>No Required Parameters</remarks>
+    [Cmdlet(VerbsLifecycle.Invoke, "ReadConnectivityGlobalConfig")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.GlobalConfig))]
     public class InvokeReadConnectivityGlobalConfig : PSCmdlet {
         /// <summary>

@@ -3,8 +3,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyApi {
     using System.Linq;
     using System.Collections.Generic;
     using System.Management.Automation;
-    using EvteTo.VimAutomation.Sdk.Types.V1.Authentication;
-    using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling;
     using EvteTo.Bindings.Nsx.Policy;
     using EvteTo.Bindings.Nsx.Policy.Api;
     /// <summary>
@@ -15,6 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyApi {
     /// Required Parameters: <c>DomainId</c>     <para>Domain ID</para>
     /// Optional Parameters: None
     /// </remarks>
+    [Cmdlet(VerbsLifecycle.Invoke, "ReadDomainForInfra")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.Domain))]
     public class InvokeReadDomainForInfra : PSCmdlet {
         /// <summary>

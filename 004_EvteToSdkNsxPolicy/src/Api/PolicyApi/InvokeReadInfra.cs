@@ -3,8 +3,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyApi {
     using System.Linq;
     using System.Collections.Generic;
     using System.Management.Automation;
-    using EvteTo.VimAutomation.Sdk.Types.V1.Authentication;
-    using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling;
     using EvteTo.Bindings.Nsx.Policy;
     using EvteTo.Bindings.Nsx.Policy.Api;
     /// <summary>
@@ -14,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyApi {
     /// <remarks>
     /// Optional Parameters: <c>BasePath</c>      <c>Filter</c>      <c>TypeFilter</c>
     /// </remarks>
+    [Cmdlet(VerbsLifecycle.Invoke, "ReadInfra")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.Infra))]
     public class InvokeReadInfra : PSCmdlet {
         /// <summary>

@@ -3,14 +3,13 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyApi {
     using System.Linq;
     using System.Collections.Generic;
     using System.Management.Automation;
-    using EvteTo.VimAutomation.Sdk.Types.V1.Authentication;
-    using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling;
     using EvteTo.Bindings.Nsx.Policy;
     using EvteTo.Bindings.Nsx.Policy.Api;
     /// <summary>
     ///   <para>Get global configuration for Ops Services.</para>
     /// </summary>
     /// <remarks>No Required Parameters</remarks>
+    [Cmdlet(VerbsLifecycle.Invoke, "ReadOpsGlobalConfig")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.OpsGlobalConfig))]
     public class InvokeReadOpsGlobalConfig : PSCmdlet {
         /// <summary>

@@ -6,6 +6,7 @@ using System.Net.Http;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyApi
 {
+    [Cmdlet(VerbsLifecycle.Invoke, "ListServiceEntries")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ServiceEntryListResult))]
     public class InvokeListServiceEntries : PSCmdlet
     {
@@ -108,6 +109,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyApi
             WriteObject(result);
         }
     }
+    [Cmdlet(VerbsLifecycle.Invoke, "ListServicesForTenant")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ServiceListResult))]
     public class InvokeListServicesForTenant : PSCmdlet
     {
@@ -180,6 +182,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyApi
             WriteObject(result);
         }
     }
+    [Cmdlet(VerbsLifecycle.Invoke, "PatchConnectivityGlobalConfig")]
     [OutputType(typeof(void))]
     public class InvokePatchConnectivityGlobalConfig : PSCmdlet
     {
@@ -236,6 +239,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyApi
             engineApi.PatchConnectivityGlobalConfig(GlobalConfig);
         }
     }
+    [Cmdlet(VerbsLifecycle.Invoke, "PatchDomainForInfra")]
     [OutputType(typeof(void))]
     public class InvokePatchDomainForInfra : PSCmdlet
     {
@@ -292,6 +296,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyApi
             engineApi.PatchDomainForInfra(DomainId, Domain);
         }
     }
+    [Cmdlet(VerbsLifecycle.Invoke, "PatchGlobalConfig")]
     [OutputType(typeof(void))]
     public class InvokePatchGlobalConfig : PSCmdlet
     {
@@ -346,6 +351,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyApi
             engineApi.PatchGlobalConfig(GlobalConfig);
         }
     }
+    [Cmdlet(VerbsLifecycle.Invoke, "PatchGroupExternalIDExpressionForDomain")]
     [OutputType(typeof(void))]
     public class InvokePatchGroupExternalIDExpressionForDomain : PSCmdlet
     {
@@ -406,6 +412,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyApi
             engineApi.PatchGroupExternalIDExpressionForDomain(DomainId, GroupId, ExpressionId, ExternalIDExpression);
         }
     }
+    [Cmdlet(VerbsLifecycle.Invoke, "PatchGroupForDomain")]
     [OutputType(typeof(void))]
     public class InvokePatchGroupForDomain : PSCmdlet
     {
@@ -464,6 +471,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyApi
             engineApi.PatchGroupForDomain(DomainId, GroupId, Group);
         }
     }
+    [Cmdlet(VerbsLifecycle.Invoke, "PatchGroupIPAddressExpressionForDomain")]
     [OutputType(typeof(void))]
     public class InvokePatchGroupIPAddressExpressionForDomain : PSCmdlet
     {
@@ -524,6 +532,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyApi
             engineApi.PatchGroupIPAddressExpressionForDomain(DomainId, GroupId, ExpressionId, IPAddressExpression);
         }
     }
+    [Cmdlet(VerbsLifecycle.Invoke, "PatchGroupMACAddressExpressionForDomain")]
     [OutputType(typeof(void))]
     public class InvokePatchGroupMACAddressExpressionForDomain : PSCmdlet
     {
@@ -583,6 +592,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyApi
             engineApi.PatchGroupMACAddressExpressionForDomain(DomainId, GroupId, ExpressionId, MACAddressExpression);
         }
     }
+    [Cmdlet(VerbsLifecycle.Invoke, "PatchGroupPathExpressionForDomain")]
     [OutputType(typeof(void))]
     public class InvokePatchGroupPathExpressionForDomain : PSCmdlet
     {
@@ -642,6 +652,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyApi
             engineApi.PatchGroupPathExpressionForDomain(DomainId, GroupId, ExpressionId, PathExpression);
         }
     }
+    [Cmdlet(VerbsLifecycle.Invoke, "PatchInfra")]
     [OutputType(typeof(void))]
     public class InvokePatchInfra : PSCmdlet
     {
@@ -700,6 +711,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyApi
             engineApi.PatchInfra(Infra, EnforceRevisionCheck);
         }
     }
+    [Cmdlet(VerbsLifecycle.Invoke, "PatchOpsGlobalConfig")]
     [OutputType(typeof(void))]
     public class InvokePatchOpsGlobalConfig : PSCmdlet
     {
@@ -752,6 +764,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyApi
             engineApi.PatchOpsGlobalConfig(OpsGlobalConfig);
         }
     }
+    [Cmdlet(VerbsLifecycle.Invoke, "PatchServiceEntry")]
     [OutputType(typeof(void))]
     public class InvokePatchServiceEntry : PSCmdlet
     {
@@ -809,6 +822,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyApi
             engineApi.PatchServiceEntry(ServiceId, ServiceEntryId, ServiceEntry);
         }
     }
+    [Cmdlet(VerbsLifecycle.Invoke, "PatchServiceForTenant")]
     [OutputType(typeof(void))]
     public class InvokePatchServiceForTenant : PSCmdlet
     {

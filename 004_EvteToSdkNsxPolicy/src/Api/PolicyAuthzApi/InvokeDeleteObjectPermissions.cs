@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAuthzApi
     /// <summary>
     /// Cmdlet to invoke the PolicyAuthzApi.DeleteObjectPermissions
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "DeleteObjectPermissions")]
     [OutputType(typeof(void))]
     public class InvokeDeleteObjectPermissions : PSCmdlet
     {

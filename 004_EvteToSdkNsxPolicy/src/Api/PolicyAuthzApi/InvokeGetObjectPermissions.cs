@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAuthzApi
     /// <summary>
     /// Cmdlet to invoke the PolicyAuthzApi.GetObjectPermissions
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GetObjectPermissions")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ObjectRolePermissionGroupListResult))]
     public class InvokeGetObjectPermissions : PSCmdlet
     {

@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAuthzApi
     /// <summary>
     /// Cmdlet to invoke the PolicyAuthzApi.GetPathPermissions
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GetPathPermissions")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.PathPermissionGroup))]
     public class InvokeGetPathPermissions : PSCmdlet
     {

@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAuthzApi
     /// <summary>
     /// Cmdlet to invoke the PolicyAuthzApi.UpdateObjectPermissions
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "UpdateObjectPermissions")]
     [OutputType(typeof(void))]
     public class InvokeUpdateObjectPermissions : PSCmdlet
     {

@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyBaseHostSwitchProfileApi
     /// <summary>
     /// Cmdlet to invoke the PolicyBaseHostSwitchProfileApi.CreateOrUpdatePolicyHostSwitchProfile
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "CreateOrUpdatePolicyHostSwitchProfile")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.PolicyBaseHostSwitchProfile))]
     public class InvokeCreateOrUpdatePolicyHostSwitchProfile : PSCmdlet
     {

@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyBaseHostSwitchProfileApi
     /// <summary>
     /// Cmdlet to invoke the PolicyBaseHostSwitchProfileApi.DeletePolicyHostSwitchProfile
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "DeletePolicyHostSwitchProfile")]
     [OutputType(typeof(void))]
     public class InvokeDeletePolicyHostSwitchProfile : PSCmdlet
     {

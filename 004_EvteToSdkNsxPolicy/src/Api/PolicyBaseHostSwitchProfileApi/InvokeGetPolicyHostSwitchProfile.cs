@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyBaseHostSwitchProfileApi
     /// <summary>
     /// Cmdlet to invoke the PolicyBaseHostSwitchProfileApi.GetPolicyHostSwitchProfile
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GetPolicyHostSwitchProfile")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.PolicyBaseHostSwitchProfile))]
     public class InvokeGetPolicyHostSwitchProfile : PSCmdlet
     {

@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyBaseHostSwitchProfileApi
     /// <summary>
     /// Cmdlet to invoke the PolicyBaseHostSwitchProfileApi.ListPolicyHostSwitchProfiles
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "ListPolicyHostSwitchProfiles")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.PolicyHostSwitchProfilesListResult))]
     public class InvokeListPolicyHostSwitchProfiles : PSCmdlet
     {

@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyBaseHostSwitchProfileApi
     /// <summary>
     /// Cmdlet to invoke the PolicyBaseHostSwitchProfileApi.PatchPolicyHostSwitchProfile
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "PatchPolicyHostSwitchProfile")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.PolicyBaseHostSwitchProfile))]
     public class InvokePatchPolicyHostSwitchProfile : PSCmdlet
     {

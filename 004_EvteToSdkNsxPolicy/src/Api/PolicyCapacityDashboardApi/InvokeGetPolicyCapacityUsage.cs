@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCapacityDashboardApi
     /// <summary>
     /// Cmdlet to invoke the PolicyCapacityDashboardApi.GetPolicyCapacityUsage
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GetPolicyCapacityUsage")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.PolicyCapacityUsageResponse))]
     public class InvokeGetPolicyCapacityUsage : PSCmdlet
     {

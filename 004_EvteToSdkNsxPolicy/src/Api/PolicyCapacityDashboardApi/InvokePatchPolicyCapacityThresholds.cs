@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCapacityDashboardApi
     /// <summary>
     /// Cmdlet to invoke the PolicyCapacityDashboardApi.PatchPolicyCapacityThresholds
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "PatchPolicyCapacityThresholds")]
     [OutputType(typeof(void))]
     public class InvokePatchPolicyCapacityThresholds : PSCmdlet
     {

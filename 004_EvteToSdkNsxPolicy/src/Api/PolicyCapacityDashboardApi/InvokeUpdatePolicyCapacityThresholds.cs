@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCapacityDashboardApi
     /// <summary>
     /// Cmdlet to invoke the PolicyCapacityDashboardApi.UpdatePolicyCapacityThresholds
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "UpdatePolicyCapacityThresholds")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.CapacityThresholdList))]
     public class InvokeUpdatePolicyCapacityThresholds : PSCmdlet
     {

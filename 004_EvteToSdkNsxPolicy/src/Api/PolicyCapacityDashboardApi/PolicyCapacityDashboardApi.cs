@@ -17,6 +17,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCapacityDashboardApi
    /// Reads capacity usage. All parameters are optional, so with no input it runs once per
    /// connection.
    /// </summary>
+   [Cmdlet(VerbsLifecycle.Invoke, "GetPolicyCapacityDashboardUsage")]
    [OutputType(typeof(CapacityUsageResponse))]
    public class InvokeGetPolicyCapacityDashboardUsage : PSCmdlet
    {
@@ -103,6 +104,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCapacityDashboardApi
    /// Takes no parameters besides Server, so each call writes one CapacityThresholdList per
    /// resolved connection.
    /// </summary>
+   [Cmdlet(VerbsLifecycle.Invoke, "GetPolicyCapacityThresholds")]
    [OutputType(typeof(CapacityThresholdList))]
    public class InvokeGetPolicyCapacityThresholds : PSCmdlet
    {

@@ -14,6 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCertificateApi
     /// <para type="synopsis">Create or update CA bundle.</para>
     /// <para type="description">Create or update CA bundle.</para>
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "AddOrPatchCaBundle")]
     [System.Management.Automation.OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.CaBundle))]
     public class InvokeAddOrPatchCaBundle : System.Management.Automation.PSCmdlet
     {

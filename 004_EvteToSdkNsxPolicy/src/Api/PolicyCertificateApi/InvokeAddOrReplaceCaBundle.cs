@@ -14,6 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCertificateApi
     /// <para type="synopsis">create or replace the CABundle with the given name If a CABundle with the given name does not exist, create a new CABundle. If a CABundle with the given name exist, overwrite all the attributes with the values given. With PUT, if optional attributes are not provided in the request body, all values for the attributes bundle are deleted.</para>
     /// <para type="description">create or replace the CABundle with the given name If a CABundle with the given name does not exist, create a new CABundle. If a CABundle with the given name exist, overwrite all the attributes with the values given. With PUT, if optional attributes are not provided in the request body, all values for the attributes bundle are deleted.</para>
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "AddOrReplaceCaBundle")]
     [System.Management.Automation.OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.CaBundle))]
     public class InvokeAddOrReplaceCaBundle : System.Management.Automation.PSCmdlet
     {

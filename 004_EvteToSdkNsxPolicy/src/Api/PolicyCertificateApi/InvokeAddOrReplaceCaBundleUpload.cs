@@ -13,6 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCertificateApi
     /// <summary>
     /// Predefined cmdlet for method AddOrReplaceCaBundleUpload
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "AddOrReplaceCaBundleUpload")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.CaBundle))]
     public class InvokeAddOrReplaceCaBundleUpload : PSCmdlet
     {

@@ -13,6 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCertificateApi
     /// <summary>
     /// Predefined cmdlet for method AddTlsCertificate
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "AddTlsCertificate")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.TlsCertificate))]
     public class InvokeAddTlsCertificate : PSCmdlet
     {

@@ -13,6 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCertificateApi
     /// <summary>
     /// Predefined cmdlet for method CreateOrPatchTlsCrl
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "CreateOrPatchTlsCrl")]
     [OutputType(typeof(void))]
     public class InvokeCreateOrPatchTlsCrl : PSCmdlet
     {

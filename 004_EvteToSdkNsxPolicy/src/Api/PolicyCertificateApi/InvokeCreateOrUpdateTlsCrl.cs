@@ -13,6 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCertificateApi
     /// <summary>
     /// Predefined cmdlet for method CreateOrUpdateTlsCrl
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "CreateOrUpdateTlsCrl")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.TlsCrl))]
     public class InvokeCreateOrUpdateTlsCrl : PSCmdlet
     {

@@ -13,6 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCertificateApi
     /// <summary>
     /// Predefined cmdlet for method CreateTlsCrl
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "CreateTlsCrl")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.TlsCrlListResult))]
     public class InvokeCreateTlsCrl : PSCmdlet
     {

@@ -13,6 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCertificateApi
     /// <summary>
     /// Predefined cmdlet for method DeleteCaBundle
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "DeleteCaBundle")]
     [OutputType(typeof(void))]
     public class InvokeDeleteCaBundle : PSCmdlet
     {

@@ -13,6 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCertificateApi
     /// <summary>
     /// Predefined cmdlet for method DeleteTlsCertificate
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "DeleteTlsCertificate")]
     [OutputType(typeof(void))]
     public class InvokeDeleteTlsCertificate : PSCmdlet
     {

@@ -13,6 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCertificateApi
     /// <summary>
     /// Predefined cmdlet for method DeleteTlsCrl
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "DeleteTlsCrl")]
     [OutputType(typeof(void))]
     public class InvokeDeleteTlsCrl : PSCmdlet
     {

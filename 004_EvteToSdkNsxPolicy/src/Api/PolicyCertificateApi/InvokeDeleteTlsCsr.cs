@@ -13,6 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCertificateApi
     /// <summary>
     /// Predefined cmdlet for method DeleteTlsCsr
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "DeleteTlsCsr")]
     [OutputType(typeof(void))]
     public class InvokeDeleteTlsCsr : PSCmdlet
     {

@@ -13,6 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCertificateApi
     /// <summary>
     /// Predefined cmdlet for method GenerateSelfSignedTlsCertificate
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GenerateSelfSignedTlsCertificate")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.TlsCertificate))]
     public class InvokeGenerateSelfSignedTlsCertificate : PSCmdlet
     {

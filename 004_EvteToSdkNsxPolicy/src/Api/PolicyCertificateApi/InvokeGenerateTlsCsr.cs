@@ -13,6 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCertificateApi
     /// <summary>
     /// Predefined cmdlet for method GenerateTlsCsr
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GenerateTlsCsr")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.TlsCsr))]
     public class InvokeGenerateTlsCsr : PSCmdlet
     {

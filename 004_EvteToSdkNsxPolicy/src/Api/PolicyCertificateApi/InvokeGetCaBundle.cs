@@ -13,6 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCertificateApi
     /// <summary>
     /// Predefined cmdlet for method GetCaBundle
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GetCaBundle")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.CaBundle))]
     public class InvokeGetCaBundle : PSCmdlet
     {

@@ -13,6 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCertificateApi
     /// <summary>
     /// Predefined cmdlet for method GetCaBundlePemFile
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GetCaBundlePemFile")]
     [OutputType(typeof(System.String))]
     public class InvokeGetCaBundlePemFile : PSCmdlet
     {

@@ -13,6 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCertificateApi
     /// <summary>
     /// Predefined cmdlet for method GetTlsCertificate
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GetTlsCertificate")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.TlsCertificate))]
     public class InvokeGetTlsCertificate : PSCmdlet
     {

@@ -13,6 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCertificateApi
     /// <summary>
     /// Predefined cmdlet for method GetTlsCrl
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GetTlsCrl")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.TlsCrl))]
     public class InvokeGetTlsCrl : PSCmdlet
     {

@@ -13,6 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCertificateApi
     /// <summary>
     /// Predefined cmdlet for method GetTlsCsr
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GetTlsCsr")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.TlsCsr))]
     public class InvokeGetTlsCsr : PSCmdlet
     {

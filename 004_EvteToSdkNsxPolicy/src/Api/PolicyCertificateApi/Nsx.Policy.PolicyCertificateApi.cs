@@ -17,6 +17,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCertificateApi
    /// <summary>
     /// Cmdlet wrapper for method GetTlsCsrPem
     /// </summary>
+   [Cmdlet(VerbsLifecycle.Invoke, "GetTlsCsrPem")]
    [OutputType(typeof(System.String))]
    public class InvokeGetTlsCsrPem: PSCmdlet
     {
@@ -91,6 +92,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCertificateApi
     /// <summary>
     /// Cmdlet wrapper for method GlobalInfraAddOrPatchCaBundle
     /// </summary>
+   [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraAddOrPatchCaBundle")]
    [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.CaBundle))]
    public class InvokeGlobalInfraAddOrPatchCaBundle: PSCmdlet
     {
@@ -160,6 +162,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCertificateApi
     /// <summary>
     /// Cmdlet wrapper for method GlobalInfraAddOrReplaceCaBundle
     /// </summary>
+   [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraAddOrReplaceCaBundle")]
    [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.CaBundle))]
    public class InvokeGlobalInfraAddOrReplaceCaBundle: PSCmdlet
     {
@@ -217,6 +220,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCertificateApi
     /// <summary>
     /// Cmdlet wrapper for method GlobalInfraAddOrReplaceCaBundleUpload
     /// </summary>
+   [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraAddOrReplaceCaBundleUpload")]
    [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.CaBundle))]
    public class InvokeGlobalInfraAddOrReplaceCaBundleUpload: PSCmdlet
     {
@@ -285,6 +289,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCertificateApi
     /// <summary>
     /// Cmdlet wrapper for method GlobalInfraAddTlsCertificate
     /// </summary>
+   [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraAddTlsCertificate")]
    [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.TlsCertificate))]
    public class InvokeGlobalInfraAddTlsCertificate: PSCmdlet
     {
@@ -344,6 +349,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCertificateApi
     /// <summary>
     /// Cmdlet wrapper for method GlobalInfraCreateOrPatchTlsCrl
     /// </summary>
+   [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraCreateOrPatchTlsCrl")]
    [OutputType(typeof(void))]
    public class InvokeGlobalInfraCreateOrPatchTlsCrl: PSCmdlet
     {
@@ -397,6 +403,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCertificateApi
     /// <summary>
     /// Cmdlet wrapper for method GlobalInfraCreateOrUpdateTlsCrl
     /// </summary>
+   [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraCreateOrUpdateTlsCrl")]
    [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.TlsCrl))]
    public class InvokeGlobalInfraCreateOrUpdateTlsCrl: PSCmdlet
     {
@@ -452,6 +459,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCertificateApi
     /// <summary>
     /// Cmdlet wrapper for method GlobalInfraCreateTlsCrl
     /// </summary>
+   [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraCreateTlsCrl")]
    [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.TlsCrlListResult))]
    public class InvokeGlobalInfraCreateTlsCrl: PSCmdlet
     {
@@ -507,6 +515,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCertificateApi
     /// <summary>
     /// Cmdlet wrapper for method GlobalInfraDeleteCaBundle
     /// </summary>
+   [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraDeleteCaBundle")]
    [OutputType(typeof(void))]
    public class InvokeGlobalInfraDeleteCaBundle: PSCmdlet
     {
@@ -562,6 +571,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCertificateApi
     /// <summary>
     /// Cmdlet wrapper for method GlobalInfraDeleteTlsCertificate
     /// </summary>
+   [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraDeleteTlsCertificate")]
    [OutputType(typeof(void))]
    public class InvokeGlobalInfraDeleteTlsCertificate: PSCmdlet
     {
@@ -613,6 +623,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCertificateApi
     /// <summary>
     /// Cmdlet wrapper for method GlobalInfraDeleteTlsCrl
     /// </summary>
+   [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraDeleteTlsCrl")]
    [OutputType(typeof(void))]
    public class InvokeGlobalInfraDeleteTlsCrl: PSCmdlet
     {
@@ -664,6 +675,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCertificateApi
     /// <summary>
     /// Cmdlet wrapper for method GlobalInfraDeleteTlsCsr
     /// </summary>
+   [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraDeleteTlsCsr")]
    [OutputType(typeof(void))]
    public class InvokeGlobalInfraDeleteTlsCsr: PSCmdlet
     {
@@ -715,6 +727,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCertificateApi
     /// <summary>
     /// Cmdlet wrapper for method GlobalInfraGenerateSelfSignedTlsCertificate
     /// </summary>
+   [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraGenerateSelfSignedTlsCertificate")]
    [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.TlsCertificate))]
    public class InvokeGlobalInfraGenerateSelfSignedTlsCertificate: PSCmdlet
     {
@@ -771,6 +784,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCertificateApi
     /// <summary>
     /// Cmdlet wrapper for method GlobalInfraGenerateTlsCsr
     /// </summary>
+   [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraGenerateTlsCsr")]
    [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.TlsCsr))]
    public class InvokeGlobalInfraGenerateTlsCsr: PSCmdlet
     {
@@ -830,6 +844,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCertificateApi
     /// <summary>
     /// Cmdlet wrapper for method GlobalInfraGetCaBundle
     /// </summary>
+   [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraGetCaBundle")]
    [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.CaBundle))]
    public class InvokeGlobalInfraGetCaBundle: PSCmdlet
     {

@@ -17,6 +17,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCertificateApi
    /// Uploads a revocation list through the global infra endpoint and writes one TlsCrl for each
    /// resolved connection. A piped string binds to CrlId.
    /// </summary>
+   [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraUploadTlsCrl")]
    [OutputType(typeof(TlsCrl))]
    public class InvokeGlobalInfraUploadTlsCrl : PSCmdlet
    {
@@ -120,6 +121,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCertificateApi
    /// Imports a signed certificate for the given CSR id from TlsTrustData. It writes one
    /// TlsCertificate per connection for each piped CsrId.
    /// </summary>
+   [Cmdlet(VerbsLifecycle.Invoke, "ImportSignedTlsCertificate")]
    [OutputType(typeof(TlsCertificate))]
    public class InvokeImportSignedTlsCertificate : PSCmdlet
    {
@@ -181,6 +183,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCertificateApi
    /// Lists CA bundles. Since no parameter is mandatory, the command runs once per connection even
    /// with no pipeline input.
    /// </summary>
+   [Cmdlet(VerbsLifecycle.Invoke, "ListCaBundles")]
    [OutputType(typeof(CaBundleListResult))]
    public class InvokeListCaBundles : PSCmdlet
    {
@@ -268,6 +271,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCertificateApi
    /// Lists TLS certificates with the same paging, sorting and type filters as the CA bundle
    /// listing. It writes one TlsCertificateList per connection.
    /// </summary>
+   [Cmdlet(VerbsLifecycle.Invoke, "ListTlsCertificates")]
    [OutputType(typeof(TlsCertificateList))]
    public class InvokeListTlsCertificates : PSCmdlet
    {
@@ -345,6 +349,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCertificateApi
    /// Lists revocation lists. It writes one TlsCrlListResult per connection for each pipeline
    /// record.
    /// </summary>
+   [Cmdlet(VerbsLifecycle.Invoke, "ListTlsCrls")]
    [OutputType(typeof(TlsCrlListResult))]
    public class InvokeListTlsCrls : PSCmdlet
    {
@@ -422,6 +427,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCertificateApi
    /// Lists certificate signing requests. Unlike the other listings, it has no Details or Type
    /// parameter, so positions 1 to 4 map to different parameters than in those commands.
    /// </summary>
+   [Cmdlet(VerbsLifecycle.Invoke, "ListTlsCsrs")]
    [OutputType(typeof(TlsCsrListResult))]
    public class InvokeListTlsCsrs : PSCmdlet
    {
@@ -491,6 +497,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCertificateApi
    /// Patches a certificate in place with TlsTrustData. Nothing is written to the pipeline, so
    /// success shows only as the absence of an exception.
    /// </summary>
+   [Cmdlet(VerbsLifecycle.Invoke, "PatchTlsCertificate")]
    [OutputType(typeof(void))]
    public class InvokePatchTlsCertificate : PSCmdlet
    {
@@ -546,6 +553,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCertificateApi
    /// <summary>
    /// Self-signs the CSR with the given id and writes the resulting TlsCertificate per connection.
    /// </summary>
+   [Cmdlet(VerbsLifecycle.Invoke, "SelfSignTlsCertificate")]
    [OutputType(typeof(TlsCertificate))]
    public class InvokeSelfSignTlsCertificate : PSCmdlet
    {
@@ -609,6 +617,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCertificateApi
    /// Uploads a PEM-signed certificate file for the given CSR id. It writes one TlsCertificate per
    /// connection.
    /// </summary>
+   [Cmdlet(VerbsLifecycle.Invoke, "UploadPemSignedTlsCertificate")]
    [OutputType(typeof(TlsCertificate))]
    public class InvokeUploadPemSignedTlsCertificate : PSCmdlet
    {
@@ -677,6 +686,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCertificateApi
    /// Uploads a revocation list under CrlId. It takes the same parameters as the global infra
    /// upload but calls UploadTlsCrl instead.
    /// </summary>
+   [Cmdlet(VerbsLifecycle.Invoke, "UploadTlsCrl")]
    [OutputType(typeof(TlsCrl))]
    public class InvokeUploadTlsCrl : PSCmdlet
    {

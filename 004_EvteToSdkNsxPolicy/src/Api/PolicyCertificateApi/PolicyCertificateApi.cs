@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCertificateApi
     /// <summary>
     /// Reads the PEM file of one CA bundle and writes the returned string once for each server.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraGetCaBundlePemFile")]
     [OutputType(typeof(string))]
     public class InvokeGlobalInfraGetCaBundlePemFile : PSCmdlet
     {
@@ -85,6 +86,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCertificateApi
     /// <summary>
     /// Reads one TLS certificate by id from each server.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraGetTlsCertificate")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.TlsCertificate))]
     public class InvokeGlobalInfraGetTlsCertificate : PSCmdlet
     {
@@ -139,6 +141,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCertificateApi
     /// <summary>
     /// Reads one certificate revocation list by id from each server.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraGetTlsCrl")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.TlsCrl))]
     public class InvokeGlobalInfraGetTlsCrl : PSCmdlet
     {
@@ -190,6 +193,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCertificateApi
     /// <summary>
     /// Reads one certificate signing request by id from each server.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraGetTlsCsr")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.TlsCsr))]
     public class InvokeGlobalInfraGetTlsCsr : PSCmdlet
     {
@@ -237,6 +241,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCertificateApi
     /// <summary>
     /// Reads a CSR in PEM form and writes it as a string for each server.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraGetTlsCsrPem")]
     [OutputType(typeof(string))]
     public class InvokeGlobalInfraGetTlsCsrPem : PSCmdlet
     {
@@ -285,6 +290,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCertificateApi
     /// Imports a signed certificate for an existing CSR. The same trust data is sent to every
     /// server, so each server gets its own import.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraImportSignedTlsCertificate")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.TlsCertificate))]
     public class InvokeGlobalInfraImportSignedTlsCertificate : PSCmdlet
     {
@@ -341,6 +347,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCertificateApi
     /// Lists CA bundles. Every filter and paging argument is optional and is passed as null when
     /// not given.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraListCaBundles")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.CaBundleListResult))]
     public class InvokeGlobalInfraListCaBundles : PSCmdlet
     {
@@ -421,6 +428,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCertificateApi
     /// Lists TLS certificates with the same optional paging, sorting and type filter as the CA
     /// bundle list.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraListTlsCertificates")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.TlsCertificateList))]
     public class InvokeGlobalInfraListTlsCertificates : PSCmdlet
     {
@@ -492,6 +500,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCertificateApi
     /// <summary>
     /// Lists certificate revocation lists with optional paging, sorting and type filter.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraListTlsCrls")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.TlsCrlListResult))]
     public class InvokeGlobalInfraListTlsCrls : PSCmdlet
     {
@@ -564,6 +573,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCertificateApi
     /// Lists CSRs. Unlike the other lists it has no Details or Type parameter, so positions stop at
     /// 4.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraListTlsCsrs")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.TlsCsrListResult))]
     public class InvokeGlobalInfraListTlsCsrs : PSCmdlet
     {
@@ -628,6 +638,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCertificateApi
     /// Patches a certificate with trust data on every server. The call returns nothing and the
     /// command writes no output.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraPatchTlsCertificate")]
     [OutputType(typeof(void))]
     public class InvokeGlobalInfraPatchTlsCertificate : PSCmdlet
     {
@@ -679,6 +690,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCertificateApi
     /// <summary>
     /// Self-signs a CSR on every server and writes the resulting certificate for each.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraSelfSignTlsCertificate")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.TlsCertificate))]
     public class InvokeGlobalInfraSelfSignTlsCertificate : PSCmdlet
     {
@@ -735,6 +747,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCertificateApi
     /// Uploads a PEM certificate signed for a CSR. The same FileParameter object is sent to every
     /// server in turn.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraUploadPemSignedTlsCertificate")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.TlsCertificate))]
     public class InvokeGlobalInfraUploadPemSignedTlsCertificate : PSCmdlet
     {

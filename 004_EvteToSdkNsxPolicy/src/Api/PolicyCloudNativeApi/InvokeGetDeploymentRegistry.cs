@@ -14,6 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCloudNativeApi
     /// <para type="synopsis">Get deployment registry.</para>
     /// <para type="description">Get deployment registry.</para>
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GetDeploymentRegistry")]
     [System.Management.Automation.OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.DeploymentRegistry))]
     public class InvokeGetDeploymentRegistry : System.Management.Automation.PSCmdlet
     {

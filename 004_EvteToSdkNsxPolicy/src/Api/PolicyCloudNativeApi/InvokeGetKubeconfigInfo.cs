@@ -14,6 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCloudNativeApi
     /// <para type="synopsis">Obtain information about the Kubeconfig.</para>
     /// <para type="description">Obtain information about the Kubeconfig.</para>
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GetKubeconfigInfo")]
     [System.Management.Automation.OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.KubeconfigInfo))]
     public class InvokeGetKubeconfigInfo : System.Management.Automation.PSCmdlet
     {

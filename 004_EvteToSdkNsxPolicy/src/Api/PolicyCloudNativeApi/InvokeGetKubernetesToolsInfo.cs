@@ -14,6 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCloudNativeApi
     /// <para type="synopsis">Obtain information about the Kubdernetes Tools.</para>
     /// <para type="description">Obtain information about the Kubdernetes Tools.</para>
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GetKubernetesToolsInfo")]
     [System.Management.Automation.OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.KubernetesToolsInfo))]
     public class InvokeGetKubernetesToolsInfo : System.Management.Automation.PSCmdlet
     {

@@ -14,6 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCloudNativeApi
     /// <para type="synopsis">Get the storage classes</para>
     /// <para type="description">Get the storage classes</para>
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GetStorageClasses")]
     [System.Management.Automation.OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.StorageClasses))]
     public class InvokeGetStorageClasses : System.Management.Automation.PSCmdlet
     {

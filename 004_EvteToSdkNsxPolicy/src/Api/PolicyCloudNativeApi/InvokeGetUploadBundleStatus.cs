@@ -14,6 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCloudNativeApi
     /// <para type="synopsis">Get the status of a bundle.</para>
     /// <para type="description">Get the status of a bundle.</para>
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GetUploadBundleStatus")]
     [System.Management.Automation.OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.UploadBundleStatus))]
     public class InvokeGetUploadBundleStatus : System.Management.Automation.PSCmdlet
     {

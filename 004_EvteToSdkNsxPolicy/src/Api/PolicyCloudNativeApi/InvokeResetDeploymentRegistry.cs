@@ -14,6 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCloudNativeApi
     /// <para type="synopsis">Reset deployment registry.</para>
     /// <para type="description">Reset deployment registry.</para>
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "ResetDeploymentRegistry")]
     [System.Management.Automation.OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.DeploymentRegistry))]
     public class InvokeResetDeploymentRegistry : System.Management.Automation.PSCmdlet
     {

@@ -14,6 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCloudNativeApi
     /// <para type="synopsis">Update existing deployment registry.</para>
     /// <para type="description">Update existing deployment registry.</para>
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "UpdateDeploymentRegistry")]
     [System.Management.Automation.OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.DeploymentRegistry))]
     public class InvokeUpdateDeploymentRegistry : System.Management.Automation.PSCmdlet
     {

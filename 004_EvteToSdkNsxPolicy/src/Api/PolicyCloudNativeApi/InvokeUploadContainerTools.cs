@@ -15,6 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCloudNativeApi
     /// <para type="synopsis">Upload container tools from multipart form-data.</para>
     /// <para type="description">Upload container tools from multipart form-data.</para>
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "UploadContainerTools")]
     [System.Management.Automation.OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.UploadBundleId))]
     public class InvokeUploadContainerTools : System.Management.Automation.PSCmdlet
     {

@@ -14,6 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCloudNativeApi
     /// <para type="synopsis">Upload container tools from external server.</para>
     /// <para type="description">Upload container tools from external server.</para>
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "UploadContainerToolsFromRemoteServer")]
     [System.Management.Automation.OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.UploadBundleId))]
     public class InvokeUploadContainerToolsFromRemoteServer : System.Management.Automation.PSCmdlet
     {

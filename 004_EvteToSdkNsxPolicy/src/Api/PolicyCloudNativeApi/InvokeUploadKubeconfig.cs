@@ -15,6 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCloudNativeApi
     /// <para type="synopsis">Upload the Kubernetes Cluster Kubeconfig file.</para>
     /// <para type="description">Upload the Kubernetes Cluster Kubeconfig file.</para>
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "UploadKubeconfig")]
     [System.Management.Automation.OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.UploadBundleId))]
     public class InvokeUploadKubeconfig : System.Management.Automation.PSCmdlet
     {

@@ -14,6 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCloudNativeCommonAgentApi
     /// <para type="synopsis">Get common agent host configuration.</para>
     /// <para type="description">Get common agent host configuration.</para>
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GetCommonAgentHostConfiguration")]
     [System.Management.Automation.OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.CommonAgentHostConfigurationInfo))]
     public class InvokeGetCommonAgentHostConfiguration : System.Management.Automation.PSCmdlet
     {

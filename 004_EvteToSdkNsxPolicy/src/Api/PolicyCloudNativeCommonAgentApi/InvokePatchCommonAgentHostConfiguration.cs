@@ -14,6 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCloudNativeCommonAgentApi
     /// <para type="synopsis">Update existing common agent host configuration.</para>
     /// <para type="description">Update existing common agent host configuration.</para>
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "PatchCommonAgentHostConfiguration")]
     [System.Management.Automation.OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.CommonAgentHostConfigurationInfo))]
     public class InvokePatchCommonAgentHostConfiguration : System.Management.Automation.PSCmdlet
     {

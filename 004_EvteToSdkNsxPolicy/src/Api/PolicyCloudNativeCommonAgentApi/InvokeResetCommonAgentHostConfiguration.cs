@@ -14,6 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCloudNativeCommonAgentApi
     /// <para type="synopsis">Reset common agent host configuration to default.</para>
     /// <para type="description">Reset common agent host configuration to default.</para>
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "ResetCommonAgentHostConfiguration")]
     [System.Management.Automation.OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.CommonAgentHostConfigurationInfo))]
     public class InvokeResetCommonAgentHostConfiguration : System.Management.Automation.PSCmdlet
     {

@@ -9,6 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCloudNativePlatformApi {
     /// <summary>
     /// Lists the platform form factors available for SiteId on each server, one object per server.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GetAvailableFormFactors")]
     [OutputType(typeof(PlatformFormFactors))]
     public class InvokeGetAvailableFormFactors : PSCmdlet
     {
@@ -69,6 +70,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCloudNativePlatformApi {
     /// Lists platform deployment versions for SiteId on each server; the output type matches the
     /// upgrade coordinator version cmdlet.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GetAvailableVersions")]
     [OutputType(typeof(DeploymentVersions))]
     public class InvokeGetAvailableVersions : PSCmdlet
     {
@@ -123,6 +125,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCloudNativePlatformApi {
     /// <summary>
     /// Reads the status of the platform deployment checks for SiteId from each server.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GetPlatformDeploymentChecksStatus")]
     [OutputType(typeof(DeploymentChecksStatusResult))]
     public class InvokeGetPlatformDeploymentChecksStatus : PSCmdlet
     {
@@ -177,6 +180,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCloudNativePlatformApi {
     /// <summary>
     /// Reads the platform deployment config for SiteId from each server.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GetPlatformDeploymentConfig")]
     [OutputType(typeof(PlatformDeploymentConfig))]
     public class InvokeGetPlatformDeploymentConfig : PSCmdlet
     {
@@ -232,6 +236,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCloudNativePlatformApi {
     /// Reads platform deployment progress for SiteId from each server; it takes no action despite
     /// the Invoke prefix.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "PlatformDeploymentProgress")]
     [OutputType(typeof(DeploymentProgressStatus))]
     public class InvokePlatformDeploymentProgress : PSCmdlet
     {
@@ -289,6 +294,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCloudNativePlatformApi {
     /// <summary>
     /// Starts platform deployment checks for SiteId on each server and writes no output.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "RunDeploymentChecks")]
     [OutputType(typeof(void))]
     public class InvokeRunDeploymentChecks : PSCmdlet
     {
@@ -351,6 +357,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCloudNativePlatformApi {
     /// Sends one platform deployment config for SiteId to every server and writes each server's
     /// response.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "UpdatePlatformDeploymentConfig")]
     [OutputType(typeof(PlatformDeploymentConfig))]
     public class InvokeUpdatePlatformDeploymentConfig : PSCmdlet
     {

@@ -10,6 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCloudNativeUpgradeCoordinatorApi {
     /// Lists upgrade coordinator versions for SiteId on every resolved server, one result per
     /// server.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GetAvailableUCVersions")]
     [OutputType(typeof(DeploymentVersions))]
     public class InvokeGetAvailableUCVersions : PSCmdlet
     {
@@ -74,6 +75,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCloudNativeUpgradeCoordinatorApi {
     /// <summary>
     /// Reads the status of the upgrade coordinator deployment checks for SiteId from each server.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GetUCDeploymentChecksStatus")]
     [OutputType(typeof(DeploymentChecksStatusResult))]
     public class InvokeGetUCDeploymentChecksStatus : PSCmdlet
     {
@@ -128,6 +130,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCloudNativeUpgradeCoordinatorApi {
     /// <summary>
     /// Reads the upgrade coordinator deployment config for SiteId from each server.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GetUpgradeCoordinatorDeploymentConfig")]
     [OutputType(typeof(UpgradeCoordinatorDeploymentConfig))]
     public class InvokeGetUpgradeCoordinatorDeploymentConfig : PSCmdlet
     {
@@ -183,6 +186,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCloudNativeUpgradeCoordinatorApi {
     /// Reads upgrade coordinator deployment progress for SiteId from each server; the call is
     /// repeated per piped id.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GetUpgradeCoordinatorDeploymentProgressStatus")]
     [OutputType(typeof(DeploymentProgressStatus))]
     public class InvokeGetUpgradeCoordinatorDeploymentProgressStatus : PSCmdlet
     {
@@ -238,6 +242,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCloudNativeUpgradeCoordinatorApi {
     /// Starts deployment checks for SiteId on every server and writes nothing, so callers read
     /// results with the status cmdlet.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "RunUCDeploymentChecks")]
     [OutputType(typeof(void))]
     public class InvokeRunUCDeploymentChecks : PSCmdlet
     {
@@ -304,6 +309,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCloudNativeUpgradeCoordinatorApi {
     /// Sends one config for SiteId to every resolved server and writes back what each server
     /// returns.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "UpdateUpgradeCoordinatorDeploymentConfig")]
     [OutputType(typeof(UpgradeCoordinatorDeploymentConfig))]
     public class InvokeUpdateUpgradeCoordinatorDeploymentConfig : PSCmdlet
     {

@@ -10,6 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyComplianceApi {
     /// Reads the policy compliance status from every resolved server and writes one object per
     /// server.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GetPolicyComplianceStatus")]
     [OutputType(typeof(PolicyComplianceStatus))]
     public class InvokeGetPolicyComplianceStatus : PSCmdlet
     {

@@ -5,8 +5,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     using System.Linq;
     using System.Management.Automation;
 
-    using EvteTo.VimAutomation.Sdk.Types.V1;
-    using EvteTo.VimAutomation.Sdk.Util10;
     using EvteTo.Bindings.Nsx.Policy.Api;
 
     //-------- Begin Globals -------------------------------------------------
@@ -14,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// <summary>
     /// GlobalInfraPatchTier0
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraPatchTier0")]
     [OutputType(typeof(void))]
     public class InvokeGlobalInfraPatchTier0 : PSCmdlet
     {
@@ -111,6 +110,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// <summary>
     /// GlobalInfraPatchTier0Interface
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraPatchTier0Interface")]
     [OutputType(typeof(void))]
     public class InvokeGlobalInfraPatchTier0Interface : PSCmdlet
     {
@@ -216,6 +216,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// <summary>
     /// GlobalInfraPatchTier0LocaleServices
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraPatchTier0LocaleServices")]
     [OutputType(typeof(void))]
     public class InvokeGlobalInfraPatchTier0LocaleServices : PSCmdlet
     {
@@ -305,6 +306,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// <summary>
     /// GlobalInfraPatchTier0StaticRoutes
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraPatchTier0StaticRoutes")]
     [OutputType(typeof(void))]
     public class InvokeGlobalInfraPatchTier0StaticRoutes : PSCmdlet
     {
@@ -393,6 +395,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// <summary>
     /// GlobalInfraPatchTier1
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraPatchTier1")]
     [OutputType(typeof(void))]
     public class InvokeGlobalInfraPatchTier1 : PSCmdlet
     {
@@ -473,6 +476,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// <summary>
     /// GlobalInfraPatchTier1Interface
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraPatchTier1Interface")]
     [OutputType(typeof(void))]
     public class InvokeGlobalInfraPatchTier1Interface : PSCmdlet
     {
@@ -567,6 +571,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// <summary>
     /// GlobalInfraPatchTier1LocaleServices
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraPatchTier1LocaleServices")]
     [OutputType(typeof(void))]
     public class InvokeGlobalInfraPatchTier1LocaleServices : PSCmdlet
     {
@@ -654,6 +659,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// <summary>
     /// GlobalInfraPatchTier1SegmentPort
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraPatchTier1SegmentPort")]
     [OutputType(typeof(void))]
     public class InvokeGlobalInfraPatchTier1SegmentPort : PSCmdlet
     {
@@ -750,6 +756,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// <summary>
     /// GlobalInfraPatchTier1ServiceInterface
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraPatchTier1ServiceInterface")]
     [OutputType(typeof(void))]
     public class InvokeGlobalInfraPatchTier1ServiceInterface : PSCmdlet
     {
@@ -844,6 +851,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// <summary>
     /// GlobalInfraPatchTier1StaticRoutes
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraPatchTier1StaticRoutes")]
     [OutputType(typeof(void))]
     public class InvokeGlobalInfraPatchTier1StaticRoutes : PSCmdlet
     {
@@ -930,6 +938,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// <summary>
     /// GlobalInfraPatchTraceflowConfig
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraPatchTraceflowConfig")]
     [OutputType(typeof(void))]
     public class InvokeGlobalInfraPatchTraceflowConfig : PSCmdlet
     {
@@ -1016,6 +1025,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// <summary>
     /// GlobalInfraReadBfdProfile
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraReadBfdProfile")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.BfdProfile))]
     public class InvokeGlobalInfraReadBfdProfile : PSCmdlet
     {
@@ -1091,6 +1101,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// <summary>
     /// GlobalInfraReadBgpNeighborConfig
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraReadBgpNeighborConfig")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.BgpNeighborConfig))]
     public class InvokeGlobalInfraReadBgpNeighborConfig : PSCmdlet
     {
@@ -1178,6 +1189,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// <summary>
     /// GlobalInfraReadBgpRoutingConfig
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraReadBgpRoutingConfig")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.BgpRoutingConfig))]
     public class InvokeGlobalInfraReadBgpRoutingConfig : PSCmdlet
     {

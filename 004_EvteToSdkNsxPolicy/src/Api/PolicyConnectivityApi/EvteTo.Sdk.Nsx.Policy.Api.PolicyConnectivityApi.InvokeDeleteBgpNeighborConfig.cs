@@ -4,14 +4,13 @@ using System;
 using System.Collections.Generic;
 using System.Management.Automation;
 using EvteTo.Bindings.Nsx.Policy.Api;
-using EvteTo.Bindings.Nsx.Policy.Helpers;
-using EvteTo.Sdk.Nsx.Policy.Models;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
 {
     /// <summary>
     /// Deletes a BGP neighbor config under a Tier0 locale service on every resolved server.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "DeleteBgpNeighborConfig")]
     [OutputType(typeof(void))]
     public class InvokeDeleteBgpNeighborConfig : PSCmdlet
     {

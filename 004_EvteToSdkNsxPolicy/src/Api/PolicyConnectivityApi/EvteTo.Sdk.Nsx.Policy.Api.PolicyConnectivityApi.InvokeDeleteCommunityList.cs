@@ -4,14 +4,13 @@ using System;
 using System.Collections.Generic;
 using System.Management.Automation;
 using EvteTo.Bindings.Nsx.Policy.Api;
-using EvteTo.Bindings.Nsx.Policy.Helpers;
-using EvteTo.Sdk.Nsx.Policy.Models;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
 {
     /// <summary>
     /// Deletes a community list under a Tier0 on every resolved server.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "DeleteCommunityList")]
     [OutputType(typeof(void))]
     public class InvokeDeleteCommunityList : PSCmdlet
     {

@@ -4,8 +4,6 @@ using System;
 using System.Collections.Generic;
 using System.Management.Automation;
 using EvteTo.Bindings.Nsx.Policy.Api;
-using EvteTo.Bindings.Nsx.Policy.Helpers;
-using EvteTo.Sdk.Nsx.Policy.Models;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
 {
@@ -13,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// Deletes DHCP leases of a segment on each resolved server, sending the same lease object to
     /// every one.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "DeleteDhcpLease")]
     [OutputType(typeof(void))]
     public class InvokeDeleteDhcpLease : PSCmdlet
     {

@@ -4,14 +4,13 @@ using System;
 using System.Collections.Generic;
 using System.Management.Automation;
 using EvteTo.Bindings.Nsx.Policy.Api;
-using EvteTo.Bindings.Nsx.Policy.Helpers;
-using EvteTo.Sdk.Nsx.Policy.Models;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
 {
     /// <summary>
     /// Deletes a DHCP server config by id on every resolved server, writing no output.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "DeleteDhcpServerConfig")]
     [OutputType(typeof(void))]
     public class InvokeDeleteDhcpServerConfig : PSCmdlet
     {

@@ -4,14 +4,13 @@ using System;
 using System.Collections.Generic;
 using System.Management.Automation;
 using EvteTo.Bindings.Nsx.Policy.Api;
-using EvteTo.Bindings.Nsx.Policy.Helpers;
-using EvteTo.Sdk.Nsx.Policy.Models;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
 {
     /// <summary>
     /// Deletes an EVPN tenant config by id on every resolved server; no output.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "DeleteEvpnTenantConfig")]
     [OutputType(typeof(void))]
     public class InvokeDeleteEvpnTenantConfig : PSCmdlet
     {

@@ -4,8 +4,6 @@ using System;
 using System.Collections.Generic;
 using System.Management.Automation;
 using EvteTo.Bindings.Nsx.Policy.Api;
-using EvteTo.Bindings.Nsx.Policy.Helpers;
-using EvteTo.Sdk.Nsx.Policy.Models;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
 {
@@ -13,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// Deletes a tunnel endpoint config under a Tier0 locale service on each resolved server;
     /// returns nothing.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "DeleteEvpnTunnelEndpointConfig")]
     [OutputType(typeof(void))]
     public class InvokeDeleteEvpnTunnelEndpointConfig : PSCmdlet
     {

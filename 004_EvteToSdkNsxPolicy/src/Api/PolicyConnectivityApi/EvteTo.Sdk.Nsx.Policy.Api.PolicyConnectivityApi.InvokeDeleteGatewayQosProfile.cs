@@ -4,11 +4,10 @@ using System;
 using System.Collections.Generic;
 using System.Management.Automation;
 using EvteTo.Bindings.Nsx.Policy.Api;
-using EvteTo.Bindings.Nsx.Policy.Helpers;
-using EvteTo.Sdk.Nsx.Policy.Models;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
 {
+    [Cmdlet(VerbsLifecycle.Invoke, "DeleteGatewayQosProfile")]
     [OutputType(typeof(void))]
     public class InvokeDeleteGatewayQosProfile : PSCmdlet
     {

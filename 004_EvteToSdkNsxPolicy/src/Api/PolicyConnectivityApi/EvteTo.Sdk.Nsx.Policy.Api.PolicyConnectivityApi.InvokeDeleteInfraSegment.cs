@@ -4,14 +4,13 @@ using System;
 using System.Collections.Generic;
 using System.Management.Automation;
 using EvteTo.Bindings.Nsx.Policy.Api;
-using EvteTo.Bindings.Nsx.Policy.Helpers;
-using EvteTo.Sdk.Nsx.Policy.Models;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
 {
     /// <summary>
     /// Deletes a segment by id on each resolved server; nothing is returned.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "DeleteInfraSegment")]
     [OutputType(typeof(void))]
     public class InvokeDeleteInfraSegment : PSCmdlet
     {

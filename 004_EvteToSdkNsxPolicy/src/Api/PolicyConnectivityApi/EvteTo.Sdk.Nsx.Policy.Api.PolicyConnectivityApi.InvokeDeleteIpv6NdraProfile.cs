@@ -4,14 +4,13 @@ using System;
 using System.Collections.Generic;
 using System.Management.Automation;
 using EvteTo.Bindings.Nsx.Policy.Api;
-using EvteTo.Bindings.Nsx.Policy.Helpers;
-using EvteTo.Sdk.Nsx.Policy.Models;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
 {
     /// <summary>
     /// Deletes an NDRA profile by id on each resolved server; returns nothing.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "DeleteIpv6NdraProfile")]
     [OutputType(typeof(void))]
     public class InvokeDeleteIpv6NdraProfile : PSCmdlet
     {

@@ -4,14 +4,13 @@ using System;
 using System.Collections.Generic;
 using System.Management.Automation;
 using EvteTo.Bindings.Nsx.Policy.Api;
-using EvteTo.Bindings.Nsx.Policy.Helpers;
-using EvteTo.Sdk.Nsx.Policy.Models;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
 {
     /// <summary>
     /// Deletes a bridge profile under a site and enforcement point on every resolved server.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "DeleteL2BridgeProfile")]
     [OutputType(typeof(void))]
     public class InvokeDeleteL2BridgeProfile : PSCmdlet
     {

@@ -3,14 +3,8 @@ using System.Linq;
 using System.Collections.Generic;
 using System.Management.Automation;
 using System.ComponentModel.DataAnnotations;
-using EvteTo.VimAutomation.Sdk.Types.V1;
-using EvteTo.VimAutomation.Sdk.Util10.Cmdlets;
-using EvteTo.VimAutomation.Sdk.Util10.ValidationAttributes;
-using UriAttribute = EvteTo.VimAutomation.Sdk.Types.V1.ValidationAttributes.UriAttribute;
-using AssertAttribute = EvteTo.VimAutomation.Sdk.Util10.ValidationAttributes.AssertAttribute;
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Model;
-using EvteTo.VimAutomation.Sdk.Interop.V1;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
 {
@@ -18,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// Cmdlet that creates or replaces a static route under a Tier-0 gateway on every resolved
     /// server. It writes one StaticRoutes per server for each record.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "CreateOrReplaceTier0StaticRoutes")]
     [OutputType(typeof(StaticRoutes))]
     public class InvokeCreateOrReplaceTier0StaticRoutes : PSCmdlet
     {

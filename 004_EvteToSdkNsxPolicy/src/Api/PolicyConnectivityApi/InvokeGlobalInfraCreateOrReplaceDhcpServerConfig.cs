@@ -11,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     #pragma warning disable CS1591
     /// <param name="DhcpServerConfigId">Dhcp server config id</param>
     /// <param name="Server">The target vCenter Server systems on which the operation should run.</param>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraCreateOrReplaceDhcpServerConfig")]
     [OutputType(typeof(DhcpServerConfig))]
     public class InvokeGlobalInfraCreateOrReplaceDhcpServerConfig: PSCmdlet
     {

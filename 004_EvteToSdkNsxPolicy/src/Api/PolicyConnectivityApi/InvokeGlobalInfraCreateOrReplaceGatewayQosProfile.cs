@@ -15,6 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// <param name="QosProfileId">Nsxonly: service id SHOULD present in every base path (required).</param>
     /// <param name="_override">Apply this flag for force-override, which means created_by of LM entity will be overwritten with owner of GM. Primarily used for Inter Site Reconciliation.</param>
     /// <param name="Server">The target vCenter Server systems on which the operation should run.</param>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraCreateOrReplaceGatewayQosProfile")]
     [OutputType(typeof(GatewayQosProfile))]
     public class InvokeGlobalInfraCreateOrReplaceGatewayQosProfile: PSCmdlet
     {

@@ -15,6 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// <param name="SegmentId">Segment id (required)</param>
     /// <param name="PortId">Port Id (required)</param>
     /// <param name="Server">The target vCenter Server systems on which the operation should run.</param>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraCreateOrReplaceInfraSegmentPort")]
     [OutputType(typeof(SegmentPort))]
     public class InvokeGlobalInfraCreateOrReplaceInfraSegmentPort: PSCmdlet
     {

@@ -14,6 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// </summary>
     /// <param name="SegmentId">Segment id (required)</param>
     /// <param name="Server">The target vCenter Server systems on which the operation should run.</param>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraCreateOrReplaceInfraSegmentWithForce")]
     [OutputType(typeof(Segment))]
     public class InvokeGlobalInfraCreateOrReplaceInfraSegmentWithForce: PSCmdlet
     {

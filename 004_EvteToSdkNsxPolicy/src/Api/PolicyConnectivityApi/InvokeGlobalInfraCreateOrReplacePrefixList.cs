@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// <param name="Tier0Id">TIER0-ID (required)</param>
     /// <param name="PrefixListId">PrefixList-Id (required)</param>
     /// <param name="Server">The target vCenter Server systems on which the operation should run.</param>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraCreateOrReplacePrefixList")]
     [OutputType(typeof(PrefixList))]
     public class InvokeGlobalInfraCreateOrReplacePrefixList: PSCmdlet
     {

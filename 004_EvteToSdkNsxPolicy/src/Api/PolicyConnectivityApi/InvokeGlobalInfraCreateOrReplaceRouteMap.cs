@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// <param name="Tier0Id">TIER0-ID (required)</param>
     /// <param name="RouteMapId">RouteMap-ID (required)</param>
     /// <param name="Server">The target vCenter Server systems on which the operation should run.</param>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraCreateOrReplaceRouteMap")]
     [OutputType(typeof(Tier0RouteMap))]
     public class InvokeGlobalInfraCreateOrReplaceRouteMap: PSCmdlet
     {

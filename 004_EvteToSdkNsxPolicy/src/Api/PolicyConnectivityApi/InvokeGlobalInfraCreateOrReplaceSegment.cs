@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// <param name="Tier1Id">Tier1 id for which segment will be created (required)</param>
     /// <param name="SegmentId">Segment id (required)</param>
     /// <param name="Server">The target vCenter Server systems on which the operation should run.</param>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraCreateOrReplaceSegment")]
     [OutputType(typeof(Segment))]
     public class InvokeGlobalInfraCreateOrReplaceSegment: PSCmdlet
     {

@@ -13,6 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// <param name="SegmentId">Segment id (required)</param>
     /// <param name="BindingId">DHCP static binding id (required)</param>
     /// <param name="Server">The target vCenter Server systems on which the operation should run.</param>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraCreateOrReplaceSegmentDhcpStaticBinding")]
     [OutputType(typeof(DhcpStaticBindingConfig))]
     public class InvokeGlobalInfraCreateOrReplaceSegmentDhcpStaticBinding: PSCmdlet
     {

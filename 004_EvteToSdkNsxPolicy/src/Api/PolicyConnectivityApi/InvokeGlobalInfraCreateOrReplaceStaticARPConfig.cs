@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// <param name="Tier1Id">Tier1 id (required)</param>
     /// <param name="SegmentId">Segment id (required)</param>
     /// <param name="Server">The target vCenter Server systems on which the operation should run.</param>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraCreateOrReplaceStaticARPConfig")]
     [OutputType(typeof(StaticARPConfig))]
     public class InvokeGlobalInfraCreateOrReplaceStaticARPConfig: PSCmdlet
     {

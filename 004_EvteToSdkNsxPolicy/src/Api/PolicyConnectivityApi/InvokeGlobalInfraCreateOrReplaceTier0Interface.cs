@@ -4,7 +4,6 @@ using System.Linq;
 using System.Management.Automation;
 using System.Net.Http;
 
-using EvteTo.Sdk.Nsx.Policy.Cis;
 
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
@@ -29,6 +28,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     ///Tier0Interface object with the same identifier (ID) already exists,
     ///then the Tier0Interface object is updated unconditionally;
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraCreateOrReplaceTier0Interface")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.Tier0Interface))]
     public class InvokeGlobalInfraCreateOrReplaceTier0Interface : PSCmdlet
     {

@@ -4,7 +4,6 @@ using System.Linq;
 using System.Management.Automation;
 using System.Net.Http;
 
-using EvteTo.Sdk.Nsx.Policy.Cis;
 
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
@@ -27,6 +26,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     ///StaticRoutes object with the same identifier (ID) already exists, then
     ///the StaticRoutes object is updated unconditionally;
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraCreateOrReplaceTier0StaticRoutes")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.StaticRoutes))]
     public class InvokeGlobalInfraCreateOrReplaceTier0StaticRoutes : PSCmdlet
     {

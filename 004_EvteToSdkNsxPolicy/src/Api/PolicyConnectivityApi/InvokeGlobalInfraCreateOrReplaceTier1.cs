@@ -4,7 +4,6 @@ using System.Linq;
 using System.Management.Automation;
 using System.Net.Http;
 
-using EvteTo.Sdk.Nsx.Policy.Cis;
 
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
@@ -27,6 +26,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     ///with the same identifier (ID) already exists, then the Tier-1 object is
     ///updated unconditionally;
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraCreateOrReplaceTier1")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.Tier1))]
     public class InvokeGlobalInfraCreateOrReplaceTier1 : PSCmdlet
     {

@@ -4,7 +4,6 @@ using System.Linq;
 using System.Management.Automation;
 using System.Net.Http;
 
-using EvteTo.Sdk.Nsx.Policy.Cis;
 
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
@@ -29,6 +28,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     ///LocaleServices object with the same identifier (ID) already exists,
     ///then the LocaleServices object is updated unconditionally;
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraCreateOrReplaceTier1LocaleServices")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.LocaleServices))]
     public class InvokeGlobalInfraCreateOrReplaceTier1LocaleServices : PSCmdlet
     {

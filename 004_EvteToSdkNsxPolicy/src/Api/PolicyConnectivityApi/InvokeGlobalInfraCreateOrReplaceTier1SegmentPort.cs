@@ -4,7 +4,6 @@ using System.Linq;
 using System.Management.Automation;
 using System.Net.Http;
 
-using EvteTo.Sdk.Nsx.Policy.Cis;
 
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
@@ -27,6 +26,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     ///port object with the same identifier (ID) already exists, then the
     ///segment port object is updated unconditionally;
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraCreateOrReplaceTier1SegmentPort")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.SegmentPort))]
     public class InvokeGlobalInfraCreateOrReplaceTier1SegmentPort : PSCmdlet
     {

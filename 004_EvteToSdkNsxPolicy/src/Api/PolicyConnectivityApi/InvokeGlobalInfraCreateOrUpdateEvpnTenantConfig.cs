@@ -4,7 +4,6 @@ using System.Linq;
 using System.Management.Automation;
 using System.Net.Http;
 
-using EvteTo.Sdk.Nsx.Policy.Cis;
 
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
@@ -27,6 +26,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     ///Tenant Config with the same identifier (ID) already exists, then the
     ///EVPN Tenant Config is updated unconditionally;
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraCreateOrUpdateEvpnTenantConfig")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.EvpnTenantConfig))]
     public class InvokeGlobalInfraCreateOrUpdateEvpnTenantConfig : PSCmdlet
     {

@@ -4,7 +4,6 @@ using System.Linq;
 using System.Management.Automation;
 using System.Net.Http;
 
-using EvteTo.Sdk.Nsx.Policy.Cis;
 
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
@@ -29,6 +28,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     ///Service Interface object with the same identifier (ID) already exists,
     ///then the Service Interface object is updated unconditionally;
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraCreateServiceInterface")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ServiceInterface))]
     public class InvokeGlobalInfraCreateServiceInterface : PSCmdlet
     {

@@ -11,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
     /// Cmdlet that deletes one BGP neighbor under a Tier-0 locale service on every resolved server.
     /// It writes nothing to the pipeline.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraDeleteBgpNeighborConfig")]
     [OutputType(typeof(void))]
     public class InvokeGlobalInfraDeleteBgpNeighborConfig : PSCmdlet {
         /// <summary>

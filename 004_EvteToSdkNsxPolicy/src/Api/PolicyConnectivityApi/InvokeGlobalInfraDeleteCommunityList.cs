@@ -11,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
     /// Cmdlet that deletes a community list under a Tier-0 gateway on each resolved server. It
     /// produces no output.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraDeleteCommunityList")]
     [OutputType(typeof(void))]
     public class InvokeGlobalInfraDeleteCommunityList : PSCmdlet {
         /// <summary>

@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
     /// Cmdlet that deletes DHCP leases of a segment on each resolved server, using the given lease
     /// set.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraDeleteDhcpLease")]
     [OutputType(typeof(void))]
     public class InvokeGlobalInfraDeleteDhcpLease : PSCmdlet {
         [Parameter(Mandatory = true, Position = 0,

@@ -11,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
     /// <summary>
     /// Cmdlet that deletes DHCP leases of a segment under a Tier-1 gateway on each resolved server.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraDeleteDhcpLeaseUnderTier1")]
     [OutputType(typeof(void))]
     public class InvokeGlobalInfraDeleteDhcpLeaseUnderTier1 : PSCmdlet {
         /// <summary>

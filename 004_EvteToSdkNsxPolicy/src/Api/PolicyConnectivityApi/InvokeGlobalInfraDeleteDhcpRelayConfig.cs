@@ -10,6 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
     /// <summary>
     /// Cmdlet that deletes a DHCP relay configuration by ID on each resolved server.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraDeleteDhcpRelayConfig")]
     [OutputType(typeof(void))]
     public class InvokeGlobalInfraDeleteDhcpRelayConfig : PSCmdlet {
         /// <summary>

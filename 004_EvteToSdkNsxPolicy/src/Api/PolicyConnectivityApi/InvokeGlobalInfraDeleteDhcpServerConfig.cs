@@ -10,6 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
     /// <summary>
     /// Cmdlet that deletes a DHCP server configuration by ID on each resolved server.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraDeleteDhcpServerConfig")]
     [OutputType(typeof(void))]
     public class InvokeGlobalInfraDeleteDhcpServerConfig : PSCmdlet {
         /// <summary>

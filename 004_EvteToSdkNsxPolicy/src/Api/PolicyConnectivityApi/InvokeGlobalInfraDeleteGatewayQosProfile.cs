@@ -10,6 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
     /// <summary>
     /// Cmdlet that deletes a gateway QoS profile on each resolved server.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraDeleteGatewayQosProfile")]
     [OutputType(typeof(void))]
     public class InvokeGlobalInfraDeleteGatewayQosProfile : PSCmdlet {
         [Parameter(Mandatory = true, Position = 0,

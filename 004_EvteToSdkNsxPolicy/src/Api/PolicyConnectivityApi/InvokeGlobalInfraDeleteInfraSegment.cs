@@ -10,6 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
     /// <summary>
     /// Cmdlet that deletes an infrastructure segment by ID on each resolved server.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraDeleteInfraSegment")]
     [OutputType(typeof(void))]
     public class InvokeGlobalInfraDeleteInfraSegment : PSCmdlet {
         /// <summary>

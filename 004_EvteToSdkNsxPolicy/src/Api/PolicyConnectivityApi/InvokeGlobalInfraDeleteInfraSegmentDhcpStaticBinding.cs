@@ -11,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
     /// Cmdlet that deletes a DHCP static binding from an infrastructure segment on each resolved
     /// server.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraDeleteInfraSegmentDhcpStaticBinding")]
     [OutputType(typeof(void))]
     public class InvokeGlobalInfraDeleteInfraSegmentDhcpStaticBinding : PSCmdlet {
         /// <summary>

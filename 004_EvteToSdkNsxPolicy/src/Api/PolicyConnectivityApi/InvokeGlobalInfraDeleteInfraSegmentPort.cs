@@ -10,6 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
     /// <summary>
     /// Cmdlet that deletes a port from an infrastructure segment on each resolved server.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraDeleteInfraSegmentPort")]
     [OutputType(typeof(void))]
     public class InvokeGlobalInfraDeleteInfraSegmentPort : PSCmdlet {
         /// <summary>

@@ -10,6 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
     /// <summary>
     /// Cmdlet that deletes an IPv6 DAD profile on each resolved server.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraDeleteIpv6DadProfile")]
     [OutputType(typeof(void))]
     public class InvokeGlobalInfraDeleteIpv6DadProfile : PSCmdlet {
         [Parameter(Mandatory = true, Position = 0,

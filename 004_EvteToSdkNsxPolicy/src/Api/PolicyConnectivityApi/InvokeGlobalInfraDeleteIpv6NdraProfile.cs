@@ -10,6 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
     /// <summary>
     /// Cmdlet that deletes an IPv6 NDRA profile on each resolved server.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraDeleteIpv6NdraProfile")]
     [OutputType(typeof(void))]
     public class InvokeGlobalInfraDeleteIpv6NdraProfile : PSCmdlet {
         [Parameter(Mandatory = true, Position = 0,

@@ -11,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
     /// Cmdlet that deletes the overridden BGP routing configuration of a Tier-0 locale service on
     /// each resolved server.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraDeleteOverriddenBgpRoutingConfig")]
     [OutputType(typeof(void))]
     public class InvokeGlobalInfraDeleteOverriddenBgpRoutingConfig : PSCmdlet {
         /// <summary>

@@ -10,6 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
     /// <summary>
     /// Cmdlet that deletes a prefix list under a Tier-0 gateway on each resolved server.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraDeletePrefixList")]
     [OutputType(typeof(void))]
     public class InvokeGlobalInfraDeletePrefixList : PSCmdlet {
         /// <summary>

@@ -10,6 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
     /// <summary>
     /// Cmdlet that deletes a segment under a Tier-1 gateway on each resolved server.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraDeleteSegment")]
     [OutputType(typeof(void))]
     public class InvokeGlobalInfraDeleteSegment : PSCmdlet {
         /// <summary>

@@ -8,13 +8,13 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     using global::System.Management.Automation;
     using global::EvteTo.Bindings.Nsx.Policy;
     using global::EvteTo.Bindings.Nsx.Policy.Api;
-    using global::EvteTo.Bindings.Runtime.Nsx;
     using global::EvteTo.Sdk.Nsx.Policy;
 
     /// <summary>
     /// Purges segment DHCP static binding
     /// 
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraDeleteSegmentDhcpStaticBinding")]
     [OutputType(new Type[] { typeof(void) })]
     public class InvokeGlobalInfraDeleteSegmentDhcpStaticBinding : PSCmdlet
     {

@@ -8,7 +8,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     using global::System.Management.Automation;
     using global::EvteTo.Bindings.Nsx.Policy;
     using global::EvteTo.Bindings.Nsx.Policy.Api;
-    using global::EvteTo.Bindings.Runtime.Nsx;
     using global::EvteTo.Sdk.Nsx.Policy;
 
     /// <summary>
@@ -16,6 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// This API should be used as a force fix when other mechanisms or even force delete at Tier-0 level doesn&apos;t work - or during internal development and testing where fast changes are needed.
     /// 
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraDeleteStaticRouteBfdPeer")]
     [OutputType(new Type[] { typeof(void) })]
     public class InvokeGlobalInfraDeleteStaticRouteBfdPeer : PSCmdlet
     {

@@ -8,7 +8,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     using global::System.Management.Automation;
     using global::EvteTo.Bindings.Nsx.Policy;
     using global::EvteTo.Bindings.Nsx.Policy.Api;
-    using global::EvteTo.Bindings.Runtime.Nsx;
     using global::EvteTo.Sdk.Nsx.Policy;
 
     /// <summary>
@@ -16,6 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// This API can be used to fix some issues when there are some issues with Local Lanport under Global Manager (i.e. Lanport realization is stuck on Global Manager Side) or Case when the Sites / EnforcementPoints are all removed but Global Manager still has the Local Objects.
     /// 
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraDeleteTier1SegmentPort")]
     [OutputType(new Type[] { typeof(void) })]
     public class InvokeGlobalInfraDeleteTier1SegmentPort : PSCmdlet
     {

@@ -8,7 +8,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     using global::System.Management.Automation;
     using global::EvteTo.Bindings.Nsx.Policy;
     using global::EvteTo.Bindings.Nsx.Policy.Api;
-    using global::EvteTo.Bindings.Runtime.Nsx;
     using global::EvteTo.Sdk.Nsx.Policy;
 
     /// <summary>
@@ -16,6 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// Purges a Traceflow - actively running as well as results.
     /// 
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraDeleteTraceflowConfig")]
     [OutputType(new Type[] { typeof(void) })]
     public class InvokeGlobalInfraDeleteTraceflowConfig : PSCmdlet
     {

@@ -3,22 +3,15 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 using System.Linq;
-using EvteTo.Binding;
-using EvteTo.Binding.Cmdlet;
-using EvteTo.Binding.Cmdlet.Util;
-using EvteTo.Binding.Contract;
-using EvteTo.Bindings.Container;
 using EvteTo.Bindings.Nsx.Policy.Api;
-using EvteTo.Bindings.Nsx.Policy.Error;
 using EvteTo.Bindings.Nsx.Policy.Model;
-using EvteTo.VimAutomation.Sdk.Interop.V1;
-using EvteTo.VimAutomation.Sdk.Reflection.Operation.Invoke;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
     /// <summary>
     /// Cmdlet that force-deletes a segment under a Tier-1 on every resolved server; it produces no
     /// output.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraForceDeleteSegment")]
     [System.Management.Automation.OutputType(typeof(void))]
     public class InvokeGlobalInfraForceDeleteSegment : System.Management.Automation.PSCmdlet {
         private IServerConnection[] _resolvedServers;

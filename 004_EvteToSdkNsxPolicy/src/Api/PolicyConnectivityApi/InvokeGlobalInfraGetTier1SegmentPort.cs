@@ -3,21 +3,14 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 using System.Linq;
-using EvteTo.Binding;
-using EvteTo.Binding.Cmdlet;
-using EvteTo.Binding.Cmdlet.Util;
-using EvteTo.Binding.Contract;
-using EvteTo.Bindings.Container;
 using EvteTo.Bindings.Nsx.Policy.Api;
-using EvteTo.Bindings.Nsx.Policy.Error;
 using EvteTo.Bindings.Nsx.Policy.Model;
-using EvteTo.VimAutomation.Sdk.Interop.V1;
-using EvteTo.VimAutomation.Sdk.Reflection.Operation.Invoke;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
     /// <summary>
     /// Cmdlet that reads one port of a segment under a Tier-1 from each resolved server.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraGetTier1SegmentPort")]
     [System.Management.Automation.OutputType(typeof(Bindings.Nsx.Policy.Model.SegmentPort))]
     public class InvokeGlobalInfraGetTier1SegmentPort : System.Management.Automation.PSCmdlet {
         private IServerConnection[] _resolvedServers;

@@ -3,22 +3,15 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 using System.Linq;
-using EvteTo.Binding;
-using EvteTo.Binding.Cmdlet;
-using EvteTo.Binding.Cmdlet.Util;
-using EvteTo.Binding.Contract;
-using EvteTo.Bindings.Container;
 using EvteTo.Bindings.Nsx.Policy.Api;
-using EvteTo.Bindings.Nsx.Policy.Error;
 using EvteTo.Bindings.Nsx.Policy.Model;
-using EvteTo.VimAutomation.Sdk.Interop.V1;
-using EvteTo.VimAutomation.Sdk.Reflection.Operation.Invoke;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
     /// <summary>
     /// Cmdlet that lists route maps of a Tier-0 on each resolved server, one list result per
     /// server.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraListAllRouteMaps")]
     [System.Management.Automation.OutputType(typeof(Bindings.Nsx.Policy.Model.Tier0RouteMapListResult))]
     public class InvokeGlobalInfraListAllRouteMaps : System.Management.Automation.PSCmdlet {
         private IServerConnection[] _resolvedServers;

@@ -2,9 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Management.Automation;
-using EvteTo.VimAutomation.Sdk.Interop.V1;
-using EvteTo.VimAutomation.Sdk.Runtime.Func;
-using EvteTo.VimAutomation.Sdk.Util10Ps;
 using EvteTo.Bindings.Nsx.Policy.Model;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
@@ -14,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
     /// Paginated listing of all DHCP server configs defined globally on the
     /// DHCP.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraListDhcpServerConfig")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.DhcpServerConfigListResult))]
     public class InvokeGlobalInfraListDhcpServerConfig : PSCmdlet {
 

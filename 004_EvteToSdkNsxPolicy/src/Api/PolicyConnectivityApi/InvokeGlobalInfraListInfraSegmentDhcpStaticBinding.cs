@@ -2,9 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Management.Automation;
-using EvteTo.VimAutomation.Sdk.Interop.V1;
-using EvteTo.VimAutomation.Sdk.Runtime.Func;
-using EvteTo.VimAutomation.Sdk.Util10Ps;
 using EvteTo.Bindings.Nsx.Policy.Model;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
@@ -14,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
     /// Paginated listing of all DhcpV4 Static Bindings created under infra
     /// segment.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraListInfraSegmentDhcpStaticBinding")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.DhcpStaticBindingConfigListResult))]
     public class InvokeGlobalInfraListInfraSegmentDhcpStaticBinding : PSCmdlet {
 

@@ -2,9 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Management.Automation;
-using EvteTo.VimAutomation.Sdk.Interop.V1;
-using EvteTo.VimAutomation.Sdk.Runtime.Func;
-using EvteTo.VimAutomation.Sdk.Util10Ps;
 using EvteTo.Bindings.Nsx.Policy.Model;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
@@ -13,6 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
     /// <summary>
     /// Returns paginated list of all ipv6 dad profiles
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraListIpv6DadProfiles")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.Ipv6DadProfileListResult))]
     public class InvokeGlobalInfraListIpv6DadProfiles : PSCmdlet {
 

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using EvteTo.Sdk.Nsx.Policy.PsSupport.CmdletHelpers;
 using System.Management.Automation;
 using System.Net.Http;
 using EvteTo.Bindings.Nsx.Policy.Api;
@@ -13,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// Lists the static-route BFD peers of one Tier-0 gateway on every resolved server, writing one
     /// result object per server.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraListStaticRouteBfdPeer")]
     [OutputType(typeof(StaticRouteBfdPeerListResult))]
     public class InvokeGlobalInfraListStaticRouteBfdPeer : PSCmdlet
     {

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using EvteTo.Sdk.Nsx.Policy.PsSupport.CmdletHelpers;
 using System.Management.Automation;
 using System.Net.Http;
 using EvteTo.Bindings.Nsx.Policy.Api;
@@ -13,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// Lists the locale services of one Tier-0 gateway on every resolved server; output is typed as
     /// the shared locale-services result.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraListTier0LocaleServices")]
     [OutputType(typeof(LocaleServicesListResult))]
     public class InvokeGlobalInfraListTier0LocaleServices : PSCmdlet
     {

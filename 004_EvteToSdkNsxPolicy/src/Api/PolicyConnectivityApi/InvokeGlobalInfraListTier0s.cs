@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using EvteTo.Sdk.Nsx.Policy.PsSupport.CmdletHelpers;
 using System.Management.Automation;
 using System.Net.Http;
 using EvteTo.Bindings.Nsx.Policy.Api;
@@ -12,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// <summary>
     /// Lists all Tier-0 gateways on every resolved server; it needs no parent id.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraListTier0s")]
     [OutputType(typeof(Tier0ListResult))]
     public class InvokeGlobalInfraListTier0s : PSCmdlet
     {

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using EvteTo.Sdk.Nsx.Policy.PsSupport.CmdletHelpers;
 using System.Management.Automation;
 using System.Net.Http;
 using EvteTo.Bindings.Nsx.Policy.Api;
@@ -12,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// <summary>
     /// Lists the interfaces under one Tier-1 locale service on every resolved server.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraListTier1Interfaces")]
     [OutputType(typeof(Tier1InterfaceListResult))]
     public class InvokeGlobalInfraListTier1Interfaces : PSCmdlet
     {

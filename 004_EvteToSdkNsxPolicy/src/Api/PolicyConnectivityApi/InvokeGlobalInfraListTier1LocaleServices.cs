@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using EvteTo.Sdk.Nsx.Policy.PsSupport.CmdletHelpers;
 using System.Management.Automation;
 using System.Net.Http;
 using EvteTo.Bindings.Nsx.Policy.Api;
@@ -13,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// Lists the locale services of one Tier-1 gateway; output uses the same result type as the
     /// Tier-0 variant.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraListTier1LocaleServices")]
     [OutputType(typeof(LocaleServicesListResult))]
     public class InvokeGlobalInfraListTier1LocaleServices : PSCmdlet
     {

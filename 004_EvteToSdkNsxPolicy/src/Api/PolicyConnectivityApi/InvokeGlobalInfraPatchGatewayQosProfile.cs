@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Management.Automation;
 
-using EvteTo.VimAutomation.Sdk.Util10Ps;
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Model;
 
@@ -13,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// Cmdlet that sends a partial update of one gateway QoS profile to each resolved server in
     /// turn; it writes nothing to the pipeline.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraPatchGatewayQosProfile")]
     [OutputType(typeof(void))]
     public class InvokeGlobalInfraPatchGatewayQosProfile : PSCmdlet
     {

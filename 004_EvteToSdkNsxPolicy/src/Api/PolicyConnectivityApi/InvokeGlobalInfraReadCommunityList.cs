@@ -9,6 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// <summary>
     /// Read Community List
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraReadCommunityList")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.CommunityList))]
     public class InvokeGlobalInfraReadCommunityList : PSCmdlet
     {

@@ -9,6 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// <summary>
     /// Read DHCP relay server configuration
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraReadDhcpRelayConfig")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.DhcpRelayConfig))]
     public class InvokeGlobalInfraReadDhcpRelayConfig : PSCmdlet
     {

@@ -9,6 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// <summary>
     /// Read DHCP server configuration
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraReadDhcpServerConfig")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.DhcpServerConfig))]
     public class InvokeGlobalInfraReadDhcpServerConfig : PSCmdlet
     {

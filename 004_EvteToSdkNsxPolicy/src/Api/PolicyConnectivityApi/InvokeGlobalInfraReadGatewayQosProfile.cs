@@ -9,6 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// <summary>
     /// Read Qos Profile
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraReadGatewayQosProfile")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.GatewayQosProfile))]
     public class InvokeGlobalInfraReadGatewayQosProfile : PSCmdlet
     {

@@ -9,6 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// <summary>
     /// Read Segment Realization Info
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraReadInfraSegment")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.Segment))]
     public class InvokeGlobalInfraReadInfraSegment : PSCmdlet
     {

@@ -9,6 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// <summary>
     /// Read IPv6 DAD profile
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraReadIpv6DadProfile")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.Ipv6DadProfile))]
     public class InvokeGlobalInfraReadIpv6DadProfile : PSCmdlet
     {

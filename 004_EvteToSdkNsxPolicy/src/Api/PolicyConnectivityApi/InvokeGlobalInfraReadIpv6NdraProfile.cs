@@ -9,6 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// <summary>
     /// Read IPv6 NDRA profile
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraReadIpv6NdraProfile")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.Ipv6NdraProfile))]
     public class InvokeGlobalInfraReadIpv6NdraProfile : PSCmdlet
     {

@@ -9,6 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// <summary>
     /// Read Prefix List
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraReadPrefixList")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.PrefixList))]
     public class InvokeGlobalInfraReadPrefixList : PSCmdlet
     {

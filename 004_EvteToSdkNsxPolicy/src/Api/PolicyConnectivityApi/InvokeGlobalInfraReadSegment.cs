@@ -9,6 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// <summary>
     /// Read Segment under tier1
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraReadSegment")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.Segment))]
     public class InvokeGlobalInfraReadSegment : PSCmdlet
     {

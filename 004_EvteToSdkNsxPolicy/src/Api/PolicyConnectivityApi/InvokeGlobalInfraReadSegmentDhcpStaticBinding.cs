@@ -9,6 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// <summary>
     /// Read DHCP static binding entry configuration
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraReadSegmentDhcpStaticBinding")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.DhcpStaticBindingConfig))]
     public class InvokeGlobalInfraReadSegmentDhcpStaticBinding : PSCmdlet
     {

@@ -9,6 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// <summary>
     /// Read Interface
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraReadServiceInterface")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ServiceInterface))]
     public class InvokeGlobalInfraReadServiceInterface : PSCmdlet
     {

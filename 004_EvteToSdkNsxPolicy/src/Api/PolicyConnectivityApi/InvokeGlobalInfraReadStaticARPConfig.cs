@@ -9,6 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// <summary>
     /// Read StaticARP config
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraReadStaticARPConfig")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.StaticARPConfig))]
     public class InvokeGlobalInfraReadStaticARPConfig : PSCmdlet
     {

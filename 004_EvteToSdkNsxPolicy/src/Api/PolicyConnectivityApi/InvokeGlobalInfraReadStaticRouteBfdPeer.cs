@@ -9,6 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// <summary>
     /// Read StaticRoute BFD Peer
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraReadStaticRouteBfdPeer")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.StaticRouteBfdPeer))]
     public class InvokeGlobalInfraReadStaticRouteBfdPeer : PSCmdlet
     {

@@ -9,6 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// <summary>
     /// Read Tier0
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraReadTier0")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.Tier0))]
     public class InvokeGlobalInfraReadTier0 : PSCmdlet
     {

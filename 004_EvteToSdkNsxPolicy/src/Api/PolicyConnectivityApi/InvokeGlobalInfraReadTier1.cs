@@ -2,9 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Management.Automation;
-using EvteTo.VimAutomation.Sdk.Util10Ps.Attributes;
-using EvteTo.VimAutomation.Sdk.Util10;
-using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling;
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Model;
 
@@ -16,6 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
     /// Read a Tier1. 
     /// </remarks>
     /// <param name="Tier1Id">Tier1 ID</param>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraReadTier1")]
     [OutputType(typeof(Tier1))]
     public class InvokeGlobalInfraReadTier1 : PSCmdlet {
         /// <summary>

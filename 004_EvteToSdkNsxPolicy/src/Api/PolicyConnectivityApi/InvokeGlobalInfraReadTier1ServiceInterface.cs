@@ -2,9 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Management.Automation;
-using EvteTo.VimAutomation.Sdk.Util10Ps.Attributes;
-using EvteTo.VimAutomation.Sdk.Util10;
-using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling;
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Model;
 
@@ -18,6 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
     /// <param name="Tier1Id">Tier-1 ID</param>
     /// <param name="LocaleServiceId">Locale Service ID</param>
     /// <param name="InterfaceId">Service Interface ID</param>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraReadTier1ServiceInterface")]
     [OutputType(typeof(ServiceInterface))]
     public class InvokeGlobalInfraReadTier1ServiceInterface : PSCmdlet {
         /// <summary>

@@ -2,9 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Management.Automation;
-using EvteTo.VimAutomation.Sdk.Util10Ps.Attributes;
-using EvteTo.VimAutomation.Sdk.Util10;
-using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling;
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Model;
 
@@ -17,6 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
     /// </remarks>
     /// <param name="TraceflowId">Traceflow ID to store multiple traceflow results on a given transport node/logical object</param>
     /// <param name="EnforcementPointPath">Enforcement Point resource path like sites/default/enforcement-points/default</param>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraReadTraceflowStatus")]
     [OutputType(typeof(Traceflow))]
     public class InvokeGlobalInfraReadTraceflowStatus : PSCmdlet {
         /// <summary>

@@ -2,9 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Management.Automation;
-using EvteTo.VimAutomation.Sdk.Util10Ps.Attributes;
-using EvteTo.VimAutomation.Sdk.Util10;
-using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling;
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Model;
 
@@ -17,6 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
     /// </remarks>
     /// <param name="TraceflowId">Traceflow ID</param>
     /// <param name="Action">Action when traceflow with the same id is already started. Valid value is empty string/restart or stop</param>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraRestartTraceflow")]
     [OutputType(typeof(TraceflowConfig))]
     public class InvokeGlobalInfraRestartTraceflow : PSCmdlet {
         /// <summary>

@@ -2,9 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Management.Automation;
-using EvteTo.VimAutomation.Sdk.Util10Ps.Attributes;
-using EvteTo.VimAutomation.Sdk.Util10;
-using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling;
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Model;
 
@@ -18,6 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
     /// <param name="BfdProfileId">BFD profile ID</param>
     /// <param name="BfdProfile">BFD profile</param>
     /// <param name="_override">If true, Policy ignores the realized state issue (the object was already changed before this request arrived) and overrides the configuration anyway.</param>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraUpdateBfdProfile")]
     [OutputType(typeof(BfdProfile))]
     public class InvokeGlobalInfraUpdateBfdProfile : PSCmdlet {
         /// <summary>

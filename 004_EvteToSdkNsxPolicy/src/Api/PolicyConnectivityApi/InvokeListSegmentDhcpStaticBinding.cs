@@ -5,9 +5,6 @@ using System.Management.Automation;
 using System.Net.Http;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling;
-using EvteTo.VimAutomation.Sdk.Util10;
-using EvteTo.VimAutomation.Sdk.Util10Ps;
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Model;
 
@@ -15,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
 {
     /// <summary>The operation returns paginated list of DHCP static binding entries for a
     /// segment.</summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "ListSegmentDhcpStaticBinding")]
     [OutputType(typeof(DhcpStaticBindingConfigListResult))]
     public class InvokeListSegmentDhcpStaticBinding : PSCmdlet
     {

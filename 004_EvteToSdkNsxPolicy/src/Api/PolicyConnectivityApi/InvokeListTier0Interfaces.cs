@@ -5,9 +5,6 @@ using System.Management.Automation;
 using System.Net.Http;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling;
-using EvteTo.VimAutomation.Sdk.Util10;
-using EvteTo.VimAutomation.Sdk.Util10Ps;
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Model;
 
@@ -15,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
 {
     /// <summary>The operation returns paginated list of interfaces configured in a locale
     /// service instance.</summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "ListTier0Interfaces")]
     [OutputType(typeof(Tier0InterfaceListResult))]
     public class InvokeListTier0Interfaces : PSCmdlet
     {

@@ -5,15 +5,13 @@ using System.Management.Automation;
 using System.Net.Http;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling;
-using EvteTo.VimAutomation.Sdk.Util10;
-using EvteTo.VimAutomation.Sdk.Util10Ps;
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Model;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
 {
     /// <summary>The operation returns paginated list of local services under Tier-0.</summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "ListTier0LocaleServices")]
     [OutputType(typeof(LocaleServicesListResult))]
     public class InvokeListTier0LocaleServices : PSCmdlet
     {

@@ -5,11 +5,6 @@ using System.Linq;
 using System.Management.Automation;
 using System.ComponentModel.DataAnnotations;
 using System.Collections.Generic;
-using EvteTo.VimAutomation.Sdk.Common.Metadata.V1;
-using EvteTo.VimAutomation.Sdk.Types.V1;
-using EvteTo.VimAutomation.Sdk.Runtime.ServiceModel;
-using EvteTo.VimAutomation.Sdk.Runtime.Services;
-using EvteTo.VimAutomation.Sdk.Interop.V1;
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Model;
 
@@ -23,6 +18,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// <remarks>
     /// Changes to these commands should be made to the corresponding template file in the code generator project.
     /// </remarks>
+    [Cmdlet(VerbsLifecycle.Invoke, "PatchTier0")]
     [OutputType(new [] { typeof(void) })]
     public class InvokePatchTier0 : PSCmdlet 
     {

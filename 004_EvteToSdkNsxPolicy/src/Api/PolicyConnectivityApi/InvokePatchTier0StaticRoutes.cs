@@ -6,6 +6,7 @@ using System.Linq;
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
 /// <summary>The 'Invoke-PatchTier0StaticRoutes' cmdlet patches Static Routes for a Tier-0 Gateway</summary>
 /// <remarks>The 'Invoke-PatchTier0StaticRoutes' cmdlet patches Static Routes for a Tier-0 Gateway</remarks>
+[Cmdlet(VerbsLifecycle.Invoke, "PatchTier0StaticRoutes")]
 [System.Management.Automation.OutputTypeAttribute(new Type[]{typeof(void)})]
 public class InvokePatchTier0StaticRoutes : PSCmdlet
 {

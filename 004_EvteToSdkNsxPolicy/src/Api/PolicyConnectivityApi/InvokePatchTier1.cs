@@ -6,6 +6,7 @@ using System.Linq;
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
 /// <summary>The 'Invoke-PatchTier1' cmdlet creates or updates a Tier-1 Gateway.</summary>
 /// <remarks>The 'Invoke-PatchTier1' cmdlet creates or updates a Tier-1 Gateway.</remarks>
+[Cmdlet(VerbsLifecycle.Invoke, "PatchTier1")]
 [System.Management.Automation.OutputTypeAttribute(new Type[]{typeof(void)})]
 public class InvokePatchTier1 : PSCmdlet
 {

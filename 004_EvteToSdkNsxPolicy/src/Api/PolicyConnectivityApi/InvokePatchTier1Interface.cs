@@ -6,6 +6,7 @@ using System.Linq;
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
 /// <summary>The 'Invoke-PatchTier1Interface' cmdlet creates or replaces Tier-1 Gateway Interface.</summary>
 /// <remarks>The 'Invoke-PatchTier1Interface' cmdlet creates or replaces Tier-1 Gateway Interface.</remarks>
+[Cmdlet(VerbsLifecycle.Invoke, "PatchTier1Interface")]
 [System.Management.Automation.OutputTypeAttribute(new Type[]{typeof(void)})]
 public class InvokePatchTier1Interface : PSCmdlet
 {

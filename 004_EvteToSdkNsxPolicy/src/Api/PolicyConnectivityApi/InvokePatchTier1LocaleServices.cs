@@ -6,6 +6,7 @@ using System.Linq;
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
 /// <summary>The 'Invoke-PatchTier1LocaleServices' cmdlet creates or updates Locale-Services for a Tier-1 Gateway</summary>
 /// <remarks>The 'Invoke-PatchTier1LocaleServices' cmdlet creates or updates Locale-Services for a Tier-1 Gateway</remarks>
+[Cmdlet(VerbsLifecycle.Invoke, "PatchTier1LocaleServices")]
 [System.Management.Automation.OutputTypeAttribute(new Type[]{typeof(void)})]
 public class InvokePatchTier1LocaleServices : PSCmdlet
 {

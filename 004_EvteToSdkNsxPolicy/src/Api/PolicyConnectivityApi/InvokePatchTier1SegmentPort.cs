@@ -6,6 +6,7 @@ using System.Linq;
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
 /// <summary>The 'Invoke-PatchTier1SegmentPort' cmdlet creates or updates logical switch port for a given Tier-1 and Segment</summary>
 /// <remarks>The 'Invoke-PatchTier1SegmentPort' cmdlet creates or updates logical switch port for a given Tier-1 and Segment</remarks>
+[Cmdlet(VerbsLifecycle.Invoke, "PatchTier1SegmentPort")]
 [System.Management.Automation.OutputTypeAttribute(new Type[]{typeof(void)})]
 public class InvokePatchTier1SegmentPort : PSCmdlet
 {

@@ -6,6 +6,7 @@ using System.Linq;
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
 /// <summary>The 'Invoke-PatchTier1StaticRoutes' cmdlet patches Static Routes for a Tier-1 Gateway</summary>
 /// <remarks>The 'Invoke-PatchTier1StaticRoutes' cmdlet patches Static Routes for a Tier-1 Gateway</remarks>
+[Cmdlet(VerbsLifecycle.Invoke, "PatchTier1StaticRoutes")]
 [System.Management.Automation.OutputTypeAttribute(new Type[]{typeof(void)})]
 public class InvokePatchTier1StaticRoutes : PSCmdlet
 {

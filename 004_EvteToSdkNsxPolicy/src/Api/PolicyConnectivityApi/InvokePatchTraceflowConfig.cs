@@ -6,6 +6,7 @@ using System.Linq;
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
 /// <summary>The 'Invoke-PatchTraceflowConfig' cmdlet Creates Traceflow operation keeping source/destination, protocol type info and other details to make a Traceflow request</summary>
 /// <remarks>The 'Invoke-PatchTraceflowConfig' cmdlet Creates Traceflow operation keeping source/destination, protocol type info and other details to make a Traceflow request</remarks>
+[Cmdlet(VerbsLifecycle.Invoke, "PatchTraceflowConfig")]
 [System.Management.Automation.OutputTypeAttribute(new Type[]{typeof(void)})]
 public class InvokePatchTraceflowConfig : PSCmdlet
 {

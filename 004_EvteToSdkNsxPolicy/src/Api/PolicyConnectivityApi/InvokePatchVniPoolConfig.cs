@@ -6,6 +6,7 @@ using System.Linq;
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
 /// <summary>The 'Invoke-PatchVniPoolConfig' cmdlet This resource updates the vnipool configuration.</summary>
 /// <remarks>The 'Invoke-PatchVniPoolConfig' cmdlet This resource updates the vnipool configuration.</remarks>
+[Cmdlet(VerbsLifecycle.Invoke, "PatchVniPoolConfig")]
 [System.Management.Automation.OutputTypeAttribute(new Type[]{typeof(void)})]
 public class InvokePatchVniPoolConfig : PSCmdlet
 {

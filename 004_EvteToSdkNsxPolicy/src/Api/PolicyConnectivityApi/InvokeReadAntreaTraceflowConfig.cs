@@ -6,6 +6,7 @@ using System.Linq;
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
 /// <summary>The 'Invoke-ReadAntreaTraceflowConfig' cmdlet Read Antrea Traceflow operation keeping source/destination, protocol type info and other details to make a Traceflow request</summary>
 /// <remarks>The 'Invoke-ReadAntreaTraceflowConfig' cmdlet Read Antrea Traceflow operation keeping source/destination, protocol type info and other details to make a Traceflow request</remarks>
+[Cmdlet(VerbsLifecycle.Invoke, "ReadAntreaTraceflowConfig")]
 [System.Management.Automation.OutputTypeAttribute(new Type[]{typeof(EvteTo.Bindings.Nsx.Policy.Model.AntreaTraceflowConfig)})]
 public class InvokeReadAntreaTraceflowConfig : PSCmdlet
 {

@@ -6,6 +6,7 @@ using System.Linq;
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
 /// <summary>The 'Invoke-ReadAntreaTraceflowStatus' cmdlet Read Antrea Traceflow Status keeping source/destination, protocol type info and other details to make a Traceflow request</summary>
 /// <remarks>The 'Invoke-ReadAntreaTraceflowStatus' cmdlet Read Antrea Traceflow Status keeping source/destination, protocol type info and other details to make a Traceflow request</remarks>
+[Cmdlet(VerbsLifecycle.Invoke, "ReadAntreaTraceflowStatus")]
 [System.Management.Automation.OutputTypeAttribute(new Type[]{typeof(EvteTo.Bindings.Nsx.Policy.Model.AntreaTraceflowStatus)})]
 public class InvokeReadAntreaTraceflowStatus : PSCmdlet
 {

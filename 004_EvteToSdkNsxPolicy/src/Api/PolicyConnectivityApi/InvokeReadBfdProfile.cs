@@ -6,6 +6,7 @@ using System.Linq;
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
 /// <summary>The 'Invoke-ReadBfdProfile' cmdlet Read BFD Profile</summary>
 /// <remarks>The 'Invoke-ReadBfdProfile' cmdlet Read BFD Profile</remarks>
+[Cmdlet(VerbsLifecycle.Invoke, "ReadBfdProfile")]
 [System.Management.Automation.OutputTypeAttribute(new Type[]{typeof(EvteTo.Bindings.Nsx.Policy.Model.BfdProfile)})]
 public class InvokeReadBfdProfile : PSCmdlet
 {

@@ -6,6 +6,7 @@ using System.Linq;
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
 /// <summary> Retrieve a BGP Neighbor </summary>
 /// <remarks>The 'Invoke-ReadBgpNeighborConfig' cmdlet Retrieve a BGP Neighbor</remarks>
+[Cmdlet(VerbsLifecycle.Invoke, "ReadBgpNeighborConfig")]
 [System.Management.Automation.OutputTypeAttribute(new Type[]{typeof(EvteTo.Bindings.Nsx.Policy.Model.BgpNeighborConfig)})]
 public class InvokeReadBgpNeighborConfig : PSCmdlet
 {

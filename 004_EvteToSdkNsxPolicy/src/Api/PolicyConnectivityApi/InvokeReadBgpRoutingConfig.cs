@@ -6,6 +6,7 @@ using System.Linq;
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
 /// <summary> Retrieve a BGP Routing Config</summary>
 /// <remarks>The 'Invoke-ReadBgpRoutingConfig' cmdlet Retrieve a BGP Routing Config</remarks>
+[Cmdlet(VerbsLifecycle.Invoke, "ReadBgpRoutingConfig")]
 [System.Management.Automation.OutputTypeAttribute(new Type[]{typeof(EvteTo.Bindings.Nsx.Policy.Model.BgpRoutingConfig)})]
 public class InvokeReadBgpRoutingConfig : PSCmdlet
 {

@@ -13,6 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// <summary>
     /// Used to retrieve CommunityList. 
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "ReadCommunityList")]
     [OutputType(typeof(CommunityList))]
     public class InvokeReadCommunityList : PSCmdlet
     {        

@@ -13,6 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// <summary>
     /// API to retrieve DHCP relay configuration.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "ReadDhcpRelayConfig")]
     [OutputType(typeof(DhcpRelayConfig))]
     public class InvokeReadDhcpRelayConfig : PSCmdlet
     {        

@@ -13,6 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// <summary>
     /// API to retrieve DHCP server configuration.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "ReadDhcpServerConfig")]
     [OutputType(typeof(DhcpServerConfig))]
     public class InvokeReadDhcpServerConfig : PSCmdlet
     {        

@@ -13,6 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// <summary>
     /// Read a EvpnConfig on Tier0 
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "ReadEvpnConfig")]
     [OutputType(typeof(EvpnConfig))]
     public class InvokeReadEvpnConfig : PSCmdlet
     {        

@@ -13,6 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// <summary>
     /// API to read EVPN virtual network identifier based route distinguisher (RD) and route target (RT) configuration for overlay networks.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "ReadEvpnTenantConfig")]
     [OutputType(typeof(EvpnTenantConfig))]
     public class InvokeReadEvpnTenantConfig : PSCmdlet
     {        

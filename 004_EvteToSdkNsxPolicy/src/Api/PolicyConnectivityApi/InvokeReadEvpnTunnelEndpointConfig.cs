@@ -13,6 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// <summary>
     /// Read a EvpnTunnelEndpointConfig under Tier0 LocaleServices 
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "ReadEvpnTunnelEndpointConfig")]
     [OutputType(typeof(EvpnTunnelEndpointConfig))]
     public class InvokeReadEvpnTunnelEndpointConfig : PSCmdlet
     {        

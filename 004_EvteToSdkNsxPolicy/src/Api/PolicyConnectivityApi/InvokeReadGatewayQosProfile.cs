@@ -13,6 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// <summary>
     /// Read Gateway QoS profile by identifier.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "ReadGatewayQosProfile")]
     [OutputType(typeof(GatewayQosProfile))]
     public class InvokeReadGatewayQosProfile : PSCmdlet
     {        

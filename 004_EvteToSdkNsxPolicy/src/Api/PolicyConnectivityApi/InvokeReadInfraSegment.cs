@@ -13,6 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// <summary>
     /// Read Segment with the specified Segment ID present under /infra 
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "ReadInfraSegment")]
     [OutputType(typeof(Segment))]
     public class InvokeReadInfraSegment : PSCmdlet
     {        

@@ -13,6 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// <summary>
     /// Read Segment with the specified Segment ID present under /infra along with DHCP static bindings associated with it. 
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "ReadInfraSegmentDhcpStaticBinding")]
     [OutputType(typeof(DhcpStaticBindingConfig))]
     public class InvokeReadInfraSegmentDhcpStaticBinding : PSCmdlet
     {        

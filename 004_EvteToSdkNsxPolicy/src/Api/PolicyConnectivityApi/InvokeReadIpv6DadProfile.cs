@@ -13,6 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// <summary>
     /// Get DAD profile. 
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "ReadIpv6DadProfile")]
     [OutputType(typeof(Ipv6DadProfile))]
     public class InvokeReadIpv6DadProfile : PSCmdlet
     {        

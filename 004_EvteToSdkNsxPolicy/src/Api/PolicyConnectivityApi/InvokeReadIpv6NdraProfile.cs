@@ -13,6 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// <summary>
     /// Get NDRA profile by id. 
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "ReadIpv6NdraProfile")]
     [OutputType(typeof(Ipv6NdraProfile))]
     public class InvokeReadIpv6NdraProfile : PSCmdlet
     {        

@@ -13,6 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// <summary>
     /// Read L2BridgeEndpointProfile 
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "ReadL2BridgeProfile")]
     [OutputType(typeof(L2BridgeEndpointProfile))]
     public class InvokeReadL2BridgeProfile : PSCmdlet
     {        

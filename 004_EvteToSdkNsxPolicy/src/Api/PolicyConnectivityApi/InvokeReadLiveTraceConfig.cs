@@ -13,6 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// <summary>
     /// Returns configuration info about running Live Trace. 
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "ReadLiveTraceConfig")]
     [OutputType(typeof(LiveTraceConfig))]
     public class InvokeReadLiveTraceConfig : PSCmdlet
     {        

@@ -13,6 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// <summary>
     /// Returns results of running the sequence. 
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "ReadLiveTraceResult")]
     [OutputType(typeof(LiveTraceResult))]
     public class InvokeReadLiveTraceResult : PSCmdlet
     {        

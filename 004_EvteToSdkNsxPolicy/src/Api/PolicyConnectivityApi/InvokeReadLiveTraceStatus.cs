@@ -13,6 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// <summary>
     /// Returns status of running live trace. 
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "ReadLiveTraceStatus")]
     [OutputType(typeof(LiveTraceStatus))]
     public class InvokeReadLiveTraceStatus : PSCmdlet
     {        

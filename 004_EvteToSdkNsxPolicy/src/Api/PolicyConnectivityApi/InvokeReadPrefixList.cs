@@ -1,6 +1,5 @@
 using EvteTo.Bindings.Nsx.Policy.Model;
 using EvteTo.Bindings.Nsx.Policy.Api;
-using EvteTo.VimAutomation.Sdk.Util10Ps;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -11,6 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
     /// Cmdlet that reads one prefix list under a Tier0 and writes one PrefixList per resolved
     /// server. Three servers give three results for the same identifiers.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "ReadPrefixList")]
     [OutputType(typeof(PrefixList))]
     public class InvokeReadPrefixList : PSCmdlet {
 

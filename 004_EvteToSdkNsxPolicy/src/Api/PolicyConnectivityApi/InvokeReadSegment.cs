@@ -1,6 +1,5 @@
 using EvteTo.Bindings.Nsx.Policy.Model;
 using EvteTo.Bindings.Nsx.Policy.Api;
-using EvteTo.VimAutomation.Sdk.Util10Ps;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -11,6 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
     /// Cmdlet that reads one segment under a Tier1 and emits one Segment for each resolved server,
     /// in server order.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "ReadSegment")]
     [OutputType(typeof(Segment))]
     public class InvokeReadSegment : PSCmdlet {
 

@@ -1,6 +1,5 @@
 using EvteTo.Bindings.Nsx.Policy.Model;
 using EvteTo.Bindings.Nsx.Policy.Api;
-using EvteTo.VimAutomation.Sdk.Util10Ps;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -11,6 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
     /// Cmdlet that reads a service interface through a Tier0, its locale service and the interface
     /// ID. It outputs one ServiceInterface per server.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "ReadServiceInterface")]
     [OutputType(typeof(ServiceInterface))]
     public class InvokeReadServiceInterface : PSCmdlet {
 

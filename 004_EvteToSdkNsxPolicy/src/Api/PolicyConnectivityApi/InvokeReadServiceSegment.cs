@@ -1,6 +1,5 @@
 using EvteTo.Bindings.Nsx.Policy.Model;
 using EvteTo.Bindings.Nsx.Policy.Api;
-using EvteTo.VimAutomation.Sdk.Util10Ps;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -11,6 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
     /// Cmdlet that reads a service segment by its own ID alone, with no parent tier. It writes one
     /// ServiceSegment per server.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "ReadServiceSegment")]
     [OutputType(typeof(ServiceSegment))]
     public class InvokeReadServiceSegment : PSCmdlet {
 

@@ -1,6 +1,5 @@
 using EvteTo.Bindings.Nsx.Policy.Model;
 using EvteTo.Bindings.Nsx.Policy.Api;
-using EvteTo.VimAutomation.Sdk.Util10Ps;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -11,6 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
     /// Cmdlet that reads the static ARP configuration of a segment under a Tier1. It writes one
     /// StaticARPConfig per server.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "ReadStaticARPConfig")]
     [OutputType(typeof(StaticARPConfig))]
     public class InvokeReadStaticARPConfig : PSCmdlet {
 

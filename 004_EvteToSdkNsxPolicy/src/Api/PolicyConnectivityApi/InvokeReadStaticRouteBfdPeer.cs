@@ -1,6 +1,5 @@
 using EvteTo.Bindings.Nsx.Policy.Model;
 using EvteTo.Bindings.Nsx.Policy.Api;
-using EvteTo.VimAutomation.Sdk.Util10Ps;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -11,6 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
     /// Cmdlet that reads one BFD peer of a Tier0's static routes. It emits one StaticRouteBfdPeer
     /// per server.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "ReadStaticRouteBfdPeer")]
     [OutputType(typeof(StaticRouteBfdPeer))]
     public class InvokeReadStaticRouteBfdPeer : PSCmdlet {
 

@@ -1,6 +1,5 @@
 using EvteTo.Bindings.Nsx.Policy.Model;
 using EvteTo.Bindings.Nsx.Policy.Api;
-using EvteTo.VimAutomation.Sdk.Util10Ps;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -10,6 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
     /// <summary>
     /// Cmdlet that reads a Tier0 gateway by ID. With two servers, one ID gives two Tier0 objects.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "ReadTier0")]
     [OutputType(typeof(Tier0))]
     public class InvokeReadTier0 : PSCmdlet {
 

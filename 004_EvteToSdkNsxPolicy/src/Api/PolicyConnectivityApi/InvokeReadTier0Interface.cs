@@ -1,6 +1,5 @@
 using EvteTo.Bindings.Nsx.Policy.Model;
 using EvteTo.Bindings.Nsx.Policy.Api;
-using EvteTo.VimAutomation.Sdk.Util10Ps;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -11,6 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
     /// Cmdlet that reads a Tier0 interface through its locale service. It writes one Tier0Interface
     /// per server.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "ReadTier0Interface")]
     [OutputType(typeof(Tier0Interface))]
     public class InvokeReadTier0Interface : PSCmdlet {
 

@@ -1,6 +1,5 @@
 using EvteTo.Bindings.Nsx.Policy.Model;
 using EvteTo.Bindings.Nsx.Policy.Api;
-using EvteTo.VimAutomation.Sdk.Util10Ps;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -10,6 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
     /// <summary>
     /// Cmdlet that reads one static route of a Tier0. It writes one StaticRoutes object per server.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "ReadTier0StaticRoutes")]
     [OutputType(typeof(StaticRoutes))]
     public class InvokeReadTier0StaticRoutes : PSCmdlet {
 

@@ -1,6 +1,5 @@
 using EvteTo.Bindings.Nsx.Policy.Model;
 using EvteTo.Bindings.Nsx.Policy.Api;
-using EvteTo.VimAutomation.Sdk.Util10Ps;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -10,6 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
     /// <summary>
     /// Cmdlet that reads a Tier1 gateway by ID. It outputs one Tier1 object per resolved server.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "ReadTier1")]
     [OutputType(typeof(Tier1))]
     public class InvokeReadTier1 : PSCmdlet {
 

@@ -1,6 +1,5 @@
 using EvteTo.Bindings.Nsx.Policy.Model;
 using EvteTo.Bindings.Nsx.Policy.Api;
-using EvteTo.VimAutomation.Sdk.Util10Ps;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -11,6 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
     /// Cmdlet that reads a Tier1 interface through its locale services. It writes one
     /// Tier1Interface per server.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "ReadTier1Interface")]
     [OutputType(typeof(Tier1Interface))]
     public class InvokeReadTier1Interface : PSCmdlet {
 

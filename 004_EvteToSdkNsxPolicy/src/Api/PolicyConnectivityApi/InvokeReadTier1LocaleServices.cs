@@ -1,6 +1,5 @@
 using EvteTo.Bindings.Nsx.Policy.Model;
 using EvteTo.Bindings.Nsx.Policy.Api;
-using EvteTo.VimAutomation.Sdk.Util10Ps;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -11,6 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
     /// Cmdlet that reads one locale services entry of a Tier1. It emits one LocaleServices per
     /// server.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "ReadTier1LocaleServices")]
     [OutputType(typeof(LocaleServices))]
     public class InvokeReadTier1LocaleServices : PSCmdlet {
 

@@ -1,6 +1,5 @@
 using EvteTo.Bindings.Nsx.Policy.Model;
 using EvteTo.Bindings.Nsx.Policy.Api;
-using EvteTo.VimAutomation.Sdk.Util10Ps;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -11,6 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
     /// Cmdlet that reads a service interface through a Tier1, its locale service and the interface
     /// ID. It writes one ServiceInterface per server.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "ReadTier1ServiceInterface")]
     [OutputType(typeof(ServiceInterface))]
     public class InvokeReadTier1ServiceInterface : PSCmdlet {
 

@@ -4,8 +4,6 @@ using System.Collections.Generic;
 using System.Management.Automation;
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Model;
-using EvteTo.Sdk.Nsx.Policy.Sharedcs;
-using EvteTo.Sdk.Nsx.Policy.VAPI;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
 {
@@ -13,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// Cmdlet that reads one static route of a Tier-1 gateway from every resolved server and writes
     /// each result to the pipeline.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "ReadTier1StaticRoutes")]
     [OutputType(typeof(StaticRoutes))]
     public class InvokeReadTier1StaticRoutes : PSCmdlet
     {

@@ -4,14 +4,13 @@ using System.Collections.Generic;
 using System.Management.Automation;
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Model;
-using EvteTo.Sdk.Nsx.Policy.Sharedcs;
-using EvteTo.Sdk.Nsx.Policy.VAPI;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
 {
     /// <summary>
     /// Cmdlet that reads one traceflow configuration from each resolved server and writes it out.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "ReadTraceflowConfig")]
     [OutputType(typeof(TraceflowConfig))]
     public class InvokeReadTraceflowConfig : PSCmdlet
     {

@@ -4,8 +4,6 @@ using System.Collections.Generic;
 using System.Management.Automation;
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Model;
-using EvteTo.Sdk.Nsx.Policy.Sharedcs;
-using EvteTo.Sdk.Nsx.Policy.VAPI;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
 {
@@ -13,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// Cmdlet that reads traceflow status from each resolved server, optionally scoped to an
     /// enforcement point.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "ReadTraceflowStatus")]
     [OutputType(typeof(Traceflow))]
     public class InvokeReadTraceflowStatus : PSCmdlet
     {

@@ -4,14 +4,13 @@ using System.Collections.Generic;
 using System.Management.Automation;
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Model;
-using EvteTo.Sdk.Nsx.Policy.Sharedcs;
-using EvteTo.Sdk.Nsx.Policy.VAPI;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
 {
     /// <summary>
     /// Cmdlet that reads a VNI pool configuration from each resolved server.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "ReadVniPoolConfig")]
     [OutputType(typeof(VniPoolConfig))]
     public class InvokeReadVniPoolConfig : PSCmdlet
     {

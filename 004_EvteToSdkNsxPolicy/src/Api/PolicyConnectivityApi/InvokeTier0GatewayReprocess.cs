@@ -4,8 +4,6 @@ using System.Collections.Generic;
 using System.Management.Automation;
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Model;
-using EvteTo.Sdk.Nsx.Policy.Sharedcs;
-using EvteTo.Sdk.Nsx.Policy.VAPI;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
 {
@@ -13,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// Cmdlet that requests reprocessing of a Tier-0 gateway on each resolved server; it produces
     /// no output.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "Tier0GatewayReprocess")]
     [OutputType(typeof(void))]
     public class InvokeTier0GatewayReprocess : PSCmdlet
     {

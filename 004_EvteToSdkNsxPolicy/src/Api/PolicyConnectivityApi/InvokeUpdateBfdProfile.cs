@@ -4,8 +4,6 @@ using System.Collections.Generic;
 using System.Management.Automation;
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Model;
-using EvteTo.Sdk.Nsx.Policy.Sharedcs;
-using EvteTo.Sdk.Nsx.Policy.VAPI;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
 {
@@ -13,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// Cmdlet that sends a BFD profile to each resolved server and writes the profile each server
     /// returns.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "UpdateBfdProfile")]
     [OutputType(typeof(BfdProfile))]
     public class InvokeUpdateBfdProfile : PSCmdlet
     {

@@ -4,8 +4,6 @@ using System.Collections.Generic;
 using System.Management.Automation;
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Model;
-using EvteTo.Sdk.Nsx.Policy.Sharedcs;
-using EvteTo.Sdk.Nsx.Policy.VAPI;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
 {
@@ -13,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// Cmdlet that sends an L2 bridge endpoint profile, addressed by site, enforcement point and
     /// profile id, to each resolved server.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "UpdateL2BridgeProfile")]
     [OutputType(typeof(L2BridgeEndpointProfile))]
     public class InvokeUpdateL2BridgeProfile : PSCmdlet
     {

@@ -4,14 +4,13 @@ using System.Collections.Generic;
 using System.Management.Automation;
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Model;
-using EvteTo.Sdk.Nsx.Policy.Sharedcs;
-using EvteTo.Sdk.Nsx.Policy.VAPI;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
 {
     /// <summary>
     /// Cmdlet that sends a live trace configuration to each resolved server and writes each result.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "UpdateLiveTraceConfig")]
     [OutputType(typeof(LiveTraceConfig))]
     public class InvokeUpdateLiveTraceConfig : PSCmdlet
     {

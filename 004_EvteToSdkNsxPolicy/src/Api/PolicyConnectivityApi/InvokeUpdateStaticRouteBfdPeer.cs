@@ -4,8 +4,6 @@ using System.Collections.Generic;
 using System.Management.Automation;
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Model;
-using EvteTo.Sdk.Nsx.Policy.Sharedcs;
-using EvteTo.Sdk.Nsx.Policy.VAPI;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
 {
@@ -13,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// Cmdlet that sends a static route BFD peer for a Tier-0 gateway to each resolved server and
     /// writes each result.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "UpdateStaticRouteBfdPeer")]
     [OutputType(typeof(StaticRouteBfdPeer))]
     public class InvokeUpdateStaticRouteBfdPeer : PSCmdlet
     {

@@ -10,6 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
     /// Updates the traceflow config named by TraceflowId on every resolved server and writes one
     /// result object per server.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "UpdateTraceflowConfig")]
     [OutputType(typeof(TraceflowConfig))]
     public class InvokeUpdateTraceflowConfig : PSCmdlet
     {

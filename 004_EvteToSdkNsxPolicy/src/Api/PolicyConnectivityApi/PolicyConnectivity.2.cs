@@ -8,12 +8,12 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
     using System.Security.Permissions;
     using EvteTo.Bindings.Nsx.Policy;
     using EvteTo.Bindings.Nsx.Policy.Model;
-    using EvteTo.VimAutomation.Sdk.Types.V1.Ps;
 
     /// <summary>
     /// This cmdlet lists EVPN tenant configs from each resolved server. Cursor is the only
     /// parameter taken from the pipeline by value, so piping plain strings sets the cursor.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "ListEvpnTenantConfig")]
     [OutputType(new Type[] { typeof(EvteTo.Bindings.Nsx.Policy.Model.EvpnTenantConfigListResult) })]
     public class InvokeListEvpnTenantConfig : PSCmdlet {
 
@@ -142,6 +142,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
     /// IDs are mandatory, so PowerShell prompts for them or fails binding before BeginProcessing
     /// runs.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "ListEvpnTunnelEndpointConfig")]
     [OutputType(new Type[] { typeof(EvteTo.Bindings.Nsx.Policy.Model.EvpnTunnelEndpointConfigListResult) })]
     public class InvokeListEvpnTunnelEndpointConfig : PSCmdlet {
 
@@ -257,6 +258,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
     /// This cmdlet lists gateway QoS profiles. It has the same shape as the other list cmdlets and
     /// needs no path IDs.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "ListGatewayQosProfiles")]
     [OutputType(new Type[] { typeof(EvteTo.Bindings.Nsx.Policy.Model.GatewayQosProfileListResult) })]
     public class InvokeListGatewayQosProfiles : PSCmdlet {
 
@@ -358,6 +360,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
     /// This cmdlet lists DHCP static bindings for one infra segment. SegmentId is mandatory and can
     /// be piped by value.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "ListInfraSegmentDhcpStaticBinding")]
     [OutputType(new Type[] { typeof(EvteTo.Bindings.Nsx.Policy.Model.DhcpStaticBindingConfigListResult) })]
     public class InvokeListInfraSegmentDhcpStaticBinding : PSCmdlet {
 
@@ -464,6 +467,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
     /// This cmdlet lists the ports of one infra segment and binds in the same way as the DHCP
     /// binding cmdlet.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "ListInfraSegmentPorts")]
     [OutputType(new Type[] { typeof(EvteTo.Bindings.Nsx.Policy.Model.SegmentPortListResult) })]
     public class InvokeListInfraSegmentPorts : PSCmdlet {
 
@@ -567,6 +571,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
     /// <summary>
     /// This cmdlet lists IPv6 DAD profiles. Cursor can be piped by value.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "ListIpv6DadProfiles")]
     [OutputType(new Type[] { typeof(EvteTo.Bindings.Nsx.Policy.Model.Ipv6DadProfileListResult) })]
     public class InvokeListIpv6DadProfiles : PSCmdlet {
 
@@ -665,6 +670,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
     /// <summary>
     /// This cmdlet lists IPv6 NDRA profiles. Cursor can be piped by value.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "ListIpv6NdraProfiles")]
     [OutputType(new Type[] { typeof(EvteTo.Bindings.Nsx.Policy.Model.Ipv6NdraProfileListResult) })]
     public class InvokeListIpv6NdraProfiles : PSCmdlet {
 
@@ -764,6 +770,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
     /// This cmdlet lists L2 bridge endpoint profiles under a site and an enforcement point. Unlike
     /// most list cmdlets here, it has no IncludeMarkForDeleteObjects parameter, so none is sent.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "ListL2BridgeProfiles")]
     [OutputType(new Type[] { typeof(EvteTo.Bindings.Nsx.Policy.Model.L2BridgeEndpointProfileListResult) })]
     public class InvokeListL2BridgeProfiles : PSCmdlet {
 
@@ -863,6 +870,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
     /// <summary>
     /// This cmdlet lists live trace configs. Cursor can be piped by value.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "ListLiveTraceConfig")]
     [OutputType(new Type[] { typeof(EvteTo.Bindings.Nsx.Policy.Model.LiveTraceConfigListResult) })]
     public class InvokeListLiveTraceConfig : PSCmdlet {
 
@@ -961,6 +969,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
     /// <summary>
     /// This cmdlet lists live trace status. It takes no paging or sorting options.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "ListLiveTraceStatus")]
     [OutputType(new Type[] { typeof(EvteTo.Bindings.Nsx.Policy.Model.LiveTraceListResult) })]
     public class InvokeListLiveTraceStatus : PSCmdlet {
 

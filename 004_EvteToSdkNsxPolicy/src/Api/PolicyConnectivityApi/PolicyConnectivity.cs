@@ -1,9 +1,6 @@
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
     using System.Linq;
     using System.Management.Automation;
-    using EvteTo.VimAutomation.Runtime.Extensions;
-    using EvteTo.VimAutomation.ViCore.Cis.Model;
-    using EvteTo.VimAutomation.ViCore.Types.V1;
     using EvteTo.Bindings.Nsx.Policy.Model;
     using EvteTo.Bindings.Nsx.Policy.Api;
     using System;
@@ -15,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
     /// Cmdlet that deletes the live trace configuration named by LivetraceId on every resolved
     /// server. It writes nothing to the pipeline, matching OutputType(void).
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "DeleteLiveTraceConfig")]
     [OutputType(typeof(void))]
     public class InvokeDeleteLiveTraceConfig : PSCmdlet
     {
@@ -37,7 +35,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
         /// </summary>
         [Parameter]
         [ValidateNotNullOrEmpty]
-        public EvteTo.VimAutomation.Runtime.Extensions.IServerConnection[] Server { get; set; }
+        public IServerConnection[] Server { get; set; }
 
 
         /// <summary>
@@ -103,6 +101,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
     /// resolved server. Server resolution and the per-server loop work as in
     /// InvokeDeleteLiveTraceConfig.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "DeleteOverriddenBgpRoutingConfig")]
     [OutputType(typeof(void))]
     public class InvokeDeleteOverriddenBgpRoutingConfig : PSCmdlet
     {
@@ -131,7 +130,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
         /// </summary>
         [Parameter]
         [ValidateNotNullOrEmpty]
-        public EvteTo.VimAutomation.Runtime.Extensions.IServerConnection[] Server { get; set; }
+        public IServerConnection[] Server { get; set; }
 
 
         /// <summary>
@@ -182,6 +181,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
     /// Deletes the prefix list PrefixListId under Tier0Id on every resolved server. Servers are
     /// resolved once, as in InvokeDeleteLiveTraceConfig.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "DeletePrefixList")]
     [OutputType(typeof(void))]
     public class InvokeDeletePrefixList : PSCmdlet
     {
@@ -203,7 +203,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
         /// </summary>
         [Parameter]
         [ValidateNotNullOrEmpty]
-        public EvteTo.VimAutomation.Runtime.Extensions.IServerConnection[] Server { get; set; }
+        public IServerConnection[] Server { get; set; }
 
 
         protected override void BeginProcessing()
@@ -246,6 +246,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
     /// <summary>
     /// Deletes the segment SegmentId under Tier1Id on every resolved server, one server at a time.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "DeleteSegment")]
     [OutputType(typeof(void))]
     public class InvokeDeleteSegment : PSCmdlet
     {
@@ -267,7 +268,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
         /// </summary>
         [Parameter]
         [ValidateNotNullOrEmpty]
-        public EvteTo.VimAutomation.Runtime.Extensions.IServerConnection[] Server { get; set; }
+        public IServerConnection[] Server { get; set; }
 
 
         protected override void BeginProcessing()
@@ -311,6 +312,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
     /// Deletes the DHCP static binding BindingId on segment SegmentId under Tier1Id on every
     /// resolved server.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "DeleteSegmentDhcpStaticBinding")]
     [OutputType(typeof(void))]
     public class InvokeDeleteSegmentDhcpStaticBinding : PSCmdlet
     {
@@ -335,7 +337,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
         /// </summary>
         [Parameter]
         [ValidateNotNullOrEmpty]
-        public EvteTo.VimAutomation.Runtime.Extensions.IServerConnection[] Server { get; set; }
+        public IServerConnection[] Server { get; set; }
 
 
         protected override void BeginProcessing()
@@ -379,6 +381,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
     /// Deletes the service interface InterfaceId under Tier0Id and LocaleServiceId on every
     /// resolved server.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "DeleteServiceInterface")]
     [OutputType(typeof(void))]
     public class InvokeDeleteServiceInterface : PSCmdlet
     {
@@ -403,7 +406,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
         /// </summary>
         [Parameter]
         [ValidateNotNullOrEmpty]
-        public EvteTo.VimAutomation.Runtime.Extensions.IServerConnection[] Server { get; set; }
+        public IServerConnection[] Server { get; set; }
 
 
         protected override void BeginProcessing()
@@ -447,6 +450,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
     /// Deletes the service segment ServiceSegmentId on every resolved server. This is the only
     /// segment delete here that takes no parent id.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "DeleteServiceSegment")]
     [OutputType(typeof(void))]
     public class InvokeDeleteServiceSegment : PSCmdlet
     {
@@ -461,7 +465,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
         /// </summary>
         [Parameter]
         [ValidateNotNullOrEmpty]
-        public EvteTo.VimAutomation.Runtime.Extensions.IServerConnection[] Server { get; set; }
+        public IServerConnection[] Server { get; set; }
 
 
         protected override void BeginProcessing()
@@ -506,6 +510,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
     /// server. No ARP entry id is taken, so the call targets the segment's configuration as a
     /// whole.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "DeleteStaticARPConfig")]
     [OutputType(typeof(void))]
     public class InvokeDeleteStaticARPConfig : PSCmdlet
     {
@@ -523,7 +528,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
         /// </summary>
         [Parameter]
         [ValidateNotNullOrEmpty]
-        public EvteTo.VimAutomation.Runtime.Extensions.IServerConnection[] Server { get; set; }
+        public IServerConnection[] Server { get; set; }
 
 
         protected override void BeginProcessing()
@@ -566,6 +571,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
     /// <summary>
     /// Deletes the static route BFD peer BfdPeerId under Tier0Id on every resolved server.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "DeleteStaticRouteBfdPeer")]
     [OutputType(typeof(void))]
     public class InvokeDeleteStaticRouteBfdPeer : PSCmdlet
     {
@@ -583,7 +589,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
         /// </summary>
         [Parameter]
         [ValidateNotNullOrEmpty]
-        public EvteTo.VimAutomation.Runtime.Extensions.IServerConnection[] Server { get; set; }
+        public IServerConnection[] Server { get; set; }
 
 
         protected override void BeginProcessing()
@@ -627,6 +633,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
     /// Deletes the Tier0 named by Tier0Id on every resolved server. Piping several ids deletes each
     /// one on every server, in pipeline order.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "DeleteTier0")]
     [OutputType(typeof(void))]
     public class InvokeDeleteTier0 : PSCmdlet
     {
@@ -641,7 +648,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
         /// </summary>
         [Parameter]
         [ValidateNotNullOrEmpty]
-        public EvteTo.VimAutomation.Runtime.Extensions.IServerConnection[] Server { get; set; }
+        public IServerConnection[] Server { get; set; }
 
 
         protected override void BeginProcessing()
@@ -689,6 +696,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
     /// Deletes the interface InterfaceId under Tier0Id and LocaleServiceId on every resolved
     /// server, with an optional _override flag.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "DeleteTier0Interface")]
     [OutputType(typeof(void))]
     public class InvokeDeleteTier0Interface : PSCmdlet
     {
@@ -716,7 +724,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
         /// </summary>
         [Parameter]
         [ValidateNotNullOrEmpty]
-        public EvteTo.VimAutomation.Runtime.Extensions.IServerConnection[] Server { get; set; }
+        public IServerConnection[] Server { get; set; }
 
 
         protected override void BeginProcessing()
@@ -760,6 +768,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
     /// Deletes the locale services LocaleServicesId under Tier0Id on every resolved server. The
     /// parameter is LocaleServicesId here, while the Tier0 interface cmdlets use LocaleServiceId.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "DeleteTier0LocaleServices")]
     [OutputType(typeof(void))]
     public class InvokeDeleteTier0LocaleServices : PSCmdlet
     {
@@ -777,7 +786,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
         /// </summary>
         [Parameter]
         [ValidateNotNullOrEmpty]
-        public EvteTo.VimAutomation.Runtime.Extensions.IServerConnection[] Server { get; set; }
+        public IServerConnection[] Server { get; set; }
 
 
         protected override void BeginProcessing()
@@ -820,6 +829,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
     /// <summary>
     /// Deletes the static route RouteId under Tier0Id on every resolved server.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "DeleteTier0StaticRoutes")]
     [OutputType(typeof(void))]
     public class InvokeDeleteTier0StaticRoutes : PSCmdlet
     {
@@ -837,7 +847,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
         /// </summary>
         [Parameter]
         [ValidateNotNullOrEmpty]
-        public EvteTo.VimAutomation.Runtime.Extensions.IServerConnection[] Server { get; set; }
+        public IServerConnection[] Server { get; set; }
 
 
         protected override void BeginProcessing()
@@ -881,6 +891,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
     /// Deletes the Tier1 named by Tier1Id on every resolved server. Server resolution matches the
     /// other cmdlets in this file.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "DeleteTier1")]
     [OutputType(typeof(void))]
     public class InvokeDeleteTier1 : PSCmdlet
     {
@@ -895,7 +906,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
         /// </summary>
         [Parameter]
         [ValidateNotNullOrEmpty]
-        public EvteTo.VimAutomation.Runtime.Extensions.IServerConnection[] Server { get; set; }
+        public IServerConnection[] Server { get; set; }
 
 
         protected override void BeginProcessing()
@@ -943,6 +954,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
     /// Deletes the interface InterfaceId under Tier1Id and LocaleServicesId on every resolved
     /// server. Unlike InvokeDeleteTier0Interface, it takes no _override flag.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "DeleteTier1Interface")]
     [OutputType(typeof(void))]
     public class InvokeDeleteTier1Interface : PSCmdlet
     {
@@ -967,7 +979,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
         /// </summary>
         [Parameter]
         [ValidateNotNullOrEmpty]
-        public EvteTo.VimAutomation.Runtime.Extensions.IServerConnection[] Server { get; set; }
+        public IServerConnection[] Server { get; set; }
 
 
         protected override void BeginProcessing()
@@ -1010,6 +1022,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
     /// <summary>
     /// Deletes the locale services LocaleServicesId under Tier1Id on every resolved server.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "DeleteTier1LocaleServices")]
     [OutputType(typeof(void))]
     public class InvokeDeleteTier1LocaleServices : PSCmdlet
     {
@@ -1027,7 +1040,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
         /// </summary>
         [Parameter]
         [ValidateNotNullOrEmpty]
-        public EvteTo.VimAutomation.Runtime.Extensions.IServerConnection[] Server { get; set; }
+        public IServerConnection[] Server { get; set; }
 
 
         /// <summary>

@@ -6,14 +6,13 @@ using System.Linq;
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Model;
 using EvteTo.Sdk.Nsx.Policy;
-using EvteTo.VimAutomation.Sdk.Util10Ps;
-using VELLATRO.VimAutomation.Abstractions;
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
 {
     /// <summary>
     /// Lists the ports of one segment under one Tier-1 gateway. It writes one SegmentPortListResult
     /// for each resolved server and each pipeline input.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraListTier1SegmentPorts")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.SegmentPortListResult))]
     public class InvokeGlobalInfraListTier1SegmentPorts : PSCmdlet
     {
@@ -108,6 +107,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// Lists the service interfaces of one locale service on a Tier-1 gateway, writing one result
     /// per server per input.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraListTier1ServiceInterfaces")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ServiceInterfaceListResult))]
     public class InvokeGlobalInfraListTier1ServiceInterfaces : PSCmdlet
     {
@@ -178,6 +178,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// Lists the static routes of a Tier-1 gateway. Unlike the segment-port and interface lists, it
     /// needs no second id.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraListTier1StaticRoutes")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.StaticRoutesListResult))]
     public class InvokeGlobalInfraListTier1StaticRoutes : PSCmdlet
     {
@@ -243,6 +244,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// Every parameter is optional, so the command can run with no arguments and list all traceflow
     /// configurations on each server.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraListTraceflowConfig")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.TraceflowConfigListResult))]
     public class InvokeGlobalInfraListTraceflowConfig : PSCmdlet
     {
@@ -307,6 +309,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// <summary>
     /// Reads the observations of one traceflow and writes the raw result for each server.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraListTraceflowObservations")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.TraceflowObservationListResult))]
     public class InvokeGlobalInfraListTraceflowObservations : PSCmdlet
     {
@@ -366,6 +369,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// Patch commands write nothing to the pipeline. Success is shown only by the absence of an
     /// error.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraPatchBfdProfile")]
     [OutputType(typeof(void))]
     public class InvokeGlobalInfraPatchBfdProfile : PSCmdlet
     {
@@ -426,6 +430,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// Updates one BGP neighbor under a Tier-0 locale service. Every id is mandatory, so the target
     /// is always fully named.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraPatchBgpNeighborConfig")]
     [OutputType(typeof(void))]
     public class InvokeGlobalInfraPatchBgpNeighborConfig : PSCmdlet
     {
@@ -486,6 +491,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// Updates the BGP routing settings of one Tier-0 locale service on each resolved server in
     /// turn.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraPatchBgpRoutingConfig")]
     [OutputType(typeof(void))]
     public class InvokeGlobalInfraPatchBgpRoutingConfig : PSCmdlet
     {
@@ -544,6 +550,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// Unlike the BGP commands, this command has no _override switch, so the binding receives no
     /// such argument.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraPatchCommunityList")]
     [OutputType(typeof(void))]
     public class InvokeGlobalInfraPatchCommunityList : PSCmdlet
     {
@@ -599,6 +606,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// <summary>
     /// Updates a global DHCP relay configuration by id. No gateway scope is involved.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraPatchDhcpRelayConfig")]
     [OutputType(typeof(void))]
     public class InvokeGlobalInfraPatchDhcpRelayConfig : PSCmdlet
     {
@@ -653,6 +661,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// Updates a global DHCP server configuration by id, following the same per-server pattern as
     /// the relay command.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraPatchDhcpServerConfig")]
     [OutputType(typeof(void))]
     public class InvokeGlobalInfraPatchDhcpServerConfig : PSCmdlet
     {
@@ -704,6 +713,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// <summary>
     /// Updates an EVPN tenant configuration. ConfigId is the only identifier, and it can be piped.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraPatchEvpnTenantConfig")]
     [OutputType(typeof(void))]
     public class InvokeGlobalInfraPatchEvpnTenantConfig : PSCmdlet
     {

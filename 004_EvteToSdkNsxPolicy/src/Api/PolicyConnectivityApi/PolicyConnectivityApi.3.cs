@@ -5,16 +5,15 @@ using System.Management.Automation;
 using System.Net.Http;
 using System.Security;
 using Newtonsoft.Json;
-using EvteTo.VimAutomation.Sdk.Interop.V1;
 using EvteTo.Bindings.Nsx.Policy;
 using EvteTo.Bindings.Nsx.Policy.Api;
-using EvteTo.Bindings.Nsx.Policy.Help;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
 {
     /// <summary>
     /// Writes one TraceflowConfig per server for each input record.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraUpdateTraceflowConfig")]
     [System.Management.Automation.OutputTypeAttribute(typeof(EvteTo.Bindings.Nsx.Policy.Model.TraceflowConfig))]
     public class InvokeGlobalInfraUpdateTraceflowConfig : PSCmdlet
         {
@@ -95,6 +94,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// <summary>
     /// Emits one SegmentListResult per server per input record.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "ListAllInfraSegments")]
     [System.Management.Automation.OutputTypeAttribute(typeof(EvteTo.Bindings.Nsx.Policy.Model.SegmentListResult))]
     public class InvokeListAllInfraSegments : PSCmdlet
         {
@@ -183,6 +183,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
         }
     }
 
+    [Cmdlet(VerbsLifecycle.Invoke, "ListAllRouteMaps")]
     [System.Management.Automation.OutputTypeAttribute(typeof(EvteTo.Bindings.Nsx.Policy.Model.Tier0RouteMapListResult))]
     public class InvokeListAllRouteMaps : PSCmdlet
         {
@@ -267,6 +268,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// <summary>
     /// Output is one AntreaTraceflowConfigListResult per server per input record.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "ListAntreaTraceflowConfig")]
     [System.Management.Automation.OutputTypeAttribute(typeof(EvteTo.Bindings.Nsx.Policy.Model.AntreaTraceflowConfigListResult))]
     public class InvokeListAntreaTraceflowConfig : PSCmdlet
         {
@@ -338,6 +340,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
         }
     }
 
+    [Cmdlet(VerbsLifecycle.Invoke, "ListAntreaTraceflowObservations")]
     [System.Management.Automation.OutputTypeAttribute(typeof(EvteTo.Bindings.Nsx.Policy.Model.AntreaTraceflowObservationListResult))]
     public class InvokeListAntreaTraceflowObservations : PSCmdlet
         {
@@ -399,6 +402,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
         }
     }
 
+    [Cmdlet(VerbsLifecycle.Invoke, "ListBfdProfile")]
     [System.Management.Automation.OutputTypeAttribute(typeof(EvteTo.Bindings.Nsx.Policy.Model.BfdProfileListResult))]
     public class InvokeListBfdProfile : PSCmdlet
         {
@@ -468,6 +472,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
         }
     }
 
+    [Cmdlet(VerbsLifecycle.Invoke, "ListBgpNeighborConfigs")]
     [System.Management.Automation.OutputTypeAttribute(typeof(EvteTo.Bindings.Nsx.Policy.Model.BgpNeighborConfigListResult))]
     public class InvokeListBgpNeighborConfigs : PSCmdlet
         {
@@ -549,6 +554,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
         }
     }
 
+    [Cmdlet(VerbsLifecycle.Invoke, "ListCommunityList")]
     [System.Management.Automation.OutputTypeAttribute(typeof(EvteTo.Bindings.Nsx.Policy.Model.CommunityListListResult))]
     public class InvokeListCommunityList : PSCmdlet
         {
@@ -619,6 +625,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
         }
     }
 
+    [Cmdlet(VerbsLifecycle.Invoke, "ListDhcpRelayConfig")]
     [System.Management.Automation.OutputTypeAttribute(typeof(EvteTo.Bindings.Nsx.Policy.Model.DhcpRelayConfigListResult))]
     public class InvokeListDhcpRelayConfig : PSCmdlet
         {
@@ -687,6 +694,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
         }
     }
 
+    [Cmdlet(VerbsLifecycle.Invoke, "ListDhcpServerConfig")]
     [System.Management.Automation.OutputTypeAttribute(typeof(EvteTo.Bindings.Nsx.Policy.Model.DhcpServerConfigListResult))]
     public class InvokeListDhcpServerConfig : PSCmdlet
         {

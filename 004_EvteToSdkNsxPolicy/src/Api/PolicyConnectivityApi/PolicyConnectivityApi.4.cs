@@ -8,16 +8,12 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     using System.Management.Automation;
     using EvteTo.Bindings.Nsx.Policy.Api;
     using EvteTo.Bindings.Nsx.Policy.Model;
-    using EvteTo.VimAutomation.Sdk.Util10;
-    using EvteTo.VimAutomation.Sdk.Util10Ps;
-    using EvteTo.VimAutomation.Sdk.Interop.V1.Servers;
-    using EvteTo.VimAutomation.Sdk.Reflection.Operations;
-    using EvteTo.VimAutomation.Sdk.Reflection.Contracts.VmomiServer;
 
 
     /// <remarks>
     /// Gets the list of all T1s. It does not show the see-through info of child objects. 
     /// </remarks>    
+    [Cmdlet(VerbsLifecycle.Invoke, "ListTier1")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.Tier1ListResult))]
     public class InvokeListTier1 : PSCmdlet
     {
@@ -139,6 +135,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// <remarks>
     /// Gets the list of all the interfaces for Tier-1s configured in a Locale Service. 
     /// </remarks>    
+    [Cmdlet(VerbsLifecycle.Invoke, "ListTier1Interfaces")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.Tier1InterfaceListResult))]
     public class InvokeListTier1Interfaces : PSCmdlet
     {
@@ -259,6 +256,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// <remarks>
     /// Get paginated list of LocaleServices 
     /// </remarks>    
+    [Cmdlet(VerbsLifecycle.Invoke, "ListTier1LocaleServices")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.LocaleServicesListResult))]
     public class InvokeListTier1LocaleServices : PSCmdlet
     {
@@ -371,6 +369,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// <remarks>
     /// Gets the list of all the ports for Tier-1 segments 
     /// </remarks>    
+    [Cmdlet(VerbsLifecycle.Invoke, "ListTier1SegmentPorts")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.SegmentPortListResult))]
     public class InvokeListTier1SegmentPorts : PSCmdlet
     {
@@ -487,6 +486,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// <remarks>
     /// Gets the list of all the service interfaces for Tier-1s configured in a Locale Service. 
     /// </remarks>    
+    [Cmdlet(VerbsLifecycle.Invoke, "ListTier1ServiceInterfaces")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ServiceInterfaceListResult))]
     public class InvokeListTier1ServiceInterfaces : PSCmdlet
     {
@@ -605,6 +605,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// <remarks>
     /// Gets the list of all the static route configurations for Tier-1s. 
     /// </remarks>    
+    [Cmdlet(VerbsLifecycle.Invoke, "ListTier1StaticRoutes")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.StaticRoutesListResult))]
     public class InvokeListTier1StaticRoutes : PSCmdlet
     {
@@ -713,6 +714,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// <remarks>
     /// Gets the list of all the Traceflow Configs 
     /// </remarks>    
+    [Cmdlet(VerbsLifecycle.Invoke, "ListTraceflowConfig")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.TraceflowConfigListResult))]
     public class InvokeListTraceflowConfig : PSCmdlet
     {
@@ -817,6 +819,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// <remarks>
     /// Gets the observations of a traceflow 
     /// </remarks>    
+    [Cmdlet(VerbsLifecycle.Invoke, "ListTraceflowObservations")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.TraceflowObservationListResult))]
     public class InvokeListTraceflowObservations : PSCmdlet
     {
@@ -897,6 +900,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// <remarks>
     /// Gets the list of all the VNI pools. 
     /// </remarks>    
+    [Cmdlet(VerbsLifecycle.Invoke, "ListVniPoolConfig")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.VniPoolConfigListResult))]
     public class InvokeListVniPoolConfig : PSCmdlet
     {
@@ -1000,6 +1004,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// <remarks>
     /// Update the properties of a AntreaTraceflowConfig. 
     /// </remarks>    
+    [Cmdlet(VerbsLifecycle.Invoke, "PatchAntreaTraceflowConfig")]
     [OutputType(typeof(void))]
     public class InvokePatchAntreaTraceflowConfig : PSCmdlet
     {
@@ -1081,6 +1086,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// <remarks>
     /// Create a BfdProfile. Only MultiHopBfdProfile is supported. 
     /// </remarks>    
+    [Cmdlet(VerbsLifecycle.Invoke, "PatchBfdProfile")]
     [OutputType(typeof(void))]
     public class InvokePatchBfdProfile : PSCmdlet
     {

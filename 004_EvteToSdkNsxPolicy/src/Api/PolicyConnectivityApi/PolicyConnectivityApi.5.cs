@@ -2,9 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Management.Automation;
-using EvteTo.VimAutomation.Sdk.Interop.V1;
-using EvteTo.VimAutomation.Sdk.Util10;
-using EvteTo.VimAutomation.Sdk.Util10Ps;
 using VDS = EvteTo.Bindings.Nsx.Policy.Api;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
@@ -13,6 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
     /// to the pipeline. The same shape repeats for every cmdlet in this file: servers are resolved
     /// once per invocation, then each input record is sent to every server in turn.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "PatchBgpNeighborConfig")]
     [OutputType(new[] { typeof(void) })]
     public class InvokePatchBgpNeighborConfig : PSCmdlet {
 
@@ -117,6 +115,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
     /// Partial update of the BGP routing configuration under a tier-0 locale service. Server
     /// resolution and fan-out follow the same rules as the neighbour cmdlet above.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "PatchBgpRoutingConfig")]
     [OutputType(new[] { typeof(void) })]
     public class InvokePatchBgpRoutingConfig : PSCmdlet {
 
@@ -194,6 +193,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
     /// Partial update of a community list on a tier-0 gateway. This cmdlet has no _override
     /// parameter, so the patch call takes only the path ids and the body.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "PatchCommunityList")]
     [OutputType(new[] { typeof(void) })]
     public class InvokePatchCommunityList : PSCmdlet {
 
@@ -263,6 +263,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
     /// Partial update of a DHCP relay configuration addressed only by its id, with no gateway in
     /// the path.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "PatchDhcpRelayConfig")]
     [OutputType(new[] { typeof(void) })]
     public class InvokePatchDhcpRelayConfig : PSCmdlet {
 
@@ -324,6 +325,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
     /// Partial update of a DHCP server configuration by id. Server handling is the same as for the
     /// relay cmdlet.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "PatchDhcpServerConfig")]
     [OutputType(new[] { typeof(void) })]
     public class InvokePatchDhcpServerConfig : PSCmdlet {
 
@@ -386,6 +388,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
     /// Partial update of the EVPN configuration of a tier-0 gateway. A string piped in binds to
     /// Tier0Id, because it is the only ValueFromPipeline parameter.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "PatchEvpnConfig")]
     [OutputType(new[] { typeof(void) })]
     public class InvokePatchEvpnConfig : PSCmdlet {
 
@@ -448,6 +451,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
     /// Partial update of an EVPN tenant configuration, where ConfigId identifies the tenant in the
     /// path.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "PatchEvpnTenantConfig")]
     [OutputType(new[] { typeof(void) })]
     public class InvokePatchEvpnTenantConfig : PSCmdlet {
 
@@ -509,6 +513,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
     /// Partial update of an EVPN tunnel endpoint. The path ids go in the order Tier0Id,
     /// LocaleServicesId, TunnelEndpointId, matching the parameter positions 0 to 2.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "PatchEvpnTunnelEndpointConfig")]
     [OutputType(new[] { typeof(void) })]
     public class InvokePatchEvpnTunnelEndpointConfig : PSCmdlet {
 
@@ -585,6 +590,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
     /// Partial update of a gateway QoS profile, with an optional nullable _override forwarded
     /// unchanged.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "PatchGatewayQosProfile")]
     [OutputType(new[] { typeof(void) })]
     public class InvokePatchGatewayQosProfile : PSCmdlet {
 
@@ -653,6 +659,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
     /// Partial update of an infra segment by id. See InvokePatchInfraSegmentWithForce for the
     /// variant that calls the force endpoint with the same inputs.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "PatchInfraSegment")]
     [OutputType(new[] { typeof(void) })]
     public class InvokePatchInfraSegment : PSCmdlet {
 
@@ -715,6 +722,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
     /// Partial update of a DHCP static binding on a segment, addressed by SegmentId and then
     /// BindingId.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "PatchInfraSegmentDhcpStaticBinding")]
     [OutputType(new[] { typeof(void) })]
     public class InvokePatchInfraSegmentDhcpStaticBinding : PSCmdlet {
 
@@ -782,6 +790,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
     /// <summary>
     /// Partial update of a port on an infra segment, addressed by SegmentId and then PortId.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "PatchInfraSegmentPort")]
     [OutputType(new[] { typeof(void) })]
     public class InvokePatchInfraSegmentPort : PSCmdlet {
 
@@ -850,6 +859,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
     /// Same inputs as InvokePatchInfraSegment but calls PatchInfraSegmentWithForce, so the two
     /// cmdlets are not interchangeable.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "PatchInfraSegmentWithForce")]
     [OutputType(new[] { typeof(void) })]
     public class InvokePatchInfraSegmentWithForce : PSCmdlet {
 
@@ -910,6 +920,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
     /// <summary>
     /// Partial update of an IPv6 DAD profile, with an optional nullable _override.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "PatchIpv6DadProfile")]
     [OutputType(new[] { typeof(void) })]
     public class InvokePatchIpv6DadProfile : PSCmdlet {
 

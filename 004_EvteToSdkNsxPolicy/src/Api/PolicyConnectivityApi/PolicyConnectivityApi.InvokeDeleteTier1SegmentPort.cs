@@ -3,14 +3,8 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Management.Automation;
 
-using EvteTo.Vapi.Core;
-using EvteTo.Vapi.Bindings;
-using EvteTo.Vapi.Bindings.Stub;
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Model;
-using EvteTo.VimAutomation.Sdk.Interop.V1;
-using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling;
-using VELLATRO.VimAutomation.Sdk.Util10;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
 {
@@ -18,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// Deletes one port of a segment under a Tier-1 gateway on every resolved server; nothing is
     /// written to the pipeline.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "DeleteTier1SegmentPort")]
     [OutputType(typeof(void))]
     public class InvokeDeleteTier1SegmentPort : PSCmdlet
     {

@@ -3,20 +3,15 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Management.Automation;
 
-using EvteTo.Vapi.Core;
-using EvteTo.Vapi.Bindings;
-using EvteTo.Vapi.Bindings.Stub;
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Model;
-using EvteTo.VimAutomation.Sdk.Interop.V1;
-using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling;
-using VELLATRO.VimAutomation.Sdk.Util10;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
 {
     /// <summary>
     /// Deletes one static route of a Tier-1 gateway on every resolved server; returns nothing.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "DeleteTier1StaticRoutes")]
     [OutputType(typeof(void))]
     public class InvokeDeleteTier1StaticRoutes : PSCmdlet
     {

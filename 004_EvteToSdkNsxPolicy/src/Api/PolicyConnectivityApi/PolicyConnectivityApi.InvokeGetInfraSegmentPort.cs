@@ -3,20 +3,15 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Management.Automation;
 
-using EvteTo.Vapi.Core;
-using EvteTo.Vapi.Bindings;
-using EvteTo.Vapi.Bindings.Stub;
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Model;
-using EvteTo.VimAutomation.Sdk.Interop.V1;
-using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling;
-using VELLATRO.VimAutomation.Sdk.Util10;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
 {
     /// <summary>
     /// Reads an infra segment port from every resolved server and writes one object per server.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GetInfraSegmentPort")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.SegmentPort))]
     public class InvokeGetInfraSegmentPort : PSCmdlet
     {

@@ -3,14 +3,8 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Management.Automation;
 
-using EvteTo.Vapi.Core;
-using EvteTo.Vapi.Bindings;
-using EvteTo.Vapi.Bindings.Stub;
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Model;
-using EvteTo.VimAutomation.Sdk.Interop.V1;
-using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling;
-using VELLATRO.VimAutomation.Sdk.Util10;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
 {
@@ -18,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// Reads a Tier-0 route map from every resolved server; output count equals the number of
     /// servers for each input.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GetRouteMap")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.Tier0RouteMap))]
     public class InvokeGetRouteMap : PSCmdlet
     {

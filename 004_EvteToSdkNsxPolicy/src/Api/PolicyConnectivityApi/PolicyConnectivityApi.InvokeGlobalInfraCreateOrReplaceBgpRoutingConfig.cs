@@ -3,14 +3,8 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Management.Automation;
 
-using EvteTo.Vapi.Core;
-using EvteTo.Vapi.Bindings;
-using EvteTo.Vapi.Bindings.Stub;
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Model;
-using EvteTo.VimAutomation.Sdk.Interop.V1;
-using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling;
-using VELLATRO.VimAutomation.Sdk.Util10;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
 {
@@ -18,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// Creates or replaces the BGP routing config of a Tier-0 locale service on every resolved
     /// server and writes each result.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraCreateOrReplaceBgpRoutingConfig")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.BgpRoutingConfig))]
     public class InvokeGlobalInfraCreateOrReplaceBgpRoutingConfig : PSCmdlet
     {

@@ -11,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// Cmdlet that creates or replaces one Tier1 gateway under Tier1Id on every resolved
     /// connection, writing one stored Tier1 per connection for each pipeline record.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "CreateOrReplaceTier1")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.Tier1))]
     public class InvokeCreateOrReplaceTier1 : PSCmdlet
     {
@@ -114,6 +115,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// Cmdlet that creates or replaces an interface on a Tier1 gateway's locale services, addressed
     /// by three ids, on every resolved connection.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "CreateOrReplaceTier1Interface")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.Tier1Interface))]
     public class InvokeCreateOrReplaceTier1Interface : PSCmdlet
     {
@@ -208,6 +210,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// Cmdlet that creates or replaces the locale services of a Tier1 gateway on each resolved
     /// connection.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "CreateOrReplaceTier1LocaleServices")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.LocaleServices))]
     public class InvokeCreateOrReplaceTier1LocaleServices : PSCmdlet
     {
@@ -294,6 +297,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// Cmdlet that creates or replaces a port on a segment attached to a Tier1 gateway, on each
     /// resolved connection.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "CreateOrReplaceTier1SegmentPort")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.SegmentPort))]
     public class InvokeCreateOrReplaceTier1SegmentPort : PSCmdlet
     {
@@ -386,6 +390,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// Cmdlet that creates or replaces a static route, identified by RouteId, on a Tier1 gateway
     /// across all resolved connections.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "CreateOrReplaceTier1StaticRoutes")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.StaticRoutes))]
     public class InvokeCreateOrReplaceTier1StaticRoutes : PSCmdlet
     {
@@ -473,6 +478,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// Cmdlet that creates or updates the EVPN settings of a Tier0 gateway on each resolved
     /// connection. It takes no child id, so there is one EVPN setting per gateway here.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "CreateOrUpdateEvpnConfig")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.EvpnConfig))]
     public class InvokeCreateOrUpdateEvpnConfig : PSCmdlet
     {
@@ -557,6 +563,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// Cmdlet that creates or updates an EVPN tenant configuration, keyed only by ConfigId, on each
     /// resolved connection.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "CreateOrUpdateEvpnTenantConfig")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.EvpnTenantConfig))]
     public class InvokeCreateOrUpdateEvpnTenantConfig : PSCmdlet
     {
@@ -639,6 +646,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// Cmdlet that creates or updates an EVPN tunnel endpoint under a Tier0 gateway's locale
     /// services on each connection.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "CreateOrUpdateEvpnTunnelEndpointConfig")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.EvpnTunnelEndpointConfig))]
     public class InvokeCreateOrUpdateEvpnTunnelEndpointConfig : PSCmdlet
     {
@@ -729,6 +737,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// Cmdlet that creates or updates a VNI pool configuration keyed by VniPoolId on every resolved
     /// connection.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "CreateOrUpdateVniPoolConfig")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.VniPoolConfig))]
     public class InvokeCreateOrUpdateVniPoolConfig : PSCmdlet
     {
@@ -812,6 +821,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// Cmdlet that creates a service interface on a Tier0 gateway's locale service on each resolved
     /// connection. The parameter here is LocaleServiceId, singular.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "CreateServiceInterface")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ServiceInterface))]
     public class InvokeCreateServiceInterface : PSCmdlet
     {
@@ -900,6 +910,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// <summary>
     /// Cmdlet that creates a service segment keyed by ServiceSegmentId on each resolved connection.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "CreateServiceSegment")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ServiceSegment))]
     public class InvokeCreateServiceSegment : PSCmdlet
     {
@@ -983,6 +994,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// Cmdlet that creates a service interface on a Tier1 gateway's locale service. It mirrors the
     /// Tier0 variant but is keyed by Tier1Id.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "CreateTier1ServiceInterface")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ServiceInterface))]
     public class InvokeCreateTier1ServiceInterface : PSCmdlet
     {
@@ -1073,6 +1085,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// Cmdlet that deletes a traceflow configuration by id on every resolved connection. It writes
     /// nothing to the pipeline.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "DeleteAntreaTraceflowConfig")]
     [OutputType(typeof(void))]
     public class InvokeDeleteAntreaTraceflowConfig : PSCmdlet
     {

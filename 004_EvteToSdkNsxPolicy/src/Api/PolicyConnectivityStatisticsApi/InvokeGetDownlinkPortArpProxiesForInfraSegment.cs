@@ -10,6 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi {
     /// Fetches one page of the ARP proxy table for downlink ports of an infra segment from each
     /// resolved server and writes one result per server.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GetDownlinkPortArpProxiesForInfraSegment")]
     [OutputType(typeof(PolicyArpProxyTableListResult))]
     public class InvokeGetDownlinkPortArpProxiesForInfraSegment : PSCmdlet {
         private IServerConnection[] _resolvedServers;

@@ -10,6 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi {
     /// CSV form of the infra segment ARP proxy query; takes no paging or sorting options and writes
     /// one CSV result per server.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GetDownlinkPortArpProxiesForInfraSegmentInCsv")]
     [OutputType(typeof(PolicyArpProxyTableCsvListResult))]
     public class InvokeGetDownlinkPortArpProxiesForInfraSegmentInCsv : PSCmdlet {
         private IServerConnection[] _resolvedServers;

@@ -10,6 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi {
     /// Fetches one page of the ARP proxy table for downlink ports of a segment under a Tier-1
     /// gateway from each resolved server.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GetDownlinkPortArpProxiesForTier1Segment")]
     [OutputType(typeof(PolicyArpProxyTableListResult))]
     public class InvokeGetDownlinkPortArpProxiesForTier1Segment : PSCmdlet {
         private IServerConnection[] _resolvedServers;

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Net.Http;
 using System.Management.Automation;
-using EvteTo.Binding.Nsx.Policy;
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Model;
 
@@ -14,6 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     /// values.
     /// </summary>
 
+    [Cmdlet(VerbsLifecycle.Invoke, "GetDownlinkPortArpProxiesForTier1SegmentInCsv")]
     [OutputType(typeof(PolicyArpProxyTableCsvListResult))]
     public class InvokeGetDownlinkPortArpProxiesForTier1SegmentInCsv : PSCmdlet
     {

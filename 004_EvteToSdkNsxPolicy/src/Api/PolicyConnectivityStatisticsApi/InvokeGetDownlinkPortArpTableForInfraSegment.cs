@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Net.Http;
 using System.Management.Automation;
-using EvteTo.Binding.Nsx.Policy;
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Model;
 
@@ -13,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     /// Get ARP-Table for downlink port of an infra segment
     /// </summary>
 
+    [Cmdlet(VerbsLifecycle.Invoke, "GetDownlinkPortArpTableForInfraSegment")]
     [OutputType(typeof(InterfaceArpTable))]
     public class InvokeGetDownlinkPortArpTableForInfraSegment : PSCmdlet
     {

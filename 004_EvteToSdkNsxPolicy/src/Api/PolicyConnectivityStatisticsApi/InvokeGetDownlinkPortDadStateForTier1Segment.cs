@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Net.Http;
 using System.Management.Automation;
-using EvteTo.Binding.Nsx.Policy;
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Model;
 
@@ -13,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     /// Get DAD status for downlink port of a tier-1 segment
     /// </summary>
 
+    [Cmdlet(VerbsLifecycle.Invoke, "GetDownlinkPortDadStateForTier1Segment")]
     [OutputType(typeof(InterfaceDADState))]
     public class InvokeGetDownlinkPortDadStateForTier1Segment : PSCmdlet
     {

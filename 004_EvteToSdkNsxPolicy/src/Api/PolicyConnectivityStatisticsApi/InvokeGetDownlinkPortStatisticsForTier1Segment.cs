@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Net.Http;
 using System.Management.Automation;
-using EvteTo.Binding.Nsx.Policy;
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Model;
 
@@ -13,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     /// Get statistics for downlink port of a tier-1 segment
     /// </summary>
 
+    [Cmdlet(VerbsLifecycle.Invoke, "GetDownlinkPortStatisticsForTier1Segment")]
     [OutputType(typeof(PolicyInterfaceStatistics))]
     public class InvokeGetDownlinkPortStatisticsForTier1Segment : PSCmdlet
     {

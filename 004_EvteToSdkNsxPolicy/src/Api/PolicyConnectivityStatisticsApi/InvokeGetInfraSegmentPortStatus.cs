@@ -11,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     /// Cmdlet that fetches one segment port's status from every resolved server and writes one
     /// result object per server.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GetInfraSegmentPortStatus")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.SegmentPortStatus))]
     public class InvokeGetInfraSegmentPortStatus : PSCmdlet
     {

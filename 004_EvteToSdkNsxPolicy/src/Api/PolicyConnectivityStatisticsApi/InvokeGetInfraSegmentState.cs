@@ -11,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     /// Cmdlet that fetches a segment's configuration state from every resolved server and writes
     /// one result per server.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GetInfraSegmentState")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.SegmentConfigurationState))]
     public class InvokeGetInfraSegmentState : PSCmdlet
     {

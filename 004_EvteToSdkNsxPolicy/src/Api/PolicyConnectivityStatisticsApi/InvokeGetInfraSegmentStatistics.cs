@@ -11,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     /// Cmdlet that fetches a segment's statistics from every resolved server and writes one result
     /// per server.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GetInfraSegmentStatistics")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.SegmentStatistics))]
     public class InvokeGetInfraSegmentStatistics : PSCmdlet
     {

@@ -11,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     /// Cmdlet that fetches a segment's tunnel endpoint table in CSV form from every resolved
     /// server.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GetInfraSegmentTepTableInCsv")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.PolicyTepCsvListResult))]
     public class InvokeGetInfraSegmentTepTableInCsv : PSCmdlet
     {

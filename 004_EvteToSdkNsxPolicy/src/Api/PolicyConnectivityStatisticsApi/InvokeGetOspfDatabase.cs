@@ -10,6 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     /// <summary>
     /// Cmdlet that fetches the OSPF database of a Tier-0 locale service from every resolved server.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GetOspfDatabase")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.PolicyOspfDatabaseListResult))]
     public class InvokeGetOspfDatabase : PSCmdlet
     {

@@ -11,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     /// Cmdlet that fetches the OSPF database of a Tier-0 locale service in CSV form from every
     /// resolved server.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GetOspfDatabaseInCsvFormat")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.OspfDatabaseListResultInCsvFormat))]
     public class InvokeGetOspfDatabaseInCsvFormat : PSCmdlet
     {

@@ -11,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     /// Cmdlet that fetches OSPF neighbor status of a Tier-0 locale service from every resolved
     /// server.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GetOspfNeighbors")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.OspfNeighborsStatusListResult))]
     public class InvokeGetOspfNeighbors : PSCmdlet
     {

@@ -14,6 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi {
     /// Writes one OspfRoutesListResult per resolved server for every pipeline record, so piping
     /// three tier-0 ids while two servers are resolved yields six results.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GetOspfRoutes")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.OspfRoutesListResult))]
     public class InvokeGetOspfRoutes : PSCmdlet {
         /// <summary>

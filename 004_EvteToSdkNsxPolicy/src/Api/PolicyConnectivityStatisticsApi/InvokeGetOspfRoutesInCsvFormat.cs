@@ -14,6 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi {
     /// Same flow as the plain OSPF routes cmdlet, but it writes the CSV-form result. With two
     /// resolved servers, each piped record produces two objects.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GetOspfRoutesInCsvFormat")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.OspfRoutesListResultInCsvFormat))]
     public class InvokeGetOspfRoutesInCsvFormat : PSCmdlet {
         /// <summary>

@@ -13,6 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi {
     /// <summary>
     /// Emits one IgmpMemberships object per resolved server for each pipeline record it receives.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GetPolicyIgmpMemberships")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.IgmpMemberships))]
     public class InvokeGetPolicyIgmpMemberships : PSCmdlet {
         /// <summary>

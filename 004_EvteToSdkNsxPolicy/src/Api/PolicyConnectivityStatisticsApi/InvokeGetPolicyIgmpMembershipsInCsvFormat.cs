@@ -14,6 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi {
     /// Returns the CSV-form IGMP membership result: one object per resolved server for every
     /// pipeline record.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GetPolicyIgmpMembershipsInCsvFormat")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.IgmpMembershipsInCsvFormat))]
     public class InvokeGetPolicyIgmpMembershipsInCsvFormat : PSCmdlet {
         /// <summary>

@@ -14,6 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi {
     /// Writes one PolicyMulticastForwarding per resolved server for each pipeline record. Two piped
     /// ids against three servers give six objects.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GetPolicyMulticastForwarding")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.PolicyMulticastForwarding))]
     public class InvokeGetPolicyMulticastForwarding : PSCmdlet {
         /// <summary>

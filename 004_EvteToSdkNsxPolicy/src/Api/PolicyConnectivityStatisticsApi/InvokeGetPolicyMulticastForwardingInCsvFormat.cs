@@ -14,6 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi {
     /// CSV-form counterpart of the multicast forwarding cmdlet. It writes one object per resolved
     /// server for each pipeline record.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GetPolicyMulticastForwardingInCsvFormat")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.PolicyMulticastForwardingInCsvFormat))]
     public class InvokeGetPolicyMulticastForwardingInCsvFormat : PSCmdlet {
         /// <summary>

@@ -13,6 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi {
     /// <summary>
     /// Emits one PolicyMulticastRoutes object per resolved server for each pipeline record.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GetPolicyMulticastRoutes")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.PolicyMulticastRoutes))]
     public class InvokeGetPolicyMulticastRoutes : PSCmdlet {
         /// <summary>

@@ -14,6 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi {
     /// Writes the CSV-form multicast routes result: one object per resolved server for every
     /// pipeline record.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GetPolicyMulticastRoutesInCsvFormat")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.PolicyMulticastRoutesInCsvFormat))]
     public class InvokeGetPolicyMulticastRoutesInCsvFormat : PSCmdlet {
         /// <summary>

@@ -14,6 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi {
     /// Writes one PimRpMappings object per resolved server for each pipeline record. Two ids
     /// against two servers give four objects.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GetPolicyPimRpMappings")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.PimRpMappings))]
     public class InvokeGetPolicyPimRpMappings : PSCmdlet {
         /// <summary>

@@ -11,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     /// <summary>
     /// API to retrieve ARP proxy table available on Tier-0 interfaces. The ARP table will present the IP and MAC addresses that this Tier-0 services routing component responds to an ARP request on the associated interface with. It may also include ARP proxy for other services (like DHCP or VPN) or for external gateway devices.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GetTier0InterfaceArpProxies")]
     [OutputTypeAttribute(typeof(EvteTo.Bindings.Nsx.Policy.Model.PolicyArpProxyTableListResult))]
     public class InvokeGetTier0InterfaceArpProxies : PSCmdlet
     {

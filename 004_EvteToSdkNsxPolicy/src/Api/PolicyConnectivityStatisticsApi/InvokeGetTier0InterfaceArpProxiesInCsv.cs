@@ -11,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     /// <summary>
     /// API to retrieve a summary of ARP proxy in CSV format available on Tier-0 locale service interfaces. The ARP proxy table will present the IP and MAC addresses that this Tier-0 services routing component will respond to an ARP request on the associated interface with. It also may include ARP proxy for other services (like DHCP or VPN) or for external gateway devices.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GetTier0InterfaceArpProxiesInCsv")]
     [OutputTypeAttribute(typeof(EvteTo.Bindings.Nsx.Policy.Model.PolicyArpProxyTableCsvListResult))]
     public class InvokeGetTier0InterfaceArpProxiesInCsv : PSCmdlet
     {

@@ -11,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     /// <summary>
     /// API to retrieve the ARP entries on a Tier-0 Gateway on an interface. This API will retrieve the ARP entries that the Tier-0 owning the interface will respond to an ARP request on that interface with. It may also include entries for other services (like DHCP server or VPN sessions) and entries that the external gateway devices might be responding with.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GetTier0InterfaceArpTable")]
     [OutputTypeAttribute(typeof(EvteTo.Bindings.Nsx.Policy.Model.InterfaceArpTable))]
     public class InvokeGetTier0InterfaceArpTable : PSCmdlet
     {

@@ -11,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     /// <summary>
     /// API to check the DAD(Duplicate Address Detection) state of IP address configured on the Tier-0 interface. If the IP address is configured on the interface, it indicates if the IP is unique in the network.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GetTier0InterfaceDADState")]
     [OutputTypeAttribute(typeof(EvteTo.Bindings.Nsx.Policy.Model.InterfaceDADState))]
     public class InvokeGetTier0InterfaceDADState : PSCmdlet
     {

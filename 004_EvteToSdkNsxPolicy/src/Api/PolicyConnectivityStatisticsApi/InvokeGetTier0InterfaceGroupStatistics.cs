@@ -11,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     /// <summary>
     /// API to retrieve interface group statistics for a Tier-0.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GetTier0InterfaceGroupStatistics")]
     [OutputTypeAttribute(typeof(EvteTo.Bindings.Nsx.Policy.Model.PolicyInterfaceGroupStatistics))]
     public class InvokeGetTier0InterfaceGroupStatistics : PSCmdlet
     {

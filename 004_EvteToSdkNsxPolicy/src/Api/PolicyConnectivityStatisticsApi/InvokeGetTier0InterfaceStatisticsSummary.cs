@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi {
     /// Cmdlet that fetches the interface statistics summary for one interface of a tier-0 gateway,
     /// writing one result object per resolved server connection.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GetTier0InterfaceStatisticsSummary")]
     [OutputType(typeof(PolicyInterfaceStatisticsSummary))]
     public class InvokeGetTier0InterfaceStatisticsSummary : PSCmdlet
     {

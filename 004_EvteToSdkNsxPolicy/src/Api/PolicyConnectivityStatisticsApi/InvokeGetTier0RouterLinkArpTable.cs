@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi {
     /// Cmdlet that fetches the ARP table of the router link between a tier-0 gateway and the tier-1
     /// gateway given by Tier1Path, one result per resolved server connection.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GetTier0RouterLinkArpTable")]
     [OutputType(typeof(InterfaceArpTable))]
     public class InvokeGetTier0RouterLinkArpTable : PSCmdlet
     {

@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi {
     /// Cmdlet that fetches the tier-0 to tier-1 router link ARP table in CSV form, one result per
     /// resolved server connection.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GetTier0RouterLinkArpTableCsv")]
     [OutputType(typeof(InterfaceArpTableInCsvFormat))]
     public class InvokeGetTier0RouterLinkArpTableCsv : PSCmdlet
     {

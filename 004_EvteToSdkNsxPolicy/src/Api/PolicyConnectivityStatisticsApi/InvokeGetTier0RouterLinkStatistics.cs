@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi {
     /// Cmdlet that fetches router link interface statistics between a tier-0 gateway and the given
     /// tier-1 path, one result per resolved server connection.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GetTier0RouterLinkStatistics")]
     [OutputType(typeof(PolicyInterfaceStatistics))]
     public class InvokeGetTier0RouterLinkStatistics : PSCmdlet
     {

@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi {
     /// Cmdlet that fetches the router link statistics summary for a tier-0 to tier-1 link, one
     /// result per resolved server connection.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GetTier0RouterLinkSummaryStatistics")]
     [OutputType(typeof(PolicyInterfaceStatisticsSummary))]
     public class InvokeGetTier0RouterLinkSummaryStatistics : PSCmdlet
     {

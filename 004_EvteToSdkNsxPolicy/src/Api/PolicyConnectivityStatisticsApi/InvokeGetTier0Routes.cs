@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi {
     /// Cmdlet that fetches the routing table of a tier-0 gateway, optionally narrowed by edge,
     /// network prefix or route source, one result per resolved server connection.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GetTier0Routes")]
     [OutputType(typeof(RoutingTableListResult))]
     public class InvokeGetTier0Routes : PSCmdlet
     {

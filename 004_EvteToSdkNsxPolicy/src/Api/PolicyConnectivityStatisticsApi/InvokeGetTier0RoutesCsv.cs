@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi {
     /// Cmdlet that fetches a tier-0 gateway routing table in CSV form, with the same filters as the
     /// non-CSV variant, one result per resolved server connection.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GetTier0RoutesCsv")]
     [OutputType(typeof(GatewayRouteTableInCsvFormat))]
     public class InvokeGetTier0RoutesCsv : PSCmdlet
     {

@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi {
     /// Cmdlet that fetches tier-0 gateway state, optionally for one interface path or state type,
     /// one result per resolved server connection.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GetTier0State")]
     [OutputType(typeof(Tier0GatewayState))]
     public class InvokeGetTier0State : PSCmdlet
     {

@@ -1,10 +1,7 @@
-using EvteTo.Sdk.Nsx.Policy.Runtime.LowLevel;
-using EvteTo.Sdk.Nsx.Policy.Runtime;
 using System;
 using System.Linq;
 using System.Collections.Generic;
 using System.Management.Automation;
-using EvteTo.VimAutomation.Common.Util10;
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Model;
 using EvteTo.Bindings.Nsx.Policy;
@@ -15,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi {
 /// Cmdlet that fetches the ARP proxy table of a tier-1 gateway's locale service from each resolved
 /// server. One result object is written per server, so N servers yield N outputs.
 /// </summary>
+[Cmdlet(VerbsLifecycle.Invoke, "GetTier1ArpProxies")]
 [OutputType(typeof(PolicyArpProxyTableListResult))]
 public class InvokeGetTier1ArpProxies : PSCmdlet {
 

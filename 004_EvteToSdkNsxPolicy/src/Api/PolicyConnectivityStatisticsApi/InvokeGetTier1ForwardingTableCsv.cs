@@ -1,10 +1,7 @@
-using EvteTo.Sdk.Nsx.Policy.Runtime.LowLevel;
-using EvteTo.Sdk.Nsx.Policy.Runtime;
 using System;
 using System.Linq;
 using System.Collections.Generic;
 using System.Management.Automation;
-using EvteTo.VimAutomation.Common.Util10;
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Model;
 using EvteTo.Bindings.Nsx.Policy;
@@ -14,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi {
 /// <summary>
 /// Cmdlet returning the tier-1 forwarding table in CSV form, one result object per resolved server.
 /// </summary>
+[Cmdlet(VerbsLifecycle.Invoke, "GetTier1ForwardingTableCsv")]
 [OutputType(typeof(GatewayRouteTableInCsvFormat))]
 public class InvokeGetTier1ForwardingTableCsv : PSCmdlet {
 

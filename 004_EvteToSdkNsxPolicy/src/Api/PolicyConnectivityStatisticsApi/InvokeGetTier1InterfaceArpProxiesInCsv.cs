@@ -1,10 +1,7 @@
-using EvteTo.Sdk.Nsx.Policy.Runtime.LowLevel;
-using EvteTo.Sdk.Nsx.Policy.Runtime;
 using System;
 using System.Linq;
 using System.Collections.Generic;
 using System.Management.Automation;
-using EvteTo.VimAutomation.Common.Util10;
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Model;
 using EvteTo.Bindings.Nsx.Policy;
@@ -14,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi {
 /// <summary>
 /// CSV variant of the interface ARP proxy query, with no paging or sort options.
 /// </summary>
+[Cmdlet(VerbsLifecycle.Invoke, "GetTier1InterfaceArpProxiesInCsv")]
 [OutputType(typeof(PolicyArpProxyTableCsvListResult))]
 public class InvokeGetTier1InterfaceArpProxiesInCsv : PSCmdlet {
 

@@ -1,10 +1,7 @@
-using EvteTo.Sdk.Nsx.Policy.Runtime.LowLevel;
-using EvteTo.Sdk.Nsx.Policy.Runtime;
 using System;
 using System.Linq;
 using System.Collections.Generic;
 using System.Management.Automation;
-using EvteTo.VimAutomation.Common.Util10;
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Model;
 using EvteTo.Bindings.Nsx.Policy;
@@ -15,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi {
 /// Cmdlet fetching the ARP table of one tier-1 interface. EdgePath and HostTransportNodePath are
 /// optional filters forwarded as given.
 /// </summary>
+[Cmdlet(VerbsLifecycle.Invoke, "GetTier1InterfaceArpTable")]
 [OutputType(typeof(InterfaceArpTable))]
 public class InvokeGetTier1InterfaceArpTable : PSCmdlet {
 

@@ -1,4 +1,3 @@
-using EvteTo.Sdk.Nsx.Policy.Cmdlets.Utilities;
 using System;
 using System.Linq;
 using System.Net.Http;
@@ -6,7 +5,6 @@ using System.Collections.Generic;
 using System.Management.Automation;
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Model;
-using EvteTo.Sdk.Nsx.Policy.Cmdlets.Configuration;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
 {
@@ -14,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     /// Cmdlet that returns the duplicate-address state of one interface from each resolved server
     /// connection, for each pipeline record.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GetTier1InterfaceDADState")]
     [OutputType(typeof(InterfaceDADState))]
     public class InvokeGetTier1InterfaceDADState : PSCmdlet
     {

@@ -1,5 +1,4 @@
 using EvteTo.Bindings.Nsx.Policy.Api;
-using com.evteto.vapi.std.errors_client;
 using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;
@@ -14,6 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi {
     /// Cmdlet that fetches multicast forwarding data in CSV form for a locale service of a tier-1
     /// gateway, once per resolved connection.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GetTier1PolicyMulticastForwardingInCsvFormat")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.PolicyMulticastForwardingInCsvFormat))]
     public class InvokeGetTier1PolicyMulticastForwardingInCsvFormat : System.Management.Automation.PSCmdlet
     {   
@@ -73,12 +73,12 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi {
         /// </summary>
         [Parameter(Mandatory = false)]
         [ValidateNotNullOrEmpty]
-        public EvteTo.Sdk.Nsx.Policy.Cmdlets.Utilities.IServerConnection[] Server { get; set; }
+        public IServerConnection[] Server { get; set; }
 
         /// <summary>
         /// Set once before records arrive and reused for each of them.
         /// </summary>
-        private EvteTo.Sdk.Nsx.Policy.Cmdlets.Utilities.IServerConnection[] _resolvedServers;
+        private IServerConnection[] _resolvedServers;
 
         /// <summary>
         /// Takes the bound Server list, or the global default connections when Server is not given.
@@ -90,7 +90,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi {
             } else {
                 // A missing or non-List global becomes an empty list through "as" and "??", so the
                 // check below fails with a readable message.
-                _resolvedServers = (this.SessionState.PSVariable.GetValue("global:defaultNsxConnections") as List<EvteTo.Sdk.Nsx.Policy.Cmdlets.Utilities.IServerConnection> ?? new List<EvteTo.Sdk.Nsx.Policy.Cmdlets.Utilities.IServerConnection>()).ToArray();
+                _resolvedServers = (this.SessionState.PSVariable.GetValue("global:defaultNsxConnections") as List<IServerConnection> ?? new List<IServerConnection>()).ToArray();
             }
 
             // Stops the cmdlet before any record if no connection is found.
@@ -108,7 +108,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi {
             }
         }
 
-        private void ProcessSingleServer(EvteTo.Sdk.Nsx.Policy.Cmdlets.Utilities.IServerConnection server)
+        private void ProcessSingleServer(IServerConnection server)
         {
             // Each connection gets its own binding instance.
             Bindings.Nsx.Policy.Api.PolicyConnectivityStatisticsApi instance = new Bindings.Nsx.Policy.Api.PolicyConnectivityStatisticsApi(server.GetClient(), server.GetConfigucation());

@@ -1,5 +1,4 @@
 using EvteTo.Bindings.Nsx.Policy.Api;
-using com.evteto.vapi.std.errors_client;
 using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;
@@ -14,6 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi {
     /// CSV-form variant of the router link ARP table cmdlet; it takes the same parameters as the
     /// object form, including paging and sorting.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GetTier1RouterLinkArpTableCsv")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.InterfaceArpTableInCsvFormat))]
     public class InvokeGetTier1RouterLinkArpTableCsv : System.Management.Automation.PSCmdlet
     {   
@@ -79,12 +79,12 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi {
         /// </summary>
         [Parameter(Mandatory = false)]
         [ValidateNotNullOrEmpty]
-        public EvteTo.Sdk.Nsx.Policy.Cmdlets.Utilities.IServerConnection[] Server { get; set; }
+        public IServerConnection[] Server { get; set; }
 
         /// <summary>
         /// Resolved once and reused for every pipeline record.
         /// </summary>
-        private EvteTo.Sdk.Nsx.Policy.Cmdlets.Utilities.IServerConnection[] _resolvedServers;
+        private IServerConnection[] _resolvedServers;
 
         /// <summary>
         /// Uses the bound Server list if given, else the global default connections.
@@ -96,7 +96,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi {
             } else {
                 // A missing or wrongly typed global becomes an empty list rather than null, so the
                 // check below fails with a clear message.
-                _resolvedServers = (this.SessionState.PSVariable.GetValue("global:defaultNsxConnections") as List<EvteTo.Sdk.Nsx.Policy.Cmdlets.Utilities.IServerConnection> ?? new List<EvteTo.Sdk.Nsx.Policy.Cmdlets.Utilities.IServerConnection>()).ToArray();
+                _resolvedServers = (this.SessionState.PSVariable.GetValue("global:defaultNsxConnections") as List<IServerConnection> ?? new List<IServerConnection>()).ToArray();
             }
 
             // Throws before any record when there is no connection to query.
@@ -115,7 +115,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi {
             }
         }
 
-        private void ProcessSingleServer(EvteTo.Sdk.Nsx.Policy.Cmdlets.Utilities.IServerConnection server)
+        private void ProcessSingleServer(IServerConnection server)
         {
             // Each connection gets its own binding instance.
             Bindings.Nsx.Policy.Api.PolicyConnectivityStatisticsApi instance = new Bindings.Nsx.Policy.Api.PolicyConnectivityStatisticsApi(server.GetClient(), server.GetConfigucation());

@@ -1,5 +1,4 @@
 using EvteTo.Bindings.Nsx.Policy.Api;
-using com.evteto.vapi.std.errors_client;
 using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;
@@ -14,6 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi {
     /// Cmdlet that fetches interface statistics for the router link of a tier-1 gateway, once per
     /// resolved connection.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GetTier1RouterLinkStatistics")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.PolicyInterfaceStatistics))]
     public class InvokeGetTier1RouterLinkStatistics : System.Management.Automation.PSCmdlet
     {   
@@ -79,12 +79,12 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi {
         /// </summary>
         [Parameter(Mandatory = false)]
         [ValidateNotNullOrEmpty]
-        public EvteTo.Sdk.Nsx.Policy.Cmdlets.Utilities.IServerConnection[] Server { get; set; }
+        public IServerConnection[] Server { get; set; }
 
         /// <summary>
         /// Resolved once in BeginProcessing and shared by all pipeline records.
         /// </summary>
-        private EvteTo.Sdk.Nsx.Policy.Cmdlets.Utilities.IServerConnection[] _resolvedServers;
+        private IServerConnection[] _resolvedServers;
 
         /// <summary>
         /// Uses the bound Server list when present, else the global default connection list.
@@ -96,7 +96,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi {
             } else {
                 // If the global is absent or not a List of connections, "as" yields null and an
                 // empty list takes its place, so the check below throws a clear error.
-                _resolvedServers = (this.SessionState.PSVariable.GetValue("global:defaultNsxConnections") as List<EvteTo.Sdk.Nsx.Policy.Cmdlets.Utilities.IServerConnection> ?? new List<EvteTo.Sdk.Nsx.Policy.Cmdlets.Utilities.IServerConnection>()).ToArray();
+                _resolvedServers = (this.SessionState.PSVariable.GetValue("global:defaultNsxConnections") as List<IServerConnection> ?? new List<IServerConnection>()).ToArray();
             }
 
             // Aborts before any record is processed when no connection is available.
@@ -115,7 +115,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi {
             }
         }
 
-        private void ProcessSingleServer(EvteTo.Sdk.Nsx.Policy.Cmdlets.Utilities.IServerConnection server)
+        private void ProcessSingleServer(IServerConnection server)
         {
             // Binding built per connection from that connection's client and configuration.
             Bindings.Nsx.Policy.Api.PolicyConnectivityStatisticsApi instance = new Bindings.Nsx.Policy.Api.PolicyConnectivityStatisticsApi(server.GetClient(), server.GetConfigucation());

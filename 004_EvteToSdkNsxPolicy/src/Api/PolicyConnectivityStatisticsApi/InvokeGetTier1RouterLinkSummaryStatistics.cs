@@ -1,5 +1,4 @@
 using EvteTo.Bindings.Nsx.Policy.Api;
-using com.evteto.vapi.std.errors_client;
 using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;
@@ -14,6 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi {
     /// Cmdlet that fetches summary interface statistics for the router link of a tier-1 gateway,
     /// once per resolved connection.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GetTier1RouterLinkSummaryStatistics")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.PolicyInterfaceStatisticsSummary))]
     public class InvokeGetTier1RouterLinkSummaryStatistics : System.Management.Automation.PSCmdlet
     {   
@@ -67,12 +67,12 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi {
         /// </summary>
         [Parameter(Mandatory = false)]
         [ValidateNotNullOrEmpty]
-        public EvteTo.Sdk.Nsx.Policy.Cmdlets.Utilities.IServerConnection[] Server { get; set; }
+        public IServerConnection[] Server { get; set; }
 
         /// <summary>
         /// Resolved once and reused for every pipeline record.
         /// </summary>
-        private EvteTo.Sdk.Nsx.Policy.Cmdlets.Utilities.IServerConnection[] _resolvedServers;
+        private IServerConnection[] _resolvedServers;
 
         /// <summary>
         /// Uses the explicit Server list when bound, else the global default connections.
@@ -84,7 +84,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi {
             } else {
                 // A missing or wrongly typed global yields an empty list instead of null, so the
                 // emptiness check applies.
-                _resolvedServers = (this.SessionState.PSVariable.GetValue("global:defaultNsxConnections") as List<EvteTo.Sdk.Nsx.Policy.Cmdlets.Utilities.IServerConnection> ?? new List<EvteTo.Sdk.Nsx.Policy.Cmdlets.Utilities.IServerConnection>()).ToArray();
+                _resolvedServers = (this.SessionState.PSVariable.GetValue("global:defaultNsxConnections") as List<IServerConnection> ?? new List<IServerConnection>()).ToArray();
             }
 
             // Throws before processing when no connection is available.
@@ -103,7 +103,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi {
             }
         }
 
-        private void ProcessSingleServer(EvteTo.Sdk.Nsx.Policy.Cmdlets.Utilities.IServerConnection server)
+        private void ProcessSingleServer(IServerConnection server)
         {
             // A binding is created per connection from its own client and configuration.
             Bindings.Nsx.Policy.Api.PolicyConnectivityStatisticsApi instance = new Bindings.Nsx.Policy.Api.PolicyConnectivityStatisticsApi(server.GetClient(), server.GetConfigucation());

@@ -1,5 +1,4 @@
 using EvteTo.Bindings.Nsx.Policy.Api;
-using com.evteto.vapi.std.errors_client;
 using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;
@@ -13,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi {
     /// <summary>
     /// CSV-form variant of the segment MAC table cmdlet, without paging or sorting parameters.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GetTier1SegmentMacTableInCsv")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.MacAddressCsvListResult))]
     public class InvokeGetTier1SegmentMacTableInCsv : System.Management.Automation.PSCmdlet
     {   
@@ -54,12 +54,12 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi {
         /// </summary>
         [Parameter(Mandatory = false)]
         [ValidateNotNullOrEmpty]
-        public EvteTo.Sdk.Nsx.Policy.Cmdlets.Utilities.IServerConnection[] Server { get; set; }
+        public IServerConnection[] Server { get; set; }
 
         /// <summary>
         /// Set once before any record and reused for every record.
         /// </summary>
-        private EvteTo.Sdk.Nsx.Policy.Cmdlets.Utilities.IServerConnection[] _resolvedServers;
+        private IServerConnection[] _resolvedServers;
 
         /// <summary>
         /// Picks the bound Server list, or falls back to the global default connections.
@@ -71,7 +71,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi {
             } else {
                 // A missing or wrongly typed global becomes an empty list rather than null, so the
                 // check below catches it.
-                _resolvedServers = (this.SessionState.PSVariable.GetValue("global:defaultNsxConnections") as List<EvteTo.Sdk.Nsx.Policy.Cmdlets.Utilities.IServerConnection> ?? new List<EvteTo.Sdk.Nsx.Policy.Cmdlets.Utilities.IServerConnection>()).ToArray();
+                _resolvedServers = (this.SessionState.PSVariable.GetValue("global:defaultNsxConnections") as List<IServerConnection> ?? new List<IServerConnection>()).ToArray();
             }
 
             // No connection means the cmdlet fails here, before any record.
@@ -89,7 +89,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi {
             }
         }
 
-        private void ProcessSingleServer(EvteTo.Sdk.Nsx.Policy.Cmdlets.Utilities.IServerConnection server)
+        private void ProcessSingleServer(IServerConnection server)
         {
             Bindings.Nsx.Policy.Api.PolicyConnectivityStatisticsApi instance = new Bindings.Nsx.Policy.Api.PolicyConnectivityStatisticsApi(server.GetClient(), server.GetConfigucation());
 			// Argument order must match the binding; all five are strings, so a mix-up compiles

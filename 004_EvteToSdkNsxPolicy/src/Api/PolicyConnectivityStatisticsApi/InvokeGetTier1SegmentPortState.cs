@@ -1,8 +1,6 @@
 using System;
 using System.Net.Http;
 using System.Management.Automation;
-using EvteTo.VimAutomation.Cis.Core.CmdletHelper;
-using EvteTo.VimAutomation.VICore.Interop.V1.VersionedObjects;
 using System.Collections.Generic;
 using System.Linq;
 
@@ -20,6 +18,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     /// is also useful for monitoring the Segment Security feature and the VM inventory
     /// discovered on a given logcal switch.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GetTier1SegmentPortState")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.SegmentPortState))]
     public class InvokeGetTier1SegmentPortState : PSCmdlet
     {

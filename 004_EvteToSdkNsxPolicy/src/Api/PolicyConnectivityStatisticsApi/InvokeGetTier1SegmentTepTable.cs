@@ -1,8 +1,6 @@
 using System;
 using System.Net.Http;
 using System.Management.Automation;
-using EvteTo.VimAutomation.Cis.Core.CmdletHelper;
-using EvteTo.VimAutomation.VICore.Interop.V1.VersionedObjects;
 using System.Collections.Generic;
 using System.Linq;
 
@@ -16,6 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     /// Retrieves tunnel endpoint table for a segment, a child segment, or a child segment
     /// port
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GetTier1SegmentTepTable")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.PolicyTepListResult))]
     public class InvokeGetTier1SegmentTepTable : PSCmdlet
     {

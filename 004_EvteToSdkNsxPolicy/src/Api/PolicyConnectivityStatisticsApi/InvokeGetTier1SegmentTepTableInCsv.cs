@@ -1,8 +1,6 @@
 using System;
 using System.Net.Http;
 using System.Management.Automation;
-using EvteTo.VimAutomation.Cis.Core.CmdletHelper;
-using EvteTo.VimAutomation.VICore.Interop.V1.VersionedObjects;
 using System.Collections.Generic;
 using System.Linq;
 
@@ -16,6 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     /// Retrieves tunnel endpoint table for a segment, a child segment, or a child segment
     /// port in a CSV file
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GetTier1SegmentTepTableInCsv")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.PolicyTepCsvListResult))]
     public class InvokeGetTier1SegmentTepTableInCsv : PSCmdlet
     {

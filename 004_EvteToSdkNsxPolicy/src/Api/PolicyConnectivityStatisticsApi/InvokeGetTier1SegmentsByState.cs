@@ -1,8 +1,6 @@
 using System;
 using System.Net.Http;
 using System.Management.Automation;
-using EvteTo.VimAutomation.Cis.Core.CmdletHelper;
-using EvteTo.VimAutomation.VICore.Interop.V1.VersionedObjects;
 using System.Collections.Generic;
 using System.Linq;
 
@@ -16,6 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     /// Retrieves the state of all segments, child segments, and ports on Tier-1
     /// gateway.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GetTier1SegmentsByState")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.SegmentConfigurationStateListResult))]
     public class InvokeGetTier1SegmentsByState : PSCmdlet
     {

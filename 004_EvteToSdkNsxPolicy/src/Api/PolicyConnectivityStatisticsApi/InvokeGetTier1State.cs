@@ -1,8 +1,6 @@
 using System;
 using System.Net.Http;
 using System.Management.Automation;
-using EvteTo.VimAutomation.Cis.Core.CmdletHelper;
-using EvteTo.VimAutomation.VICore.Interop.V1.VersionedObjects;
 using System.Collections.Generic;
 using System.Linq;
 
@@ -15,6 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     /// <summary>
     /// Retrieves tunnel endpoint state info on Tier-1 routes
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GetTier1State")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.Tier1GatewayState))]
     public class InvokeGetTier1State : PSCmdlet
     {

@@ -1,8 +1,6 @@
 using System;
 using System.Net.Http;
 using System.Management.Automation;
-using EvteTo.VimAutomation.Cis.Core.CmdletHelper;
-using EvteTo.VimAutomation.VICore.Interop.V1.VersionedObjects;
 using System.Collections.Generic;
 using System.Linq;
 
@@ -15,6 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     /// <summary>
     /// Retrieves Downlink Port ARP proxy table for the given segment on tier-1 gateway
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraGetDownlinkPortArpProxiesForTier1Segment")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.PolicyArpProxyTableListResult))]
     public class InvokeGlobalInfraGetDownlinkPortArpProxiesForTier1Segment : PSCmdlet
     {

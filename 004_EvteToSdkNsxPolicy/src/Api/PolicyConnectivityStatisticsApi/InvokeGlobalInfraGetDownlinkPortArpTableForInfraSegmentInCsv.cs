@@ -4,7 +4,6 @@ using System.Linq;
 using System.Management.Automation;
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Model;
-using EvteTo.VimAutomation.Sdk.Types.V1;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
 {
@@ -14,6 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     /// search guid returned in the response can be used to fetch next set of response
     /// for the request. Note: Only HTTP status code 200 will be returned in positive
     /// scenario.</summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraGetDownlinkPortArpTableForInfraSegmentInCsv")]
     [OutputType(typeof(InterfaceArpTableInCsvFormat))] 
     public class InvokeGlobalInfraGetDownlinkPortArpTableForInfraSegmentInCsv : PSCmdlet
     {            

@@ -4,12 +4,12 @@ using System.Linq;
 using System.Management.Automation;
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Model;
-using EvteTo.VimAutomation.Sdk.Types.V1;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
 {
     /// <summary>Returns information about Duplicate address detection (DAD) state for the
     /// given segment. System administrator can specify the enforcement point path.</summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraGetDownlinkPortDadStateForInfraSegment")]
     [OutputType(typeof(InterfaceDADState))] 
     public class InvokeGlobalInfraGetDownlinkPortDadStateForInfraSegment : PSCmdlet
     {            

@@ -4,7 +4,6 @@ using System.Linq;
 using System.Management.Automation;
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Model;
-using EvteTo.VimAutomation.Sdk.Types.V1;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
 {
@@ -18,6 +17,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     /// to multiple API calls. This error message is rare and tends to occur when
     /// .system is going through upgrade and has deployed the Global Manager on
     /// multiple versions.</summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraGetDownlinkPortStatisticsForInfraSegment")]
     [OutputType(typeof(PolicyInterfaceStatistics))] 
     public class InvokeGlobalInfraGetDownlinkPortStatisticsForInfraSegment : PSCmdlet
     {            

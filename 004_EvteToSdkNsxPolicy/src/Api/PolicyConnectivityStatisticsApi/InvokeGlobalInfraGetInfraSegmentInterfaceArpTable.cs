@@ -4,16 +4,9 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     using System.Collections.Generic;
     using System.Linq;
     using System.Management.Automation;
-    using EvteTo.VimAutomation.ExtensionPointTypes.Base;
-    using EvteTo.VimAutomation.ExtensionPointTypes.Common.Cmdlets;
-    using EvteTo.VimAutomation.ExtensionPointTypes.Common.Cmdlets.Metadata;
-    using EvteTo.VimAutomation.ExtensionPointTypes.Common.Services;
-    using EvteTo.VimAutomation.ExtensionPointTypes.Common.Services.Customization;
-    using EvteTo.VimAutomation.ExtensionPointTypes.Common.Services.Registry;
-    using EvteTo.VimAutomation.ExtensionPointTypes.Common.Services.ServiceManagement;
-    using EvteTo.VimAutomation.ExtensionPointTypes.Common.Types;
 
     /// <summary>Fetches ARP entries learnt via DHCP/ARP snooping</summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraGetInfraSegmentInterfaceArpTable")]
     [OutputType(new Type[] { typeof(global::EvteTo.Bindings.Nsx.Policy.Model.InterfaceArpTable) })]
     public class InvokeGlobalInfraGetInfraSegmentInterfaceArpTable : PSCmdlet
     {

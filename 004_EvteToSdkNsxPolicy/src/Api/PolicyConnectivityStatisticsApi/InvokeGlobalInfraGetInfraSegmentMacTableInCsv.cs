@@ -4,17 +4,10 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     using System.Collections.Generic;
     using System.Linq;
     using System.Management.Automation;
-    using EvteTo.VimAutomation.ExtensionPointTypes.Base;
-    using EvteTo.VimAutomation.ExtensionPointTypes.Common.Cmdlets;
-    using EvteTo.VimAutomation.ExtensionPointTypes.Common.Cmdlets.Metadata;
-    using EvteTo.VimAutomation.ExtensionPointTypes.Common.Services;
-    using EvteTo.VimAutomation.ExtensionPointTypes.Common.Services.Customization;
-    using EvteTo.VimAutomation.ExtensionPointTypes.Common.Services.Registry;
-    using EvteTo.VimAutomation.ExtensionPointTypes.Common.Services.ServiceManagement;
-    using EvteTo.VimAutomation.ExtensionPointTypes.Common.Types;
 
     /// <summary>Fetches MAC entries of ports connected to this segment aggregated from all available forwarding
     /// tables defined in the discovered-node-list.</summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraGetInfraSegmentMacTableInCsv")]
     [OutputType(new Type[] { typeof(global::EvteTo.Bindings.Nsx.Policy.Model.MacAddressCsvListResult) })]
     public class InvokeGlobalInfraGetInfraSegmentMacTableInCsv : PSCmdlet
     {

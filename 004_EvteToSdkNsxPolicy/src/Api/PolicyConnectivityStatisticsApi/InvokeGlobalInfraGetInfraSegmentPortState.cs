@@ -16,6 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     /// Declares the result type so the pipeline and tab completion know what comes out. Each server
     /// queried writes one object, so two servers give two objects for the same segment and port.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraGetInfraSegmentPortState")]
     [OutputType(typeof(SegmentPortState))]
     public class InvokeGlobalInfraGetInfraSegmentPortState : PSCmdlet
     {

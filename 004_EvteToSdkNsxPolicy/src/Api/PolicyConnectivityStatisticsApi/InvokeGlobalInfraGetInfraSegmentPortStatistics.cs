@@ -15,6 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     /// <summary>
     /// Declares the result type; each queried server writes one statistics object.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraGetInfraSegmentPortStatistics")]
     [OutputType(typeof(SegmentPortStatistics))]
     public class InvokeGlobalInfraGetInfraSegmentPortStatistics : PSCmdlet
     {

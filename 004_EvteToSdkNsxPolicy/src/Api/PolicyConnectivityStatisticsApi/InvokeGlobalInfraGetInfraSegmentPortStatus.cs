@@ -15,6 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     /// <summary>
     /// Declares the result type; one status object is written per server queried.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraGetInfraSegmentPortStatus")]
     [OutputType(typeof(SegmentPortStatus))]
     public class InvokeGlobalInfraGetInfraSegmentPortStatus : PSCmdlet
     {

@@ -15,6 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     /// <summary>
     /// Declares the result type; one state object is written per server queried.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraGetInfraSegmentState")]
     [OutputType(typeof(SegmentConfigurationState))]
     public class InvokeGlobalInfraGetInfraSegmentState : PSCmdlet
     {

@@ -15,6 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     /// <summary>
     /// Declares the result type; each server queried yields one statistics object.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraGetInfraSegmentStatistics")]
     [OutputType(typeof(SegmentStatistics))]
     public class InvokeGlobalInfraGetInfraSegmentStatistics : PSCmdlet
     {

@@ -15,6 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     /// <summary>
     /// Declares the result type; one TEP list is written per server queried.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraGetInfraSegmentTepTable")]
     [OutputType(typeof(PolicyTepListResult))]
     public class InvokeGlobalInfraGetInfraSegmentTepTable : PSCmdlet
     {

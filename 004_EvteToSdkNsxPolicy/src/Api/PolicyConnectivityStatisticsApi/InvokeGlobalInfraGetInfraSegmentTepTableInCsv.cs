@@ -15,6 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     /// <summary>
     /// Declares the result type; one CSV list result is written per server queried.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraGetInfraSegmentTepTableInCsv")]
     [OutputType(typeof(PolicyTepCsvListResult))]
     public class InvokeGlobalInfraGetInfraSegmentTepTableInCsv : PSCmdlet
     {

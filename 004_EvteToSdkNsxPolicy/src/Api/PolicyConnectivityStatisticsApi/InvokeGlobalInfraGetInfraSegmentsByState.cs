@@ -15,6 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     /// <summary>
     /// Declares the result type; one list result is written per server queried.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraGetInfraSegmentsByState")]
     [OutputType(typeof(SegmentConfigurationStateListResult))]
     public class InvokeGlobalInfraGetInfraSegmentsByState : PSCmdlet
     {

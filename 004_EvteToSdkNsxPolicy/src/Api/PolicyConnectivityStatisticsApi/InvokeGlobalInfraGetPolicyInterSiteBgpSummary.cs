@@ -15,6 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     /// <summary>
     /// Declares the result type; one summary object is written per server queried.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraGetPolicyInterSiteBgpSummary")]
     [OutputType(typeof(PolicyEdgeClusterInterSiteBgpSummary))]
     public class InvokeGlobalInfraGetPolicyInterSiteBgpSummary : PSCmdlet
     {

@@ -3,19 +3,16 @@ using System.Net.Http;
 using System.Management.Automation;
 using System;
 using System.Linq;
-using EvteTo.Sdk.Nsx.Policy.Utils;
 
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Model;
-using EvteTo.VimAutomation.Sdk.Types.V1;
-using EvteTo.VimAutomation.Sdk.Util10.ValidationAttributes;
-using EvteTo.VimAutomation.Sdk.Util10Ps;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
 {
     /// <summary>
     /// Runs once per pipeline record and writes one segment span response per resolved server.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraGetSegmentCsSpanInfo")]
     [OutputType(typeof(SegmentL2ForwarderSiteSpanInfo))]
     public class InvokeGlobalInfraGetSegmentCsSpanInfo : PSCmdlet
     {

@@ -3,13 +3,9 @@ using System.Net.Http;
 using System.Management.Automation;
 using System;
 using System.Linq;
-using EvteTo.Sdk.Nsx.Policy.Utils;
 
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Model;
-using EvteTo.VimAutomation.Sdk.Types.V1;
-using EvteTo.VimAutomation.Sdk.Util10.ValidationAttributes;
-using EvteTo.VimAutomation.Sdk.Util10Ps;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
 {
@@ -17,6 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     /// Same query as the plain ARP table cmdlet, but it calls the CSV variant, so the output type
     /// differs.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraGetSegmentInterfaceArpTableCsv")]
     [OutputType(typeof(InterfaceArpTableInCsvFormat))]
     public class InvokeGlobalInfraGetSegmentInterfaceArpTableCsv : PSCmdlet
     {

@@ -3,19 +3,16 @@ using System.Net.Http;
 using System.Management.Automation;
 using System;
 using System.Linq;
-using EvteTo.Sdk.Nsx.Policy.Utils;
 
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Model;
-using EvteTo.VimAutomation.Sdk.Types.V1;
-using EvteTo.VimAutomation.Sdk.Util10.ValidationAttributes;
-using EvteTo.VimAutomation.Sdk.Util10Ps;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
 {
     /// <summary>
     /// Cmdlet fetching statistics for one segment port from each resolved server.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraGetSegmentPortStatistics")]
     [OutputType(typeof(SegmentPortStatistics))]
     public class InvokeGlobalInfraGetSegmentPortStatistics : PSCmdlet
     {

@@ -3,13 +3,9 @@ using System.Net.Http;
 using System.Management.Automation;
 using System;
 using System.Linq;
-using EvteTo.Sdk.Nsx.Policy.Utils;
 
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Model;
-using EvteTo.VimAutomation.Sdk.Types.V1;
-using EvteTo.VimAutomation.Sdk.Util10.ValidationAttributes;
-using EvteTo.VimAutomation.Sdk.Util10Ps;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
 {
@@ -17,6 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     /// Cmdlet fetching the status of one segment port, with one response per server per input
     /// record.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraGetSegmentPortStatus")]
     [OutputType(typeof(SegmentPortStatus))]
     public class InvokeGlobalInfraGetSegmentPortStatus : PSCmdlet
     {

@@ -5,7 +5,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     using System.Collections.Generic;
     using System.Management.Automation;
     using System.Net.Http;
-    using EvteTo.Bindings.Common;
     using EvteTo.Bindings.Nsx.Policy.Api;
     using EvteTo.Bindings.Nsx.Policy.Model;
 
@@ -14,6 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     /// Cmdlet that reads segment statistics under a Tier-1 gateway and writes one SegmentStatistics
     /// per server for each pipeline input.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraGetSegmentStatistics")]
     [OutputType(typeof(SegmentStatistics))]
     public class InvokeGlobalInfraGetSegmentStatistics : PSCmdlet
     {

@@ -5,7 +5,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     using System.Collections.Generic;
     using System.Management.Automation;
     using System.Net.Http;
-    using EvteTo.Bindings.Common;
     using EvteTo.Bindings.Nsx.Policy.Api;
     using EvteTo.Bindings.Nsx.Policy.Model;
 
@@ -14,6 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     /// Cmdlet that reads the ARP proxy table of a Tier-0 locale service and writes one result per
     /// server for each pipeline input.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraGetTier0ArpProxies")]
     [OutputType(typeof(PolicyArpProxyTableListResult))]
     public class InvokeGlobalInfraGetTier0ArpProxies : PSCmdlet
     {

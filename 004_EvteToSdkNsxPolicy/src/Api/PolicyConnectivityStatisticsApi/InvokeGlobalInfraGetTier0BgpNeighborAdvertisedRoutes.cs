@@ -5,7 +5,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     using System.Collections.Generic;
     using System.Management.Automation;
     using System.Net.Http;
-    using EvteTo.Bindings.Common;
     using EvteTo.Bindings.Nsx.Policy.Api;
     using EvteTo.Bindings.Nsx.Policy.Model;
 
@@ -14,6 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     /// Cmdlet that reads routes advertised to one BGP neighbor of a Tier-0 locale service, writing
     /// one list per server for each input.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraGetTier0BgpNeighborAdvertisedRoutes")]
     [OutputType(typeof(BgpNeighborRoutesListResult))]
     public class InvokeGlobalInfraGetTier0BgpNeighborAdvertisedRoutes : PSCmdlet
     {

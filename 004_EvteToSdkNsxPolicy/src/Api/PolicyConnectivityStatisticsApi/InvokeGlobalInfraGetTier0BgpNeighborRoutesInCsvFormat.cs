@@ -5,7 +5,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     using System.Collections.Generic;
     using System.Management.Automation;
     using System.Net.Http;
-    using EvteTo.Bindings.Common;
     using EvteTo.Bindings.Nsx.Policy.Api;
     using EvteTo.Bindings.Nsx.Policy.Model;
 
@@ -14,6 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     /// Cmdlet that reads routes learned from one BGP neighbor as CSV-format details, writing one
     /// result per server for each input.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraGetTier0BgpNeighborRoutesInCsvFormat")]
     [OutputType(typeof(BgpNeighborRouteDetailsInCsvFormat))]
     public class InvokeGlobalInfraGetTier0BgpNeighborRoutesInCsvFormat : PSCmdlet
     {

@@ -11,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     /// Cmdlet that returns statistics for one interface group on a tier-0 gateway. It sends one
     /// request per resolved server and writes each result as a separate object.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraGetTier0InterfaceGroupStatistics")]
     [OutputType(new Type[] { typeof(EvteTo.Bindings.Nsx.Policy.Model.PolicyInterfaceGroupStatistics) })]
     public class InvokeGlobalInfraGetTier0InterfaceGroupStatistics : PSCmdlet
     {

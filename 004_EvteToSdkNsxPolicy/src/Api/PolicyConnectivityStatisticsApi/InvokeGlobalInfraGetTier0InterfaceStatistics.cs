@@ -11,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     /// Cmdlet that returns statistics for one tier-0 interface. It queries every resolved server
     /// and emits one object per server for each input record.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraGetTier0InterfaceStatistics")]
     [OutputType(new Type[] { typeof(EvteTo.Bindings.Nsx.Policy.Model.PolicyInterfaceStatistics) })]
     public class InvokeGlobalInfraGetTier0InterfaceStatistics : PSCmdlet
     {

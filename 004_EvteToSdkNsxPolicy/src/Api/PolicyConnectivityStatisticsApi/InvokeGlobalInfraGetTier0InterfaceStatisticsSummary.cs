@@ -11,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     /// Cmdlet that returns the interface statistics summary for a tier-0 interface. Unlike the
     /// per-interface statistics call, it takes no EdgePath or IncludeMarkForDeleteObjects.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraGetTier0InterfaceStatisticsSummary")]
     [OutputType(new Type[] { typeof(EvteTo.Bindings.Nsx.Policy.Model.PolicyInterfaceStatisticsSummary) })]
     public class InvokeGlobalInfraGetTier0InterfaceStatisticsSummary : PSCmdlet
     {

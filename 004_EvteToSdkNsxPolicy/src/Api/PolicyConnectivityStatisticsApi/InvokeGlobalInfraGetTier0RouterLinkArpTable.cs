@@ -11,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     /// Cmdlet that returns the ARP table of the router link between a tier-0 gateway and the tier-1
     /// gateway given by Tier1Path. It emits one object per server and record.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraGetTier0RouterLinkArpTable")]
     [OutputType(new Type[] { typeof(EvteTo.Bindings.Nsx.Policy.Model.InterfaceArpTable) })]
     public class InvokeGlobalInfraGetTier0RouterLinkArpTable : PSCmdlet
     {

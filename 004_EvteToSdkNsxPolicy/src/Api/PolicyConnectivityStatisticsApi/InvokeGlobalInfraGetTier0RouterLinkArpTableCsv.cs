@@ -11,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     /// Cmdlet that returns the same router-link ARP data in the CSV-format model. Its parameters
     /// and their order are identical to the plain ARP table cmdlet.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraGetTier0RouterLinkArpTableCsv")]
     [OutputType(new Type[] { typeof(EvteTo.Bindings.Nsx.Policy.Model.InterfaceArpTableInCsvFormat) })]
     public class InvokeGlobalInfraGetTier0RouterLinkArpTableCsv : PSCmdlet
     {

@@ -11,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     /// Cmdlet that returns router-link statistics between a tier-0 gateway and a tier-1 gateway.
     /// Its output type is the same PolicyInterfaceStatistics used for tier-0 interfaces.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraGetTier0RouterLinkStatistics")]
     [OutputType(new Type[] { typeof(EvteTo.Bindings.Nsx.Policy.Model.PolicyInterfaceStatistics) })]
     public class InvokeGlobalInfraGetTier0RouterLinkStatistics : PSCmdlet
     {

@@ -11,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     /// Cmdlet that returns the router-link statistics summary for a tier-0 and tier-1 gateway pair.
     /// It emits a PolicyInterfaceStatisticsSummary per server per input record.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraGetTier0RouterLinkSummaryStatistics")]
     [OutputType(new Type[] { typeof(EvteTo.Bindings.Nsx.Policy.Model.PolicyInterfaceStatisticsSummary) })]
     public class InvokeGlobalInfraGetTier0RouterLinkSummaryStatistics : PSCmdlet
     {

@@ -11,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     /// Cmdlet that returns the tier-0 routing table. It is the only cmdlet here that needs just
     /// Tier0Id and accepts both EdgeId and EdgePath.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraGetTier0Routes")]
     [OutputType(new Type[] { typeof(EvteTo.Bindings.Nsx.Policy.Model.RoutingTableListResult) })]
     public class InvokeGlobalInfraGetTier0Routes : PSCmdlet
     {

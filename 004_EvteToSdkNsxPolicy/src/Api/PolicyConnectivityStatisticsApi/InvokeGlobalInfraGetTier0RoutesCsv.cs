@@ -10,6 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     /// <summary>
     ///  Read routing table (see GatewayRoutingTable)(as a table in CSV format).
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraGetTier0RoutesCsv")]
     [OutputType(typeof(GatewayRouteTableInCsvFormat))]
     public class InvokeGlobalInfraGetTier0RoutesCsv : PSCmdlet
     {

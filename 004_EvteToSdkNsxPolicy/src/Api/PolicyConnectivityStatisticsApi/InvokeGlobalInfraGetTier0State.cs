@@ -10,6 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     /// <summary>
     /// Get Tier0 state(as a property of runtime state object Tier0GatewayState)
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraGetTier0State")]
     [OutputType(typeof(Tier0GatewayState))]
     public class InvokeGlobalInfraGetTier0State : PSCmdlet
     {

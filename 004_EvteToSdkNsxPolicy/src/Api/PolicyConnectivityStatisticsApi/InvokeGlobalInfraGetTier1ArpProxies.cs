@@ -10,6 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     /// <summary>
     /// Get policy controlled ARP entries of tier-1 router (as a table)
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraGetTier1ArpProxies")]
     [OutputType(typeof(PolicyArpProxyTableListResult))]
     public class InvokeGlobalInfraGetTier1ArpProxies : PSCmdlet
     {

@@ -10,6 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     /// <summary>
     /// Read tier-1 forwarding table (see GatewayRoutingTable)
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraGetTier1ForwardingTable")]
     [OutputType(typeof(RoutingTableListResult))]
     public class InvokeGlobalInfraGetTier1ForwardingTable : PSCmdlet
     {

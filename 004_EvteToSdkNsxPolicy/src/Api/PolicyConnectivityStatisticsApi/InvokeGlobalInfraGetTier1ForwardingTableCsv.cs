@@ -10,6 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     /// <summary>
     /// Read tier-1 forwarding table (as a table in CSV format)
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraGetTier1ForwardingTableCsv")]
     [OutputType(typeof(GatewayRouteTableInCsvFormat))]
     public class InvokeGlobalInfraGetTier1ForwardingTableCsv : PSCmdlet
     {

@@ -10,6 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     /// <summary>
     /// Get policy controlled ARP entries of tier-1 router / tier-1 gateway 
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraGetTier1GatewayArpProxies")]
     [OutputType(typeof(PolicyArpProxyTableListResult))]
     public class InvokeGlobalInfraGetTier1GatewayArpProxies : PSCmdlet
     {

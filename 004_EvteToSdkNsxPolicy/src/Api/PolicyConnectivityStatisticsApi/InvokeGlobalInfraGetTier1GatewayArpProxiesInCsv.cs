@@ -10,6 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     /// <summary>
     /// Get policy controlled ARP entries of tier-1 router / tier-1 gateway (as a table in CSV format)
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraGetTier1GatewayArpProxiesInCsv")]
     [OutputType(typeof(PolicyArpProxyTableCsvListResult))]
     public class InvokeGlobalInfraGetTier1GatewayArpProxiesInCsv : PSCmdlet
     {

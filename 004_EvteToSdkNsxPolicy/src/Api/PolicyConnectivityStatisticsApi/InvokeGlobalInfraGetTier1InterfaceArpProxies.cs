@@ -10,6 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     /// <summary>
     /// Get policy controlled ARP entries of tier-1 router interface
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraGetTier1InterfaceArpProxies")]
     [OutputType(typeof(PolicyArpProxyTableListResult))]
     public class InvokeGlobalInfraGetTier1InterfaceArpProxies : PSCmdlet
     {

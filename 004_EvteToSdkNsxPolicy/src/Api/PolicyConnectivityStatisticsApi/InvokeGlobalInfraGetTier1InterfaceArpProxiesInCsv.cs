@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     /// record is sent to every resolved server in turn, so output holds one result per server per
     /// record.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraGetTier1InterfaceArpProxiesInCsv")]
     [OutputType(new Type[] { typeof(PolicyArpProxyTableCsvListResult) })]
     public class InvokeGlobalInfraGetTier1InterfaceArpProxiesInCsv : PSCmdlet
     {

@@ -11,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     /// Cmdlet returning the ARP table of one tier-1 interface. Each pipeline record queries every
     /// resolved server, giving one result per server per record.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraGetTier1InterfaceArpTable")]
     [OutputType(new Type[] { typeof(InterfaceArpTable) })]
     public class InvokeGlobalInfraGetTier1InterfaceArpTable : PSCmdlet
     {

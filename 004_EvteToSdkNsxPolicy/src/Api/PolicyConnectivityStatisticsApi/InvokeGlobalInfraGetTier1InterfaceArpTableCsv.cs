@@ -11,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     /// Cmdlet returning the ARP table of one tier-1 interface in CSV form. Every pipeline record is
     /// sent to every resolved server, so two servers and three records yield six results.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraGetTier1InterfaceArpTableCsv")]
     [OutputType(new Type[] { typeof(InterfaceArpTableInCsvFormat) })]
     public class InvokeGlobalInfraGetTier1InterfaceArpTableCsv : PSCmdlet
     {

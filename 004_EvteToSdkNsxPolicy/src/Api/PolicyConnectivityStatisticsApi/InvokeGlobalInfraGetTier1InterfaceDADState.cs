@@ -11,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     /// Cmdlet returning the duplicate-address detection state of one tier-1 interface. Each
     /// pipeline record queries every resolved server, one result per server per record.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraGetTier1InterfaceDADState")]
     [OutputType(new Type[] { typeof(InterfaceDADState) })]
     public class InvokeGlobalInfraGetTier1InterfaceDADState : PSCmdlet
     {

@@ -11,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     /// Cmdlet returning statistics for one interface group of a tier-1 gateway. Each pipeline
     /// record queries every resolved server, giving one result per server per record.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraGetTier1InterfaceGroupStatistics")]
     [OutputType(new Type[] { typeof(PolicyInterfaceGroupStatistics) })]
     public class InvokeGlobalInfraGetTier1InterfaceGroupStatistics : PSCmdlet
     {

@@ -11,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     /// Cmdlet returning statistics for one tier-1 interface. Each pipeline record is sent to every
     /// resolved server, so output holds one result per server per record.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraGetTier1InterfaceStatistics")]
     [OutputType(new Type[] { typeof(PolicyInterfaceStatistics) })]
     public class InvokeGlobalInfraGetTier1InterfaceStatistics : PSCmdlet
     {

@@ -11,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     /// Cmdlet returning a statistics summary for one tier-1 interface. Each pipeline record queries
     /// every resolved server, one result per server per record.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraGetTier1InterfaceStatisticsSummary")]
     [OutputType(new Type[] { typeof(PolicyInterfaceStatisticsSummary) })]
     public class InvokeGlobalInfraGetTier1InterfaceStatisticsSummary : PSCmdlet
     {

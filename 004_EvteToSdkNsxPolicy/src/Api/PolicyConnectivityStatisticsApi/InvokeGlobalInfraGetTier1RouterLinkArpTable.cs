@@ -11,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     /// Cmdlet returning the ARP table of a tier-1 gateway's router link. It needs only Tier1Id,
     /// with no locale service or interface identifier.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraGetTier1RouterLinkArpTable")]
     [OutputType(new Type[] { typeof(InterfaceArpTable) })]
     public class InvokeGlobalInfraGetTier1RouterLinkArpTable : PSCmdlet
     {

@@ -3,11 +3,7 @@ using System;
 using System.Linq;
 using System.Management.Automation;
 using System.Collections.Generic;
-using EvteTo.VimAutomation.Sdk.Types.V1;
-using EvteTo.Sdk.Nsx.Policy.Cmdlets;
 using Newtonsoft.Json;
-using EvteTo.VimAutomation.Sdk.Util10;
-using EvteTo.VimAutomation.Sdk.Util10Ps;
 using System.Numerics;
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Model;
@@ -19,6 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     /// Cmdlet that requests a tier-1 gateway's link ARP table in CSV form from each server and
     /// writes one result object per server for each pipeline input.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraGetTier1RouterLinkArpTableCsv")]
     [OutputType(typeof(InterfaceArpTableInCsvFormat))]
     public class InvokeGlobalInfraGetTier1RouterLinkArpTableCsv : PSCmdlet
     {

@@ -3,11 +3,7 @@ using System;
 using System.Linq;
 using System.Management.Automation;
 using System.Collections.Generic;
-using EvteTo.VimAutomation.Sdk.Types.V1;
-using EvteTo.Sdk.Nsx.Policy.Cmdlets;
 using Newtonsoft.Json;
-using EvteTo.VimAutomation.Sdk.Util10;
-using EvteTo.VimAutomation.Sdk.Util10Ps;
 using System.Numerics;
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Model;
@@ -19,6 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     /// Cmdlet that requests a tier-1 gateway's link statistics from each server and writes one
     /// result per server for each pipeline input.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraGetTier1RouterLinkStatistics")]
     [OutputType(typeof(PolicyInterfaceStatistics))]
     public class InvokeGlobalInfraGetTier1RouterLinkStatistics : PSCmdlet
     {

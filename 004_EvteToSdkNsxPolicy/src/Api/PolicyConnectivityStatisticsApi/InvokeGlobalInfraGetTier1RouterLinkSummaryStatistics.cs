@@ -3,11 +3,7 @@ using System;
 using System.Linq;
 using System.Management.Automation;
 using System.Collections.Generic;
-using EvteTo.VimAutomation.Sdk.Types.V1;
-using EvteTo.Sdk.Nsx.Policy.Cmdlets;
 using Newtonsoft.Json;
-using EvteTo.VimAutomation.Sdk.Util10;
-using EvteTo.VimAutomation.Sdk.Util10Ps;
 using System.Numerics;
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Model;
@@ -19,6 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     /// Cmdlet that requests summary statistics for a tier-1 gateway's links from each server.
     /// Unlike the per-link statistics cmdlet, it has no EdgePath parameter.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraGetTier1RouterLinkSummaryStatistics")]
     [OutputType(typeof(PolicyInterfaceStatisticsSummary))]
     public class InvokeGlobalInfraGetTier1RouterLinkSummaryStatistics : PSCmdlet
     {

@@ -3,11 +3,7 @@ using System;
 using System.Linq;
 using System.Management.Automation;
 using System.Collections.Generic;
-using EvteTo.VimAutomation.Sdk.Types.V1;
-using EvteTo.Sdk.Nsx.Policy.Cmdlets;
 using Newtonsoft.Json;
-using EvteTo.VimAutomation.Sdk.Util10;
-using EvteTo.VimAutomation.Sdk.Util10Ps;
 using System.Numerics;
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Model;
@@ -18,6 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     /// <summary>
     /// CSV variant of the port MAC table cmdlet. It has no paging or sort parameters.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraGetTier1SegmentPortMacTableInCsv")]
     [OutputType(typeof(SegmentPortMacAddressCsvListResult))]
     public class InvokeGlobalInfraGetTier1SegmentPortMacTableInCsv : PSCmdlet
     {

@@ -3,11 +3,7 @@ using System;
 using System.Linq;
 using System.Management.Automation;
 using System.Collections.Generic;
-using EvteTo.VimAutomation.Sdk.Types.V1;
-using EvteTo.Sdk.Nsx.Policy.Cmdlets;
 using Newtonsoft.Json;
-using EvteTo.VimAutomation.Sdk.Util10;
-using EvteTo.VimAutomation.Sdk.Util10Ps;
 using System.Numerics;
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Model;
@@ -19,6 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     /// Cmdlet that requests the tunnel endpoint table of a segment under a tier-1 gateway. It
     /// accepts paging, sorting and Source/TransportNodeId filters.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraGetTier1SegmentTepTable")]
     [OutputType(typeof(PolicyTepListResult))]
     public class InvokeGlobalInfraGetTier1SegmentTepTable : PSCmdlet
     {

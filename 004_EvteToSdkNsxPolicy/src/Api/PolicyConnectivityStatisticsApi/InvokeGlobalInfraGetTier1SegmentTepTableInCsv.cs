@@ -15,6 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi {
     /// </remarks>
     /// <seealso href="#definition-policytepcsvlistresult" />
     ///
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraGetTier1SegmentTepTableInCsv")]
     [OutputType(typeof(PolicyTepCsvListResult))]
     public class InvokeGlobalInfraGetTier1SegmentTepTableInCsv : PSCmdlet {
         #region Private Fields

@@ -15,6 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi {
     /// </remarks>
     /// <seealso href="#definition-segmentconfigurationstatelistresult" />
     ///
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraGetTier1SegmentsByState")]
     [OutputType(typeof(SegmentConfigurationStateListResult))]
     public class InvokeGlobalInfraGetTier1SegmentsByState : PSCmdlet {
         #region Private Fields

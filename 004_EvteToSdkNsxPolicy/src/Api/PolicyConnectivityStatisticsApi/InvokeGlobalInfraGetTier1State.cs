@@ -15,6 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi {
     /// </remarks>
     /// <seealso href="#definition-tier1gatewaystate" />
     ///
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraGetTier1State")]
     [OutputType(typeof(Tier1GatewayState))]
     public class InvokeGlobalInfraGetTier1State : PSCmdlet {
         #region Private Fields

@@ -15,6 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi {
     /// </remarks>
     /// <seealso href="#definition-dhcpleasesresult" />
     ///
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraReadDhcpServerLeases")]
     [OutputType(typeof(DhcpLeasesResult))]
     public class InvokeGlobalInfraReadDhcpServerLeases : PSCmdlet {
         #region Private Fields

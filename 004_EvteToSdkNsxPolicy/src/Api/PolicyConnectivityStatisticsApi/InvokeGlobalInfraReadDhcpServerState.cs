@@ -15,6 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi {
     /// </remarks>
     /// <seealso href="#definition-dhcpserverstate" />
     ///
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraReadDhcpServerState")]
     [OutputType(typeof(DhcpServerState))]
     public class InvokeGlobalInfraReadDhcpServerState : PSCmdlet {
         #region Private Fields

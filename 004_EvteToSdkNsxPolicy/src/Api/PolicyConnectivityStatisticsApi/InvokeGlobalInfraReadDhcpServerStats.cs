@@ -15,6 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi {
     /// </remarks>
     /// <seealso href="#definition-dhcpserverstatistics" />
     ///
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraReadDhcpServerStats")]
     [OutputType(typeof(DhcpServerStatistics))]
     public class InvokeGlobalInfraReadDhcpServerStats : PSCmdlet {
         #region Private Fields

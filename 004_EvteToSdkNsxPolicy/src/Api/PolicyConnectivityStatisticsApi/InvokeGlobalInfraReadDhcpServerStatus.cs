@@ -15,6 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi {
     /// </remarks>
     /// <seealso href="#definition-dhcpserverstatus" />
     ///
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraReadDhcpServerStatus")]
     [OutputType(typeof(DhcpServerStatus))]
     public class InvokeGlobalInfraReadDhcpServerStatus : PSCmdlet {
         #region Private Fields

@@ -15,6 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi {
     /// </remarks>
     /// <seealso href="#definition-dhcpstaticbindingstate" />
     ///
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraReadInfraSegmentDhcpStaticBindingState")]
     [OutputType(typeof(DhcpStaticBindingState))]
     public class InvokeGlobalInfraReadInfraSegmentDhcpStaticBindingState : PSCmdlet {
         #region Private Fields

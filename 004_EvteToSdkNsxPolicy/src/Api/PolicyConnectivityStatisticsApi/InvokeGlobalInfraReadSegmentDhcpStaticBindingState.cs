@@ -15,6 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi {
     /// </remarks>
     /// <seealso href="#definition-dhcpstaticbindingstate" />
     ///
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraReadSegmentDhcpStaticBindingState")]
     [OutputType(typeof(DhcpStaticBindingState))]
     public class InvokeGlobalInfraReadSegmentDhcpStaticBindingState : PSCmdlet {
         #region Private Fields

@@ -4,14 +4,13 @@ using System.Linq;
 using System.Management.Automation;
 
 using EvteTo.Bindings.Nsx.Policy.Api;
-using EvteTo.Bindings.Nsx.Policy.Help;
-using EvteTo.Bindings.Nsx.Policy.Binding.Runtime;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi {
     /// <summary>
     /// Cmdlet that resets DHCP server statistics on every resolved connection. It writes nothing to
     /// the pipeline, which matches the void output type.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraResetDhcpServerStats")]
     [OutputType(typeof(void))]
     public class InvokeGlobalInfraResetDhcpServerStats : PSCmdlet {
         // Resolved servers array to prevent evaluating the one passed to cmdlet more than once (if no servers are provided)

@@ -4,8 +4,6 @@ using System.Linq;
 using System.Management.Automation;
 
 using EvteTo.Bindings.Nsx.Policy.Api;
-using EvteTo.Bindings.Nsx.Policy.Help;
-using EvteTo.Bindings.Nsx.Policy.Binding.Runtime;
 using EvteTo.Bindings.Nsx.Policy.Model;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi {
@@ -13,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi {
     /// Cmdlet that reads bridge endpoint status for a segment under a tier-1 gateway, once per
     /// resolved connection.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraTier1SegmentBridgeEndpointStatus")]
     [OutputType(typeof(BridgeEndpointStatus))]
     public class InvokeGlobalInfraTier1SegmentBridgeEndpointStatus : PSCmdlet {
         // Resolved servers array to prevent evaluating the one passed to cmdlet more than once (if no servers are provided)

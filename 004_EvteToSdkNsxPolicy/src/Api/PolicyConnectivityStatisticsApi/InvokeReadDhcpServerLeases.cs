@@ -4,14 +4,13 @@ using System.Linq;
 using System.Management.Automation;
 
 using EvteTo.Bindings.Nsx.Policy.Api;
-using EvteTo.Bindings.Nsx.Policy.Help;
-using EvteTo.Bindings.Nsx.Policy.Binding.Runtime;
 using EvteTo.Bindings.Nsx.Policy.Model;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi {
     /// <summary>
     /// Cmdlet that reads DHCP server leases, once per resolved connection.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "ReadDhcpServerLeases")]
     [OutputType(typeof(DhcpLeasesResult))]
     public class InvokeReadDhcpServerLeases : PSCmdlet {
         // Resolved servers array to prevent evaluating the one passed to cmdlet more than once (if no servers are provided)

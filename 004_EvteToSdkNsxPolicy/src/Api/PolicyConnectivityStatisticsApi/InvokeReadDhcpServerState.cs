@@ -4,14 +4,13 @@ using System.Linq;
 using System.Management.Automation;
 
 using EvteTo.Bindings.Nsx.Policy.Api;
-using EvteTo.Bindings.Nsx.Policy.Help;
-using EvteTo.Bindings.Nsx.Policy.Binding.Runtime;
 using EvteTo.Bindings.Nsx.Policy.Model;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi {
     /// <summary>
     /// Cmdlet that reads DHCP server state, once per resolved connection.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "ReadDhcpServerState")]
     [OutputType(typeof(DhcpServerState))]
     public class InvokeReadDhcpServerState : PSCmdlet {
         // Resolved servers array to prevent evaluating the one passed to cmdlet more than once (if no servers are provided)

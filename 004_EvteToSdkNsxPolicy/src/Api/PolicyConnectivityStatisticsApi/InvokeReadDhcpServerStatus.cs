@@ -4,14 +4,13 @@ using System.Linq;
 using System.Management.Automation;
 
 using EvteTo.Bindings.Nsx.Policy.Api;
-using EvteTo.Bindings.Nsx.Policy.Help;
-using EvteTo.Bindings.Nsx.Policy.Binding.Runtime;
 using EvteTo.Bindings.Nsx.Policy.Model;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi {
     /// <summary>
     /// Cmdlet that reads DHCP server status, once per resolved connection.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "ReadDhcpServerStatus")]
     [OutputType(typeof(DhcpServerStatus))]
     public class InvokeReadDhcpServerStatus : PSCmdlet {
         // Resolved servers array to prevent evaluating the one passed to cmdlet more than once (if no servers are provided)

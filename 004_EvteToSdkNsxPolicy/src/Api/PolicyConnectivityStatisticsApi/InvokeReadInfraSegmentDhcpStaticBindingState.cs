@@ -4,8 +4,6 @@ using System.Linq;
 using System.Management.Automation;
 
 using EvteTo.Bindings.Nsx.Policy.Api;
-using EvteTo.Bindings.Nsx.Policy.Help;
-using EvteTo.Bindings.Nsx.Policy.Binding.Runtime;
 using EvteTo.Bindings.Nsx.Policy.Model;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi {
@@ -13,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi {
     /// Cmdlet that reads the state of a static DHCP binding on an infra segment, once per resolved
     /// connection.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "ReadInfraSegmentDhcpStaticBindingState")]
     [OutputType(typeof(DhcpStaticBindingState))]
     public class InvokeReadInfraSegmentDhcpStaticBindingState : PSCmdlet {
         // Resolved servers array to prevent evaluating the one passed to cmdlet more than once (if no servers are provided)

@@ -2,11 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Management.Automation;
-using EvteTo.Bindings.Common.Rest;
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Model;
-using EvteTo.Bindings.Nsx.Policy.Shared;
-using EvteTo.VimAutomation.Sdk.Types.V1;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
 {
@@ -15,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     /// summary object per server for each pipeline input. Only SegmentId binds from a bare pipeline
     /// value; the other parameters bind by property name or explicitly.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GetDownlinkPortStatisticsSummaryForInfraSegment")]
     [OutputType(typeof(PolicyInterfaceStatisticsSummary))]
     public class InvokeGetDownlinkPortStatisticsSummaryForInfraSegment : PSCmdlet
     {
@@ -104,6 +102,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     /// Tier1Id binds from a bare pipeline value, while SegmentId is mandatory and binds by property
     /// name. It writes one result per server for each record.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GetDownlinkPortStatisticsSummaryForTier1Segment")]
     [OutputType(typeof(PolicyInterfaceStatisticsSummary))]
     public class InvokeGetDownlinkPortStatisticsSummaryForTier1Segment : PSCmdlet
     {
@@ -185,6 +184,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     /// passed through as given, and no further pages are fetched here. To read more records, the
     /// caller supplies the cursor from the previous result.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GetInfraSegmentInterfaceArpTable")]
     [OutputType(typeof(InterfaceArpTable))]
     public class InvokeGetInfraSegmentInterfaceArpTable : PSCmdlet
     {
@@ -295,6 +295,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     /// CSV variant of the infra segment ARP table cmdlet. It takes the same parameters and writes
     /// the CSV-format result object returned by the binding, one per server for each record.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GetInfraSegmentInterfaceArpTableCsv")]
     [OutputType(typeof(InterfaceArpTableInCsvFormat))]
     public class InvokeGetInfraSegmentInterfaceArpTableCsv : PSCmdlet
     {
@@ -401,6 +402,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     /// Cmdlet that returns one page of the MAC table for an infra segment. It can be narrowed by
     /// TransportNodeId and Source, and it writes one result per server for each record.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GetInfraSegmentMacTable")]
     [OutputType(typeof(SegmentMacAddressListResult))]
     public class InvokeGetInfraSegmentMacTable : PSCmdlet
     {
@@ -506,6 +508,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     /// Cmdlet that returns the MAC table of an infra segment in CSV form. It takes no paging or
     /// sorting parameters, so the whole result of a single request is written per server.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GetInfraSegmentMacTableInCsv")]
     [OutputType(typeof(MacAddressCsvListResult))]
     public class InvokeGetInfraSegmentMacTableInCsv : PSCmdlet
     {
@@ -584,6 +587,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     /// SegmentId binds from a bare pipeline value, while PortId is mandatory and binds by property
     /// name.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GetInfraSegmentPortMacTable")]
     [OutputType(typeof(SegmentPortMacAddressListResult))]
     public class InvokeGetInfraSegmentPortMacTable : PSCmdlet
     {
@@ -694,6 +698,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     /// CSV variant of the segment port MAC table cmdlet. It has no paging parameters and writes one
     /// CSV result per server for each record.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GetInfraSegmentPortMacTableInCsv")]
     [OutputType(typeof(SegmentPortMacAddressCsvListResult))]
     public class InvokeGetInfraSegmentPortMacTableInCsv : PSCmdlet
     {
@@ -776,6 +781,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     /// Cmdlet that returns the state of one port on an infra segment. It writes one state object
     /// per server for each record.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GetInfraSegmentPortState")]
     [OutputType(typeof(SegmentPortState))]
     public class InvokeGetInfraSegmentPortState : PSCmdlet
     {
@@ -854,6 +860,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     /// parameter here is named SegmentsId, and pipeline input bound by property name has to use
     /// that exact name.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GetInfraSegmentPortStatistics")]
     [OutputType(typeof(SegmentPortStatistics))]
     public class InvokeGetInfraSegmentPortStatistics : PSCmdlet
     {

@@ -1,13 +1,10 @@
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
 {
     using System.Linq;
-    using EvteTo.VimAutomation.Sdk.Common.Type;
     using System;
     using System.Management.Automation;
     using System.Collections.Generic;
-    using EvteTo.VimAutomation.Common;
     using EvteTo.Bindings.Nsx.Policy.Model;
-    using EvteTo.Bindings.Nsx.Policy.Fluent.Model;
     using EvteTo.Bindings.Nsx.Policy.Api;
 
     /// <summary>
@@ -15,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     /// logical router.</para>
     /// <para type="description">This API retrieves the list of routes advertised to the BGP neighbors by a Tier-0 logical router.</para>
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GetTier0BgpNeighborAdvertisedRoutes")]
     [OutputType(typeof(BgpNeighborRoutesListResult))]
     public class InvokeGetTier0BgpNeighborAdvertisedRoutes : PSCmdlet
     {
@@ -170,6 +168,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     /// logical router.</para>
     /// <para type="description">This API retrieves the list of routes advertised to the BGP neighbors by a Tier-0 logical router.</para>
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GetTier0BgpNeighborAdvertisedRoutesInCsvFormat")]
     [OutputType(typeof(BgpNeighborRouteDetailsInCsvFormat))]
     public class InvokeGetTier0BgpNeighborAdvertisedRoutesInCsvFormat : PSCmdlet
     {
@@ -317,6 +316,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     /// Tier-0 logical router.</para>
     /// <para type="description">This API retrieves the list of routes received and learned from BGP neighbors by a Tier-0 logical router.</para>
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GetTier0BgpNeighborRoutes")]
     [OutputType(typeof(BgpNeighborRoutesListResult))]
     public class InvokeGetTier0BgpNeighborRoutes : PSCmdlet
     {
@@ -464,6 +464,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     /// Tier-0 logical router.</para>
     /// <para type="description">This API retrieves the list of routes received and learned from BGP neighbors by a Tier-0 logical router.</para>
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GetTier0BgpNeighborRoutesInCsvFormat")]
     [OutputType(typeof(BgpNeighborRouteDetailsInCsvFormat))]
     public class InvokeGetTier0BgpNeighborRoutesInCsvFormat : PSCmdlet
     {
@@ -606,6 +607,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     /// <para type="synopsis">Retrieves list of status for all BGP neighbors by a Tier-0 logical router.</para>
     /// <para type="description">Retrieves list of status for all BGP neighbors by a Tier-0 logical router.</para>
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GetTier0BgpNeighborsStatus")]
     [OutputType(typeof(PolicyBgpNeighborsStatusListResult))]
     public class InvokeGetTier0BgpNeighborsStatus : PSCmdlet
     {
@@ -756,6 +758,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     /// secondary paths that are available for forwarding in the routing table.</para>
     /// <para type="description">This API retrieves the aggregated routing table of a Tier-0 logical router. This API provides aggregated L3 forwarding information to get a clear overview of the secondary paths that are available for forwarding in the routing table.</para>
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GetTier0ForwardingTable")]
     [OutputType(typeof(RoutingTableListResult))]
     public class InvokeGetTier0ForwardingTable : PSCmdlet
     {
@@ -909,6 +912,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     /// secondary paths that are available for forwarding in the routing table.</para>
     /// <para type="description">This API retrieves the aggregated routing table of a Tier-0 logical router. This API provides aggregated L3 forwarding information to get a clear overview of the secondary paths that are available for forwarding in the routing table.</para>
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GetTier0ForwardingTableCsv")]
     [OutputType(typeof(GatewayRouteTableInCsvFormat))]
     public class InvokeGetTier0ForwardingTableCsv : PSCmdlet
     {
@@ -1065,6 +1069,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     /// "ip": "203.0.113.66"}]}</para>
     /// <para type="description">This API is for debugging purposes. It retrieves the ARP table for all the service ports of a Tier-0 gateway. Example of the data that is received can be : {"arp_entries": [{"source":"TIER1_STATIC_ROUTE", "mac":"00:50:56:56:83:70", "ip":"203.0.113.77"}, {"source":"TIER1_NAT", "mac":"00:50:56:56:83:70", "ip": "203.0.113.66"}]}</para>
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GetTier0GatewayArpProxies")]
     [OutputType(typeof(PolicyArpProxyTableListResult))]
     public class InvokeGetTier0GatewayArpProxies : PSCmdlet
     {

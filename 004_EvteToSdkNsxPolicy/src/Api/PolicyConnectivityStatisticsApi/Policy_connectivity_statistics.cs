@@ -2,12 +2,6 @@ using System;
 using System.Linq;
 using System.Collections.Generic;
 using System.Management.Automation;
-using EvteTo.VimAutomation.Sdk.Interop.V1;
-using EvteTo.VimAutomation.Sdk.Runtime.CmdletExtensions;
-using EvteTo.VimAutomation.Sdk.Util10Ps;
-using EvteTo.VimAutomation.Sdk.Util10.ValidationAttributes;
-using EvteTo.Binding.Contract;
-using EvteTo.Binding.Contract.Util;
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Model;
 
@@ -16,6 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     /// <summary>
     /// Gets PIM RP mappings in CSV form for one tier-0 locale service, from each resolved server.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GetPolicyPimRpMappingsInCsvFormat")]
     [OutputType(typeof(PimRpMappingsInCsvFormat))]
     public class InvokeGetPolicyPimRpMappingsInCsvFormat : PSCmdlet
     {
@@ -150,6 +145,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     /// <summary>
     /// Gets the ARP table of one tier-1 segment interface, from each resolved server.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GetSegmentInterfaceArpTable")]
     [OutputType(typeof(InterfaceArpTable))]
     public class InvokeGetSegmentInterfaceArpTable : PSCmdlet
     {
@@ -265,6 +261,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     /// The CSV counterpart of the ARP table cmdlet. It takes the same parameters and passes them in
     /// the same order.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GetSegmentInterfaceArpTableCsv")]
     [OutputType(typeof(InterfaceArpTableInCsvFormat))]
     public class InvokeGetSegmentInterfaceArpTableCsv : PSCmdlet
     {
@@ -367,6 +364,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     /// <summary>
     /// Gets statistics for one port of a tier-1 segment, from each resolved server.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GetSegmentPortStatistics")]
     [OutputType(typeof(SegmentPortStatistics))]
     public class InvokeGetSegmentPortStatistics : PSCmdlet
     {
@@ -478,6 +476,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     /// <summary>
     /// Gets the runtime status of a segment port's attachment, from each resolved server.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GetSegmentPortStatus")]
     [OutputType(typeof(SegmentPortStatus))]
     public class InvokeGetSegmentPortStatus : PSCmdlet
     {
@@ -581,6 +580,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     /// <summary>
     /// Gets the configuration state of a tier-1 segment, from each resolved server.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GetSegmentState")]
     [OutputType(typeof(SegmentConfigurationState))]
     public class InvokeGetSegmentState : PSCmdlet
     {
@@ -682,6 +682,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     /// Gets segment statistics from each resolved server. It takes the same parameters as the
     /// segment state cmdlet.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GetSegmentStatistics")]
     [OutputType(typeof(SegmentStatistics))]
     public class InvokeGetSegmentStatistics : PSCmdlet
     {
@@ -782,6 +783,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     /// <summary>
     /// Gets ARP proxy tables for a tier-0 locale service, from each resolved server.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GetTier0ArpProxies")]
     [OutputType(typeof(PolicyArpProxyTableListResult))]
     public class InvokeGetTier0ArpProxies : PSCmdlet
     {

@@ -7,14 +7,6 @@ using System.Security;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using Newtonsoft.Json.Linq;
-using EvteTo.VimAutomation.Sdk.Interop;
-using EvteTo.VimAutomation.Sdk.Types.V1.Interop;
-using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling;
-using EvteTo.VimAutomation.Sdk.Util10;
-using EvteTo.VimAutomation.Common;
-using EvteTo.VimAutomation.Common.Interop;
-using EvteTo.VimAutomation.Common.Util10;
-using EvteTo.VimAutomation.Common.Logging;
 using Microsoft.CSharp;
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Model;
@@ -27,6 +19,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     /// <summary>
     /// Paginated forwarding table with optional filters Returns the forwarding table of the Tier 0 gateway instance on all edge transport nodes in the CSV format.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraGetTier0ForwardingTableCsv")]
     [OutputType(typeof(GatewayRouteTableInCsvFormat))]
     public class InvokeGlobalInfraGetTier0ForwardingTableCsv : PSCmdlet
     {
@@ -215,6 +208,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     /// <summary>
     /// Paginated ARP table with optional filters Returns the ARP table of the Tier 0 gateway instance on all edge transport nodes.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraGetTier0GatewayArpProxies")]
     [OutputType(typeof(PolicyArpProxyTableListResult))]
     public class InvokeGlobalInfraGetTier0GatewayArpProxies : PSCmdlet
     {
@@ -376,6 +370,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     /// <summary>
     /// Paginated ARP table in CSV format with optional filters Returns the ARP table of the Tier 0 gateway instance on all edge transport nodes in the CSV format.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraGetTier0GatewayArpProxiesInCsv")]
     [OutputType(typeof(PolicyArpProxyTableCsvListResult))]
     public class InvokeGlobalInfraGetTier0GatewayArpProxiesInCsv : PSCmdlet
     {
@@ -490,6 +485,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     /// <summary>
     /// Interface ARP proxy tables Returns the ARP table on a Tier 0 gateway interface with support for paginated response.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraGetTier0InterfaceArpProxies")]
     [OutputType(typeof(PolicyArpProxyTableListResult))]
     public class InvokeGlobalInfraGetTier0InterfaceArpProxies : PSCmdlet
     {
@@ -667,6 +663,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     /// <summary>
     /// Interface ARP proxy tables in CSV format Returns the ARP table on a Tier 0 gateway interface with support for paginated response in CSV format.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraGetTier0InterfaceArpProxiesInCsv")]
     [OutputType(typeof(PolicyArpProxyTableCsvListResult))]
     public class InvokeGlobalInfraGetTier0InterfaceArpProxiesInCsv : PSCmdlet
     {
@@ -797,6 +794,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     /// <summary>
     /// Interface ARP tables Returns the ARP table of forwarding instance on transport node for Tier-0 gateway interface.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraGetTier0InterfaceArpTable")]
     [OutputType(typeof(InterfaceArpTable))]
     public class InvokeGlobalInfraGetTier0InterfaceArpTable : PSCmdlet
     {
@@ -973,6 +971,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     /// <summary>
     /// Interface ARP tables in CSV format Returns the ARP table of forwarding instance on transport node for Tier-0 gateway interface in CSV format.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraGetTier0InterfaceArpTableCsv")]
     [OutputType(typeof(InterfaceArpTableInCsvFormat))]
     public class InvokeGlobalInfraGetTier0InterfaceArpTableCsv : PSCmdlet
     {
@@ -1149,6 +1148,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     /// <summary>
     /// Tier-0 gateway DAD state Returns the DAD state on a Tier-0 gateway interface.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraGetTier0InterfaceDADState")]
     [OutputType(typeof(InterfaceDADState))]
     public class InvokeGlobalInfraGetTier0InterfaceDADState : PSCmdlet
     {

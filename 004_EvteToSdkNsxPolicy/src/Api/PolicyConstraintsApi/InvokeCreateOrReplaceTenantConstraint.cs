@@ -10,6 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConstraintsApi {
     /// Runs a create-or-replace of one tenant constraint on every resolved server and writes each
     /// server's returned Constraint, so N servers give N output objects per input record.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "CreateOrReplaceTenantConstraint")]
     [OutputType(typeof(Constraint))]
     public class InvokeCreateOrReplaceTenantConstraint : PSCmdlet {
         private IServerConnection[] _resolvedServers;

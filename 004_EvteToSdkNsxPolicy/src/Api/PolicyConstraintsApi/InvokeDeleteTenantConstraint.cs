@@ -10,6 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConstraintsApi {
     /// Deletes one tenant constraint by id on every resolved server; writes nothing to the
     /// pipeline.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "DeleteTenantConstraint")]
     [OutputType(typeof(void))]
     public class InvokeDeleteTenantConstraint : PSCmdlet {
         private IServerConnection[] _resolvedServers;

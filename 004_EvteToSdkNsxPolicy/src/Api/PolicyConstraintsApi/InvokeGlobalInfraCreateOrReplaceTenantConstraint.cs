@@ -10,6 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConstraintsApi {
     /// Global-infra variant of create-or-replace: sends the id and body to every resolved server
     /// and writes one Constraint per server.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraCreateOrReplaceTenantConstraint")]
     [OutputType(typeof(Constraint))]
     public class InvokeGlobalInfraCreateOrReplaceTenantConstraint : PSCmdlet {
         private IServerConnection[] _resolvedServers;

@@ -10,6 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConstraintsApi {
     /// Global-infra delete of one tenant constraint on each resolved server; produces no pipeline
     /// output.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraDeleteTenantConstraint")]
     [OutputType(typeof(void))]
     public class InvokeGlobalInfraDeleteTenantConstraint : PSCmdlet {
         private IServerConnection[] _resolvedServers;

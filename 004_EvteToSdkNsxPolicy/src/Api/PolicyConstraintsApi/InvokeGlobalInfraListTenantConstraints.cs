@@ -10,6 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConstraintsApi {
     /// Lists global-infra tenant constraints one page at a time on each resolved server; writes one
     /// ConstraintListResult per server per record.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraListTenantConstraints")]
     [OutputType(typeof(ConstraintListResult))]
     public class InvokeGlobalInfraListTenantConstraints : PSCmdlet {
         private IServerConnection[] _resolvedServers;

@@ -10,6 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConstraintsApi {
     /// Global-infra partial update of a tenant constraint on each resolved server; nothing is
     /// written to the pipeline.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraPatchTenantConstraint")]
     [OutputType(typeof(void))]
     public class InvokeGlobalInfraPatchTenantConstraint : PSCmdlet {
         private IServerConnection[] _resolvedServers;

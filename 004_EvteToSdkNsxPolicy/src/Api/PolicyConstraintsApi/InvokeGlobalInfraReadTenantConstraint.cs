@@ -10,6 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConstraintsApi {
     /// Reads one global-infra tenant constraint by id from each resolved server and writes one
     /// Constraint per server.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraReadTenantConstraint")]
     [OutputType(typeof(Constraint))]
     public class InvokeGlobalInfraReadTenantConstraint : PSCmdlet {
         private IServerConnection[] _resolvedServers;

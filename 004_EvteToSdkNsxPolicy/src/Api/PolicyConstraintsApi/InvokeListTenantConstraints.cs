@@ -10,6 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConstraintsApi {
     /// Lists local tenant constraints one page at a time on each resolved server; writes one
     /// ConstraintListResult per server per record.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "ListTenantConstraints")]
     [OutputType(typeof(ConstraintListResult))]
     public class InvokeListTenantConstraints : PSCmdlet {
         private IServerConnection[] _resolvedServers;

@@ -10,6 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConstraintsApi {
     /// Partial update of a local tenant constraint on each resolved server; nothing is written to
     /// the pipeline.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "PatchTenantConstraint")]
     [OutputType(typeof(void))]
     public class InvokePatchTenantConstraint : PSCmdlet {
         private IServerConnection[] _resolvedServers;

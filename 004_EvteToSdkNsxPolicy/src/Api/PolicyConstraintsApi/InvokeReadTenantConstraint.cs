@@ -10,6 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConstraintsApi {
     /// Reads one local tenant constraint by id from each resolved server and writes one Constraint
     /// per server.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "ReadTenantConstraint")]
     [OutputType(typeof(Constraint))]
     public class InvokeReadTenantConstraint : PSCmdlet {
         private IServerConnection[] _resolvedServers;

@@ -5,7 +5,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Management.Automation;
-using EvteTo.VimAutomation.Runtime;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyContextProfileApi
 {
@@ -13,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyContextProfileApi
     /// Cmdlet that lists custom attributes from each resolved server, writing one list result per
     /// server.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GetCustomAttribute")]
     [OutputType(typeof(PolicyContextProfileListResult))]
     public class InvokeGetCustomAttribute : PSCmdlet
     {

@@ -5,7 +5,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Management.Automation;
-using EvteTo.VimAutomation.Runtime;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyContextProfileApi
 {
@@ -13,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyContextProfileApi
     /// Cmdlet that reads one context profile from each resolved server and writes one object per
     /// server.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GetPolicyContextProfile")]
     [OutputType(typeof(PolicyContextProfile))]
     public class InvokeGetPolicyContextProfile : PSCmdlet
     {

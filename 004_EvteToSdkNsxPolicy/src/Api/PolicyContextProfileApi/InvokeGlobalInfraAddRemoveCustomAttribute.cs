@@ -5,7 +5,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Management.Automation;
-using EvteTo.VimAutomation.Runtime;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyContextProfileApi
 {
@@ -13,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyContextProfileApi
     /// Cmdlet that sends an add or remove of custom attributes through the global infra call to
     /// each resolved server; it writes no output.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraAddRemoveCustomAttribute")]
     [OutputType(typeof(void))]
     public class InvokeGlobalInfraAddRemoveCustomAttribute : PSCmdlet
     {

@@ -5,7 +5,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Management.Automation;
-using EvteTo.VimAutomation.Runtime;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyContextProfileApi
 {
@@ -13,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyContextProfileApi
     /// Cmdlet that deletes a context profile through the global infra call on each resolved server;
     /// it writes nothing.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraDeletePolicyContextProfile")]
     [OutputType(typeof(void))]
     public class InvokeGlobalInfraDeletePolicyContextProfile : PSCmdlet
     {

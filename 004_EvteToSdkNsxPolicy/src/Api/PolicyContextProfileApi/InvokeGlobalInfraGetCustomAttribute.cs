@@ -5,7 +5,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Management.Automation;
-using EvteTo.VimAutomation.Runtime;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyContextProfileApi
 {
@@ -13,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyContextProfileApi
     /// Cmdlet that lists custom attributes through the global infra call on each resolved server,
     /// writing one page per server.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraGetCustomAttribute")]
     [OutputType(typeof(PolicyContextProfileListResult))]
     public class InvokeGlobalInfraGetCustomAttribute : PSCmdlet
     {

@@ -5,15 +5,12 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyContextProfileApi
     using System.Collections.Generic;
     using System.Linq;
     using System.Management.Automation;
-    using EvteTo.VimAutomation.Sdk.Types.V1;
     using System;
     using System.ComponentModel.DataAnnotations;
     using EvteTo.Bindings.Nsx.Policy.Api;
-    using EvteTo.Bindings.Nsx.Policy.Help;
     using EvteTo.Bindings.Nsx.Policy.Model;
     using System.Net.Http;
     using Newtonsoft.Json;
-    using JsonConverter = EvteTo.VimAutomation.Sdk.Util10Ps.PsJsonConverter;
 
     /// <summary>
     /// Will filter out the attribute list that is appended to the current context attributes in the
@@ -21,6 +18,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyContextProfileApi
     /// </summary>
     [OutputType(typeof(void))]
     
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraPatchCustomAttributeList")]
     public class InvokeGlobalInfraPatchCustomAttributeList : PSCmdlet
     {
         /// <summary>

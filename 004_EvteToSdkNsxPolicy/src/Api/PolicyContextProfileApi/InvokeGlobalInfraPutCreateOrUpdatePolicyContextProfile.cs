@@ -5,15 +5,12 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyContextProfileApi
     using System.Collections.Generic;
     using System.Linq;
     using System.Management.Automation;
-    using EvteTo.VimAutomation.Sdk.Types.V1;
     using System;
     using System.ComponentModel.DataAnnotations;
     using EvteTo.Bindings.Nsx.Policy.Api;
-    using EvteTo.Bindings.Nsx.Policy.Help;
     using EvteTo.Bindings.Nsx.Policy.Model;
     using System.Net.Http;
     using Newtonsoft.Json;
-    using JsonConverter = EvteTo.VimAutomation.Sdk.Util10Ps.PsJsonConverter;
 
     /// <summary>
     /// If a policy context profile with the context-profile-id is not already present, create a new
@@ -21,6 +18,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyContextProfileApi
     /// </summary>
     [OutputType(typeof(PolicyContextProfile))]
     
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraPutCreateOrUpdatePolicyContextProfile")]
     public class InvokeGlobalInfraPutCreateOrUpdatePolicyContextProfile : PSCmdlet
     {
         /// <summary>

@@ -5,21 +5,19 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyContextProfileApi
     using System.Collections.Generic;
     using System.Linq;
     using System.Management.Automation;
-    using EvteTo.VimAutomation.Sdk.Types.V1;
     using System;
     using System.ComponentModel.DataAnnotations;
     using EvteTo.Bindings.Nsx.Policy.Api;
-    using EvteTo.Bindings.Nsx.Policy.Help;
     using EvteTo.Bindings.Nsx.Policy.Model;
     using System.Net.Http;
     using Newtonsoft.Json;
-    using JsonConverter = EvteTo.VimAutomation.Sdk.Util10Ps.PsJsonConverter;
 
     /// <summary>
     /// List information about all policy context profiles.
     /// </summary>
     [OutputType(typeof(PolicyContextProfileListResult))]
     
+    [Cmdlet(VerbsLifecycle.Invoke, "ListPolicyContextProfiles")]
     public class InvokeListPolicyContextProfiles : PSCmdlet
     {
         /// <summary>

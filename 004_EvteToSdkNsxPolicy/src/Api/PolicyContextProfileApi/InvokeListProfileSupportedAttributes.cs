@@ -5,15 +5,12 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyContextProfileApi
     using System.Collections.Generic;
     using System.Linq;
     using System.Management.Automation;
-    using EvteTo.VimAutomation.Sdk.Types.V1;
     using System;
     using System.ComponentModel.DataAnnotations;
     using EvteTo.Bindings.Nsx.Policy.Api;
-    using EvteTo.Bindings.Nsx.Policy.Help;
     using EvteTo.Bindings.Nsx.Policy.Model;
     using System.Net.Http;
     using Newtonsoft.Json;
-    using JsonConverter = EvteTo.VimAutomation.Sdk.Util10Ps.PsJsonConverter;
 
     /// <summary>
     /// Policy Context Profile will run Attribute Filtering for the DB. Pagination support for
@@ -21,6 +18,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyContextProfileApi
     /// </summary>
     [OutputType(typeof(PolicyContextProfileListResult))]
     
+    [Cmdlet(VerbsLifecycle.Invoke, "ListProfileSupportedAttributes")]
     public class InvokeListProfileSupportedAttributes : PSCmdlet
     {
         /// <summary>

@@ -5,21 +5,19 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyContextProfileApi
     using System.Collections.Generic;
     using System.Linq;
     using System.Management.Automation;
-    using EvteTo.VimAutomation.Sdk.Types.V1;
     using System;
     using System.ComponentModel.DataAnnotations;
     using EvteTo.Bindings.Nsx.Policy.Api;
-    using EvteTo.Bindings.Nsx.Policy.Help;
     using EvteTo.Bindings.Nsx.Policy.Model;
     using System.Net.Http;
     using Newtonsoft.Json;
-    using JsonConverter = EvteTo.VimAutomation.Sdk.Util10Ps.PsJsonConverter;
 
     /// <summary>
     /// Add a custom attribute in policy context profile.
     /// </summary>
     [OutputType(typeof(void))]
     
+    [Cmdlet(VerbsLifecycle.Invoke, "PatchCustomAttribute")]
     public class InvokePatchCustomAttribute : PSCmdlet
     {
         /// <summary>

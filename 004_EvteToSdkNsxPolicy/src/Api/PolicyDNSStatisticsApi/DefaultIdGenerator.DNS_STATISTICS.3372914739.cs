@@ -6,11 +6,6 @@ using System.Management.Automation;
 
 using Newtonsoft.Json.Linq;
 
-using EvteTo.Sdk.Nsx.Policy.Helpers.Binding;
-using EvteTo.Sdk.Nsx.Policy.Helpers.Binding.Serializers;
-using EvteTo.Sdk.Nsx.Policy.Helpers.Binding.SwaggerModel;
-using EvteTo.Sdk.Nsx.Policy.Helpers.Binding.Transformers;
-using EvteTo.Sdk.Nsx.Policy.Helpers.Misc;
 
 #pragma warning disable CS0426 // Type name does not exist in type
 
@@ -26,6 +21,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDNSStatisticsApi
     /// resolved server. It writes one result object per server, so with two servers a single
     /// Tier1Id yields two objects.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GetTier1DNSForwarderStatistics")]
     [OutputType(typeof(ModelNS.AggregateDNSForwarderStatistics))]
     public class InvokeGetTier1DNSForwarderStatistics : PSCmdlet
     {
@@ -156,6 +152,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDNSStatisticsApi
     /// Same flow as the statistics cmdlet, but returns the Tier-1 forwarder status: one status
     /// object per server per piped id.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GetTier1DNSForwarderStatus")]
     [OutputType(typeof(ModelNS.AggregateDNSForwarderStatus))]
     public class InvokeGetTier1DNSForwarderStatus : PSCmdlet
     {
@@ -264,6 +261,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDNSStatisticsApi
     /// Global-infra variant for Tier-0 statistics. It calls the GlobalInfra API method rather than
     /// the local one, with the same per-server fan-out.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraGetTier0DNSForwarderStatistics")]
     [OutputType(typeof(ModelNS.AggregateDNSForwarderStatistics))]
     public class InvokeGlobalInfraGetTier0DNSForwarderStatistics : PSCmdlet
     {
@@ -367,6 +365,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDNSStatisticsApi
     /// <summary>
     /// Global-infra Tier-0 forwarder status, one object per server per Tier0Id.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraGetTier0DNSForwarderStatus")]
     [OutputType(typeof(ModelNS.AggregateDNSForwarderStatus))]
     public class InvokeGlobalInfraGetTier0DNSForwarderStatus : PSCmdlet
     {
@@ -468,6 +467,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDNSStatisticsApi
     /// Global-infra Tier-1 statistics. The parameters match the local Tier-1 cmdlet, but the call
     /// goes through the GlobalInfra endpoint.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraGetTier1DNSForwarderStatistics")]
     [OutputType(typeof(ModelNS.AggregateDNSForwarderStatistics))]
     public class InvokeGlobalInfraGetTier1DNSForwarderStatistics : PSCmdlet
     {
@@ -567,6 +567,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDNSStatisticsApi
     /// <summary>
     /// Global-infra Tier-1 forwarder status.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraGetTier1DNSForwarderStatus")]
     [OutputType(typeof(ModelNS.AggregateDNSForwarderStatus))]
     public class InvokeGlobalInfraGetTier1DNSForwarderStatus : PSCmdlet
     {

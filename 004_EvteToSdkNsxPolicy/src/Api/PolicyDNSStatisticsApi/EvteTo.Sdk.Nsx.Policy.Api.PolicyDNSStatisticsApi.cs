@@ -13,6 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDNSStatisticsApi
     /// <remarks>
     /// API to get Tier-0 DNS forwarder statistics. 
     /// </remarks>
+    [Cmdlet(VerbsLifecycle.Invoke, "GetTier0DNSForwarderStatistics")]
     [OutputType(new Type[] { typeof(EvteTo.Bindings.Nsx.Policy.Model.AggregateDNSForwarderStatistics)})]
     public class InvokeGetTier0DNSForwarderStatistics : PSCmdlet
     {
@@ -83,6 +84,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDNSStatisticsApi
     /// <remarks>
     /// API to get Tier-0 DNS forwarder status. 
     /// </remarks>
+    [Cmdlet(VerbsLifecycle.Invoke, "GetTier0DNSForwarderStatus")]
     [OutputType(new Type[] { typeof(EvteTo.Bindings.Nsx.Policy.Model.AggregateDNSForwarderStatus)})]
     public class InvokeGetTier0DNSForwarderStatus : PSCmdlet
     {

@@ -3,17 +3,15 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDfwApi
     using System;
     using System.Collections.Generic;
     using System.Linq;
-    using EvteTo.Sdk.Utilities.Internal;
-    using EvteTo.VimAutomation.Sdk.Util10Ps;
     using System.Management.Automation;
     using PolicyDfwApiNs = EvteTo.Bindings.Nsx.Policy.Api.PolicyDfwApi;
-    using PolicyDfwApiBindings = EvteTo.Bindings.Nsx.Policy.Api.PolicyDfwApi;
 
 
 
     /// <summary>
     /// List CommunicationMaps under a Domain
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "ListCommunicationMapsForDomain")]
     [OutputType(typeof( EvteTo.Bindings.Nsx.Policy.Model.CommunicationMapListResult ))]
     public class InvokeListCommunicationMapsForDomain : PSCmdlet
     {

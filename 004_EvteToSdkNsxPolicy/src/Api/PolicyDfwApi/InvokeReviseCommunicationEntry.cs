@@ -5,7 +5,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Management.Automation;
-using EvteTo.VimAutomation.Runtime;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDfwApi
 {
@@ -13,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDfwApi
     /// Cmdlet that sends a revised communication entry to each resolved server and writes one
     /// result per server, so N connections yield N objects per input record.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "ReviseCommunicationEntry")]
     [OutputType(typeof(CommunicationEntry))]
     public class InvokeReviseCommunicationEntry : PSCmdlet
     {

@@ -5,7 +5,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Management.Automation;
-using EvteTo.VimAutomation.Runtime;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDfwApi
 {
@@ -13,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDfwApi
     /// Cmdlet that sends a revised communication map to each resolved server and writes each
     /// server's returned map.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "ReviseCommunicationMaps")]
     [OutputType(typeof(CommunicationMap))]
     public class InvokeReviseCommunicationMaps : PSCmdlet
     {

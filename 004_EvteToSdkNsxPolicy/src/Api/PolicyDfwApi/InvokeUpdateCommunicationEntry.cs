@@ -5,7 +5,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Management.Automation;
-using EvteTo.VimAutomation.Runtime;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDfwApi
 {
@@ -13,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDfwApi
     /// Cmdlet that sends a communication entry update to each resolved server, writing one result
     /// per server.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "UpdateCommunicationEntry")]
     [OutputType(typeof(CommunicationEntry))]
     public class InvokeUpdateCommunicationEntry : PSCmdlet
     {

@@ -5,7 +5,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Management.Automation;
-using EvteTo.VimAutomation.Runtime;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDfwApi
 {
@@ -13,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDfwApi
     /// Cmdlet that sends a communication map update for a domain to each resolved server and writes
     /// every returned map.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "UpdateCommunicationMapForDomain")]
     [OutputType(typeof(CommunicationMap))]
     public class InvokeUpdateCommunicationMapForDomain : PSCmdlet
     {

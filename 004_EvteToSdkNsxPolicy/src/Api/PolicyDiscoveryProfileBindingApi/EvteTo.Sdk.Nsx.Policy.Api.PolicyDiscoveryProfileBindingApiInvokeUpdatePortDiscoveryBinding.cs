@@ -3,8 +3,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDiscoveryProfileBindingApi
     using System;
     using System.Collections.Generic;
     using System.Linq;
-    using EvteTo.Sdk.Utilities.Internal;
-    using EvteTo.VimAutomation.Sdk.Util10Ps;
     using System.Management.Automation;
     using PolicyDiscoveryProfileBindingApiNs = EvteTo.Bindings.Nsx.Policy.Api.PolicyDiscoveryProfileBindingApi;
     using PolicyDiscoveryProfileBindingApiBindings = EvteTo.Bindings.Nsx.Policy.Api.PolicyDiscoveryProfileBindingApi;
@@ -14,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDiscoveryProfileBindingApi
     /// <summary>
     /// Update IP-Discovery profiles and MAC-Discovery profiles for a logical port.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "UpdatePortDiscoveryBinding")]
     [System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("PSUseShouldProcessForStateChangingFunctions", "")]
     [OutputType(typeof( EvteTo.Bindings.Nsx.Policy.Model.PortDiscoveryProfileBindingMap ))]
     public class InvokeUpdatePortDiscoveryBinding : PSCmdlet

@@ -3,8 +3,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDiscoveryProfileBindingApi
     using System;
     using System.Collections.Generic;
     using System.Linq;
-    using EvteTo.Sdk.Utilities.Internal;
-    using EvteTo.VimAutomation.Sdk.Util10Ps;
     using System.Management.Automation;
     using PolicyDiscoveryProfileBindingApiNs = EvteTo.Bindings.Nsx.Policy.Api.PolicyDiscoveryProfileBindingApi;
     using PolicyDiscoveryProfileBindingApiBindings = EvteTo.Bindings.Nsx.Policy.Api.PolicyDiscoveryProfileBindingApi;
@@ -15,6 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDiscoveryProfileBindingApi
     /// Update IP-Discovery profiles and MAC-Discovery profiles for all logical ports attached
     /// under a logical segment.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "UpdateSegmentDiscoveryBinding")]
     [System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("PSUseShouldProcessForStateChangingFunctions", "")]
     [OutputType(typeof( EvteTo.Bindings.Nsx.Policy.Model.SegmentDiscoveryProfileBindingMap ))]
     public class InvokeUpdateSegmentDiscoveryBinding : PSCmdlet

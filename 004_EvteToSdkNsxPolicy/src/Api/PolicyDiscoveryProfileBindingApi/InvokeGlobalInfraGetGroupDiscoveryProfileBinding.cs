@@ -11,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDiscoveryProfileBindingApi
     /// Cmdlet that fetches one group discovery-profile binding from each resolved server and writes
     /// one result per server, so several connections yield several objects.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraGetGroupDiscoveryProfileBinding")]
     [OutputType(typeof(GroupDiscoveryProfileBindingMap))]
     public class InvokeGlobalInfraGetGroupDiscoveryProfileBinding : PSCmdlet
     {

@@ -11,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDiscoveryProfileBindingApi
     /// Cmdlet that fetches one infra port discovery-profile binding from each resolved server,
     /// writing one result per server.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraGetInfraPortDiscoveryBinding")]
     [OutputType(typeof(PortDiscoveryProfileBindingMap))]
     public class InvokeGlobalInfraGetInfraPortDiscoveryBinding : PSCmdlet
     {

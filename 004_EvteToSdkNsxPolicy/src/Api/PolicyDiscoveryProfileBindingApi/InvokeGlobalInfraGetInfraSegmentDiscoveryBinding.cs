@@ -10,6 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDiscoveryProfileBindingApi
     /// <summary>
     /// Cmdlet that fetches one infra segment discovery-profile binding from each resolved server.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraGetInfraSegmentDiscoveryBinding")]
     [OutputType(typeof(SegmentDiscoveryProfileBindingMap))]
     public class InvokeGlobalInfraGetInfraSegmentDiscoveryBinding : PSCmdlet
     {

@@ -11,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDiscoveryProfileBindingApi
     /// Cmdlet that fetches one port discovery-profile binding under a tier-1 gateway segment from
     /// each resolved server.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraGetPortDiscoveryBinding")]
     [OutputType(typeof(PortDiscoveryProfileBindingMap))]
     public class InvokeGlobalInfraGetPortDiscoveryBinding : PSCmdlet
     {

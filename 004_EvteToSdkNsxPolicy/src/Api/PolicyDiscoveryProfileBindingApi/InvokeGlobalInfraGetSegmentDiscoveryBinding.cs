@@ -11,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDiscoveryProfileBindingApi
     /// Cmdlet that fetches one segment discovery-profile binding under a tier-1 gateway from each
     /// resolved server.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraGetSegmentDiscoveryBinding")]
     [OutputType(typeof(SegmentDiscoveryProfileBindingMap))]
     public class InvokeGlobalInfraGetSegmentDiscoveryBinding : PSCmdlet
     {

@@ -11,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDiscoveryProfileBindingApi
     /// Cmdlet that lists group discovery-profile bindings from each resolved server, writing one
     /// list result per server rather than merging them.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraListGroupDiscoveryProfileBindings")]
     [OutputType(typeof(GroupDiscoveryProfileBindingMapListResult))]
     public class InvokeGlobalInfraListGroupDiscoveryProfileBindings : PSCmdlet
     {

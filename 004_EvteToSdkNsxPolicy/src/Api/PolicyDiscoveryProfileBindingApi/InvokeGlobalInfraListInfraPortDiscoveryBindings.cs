@@ -11,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDiscoveryProfileBindingApi
     /// Cmdlet that lists infra port discovery-profile bindings from each resolved server, one list
     /// result per server.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraListInfraPortDiscoveryBindings")]
     [OutputType(typeof(PortDiscoveryProfileBindingMapListResult))]
     public class InvokeGlobalInfraListInfraPortDiscoveryBindings : PSCmdlet
     {

@@ -11,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDiscoveryProfileBindingApi
     /// Cmdlet that lists infra segment discovery-profile bindings from each resolved server,
     /// writing each server's list separately.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraListInfraSegmentDiscoveryBindings")]
     [OutputType(typeof(SegmentDiscoveryProfileBindingMapListResult))]
     public class InvokeGlobalInfraListInfraSegmentDiscoveryBindings : PSCmdlet
     {

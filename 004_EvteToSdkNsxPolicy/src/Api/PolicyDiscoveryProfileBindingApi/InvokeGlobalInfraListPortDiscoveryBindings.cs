@@ -11,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDiscoveryProfileBindingApi
     /// Cmdlet that lists port discovery-profile bindings under a tier-1 gateway segment, one list
     /// result per server.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraListPortDiscoveryBindings")]
     [OutputType(typeof(PortDiscoveryProfileBindingMapListResult))]
     public class InvokeGlobalInfraListPortDiscoveryBindings : PSCmdlet
     {

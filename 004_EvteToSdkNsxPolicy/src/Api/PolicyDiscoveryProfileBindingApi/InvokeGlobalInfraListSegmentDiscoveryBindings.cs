@@ -11,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDiscoveryProfileBindingApi
     /// Cmdlet that lists segment discovery-profile bindings under a tier-1 gateway from each
     /// resolved server, without merging the lists.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraListSegmentDiscoveryBindings")]
     [OutputType(typeof(SegmentDiscoveryProfileBindingMapListResult))]
     public class InvokeGlobalInfraListSegmentDiscoveryBindings : PSCmdlet
     {

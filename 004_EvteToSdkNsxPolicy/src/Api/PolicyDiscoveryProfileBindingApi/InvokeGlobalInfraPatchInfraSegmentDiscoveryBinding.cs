@@ -5,7 +5,6 @@ using System.Management.Automation;
 using System.Net.Http;
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Model;
-using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling;
 
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDiscoveryProfileBindingApi
@@ -16,6 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDiscoveryProfileBindingApi
     /// </summary>
     [OutputType(new Type[] { typeof(void) })]
 
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraPatchInfraSegmentDiscoveryBinding")]
     public class InvokeGlobalInfraPatchInfraSegmentDiscoveryBinding : PSCmdlet
     { 
         private IServerConnection[] _resolvedServers;

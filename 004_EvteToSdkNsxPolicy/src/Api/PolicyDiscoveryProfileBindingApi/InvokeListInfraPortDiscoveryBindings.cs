@@ -5,13 +5,13 @@ using System.Linq;
 using System.Security;
 using System.Management.Automation;
 using EvteTo.Bindings.Nsx.Policy.Api;
-using EvteTo.Bindings.Nsx.Policy.Cs.Converters;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDiscoveryProfileBindingApi {
     /// <summary>
     /// Each call writes one list result per resolved server, so several connections give several
     /// result objects.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "ListInfraPortDiscoveryBindings")]
     [System.Management.Automation.OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.PortDiscoveryProfileBindingMapListResult))]
     public class InvokeListInfraPortDiscoveryBindings : PSCmdlet {
         /// <summary>

@@ -5,12 +5,12 @@ using System.Linq;
 using System.Security;
 using System.Management.Automation;
 using EvteTo.Bindings.Nsx.Policy.Api;
-using EvteTo.Bindings.Nsx.Policy.Cs.Converters;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDiscoveryProfileBindingApi {
     /// <summary>
     /// One list result is written per server per pipeline record.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "ListInfraSegmentDiscoveryBindings")]
     [System.Management.Automation.OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.SegmentDiscoveryProfileBindingMapListResult))]
     public class InvokeListInfraSegmentDiscoveryBindings : PSCmdlet {
         /// <summary>

@@ -5,12 +5,12 @@ using System.Linq;
 using System.Security;
 using System.Management.Automation;
 using EvteTo.Bindings.Nsx.Policy.Api;
-using EvteTo.Bindings.Nsx.Policy.Cs.Converters;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDiscoveryProfileBindingApi {
     /// <summary>
     /// Writes one list result per server for every pipeline record.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "ListPortDiscoveryBindings")]
     [System.Management.Automation.OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.PortDiscoveryProfileBindingMapListResult))]
     public class InvokeListPortDiscoveryBindings : PSCmdlet {
         /// <summary>

@@ -5,12 +5,12 @@ using System.Linq;
 using System.Security;
 using System.Management.Automation;
 using EvteTo.Bindings.Nsx.Policy.Api;
-using EvteTo.Bindings.Nsx.Policy.Cs.Converters;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDiscoveryProfileBindingApi {
     /// <summary>
     /// Writes nothing; a failed patch surfaces only as an exception from the binding call.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "PatchGroupDiscoveryProfileBinding")]
     [System.Management.Automation.OutputType(typeof(void))]
     public class InvokePatchGroupDiscoveryProfileBinding : PSCmdlet {
         /// <summary>

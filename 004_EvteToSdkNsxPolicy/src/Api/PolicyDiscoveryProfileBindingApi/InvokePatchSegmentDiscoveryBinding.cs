@@ -5,12 +5,12 @@ using System.Linq;
 using System.Security;
 using System.Management.Automation;
 using EvteTo.Bindings.Nsx.Policy.Api;
-using EvteTo.Bindings.Nsx.Policy.Cs.Converters;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDiscoveryProfileBindingApi {
     /// <summary>
     /// Produces no output; success is silent.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "PatchSegmentDiscoveryBinding")]
     [System.Management.Automation.OutputType(typeof(void))]
     public class InvokePatchSegmentDiscoveryBinding : PSCmdlet {
         /// <summary>

@@ -5,12 +5,12 @@ using System.Linq;
 using System.Security;
 using System.Management.Automation;
 using EvteTo.Bindings.Nsx.Policy.Api;
-using EvteTo.Bindings.Nsx.Policy.Cs.Converters;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDiscoveryProfileBindingApi {
     /// <summary>
     /// Unlike the patch commands, this writes the map returned by each server.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "UpdateGroupDiscoveryProfileBinding")]
     [System.Management.Automation.OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.GroupDiscoveryProfileBindingMap))]
     public class InvokeUpdateGroupDiscoveryProfileBinding : PSCmdlet {
         /// <summary>

@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDiscoveryProfileBindingApi
     /// This command deletes discovery policy binding map for group.
     /// 
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "DeleteGroupDiscoveryProfileBinding")]
     [OutputType(typeof(void))]
     public class InvokeDeleteGroupDiscoveryProfileBinding : PSCmdlet
     {
@@ -100,6 +101,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDiscoveryProfileBindingApi
     /// This command deletes discovery policy binding map for infra port.
     /// 
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "DeleteInfraPortDiscoveryBinding")]
     [OutputType(typeof(void))]
     public class InvokeDeleteInfraPortDiscoveryBinding : PSCmdlet
     {

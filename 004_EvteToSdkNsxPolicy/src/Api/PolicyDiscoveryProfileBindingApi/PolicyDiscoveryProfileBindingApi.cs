@@ -11,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDiscoveryProfileBindingApi
     /// <summary>
     /// Deletes segment discovery profile binding map
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "DeleteInfraSegmentDiscoveryBinding")]
     [OutputType(typeof(void))]
     public class InvokeDeleteInfraSegmentDiscoveryBinding : PSCmdlet
     {
@@ -88,6 +89,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDiscoveryProfileBindingApi
     /// <summary>
     /// Deletes port discovery profile binding map
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "DeletePortDiscoveryBinding")]
     [OutputType(typeof(void))]
     public class InvokeDeletePortDiscoveryBinding : PSCmdlet
     {
@@ -158,6 +160,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDiscoveryProfileBindingApi
     /// <summary>
     /// Deletes segment discovery profile binding map
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "DeleteSegmentDiscoveryBinding")]
     [OutputType(typeof(void))]
     public class InvokeDeleteSegmentDiscoveryBinding : PSCmdlet
     {
@@ -223,6 +226,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDiscoveryProfileBindingApi
     /// <remarks>
     /// Returns group discovery profile binding map
     /// </remarks>
+    [Cmdlet(VerbsLifecycle.Invoke, "GetGroupDiscoveryProfileBinding")]
     [OutputType(typeof(GroupDiscoveryProfileBindingMap))]
     public class InvokeGetGroupDiscoveryProfileBinding : PSCmdlet
     {
@@ -291,6 +295,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDiscoveryProfileBindingApi
     /// <remarks>
     /// Returns port discovery profile binding map
     /// </remarks>
+    [Cmdlet(VerbsLifecycle.Invoke, "GetInfraPortDiscoveryBinding")]
     [OutputType(typeof(PortDiscoveryProfileBindingMap))]
     public class InvokeGetInfraPortDiscoveryBinding : PSCmdlet
     {
@@ -357,6 +362,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDiscoveryProfileBindingApi
     /// <remarks>
     /// Returns segment discovery profile binding map
     /// </remarks>
+    [Cmdlet(VerbsLifecycle.Invoke, "GetInfraSegmentDiscoveryBinding")]
     [OutputType(typeof(SegmentDiscoveryProfileBindingMap))]
     public class InvokeGetInfraSegmentDiscoveryBinding : PSCmdlet
     {
@@ -417,6 +423,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDiscoveryProfileBindingApi
     /// <remarks>
     /// Returns port discovery profile binding map
     /// </remarks>
+    [Cmdlet(VerbsLifecycle.Invoke, "GetPortDiscoveryBinding")]
     [OutputType(typeof(PortDiscoveryProfileBindingMap))]
     public class InvokeGetPortDiscoveryBinding : PSCmdlet
     {
@@ -484,6 +491,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDiscoveryProfileBindingApi
     /// <remarks>
     /// Returns segment discovery profile binding map
     /// </remarks>
+    [Cmdlet(VerbsLifecycle.Invoke, "GetSegmentDiscoveryBinding")]
     [OutputType(typeof(SegmentDiscoveryProfileBindingMap))]
     public class InvokeGetSegmentDiscoveryBinding : PSCmdlet
     {
@@ -543,6 +551,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDiscoveryProfileBindingApi
     /// <summary>
     /// Delete group discovery profile binding map
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraDeleteGroupDiscoveryProfileBinding")]
     [OutputType(typeof(void))]
     public class InvokeGlobalInfraDeleteGroupDiscoveryProfileBinding : PSCmdlet
     {
@@ -603,6 +612,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDiscoveryProfileBindingApi
     /// <summary>
     /// Delete port discovery profile binding map
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraDeleteInfraPortDiscoveryBinding")]
     [OutputType(typeof(void))]
     public class InvokeGlobalInfraDeleteInfraPortDiscoveryBinding : PSCmdlet
     {
@@ -662,6 +672,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDiscoveryProfileBindingApi
     /// <summary>
     /// Deletes segment discovery profile binding map
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraDeleteInfraSegmentDiscoveryBinding")]
     [OutputType(typeof(void))]
     public class InvokeGlobalInfraDeleteInfraSegmentDiscoveryBinding : PSCmdlet
     {
@@ -718,6 +729,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDiscoveryProfileBindingApi
     /// <summary>
     /// Delete port discovery profile binding map
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraDeletePortDiscoveryBinding")]
     [OutputType(typeof(void))]
     public class InvokeGlobalInfraDeletePortDiscoveryBinding : PSCmdlet
     {
@@ -779,6 +791,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDiscoveryProfileBindingApi
     /// <summary>
     /// Deletes segment discovery profile binding map
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraDeleteSegmentDiscoveryBinding")]
     [OutputType(typeof(void))]
     public class InvokeGlobalInfraDeleteSegmentDiscoveryBinding : PSCmdlet
     {

@@ -6,11 +6,6 @@ using System.Management.Automation;
 
 using Newtonsoft.Json.Linq;
 
-using EvteTo.Sdk.Nsx.Policy.Helpers.Binding;
-using EvteTo.Sdk.Nsx.Policy.Helpers.Binding.Serializers;
-using EvteTo.Sdk.Nsx.Policy.Helpers.Binding.SwaggerModel;
-using EvteTo.Sdk.Nsx.Policy.Helpers.Binding.Transformers;
-using EvteTo.Sdk.Nsx.Policy.Helpers.Misc;
 
 #pragma warning disable CS0426 // Type name does not exist in type
 
@@ -25,6 +20,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDnsForwarderApi
     /// Deletes the DNS forwarder of a Tier-0 gateway. It writes nothing to the pipeline. The delete
     /// is sent to every resolved server, not just the first.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "DeletePolicyDnsForwarderOnTier0")]
     [OutputType(typeof(void))]
     public class InvokeDeletePolicyDnsForwarderOnTier0 : PSCmdlet
     {
@@ -126,6 +122,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDnsForwarderApi
     /// <summary>
     /// Deletes the DNS forwarder of a Tier-1 gateway on every resolved server; produces no output.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "DeletePolicyDnsForwarderOnTier1")]
     [OutputType(typeof(void))]
     public class InvokeDeletePolicyDnsForwarderOnTier1 : PSCmdlet
     {
@@ -220,6 +217,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDnsForwarderApi
     /// <summary>
     /// Deletes a DNS forwarder zone by id on every resolved server; produces no output.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "DeletePolicyDnsForwarderZone")]
     [OutputType(typeof(void))]
     public class InvokeDeletePolicyDnsForwarderZone : PSCmdlet
     {
@@ -314,6 +312,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDnsForwarderApi
     /// <summary>
     /// Global-infra variant of the Tier-0 forwarder delete; it calls the GlobalInfra API method.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraDeletePolicyDnsForwarderOnTier0")]
     [OutputType(typeof(void))]
     public class InvokeGlobalInfraDeletePolicyDnsForwarderOnTier0 : PSCmdlet
     {
@@ -404,6 +403,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDnsForwarderApi
     /// <summary>
     /// Global-infra variant of the Tier-1 forwarder delete.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraDeletePolicyDnsForwarderOnTier1")]
     [OutputType(typeof(void))]
     public class InvokeGlobalInfraDeletePolicyDnsForwarderOnTier1 : PSCmdlet
     {
@@ -495,6 +495,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDnsForwarderApi
     /// <summary>
     /// Global-infra variant of the forwarder zone delete.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraDeletePolicyDnsForwarderZone")]
     [OutputType(typeof(void))]
     public class InvokeGlobalInfraDeletePolicyDnsForwarderZone : PSCmdlet
     {
@@ -586,6 +587,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDnsForwarderApi
     /// Lists global-infra DNS forwarder zones. It returns the list-result object as-is, one per
     /// server. Follow-up pages are not fetched; that is left to the caller via Cursor.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraListPolicyDnsForwarderZone")]
     [OutputType(typeof(ModelNS.PolicyDnsForwarderZoneListResult))]
     public class InvokeGlobalInfraListPolicyDnsForwarderZone : PSCmdlet
     {
@@ -734,6 +736,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDnsForwarderApi
     /// Looks up an address through a Tier-0 gateway's DNS forwarder via the global-infra API. It
     /// writes one answer object per server.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraLookupAddressViaTier0DNSForwarder")]
     [OutputType(typeof(ModelNS.AggregatePolicyDnsAnswer))]
     public class InvokeGlobalInfraLookupAddressViaTier0DNSForwarder : PSCmdlet
     {

@@ -3,7 +3,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDnsForwarderApi
     using System;
     using System.Collections.Generic;
     using System.Linq;
-    using EvteTo.VimAutomation.Common.Util10;
     using System.Management.Automation;
     using System.Net.Http;
     using EvteTo.Bindings.Nsx.Policy.Model;
@@ -13,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDnsForwarderApi
     /// an address. One AggregatePolicyDnsAnswer is written per server per input record, so two
     /// servers give two answers.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraLookupAddressViaTier1DNSForwarder")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.AggregatePolicyDnsAnswer))]
     public class InvokeGlobalInfraLookupAddressViaTier1DNSForwarder : PSCmdlet
     {

@@ -3,7 +3,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDnsForwarderApi
     using System;
     using System.Collections.Generic;
     using System.Linq;
-    using EvteTo.VimAutomation.Common.Util10;
     using System.Management.Automation;
     using System.Net.Http;
     using EvteTo.Bindings.Nsx.Policy.Model;
@@ -12,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDnsForwarderApi
     /// Cmdlet that patches the DNS forwarder on a tier-0 gateway on every resolved server; it
     /// writes nothing to the pipeline.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraPatchPolicyDnsForwarderOnTier0")]
     [OutputType(typeof(void))]
     public class InvokeGlobalInfraPatchPolicyDnsForwarderOnTier0 : PSCmdlet
     {

@@ -3,7 +3,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDnsForwarderApi
     using System;
     using System.Collections.Generic;
     using System.Linq;
-    using EvteTo.VimAutomation.Common.Util10;
     using System.Management.Automation;
     using System.Net.Http;
     using EvteTo.Bindings.Nsx.Policy.Model;
@@ -12,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDnsForwarderApi
     /// Cmdlet that runs the named action against the DNS forwarder of a tier-0 gateway on every
     /// resolved server; nothing is written to the pipeline.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraPerformEPActionForDnsForwarderAtTier0")]
     [OutputType(typeof(void))]
     public class InvokeGlobalInfraPerformEPActionForDnsForwarderAtTier0 : PSCmdlet
     {

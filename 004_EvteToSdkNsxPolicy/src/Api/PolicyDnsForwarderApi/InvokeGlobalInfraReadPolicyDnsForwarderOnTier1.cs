@@ -3,7 +3,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDnsForwarderApi
     using System;
     using System.Collections.Generic;
     using System.Linq;
-    using EvteTo.VimAutomation.Common.Util10;
     using System.Management.Automation;
     using System.Net.Http;
     using EvteTo.Bindings.Nsx.Policy.Model;
@@ -12,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDnsForwarderApi
     /// Cmdlet that reads the DNS forwarder of a tier-1 gateway, writing one PolicyDnsForwarder per
     /// server per input record.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraReadPolicyDnsForwarderOnTier1")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.PolicyDnsForwarder))]
     public class InvokeGlobalInfraReadPolicyDnsForwarderOnTier1 : PSCmdlet
     {

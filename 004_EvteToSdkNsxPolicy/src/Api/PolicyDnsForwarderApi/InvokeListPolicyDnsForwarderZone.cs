@@ -3,7 +3,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDnsForwarderApi
     using System;
     using System.Collections.Generic;
     using System.Linq;
-    using EvteTo.VimAutomation.Common.Util10;
     using System.Management.Automation;
     using System.Net.Http;
     using EvteTo.Bindings.Nsx.Policy.Model;
@@ -13,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDnsForwarderApi
     /// Every filter is optional; the nullable types let an unset value reach the API as null
     /// instead of false or zero.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "ListPolicyDnsForwarderZone")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.PolicyDnsForwarderZoneListResult))]
     public class InvokeListPolicyDnsForwarderZone : PSCmdlet
     {

@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDnsForwarderApi
     /// This command looks up the host name associated with an address through the DNS forwarder of the given Tier-1. When <em>enforcement_point_path</em> is given, the first DNS forwarder configured as listener covering that enforcement point is used.
     /// 
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "LookupAddressViaTier1DNSForwarder")]
     [OutputType(typeof(AggregatePolicyDnsAnswer))]
     public class InvokeLookupAddressViaTier1DNSForwarder : PSCmdlet
     {
@@ -110,6 +111,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDnsForwarderApi
     /// This command reconfigures DNS forwarder. Use this to modify the attributes of a DNS forwarder. It takes either just config, zones list or both as request body for the reconfiguration. Cache size and logging level can only be specified under config attribute, while default forwarder zone or conditional forwarder zone can be specified in zones list. If config is provided, it will be a complete reconfiguration. If one of the attribute in config is specified null, the default value will be used. Zones list will be treated as partial. One or more zones can be added or deleted in one reconfigure call. It can also be referenced by PATCH method.
     /// 
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "PatchPolicyDnsForwarderOnTier0")]
     [OutputType(typeof(void))]
     public class InvokePatchPolicyDnsForwarderOnTier0 : PSCmdlet
     {
@@ -194,6 +196,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDnsForwarderApi
     /// This command reconfigures DNS forwarder. Use this to modify the attributes of a DNS forwarder. It takes either just config, zones list or both as request body for the reconfiguration. Cache size and logging level can only be specified under config attribute, while default forwarder zone or conditional forwarder zone can be specified in zones list. If config is provided, it will be a complete reconfiguration. If one of the attribute in config is specified null, the default value will be used. Zones list will be treated as partial. One or more zones can be added or deleted in one reconfigure call. It can also be referenced by PATCH method.
     /// 
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "PatchPolicyDnsForwarderOnTier1")]
     [OutputType(typeof(void))]
     public class InvokePatchPolicyDnsForwarderOnTier1 : PSCmdlet
     {
@@ -275,6 +278,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDnsForwarderApi
     /// This command reconfigures DNS zone. Use this to reconfigure an existing zone to the provided values.  When both <em>default_forwarder_zone</em> and <em>conditional_forwarder_zones</em> are specified, conditional forwarding is used if forwarder zone matches.  When only <em>default_forwarder_zone</em> is specified by setting <em>conditional_forwarder_zones</em> to empty list or not specifying <em>conditional_forwarder_zones</em> in the request, all DNS queries will use the default zone DNS forwarders and <em>conditional_forwarder_zones</em> gets reset to empty list (if earlier set by user). DNS forwarder can not have more than 4 forwarder zones including default forwarder zone.
     /// 
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "PatchPolicyDnsForwarderZone")]
     [OutputType(typeof(void))]
     public class InvokePatchPolicyDnsForwarderZone : PSCmdlet
     {
@@ -358,6 +362,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDnsForwarderApi
     /// This command starts or stops the selected DNS forwarder. Action must be either START or STOP.
     /// 
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "PerformEPActionForDnsForwarderAtTier0")]
     [OutputType(typeof(void))]
     public class InvokePerformEPActionForDnsForwarderAtTier0 : PSCmdlet
     {
@@ -445,6 +450,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDnsForwarderApi
     /// This command starts or stops the selected DNS forwarder. Action must be either START or STOP.
     /// 
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "PerformEPActionForDnsForwarderAtTier1")]
     [OutputType(typeof(void))]
     public class InvokePerformEPActionForDnsForwarderAtTier1 : PSCmdlet
     {
@@ -533,6 +539,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDnsForwarderApi
     /// This command reads the DNS forwarder under the given Tier-0.
     /// 
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "ReadPolicyDnsForwarderOnTier0")]
     [OutputType(typeof(PolicyDnsForwarder))]
     public class InvokeReadPolicyDnsForwarderOnTier0 : PSCmdlet
     {
@@ -610,6 +617,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDnsForwarderApi
     /// This command reads the DNS forwarder under the given Tier-1.
     /// 
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "ReadPolicyDnsForwarderOnTier1")]
     [OutputType(typeof(PolicyDnsForwarder))]
     public class InvokeReadPolicyDnsForwarderOnTier1 : PSCmdlet
     {
@@ -685,6 +693,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDnsForwarderApi
     /// This command reads DNS zone from zone profile
     /// 
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "ReadPolicyDnsForwarderZone")]
     [OutputType(typeof(PolicyDnsForwarderZone))]
     public class InvokeReadPolicyDnsForwarderZone : PSCmdlet
     {
@@ -759,6 +768,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDnsForwarderApi
     /// This command reconfigures DNS forwarder. Use this to modify the attributes of a DNS forwarder. It takes either just config, zones list or both as request body for the reconfiguration. Cache size and logging level can only be specified under config attribute, while default forwarder zone or conditional forwarder zone can be specified in zones list. If config is provided, it will be a complete reconfiguration. If one of the attribute in config is specified null, the default value will be used. Zones list will be treated as partial. One or more zones can be added or deleted in one reconfigure call. It can also be referenced by PATCH method.
     /// 
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "UpdatePolicyDnsForwarderOnTier0")]
     [OutputType(typeof(PolicyDnsForwarder))]
     public class InvokeUpdatePolicyDnsForwarderOnTier0 : PSCmdlet
     {
@@ -841,6 +851,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDnsForwarderApi
     /// This command reconfigures DNS forwarder. Use this to modify the attributes of a DNS forwarder. It takes either just config, zones list or both as request body for the reconfiguration. Cache size and logging level can only be specified under config attribute, while default forwarder zone or conditional forwarder zone can be specified in zones list. If config is provided, it will be a complete reconfiguration. If one of the attribute in config is specified null, the default value will be used. Zones list will be treated as partial. One or more zones can be added or deleted in one reconfigure call. It can also be referenced by PATCH method.
     /// 
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "UpdatePolicyDnsForwarderOnTier1")]
     [OutputType(typeof(PolicyDnsForwarder))]
     public class InvokeUpdatePolicyDnsForwarderOnTier1 : PSCmdlet
     {
@@ -923,6 +934,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDnsForwarderApi
     /// This command reconfigures DNS zone. Use this to reconfigure an existing zone to the provided values.  When both <em>default_forwarder_zone</em> and <em>conditional_forwarder_zones</em> are specified, conditional forwarding is used if forwarder zone matches.  When only <em>default_forwarder_zone</em> is specified by setting <em>conditional_forwarder_zones</em> to empty list or not specifying <em>conditional_forwarder_zones</em> in the request, all DNS queries will use the default zone DNS forwarders and <em>conditional_forwarder_zones</em> gets reset to empty list (if earlier set by user). DNS forwarder can not have more than 4 forwarder zones including default forwarder zone.
     /// 
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "UpdatePolicyDnsForwarderZone")]
     [OutputType(typeof(PolicyDnsForwarderZone))]
     public class InvokeUpdatePolicyDnsForwarderZone : PSCmdlet
     {

@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDraftApi
     /// <remarks>
     /// This operation gets draft in paginated json format. 
     /// </remarks>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraGetPolicyDraftPaginatedAggregatedConfigurationResult")]
     [OutputType(new Type[] { typeof(EvteTo.Bindings.Nsx.Policy.Model.PolicyDraftPaginatedAggregatedConfigurationResult)})]
     public class InvokeGlobalInfraGetPolicyDraftPaginatedAggregatedConfigurationResult : PSCmdlet
     {
@@ -98,6 +99,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDraftApi
     /// <remarks>
     /// This operation is used to get preview of configuration , after the draft has been published 
     /// </remarks>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraGetPreviewOfConfigurationAfterPublishOfDraft")]
     [OutputType(new Type[] { typeof(EvteTo.Bindings.Nsx.Policy.Model.Infra)})]
     public class InvokeGlobalInfraGetPreviewOfConfigurationAfterPublishOfDraft : PSCmdlet
     {
@@ -160,6 +162,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDraftApi
     /// <remarks>
     /// Gets the details of specific object-draft with the given draft-id. 
     /// </remarks>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraListDrafts")]
     [OutputType(new Type[] { typeof(EvteTo.Bindings.Nsx.Policy.Model.PolicyDraftListResult)})]
     public class InvokeGlobalInfraListDrafts : PSCmdlet
     {
@@ -263,6 +266,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDraftApi
     /// <remarks>
     /// This operation attaches a draft based on the object path in draft_resource and action parameter 
     /// </remarks>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraPatchDraft")]
     [OutputType(new Type[] { typeof(void)})]
     public class InvokeGlobalInfraPatchDraft : PSCmdlet
     {
@@ -331,6 +335,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDraftApi
     /// <remarks>
     /// This operation federates all the sites, detects any conflict on sites and update the configuration accordingly and publishes draft. 
     /// </remarks>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraPublishDraft")]
     [OutputType(new Type[] { typeof(void)})]
     public class InvokeGlobalInfraPublishDraft : PSCmdlet
     {
@@ -395,6 +400,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDraftApi
     /// <remarks>
     /// Update a individual object-draft. 
     /// </remarks>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraPutDraft")]
     [OutputType(new Type[] { typeof(EvteTo.Bindings.Nsx.Policy.Model.PolicyDraft)})]
     public class InvokeGlobalInfraPutDraft : PSCmdlet
     {
@@ -457,6 +463,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDraftApi
     /// <remarks>
     /// This operation returns single draft with given draft id. 
     /// </remarks>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraReadDraft")]
     [OutputType(new Type[] { typeof(EvteTo.Bindings.Nsx.Policy.Model.PolicyDraft)})]
     public class InvokeGlobalInfraReadDraft : PSCmdlet
     {
@@ -516,6 +523,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDraftApi
     /// <remarks>
     /// Gets the details of specific object-draft with the given draft-id. 
     /// </remarks>
+    [Cmdlet(VerbsLifecycle.Invoke, "ListDrafts")]
     [OutputType(new Type[] { typeof(EvteTo.Bindings.Nsx.Policy.Model.PolicyDraftListResult)})]
     public class InvokeListDrafts : PSCmdlet
     {
@@ -616,6 +624,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDraftApi
     /// <remarks>
     /// This operation attaches a draft based on the object path in draft_resource and action parameter 
     /// </remarks>
+    [Cmdlet(VerbsLifecycle.Invoke, "PatchDraft")]
     [OutputType(new Type[] { typeof(void)})]
     public class InvokePatchDraft : PSCmdlet
     {
@@ -677,6 +686,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDraftApi
     /// <remarks>
     /// This operation federates all the sites, detects any conflict on sites and update the configuration accordingly and publishes draft. 
     /// </remarks>
+    [Cmdlet(VerbsLifecycle.Invoke, "PublishDraft")]
     [OutputType(new Type[] { typeof(void)})]
     public class InvokePublishDraft : PSCmdlet
     {
@@ -737,6 +747,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDraftApi
     /// <remarks>
     /// Update a individual object-draft. 
     /// </remarks>
+    [Cmdlet(VerbsLifecycle.Invoke, "PutDraft")]
     [OutputType(new Type[] { typeof(EvteTo.Bindings.Nsx.Policy.Model.PolicyDraft)})]
     public class InvokePutDraft : PSCmdlet
     {
@@ -798,6 +809,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDraftApi
     /// <remarks>
     /// This operation returns single draft with given draft id. 
     /// </remarks>
+    [Cmdlet(VerbsLifecycle.Invoke, "ReadDraft")]
     [OutputType(new Type[] { typeof(EvteTo.Bindings.Nsx.Policy.Model.PolicyDraft)})]
     public class InvokeReadDraft : PSCmdlet
     {

@@ -11,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDraftApi {
     /// Deletes a draft on every resolved server. Declared void output, so nothing reaches the
     /// pipeline on success.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "DeleteDraft")]
     [OutputType(typeof(void))]
     public class InvokeDeleteDraft : PSCmdlet {
         /// <summary>
@@ -51,6 +52,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDraftApi {
     /// <summary>
     /// Writes one Infra per server, holding that server's aggregated configuration for the draft.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GetAggregatedConfigurationToBePublishedForDraft")]
     [OutputType(typeof(Infra))]
     public class InvokeGetAggregatedConfigurationToBePublishedForDraft : PSCmdlet {
         [Parameter(Mandatory = true, Position = 0, ValueFromPipeline = true, ValueFromPipelineByPropertyName = true)]
@@ -81,6 +83,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDraftApi {
     /// Paged variant of the aggregated configuration. It returns one page object per server and
     /// does not follow further pages itself.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GetPolicyDraftPaginatedAggregatedConfigurationResult")]
     [OutputType(typeof(PolicyDraftPaginatedAggregatedConfigurationResult))]
     public class InvokeGetPolicyDraftPaginatedAggregatedConfigurationResult : PSCmdlet {
         [Parameter(Mandatory = true, Position = 0, ValueFromPipeline = true, ValueFromPipelineByPropertyName = true)]
@@ -119,6 +122,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDraftApi {
     /// Read-only preview. It fetches the configuration as it would be after publishing the draft
     /// and changes nothing on the server.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GetPreviewOfConfigurationAfterPublishOfDraft")]
     [OutputType(typeof(Infra))]
     public class InvokeGetPreviewOfConfigurationAfterPublishOfDraft : PSCmdlet {
         [Parameter(Mandatory = true, Position = 0, ValueFromPipeline = true, ValueFromPipelineByPropertyName = true)]
@@ -149,6 +153,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDraftApi {
     /// Global-infra form of the draft delete. Like the other delete it writes no output and stops
     /// at the first failing server.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraDeleteDraft")]
     [OutputType(typeof(void))]
     public class InvokeGlobalInfraDeleteDraft : PSCmdlet {
         [Parameter(Mandatory = true, Position = 0, ValueFromPipeline = true, ValueFromPipelineByPropertyName = true)]
@@ -180,6 +185,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDraftApi {
     /// Global-infra form of the aggregated-configuration read, giving one Infra per server for each
     /// DraftId.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraGetAggregatedConfigurationToBePublishedForDraft")]
     [OutputType(typeof(Infra))]
     public class InvokeGlobalInfraGetAggregatedConfigurationToBePublishedForDraft : PSCmdlet {
         [Parameter(Mandatory = true, Position = 0, ValueFromPipeline = true, ValueFromPipelineByPropertyName = true)]

@@ -21,6 +21,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyEdgeFirewallApi
     /// If the user is not authorized to perform the specified operation - an HttpStatusCode 403 exception will be thrown.</para>
     /// 
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "CreateOrReplaceGatewayRule")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.Rule))]
     public class InvokeCreateOrReplaceGatewayRule : PSCmdlet
     {

@@ -17,6 +17,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyEdgeFirewallApi
     /// If the user is not authorized to perform the specified operation - an HttpStatusCode 403 exception will be thrown.</para>
     /// 
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GetGatewayRuleStatistics")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.RuleStatisticsListResult))]
     public class InvokeGetGatewayRuleStatistics : PSCmdlet
     {

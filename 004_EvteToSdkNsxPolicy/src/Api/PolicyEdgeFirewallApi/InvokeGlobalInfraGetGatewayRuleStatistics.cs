@@ -4,9 +4,7 @@ using System.ComponentModel.DataAnnotations;
 using System.Linq;
 using System.Management.Automation;
 using EvteTo.Bindings.Nsx.Policy.Api;
-using EvteTo.Bindings.Nsx.Policy.Converters;
 using EvteTo.Bindings.Nsx.Policy.Model;
-using EvteTo.VimAutomation.Sdk.Types.V1;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyEdgeFirewallApi
 {
@@ -17,6 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyEdgeFirewallApi
     /// <remarks>
     /// Returns statistics information on requested rule, including statistics attributes and per source/destination node level statistics.  **Note:** - Only supported for Gateway security policy. - Statistics attributes are filtered in below conditions:   - Active rule statistics are enabled in server side processing and the source/destination ips   for which statistics is requested matches with the PNode source/destination ips.   - An empty list of path attributes signifies statistics info for all ips of request PNode.   If the Pnode corresponds to SA (Service Appliance) the call returns statistics info of    the underlay MAC address for the SA connection.      - Statistics attributes is returned (indicating status as PARTIAL_SUCCESS):   If requested Pnode is not available (this could be due to pnode connection is down or policy realization is not complete yet).    - Region and context of statistics attributes:   Statistics attributes constitute of Dpi and L3 engine level statistics in each region (policy primary/secondary dataplanes i.e. AA_EP / AA_EP_SECONDARY / PRIMARY_DATA_PATH / SECONDARY_DATA_PATH)   l3 engine statistics contains these contexts - Active RC (STATEFUL_RELAXED/ACTIVE)/STANDBY/STATELESSReflexive (Inactive).   Dpi engine statistics contains these contexts - Active RC (STATEFUL_RELAXED/ACTIVE)/STANDBY.
     /// </remarks>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraGetGatewayRuleStatistics")]
     [System.Management.Automation.OutputTypeAttribute(typeof(RuleStatisticsListResult))]
     public class InvokeGlobalInfraGetGatewayRuleStatistics : System.Management.Automation.PSCmdlet
     {

@@ -4,9 +4,7 @@ using System.ComponentModel.DataAnnotations;
 using System.Linq;
 using System.Management.Automation;
 using EvteTo.Bindings.Nsx.Policy.Api;
-using EvteTo.Bindings.Nsx.Policy.Converters;
 using EvteTo.Bindings.Nsx.Policy.Model;
-using EvteTo.VimAutomation.Sdk.Types.V1;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyEdgeFirewallApi
 {
@@ -17,6 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyEdgeFirewallApi
     /// <remarks>
     /// Paginated list of all Gateway policies for a domain.
     /// </remarks>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraListGatewayPoliciesForDomain")]
     [System.Management.Automation.OutputTypeAttribute(typeof(GatewayPolicyListResult))]
     public class InvokeGlobalInfraListGatewayPoliciesForDomain : System.Management.Automation.PSCmdlet
     {

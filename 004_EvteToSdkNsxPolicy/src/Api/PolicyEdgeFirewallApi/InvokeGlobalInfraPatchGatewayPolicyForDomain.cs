@@ -4,9 +4,7 @@ using System.ComponentModel.DataAnnotations;
 using System.Linq;
 using System.Management.Automation;
 using EvteTo.Bindings.Nsx.Policy.Api;
-using EvteTo.Bindings.Nsx.Policy.Converters;
 using EvteTo.Bindings.Nsx.Policy.Model;
-using EvteTo.VimAutomation.Sdk.Types.V1;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyEdgeFirewallApi
 {
@@ -17,6 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyEdgeFirewallApi
     /// <remarks>
     /// If a Gateway policy with the gateway-policy-id is not already present, create a new Gateway policy. If it already exists, update the Gateway policy. This is a full replace.  **Note:** In order to revise an existing Gateway policy, use revise API instead.** 
     /// </remarks>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraPatchGatewayPolicyForDomain")]
     [System.Management.Automation.OutputTypeAttribute(typeof(void))]
     public class InvokeGlobalInfraPatchGatewayPolicyForDomain : System.Management.Automation.PSCmdlet
     {

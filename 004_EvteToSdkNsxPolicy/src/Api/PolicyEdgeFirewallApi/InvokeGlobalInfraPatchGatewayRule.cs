@@ -4,9 +4,7 @@ using System.ComponentModel.DataAnnotations;
 using System.Linq;
 using System.Management.Automation;
 using EvteTo.Bindings.Nsx.Policy.Api;
-using EvteTo.Bindings.Nsx.Policy.Converters;
 using EvteTo.Bindings.Nsx.Policy.Model;
-using EvteTo.VimAutomation.Sdk.Types.V1;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyEdgeFirewallApi
 {
@@ -17,6 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyEdgeFirewallApi
     /// <remarks>
     /// If a rule with the rule-id is not already present, create a new rule otherwise update the rule with specified rule-id. If revision is specified and does not match the existing revision, it will result in an error.
     /// </remarks>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraPatchGatewayRule")]
     [System.Management.Automation.OutputTypeAttribute(typeof(void))]
     public class InvokeGlobalInfraPatchGatewayRule : System.Management.Automation.PSCmdlet
     {

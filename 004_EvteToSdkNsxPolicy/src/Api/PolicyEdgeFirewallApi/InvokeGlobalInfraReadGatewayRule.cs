@@ -4,9 +4,7 @@ using System.ComponentModel.DataAnnotations;
 using System.Linq;
 using System.Management.Automation;
 using EvteTo.Bindings.Nsx.Policy.Api;
-using EvteTo.Bindings.Nsx.Policy.Converters;
 using EvteTo.Bindings.Nsx.Policy.Model;
-using EvteTo.VimAutomation.Sdk.Types.V1;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyEdgeFirewallApi
 {
@@ -17,6 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyEdgeFirewallApi
     /// <remarks>
     /// Read Gateway policy rule
     /// </remarks>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraReadGatewayRule")]
     [System.Management.Automation.OutputTypeAttribute(typeof(Rule))]
     public class InvokeGlobalInfraReadGatewayRule : System.Management.Automation.PSCmdlet
     {

@@ -4,9 +4,7 @@ using System.ComponentModel.DataAnnotations;
 using System.Linq;
 using System.Management.Automation;
 using EvteTo.Bindings.Nsx.Policy.Api;
-using EvteTo.Bindings.Nsx.Policy.Converters;
 using EvteTo.Bindings.Nsx.Policy.Model;
-using EvteTo.VimAutomation.Sdk.Types.V1;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyEdgeFirewallApi
 {
@@ -17,6 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyEdgeFirewallApi
     /// <remarks>
     /// Read Tier-0 Connectivity Groups. Tier-0 Connectivity Groups is a superset of the NSGroup which is used for realizing the declared Groups. Each Group created under Tier0 is realized as a NSGroup.
     /// </remarks>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraReadTier0Group")]
     [System.Management.Automation.OutputTypeAttribute(typeof(Group))]
     public class InvokeGlobalInfraReadTier0Group : System.Management.Automation.PSCmdlet
     {

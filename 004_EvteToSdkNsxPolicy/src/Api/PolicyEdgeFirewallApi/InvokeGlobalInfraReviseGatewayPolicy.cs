@@ -4,9 +4,7 @@ using System.ComponentModel.DataAnnotations;
 using System.Linq;
 using System.Management.Automation;
 using EvteTo.Bindings.Nsx.Policy.Api;
-using EvteTo.Bindings.Nsx.Policy.Converters;
 using EvteTo.Bindings.Nsx.Policy.Model;
-using EvteTo.VimAutomation.Sdk.Types.V1;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyEdgeFirewallApi
 {
@@ -17,6 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyEdgeFirewallApi
     /// <remarks>
     /// If a Gateway policy with the gateway-policy-id is not already present, create a new Gateway policy. If it already exists and has identical data, success is returned. If it already exists, the persistent object is updated with the payload that is provided. This is a full replace.  If valid revision is provided and it does not match with realized intent, 409 - conflict error code is returned.  Note: PUT operation on rules is not allowed.
     /// </remarks>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraReviseGatewayPolicy")]
     [System.Management.Automation.OutputTypeAttribute(typeof(GatewayPolicy))]
     public class InvokeGlobalInfraReviseGatewayPolicy : System.Management.Automation.PSCmdlet
     {

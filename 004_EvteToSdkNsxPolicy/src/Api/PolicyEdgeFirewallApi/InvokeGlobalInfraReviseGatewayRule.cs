@@ -7,7 +7,6 @@ using System.ComponentModel.DataAnnotations;
 
 using Newtonsoft.Json.Linq;
 
-using EvteTo.Sdk.Utilities.Internal;
 
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Model;
@@ -18,6 +17,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyEdgeFirewallApi
     /// Sends the rule to every resolved connection in turn and writes one Rule per connection, so
     /// with two connections a single input yields two outputs.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraReviseGatewayRule")]
     [OutputType(typeof(Rule))]
     public class InvokeGlobalInfraReviseGatewayRule : System.Management.Automation.PSCmdlet
     {

@@ -7,7 +7,6 @@ using System.ComponentModel.DataAnnotations;
 
 using Newtonsoft.Json.Linq;
 
-using EvteTo.Sdk.Utilities.Internal;
 
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Model;
@@ -17,6 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyEdgeFirewallApi
     /// <summary>
     /// Writes one list result per connection for each Tier0Id received.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraViewTier0GatewayFirewall")]
     [OutputType(typeof(GatewayPolicyListResult))]
     public class InvokeGlobalInfraViewTier0GatewayFirewall : System.Management.Automation.PSCmdlet
     {

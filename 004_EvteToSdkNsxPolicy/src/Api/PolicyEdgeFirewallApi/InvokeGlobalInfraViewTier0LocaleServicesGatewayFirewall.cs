@@ -7,7 +7,6 @@ using System.ComponentModel.DataAnnotations;
 
 using Newtonsoft.Json.Linq;
 
-using EvteTo.Sdk.Utilities.Internal;
 
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Model;
@@ -18,6 +17,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyEdgeFirewallApi
     /// Needs both the Tier0 and locale services IDs; each record yields one list result per
     /// connection.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraViewTier0LocaleServicesGatewayFirewall")]
     [OutputType(typeof(GatewayPolicyListResult))]
     public class InvokeGlobalInfraViewTier0LocaleServicesGatewayFirewall : System.Management.Automation.PSCmdlet
     {

@@ -7,7 +7,6 @@ using System.ComponentModel.DataAnnotations;
 
 using Newtonsoft.Json.Linq;
 
-using EvteTo.Sdk.Utilities.Internal;
 
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Model;
@@ -18,6 +17,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyEdgeFirewallApi
     /// Writes one page result per connection for each record; paging across pages is left to the
     /// caller.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "ListGatewayPoliciesForDomain")]
     [OutputType(typeof(GatewayPolicyListResult))]
     public class InvokeListGatewayPoliciesForDomain : System.Management.Automation.PSCmdlet
     {

@@ -7,7 +7,6 @@ using System.ComponentModel.DataAnnotations;
 
 using Newtonsoft.Json.Linq;
 
-using EvteTo.Sdk.Utilities.Internal;
 
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Model;
@@ -17,6 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyEdgeFirewallApi
     /// <summary>
     /// Lists the rules of one gateway policy; each record yields one page per connection.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "ListGatewayRules")]
     [OutputType(typeof(RuleListResult))]
     public class InvokeListGatewayRules : System.Management.Automation.PSCmdlet
     {

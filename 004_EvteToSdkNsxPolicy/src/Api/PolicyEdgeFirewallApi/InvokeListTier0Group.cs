@@ -7,7 +7,6 @@ using System.ComponentModel.DataAnnotations;
 
 using Newtonsoft.Json.Linq;
 
-using EvteTo.Sdk.Utilities.Internal;
 
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Model;
@@ -17,6 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyEdgeFirewallApi
     /// <summary>
     /// Lists groups under one Tier0; each record yields one page result per connection.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "ListTier0Group")]
     [OutputType(typeof(GroupListResult))]
     public class InvokeListTier0Group : System.Management.Automation.PSCmdlet
     {

@@ -7,7 +7,6 @@ using System.ComponentModel.DataAnnotations;
 
 using Newtonsoft.Json.Linq;
 
-using EvteTo.Sdk.Utilities.Internal;
 
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Model;
@@ -17,6 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyEdgeFirewallApi
     /// <summary>
     /// Writes nothing to the pipeline; success shows only as the absence of an error.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "PatchGatewayPolicyForDomain")]
     [OutputType(typeof(void))]
     public class InvokePatchGatewayPolicyForDomain : System.Management.Automation.PSCmdlet
     {

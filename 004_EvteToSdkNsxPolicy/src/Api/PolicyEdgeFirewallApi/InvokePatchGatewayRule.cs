@@ -7,7 +7,6 @@ using System.ComponentModel.DataAnnotations;
 
 using Newtonsoft.Json.Linq;
 
-using EvteTo.Sdk.Utilities.Internal;
 
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Model;
@@ -17,6 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyEdgeFirewallApi
     /// <summary>
     /// Emits no output; a rule patch is applied to each connection in turn.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "PatchGatewayRule")]
     [OutputType(typeof(void))]
     public class InvokePatchGatewayRule : System.Management.Automation.PSCmdlet
     {

@@ -7,7 +7,6 @@ using System.ComponentModel.DataAnnotations;
 
 using Newtonsoft.Json.Linq;
 
-using EvteTo.Sdk.Utilities.Internal;
 
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Model;
@@ -17,6 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyEdgeFirewallApi
     /// <summary>
     /// Emits no output; patches one Tier0 group on each connection.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "PatchTier0Group")]
     [OutputType(typeof(void))]
     public class InvokePatchTier0Group : System.Management.Automation.PSCmdlet
     {

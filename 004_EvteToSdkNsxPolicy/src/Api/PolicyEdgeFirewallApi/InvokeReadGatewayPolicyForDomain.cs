@@ -7,7 +7,6 @@ using System.ComponentModel.DataAnnotations;
 
 using Newtonsoft.Json.Linq;
 
-using EvteTo.Sdk.Utilities.Internal;
 
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Model;
@@ -18,6 +17,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyEdgeFirewallApi
     /// Writes one GatewayPolicy per connection, so the same IDs against two servers yield two
     /// objects.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "ReadGatewayPolicyForDomain")]
     [OutputType(typeof(GatewayPolicy))]
     public class InvokeReadGatewayPolicyForDomain : System.Management.Automation.PSCmdlet
     {

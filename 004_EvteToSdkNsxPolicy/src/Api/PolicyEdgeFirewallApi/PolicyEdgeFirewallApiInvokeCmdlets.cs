@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyEdgeFirewallApi {
     /// Reads one gateway rule and writes it once for every resolved server, so two connections give
     /// two Rule objects per input.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "ReadGatewayRule")]
     [OutputType(typeof(Rule))]
     public class InvokeReadGatewayRule : PSCmdlet {
         /// <summary>
@@ -72,6 +73,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyEdgeFirewallApi {
     /// Same fan-out as the other cmdlets here. Each input is sent to every resolved server and each
     /// reply is written separately.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "ReadTier0Group")]
     [OutputType(typeof(Group))]
     public class InvokeReadTier0Group : PSCmdlet {
         /// <summary>
@@ -111,6 +113,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyEdgeFirewallApi {
     /// Sends the whole GatewayPolicy to every resolved server in turn, so one call can change the
     /// same policy on several managers.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "ReviseGatewayPolicy")]
     [OutputType(typeof(GatewayPolicy))]
     public class InvokeReviseGatewayPolicy : PSCmdlet {
         [Parameter(Mandatory = true, Position = 0, ValueFromPipeline = true, ValueFromPipelineByPropertyName = true)]
@@ -157,6 +160,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyEdgeFirewallApi {
     /// Like the policy revise, this applies one Rule to each resolved server in order, with no
     /// rollback when a later server fails.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "ReviseGatewayRule")]
     [OutputType(typeof(Rule))]
     public class InvokeReviseGatewayRule : PSCmdlet {
         [Parameter(Mandatory = true, Position = 0, ValueFromPipeline = true, ValueFromPipelineByPropertyName = true)]
@@ -202,6 +206,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyEdgeFirewallApi {
     /// Lists firewall sections of one tier-0 gateway, giving one list result per server rather than
     /// a merged list.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "ViewTier0GatewayFirewall")]
     [OutputType(typeof(GatewayPolicyListResult))]
     public class InvokeViewTier0GatewayFirewall : PSCmdlet {
         [Parameter(Mandatory = true, Position = 0, ValueFromPipeline = true, ValueFromPipelineByPropertyName = true)]
@@ -234,6 +239,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyEdgeFirewallApi {
     /// <summary>
     /// Adds a locale-services scope to the tier-0 listing. Both IDs are required.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "ViewTier0LocaleServicesGatewayFirewall")]
     [OutputType(typeof(GatewayPolicyListResult))]
     public class InvokeViewTier0LocaleServicesGatewayFirewall : PSCmdlet {
         [Parameter(Mandatory = true, Position = 0, ValueFromPipeline = true, ValueFromPipelineByPropertyName = true)]
@@ -266,6 +272,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyEdgeFirewallApi {
     /// <summary>
     /// Tier-1 counterpart of the tier-0 listing, with the same one-result-per-server output.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "ViewTier1GatewayFirewall")]
     [OutputType(typeof(GatewayPolicyListResult))]
     public class InvokeViewTier1GatewayFirewall : PSCmdlet {
         [Parameter(Mandatory = true, Position = 0, ValueFromPipeline = true, ValueFromPipelineByPropertyName = true)]
@@ -296,6 +303,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyEdgeFirewallApi {
     /// <summary>
     /// Tier-1 listing scoped to locale services. Both IDs are mandatory.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "ViewTier1LocaleServicesGatewayFirewall")]
     [OutputType(typeof(GatewayPolicyListResult))]
     public class InvokeViewTier1LocaleServicesGatewayFirewall : PSCmdlet {
         [Parameter(Mandatory = true, Position = 0, ValueFromPipeline = true, ValueFromPipelineByPropertyName = true)]

@@ -11,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyEnforcementPointManagementApi
     /// Update or create DomainDeploymentMap for Domain with id: domain-id and deploymentmap: deploymentmap-id. Only Hierarchical enforcementpoint object would be create through the API and that would be parallel to flat enforcementpoint for site. 
     /// 
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "CreateOrUpdateDomainDeploymentMapForInfra")]
     [OutputType(new Type[] { typeof(EvteTo.Bindings.Nsx.Policy.Model.DomainDeploymentMap) })]
     public class InvokeCreateOrUpdateDomainDeploymentMapForInfra : PSCmdlet
     {

@@ -11,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyEnforcementPointManagementApi
     /// Update or create EnforcementPoint for infra's child DeploymentZone with id: deployment-zone-id
     /// 
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "CreateOrUpdateEnforcementPointForInfra")]
     [OutputType(new Type[] { typeof(EvteTo.Bindings.Nsx.Policy.Model.EnforcementPoint) })]
     public class InvokeCreateOrUpdateEnforcementPointForInfra : PSCmdlet
     {

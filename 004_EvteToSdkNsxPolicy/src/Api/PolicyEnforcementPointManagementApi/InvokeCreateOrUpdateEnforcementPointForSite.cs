@@ -11,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyEnforcementPointManagementApi
     /// Update or create EnforcementPoint for Site with id: site-id
     /// 
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "CreateOrUpdateEnforcementPointForSite")]
     [OutputType(new Type[] { typeof(EvteTo.Bindings.Nsx.Policy.Model.EnforcementPoint) })]
     public class InvokeCreateOrUpdateEnforcementPointForSite : PSCmdlet
     {

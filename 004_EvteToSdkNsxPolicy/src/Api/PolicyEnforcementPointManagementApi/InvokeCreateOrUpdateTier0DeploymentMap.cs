@@ -11,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyEnforcementPointManagementApi
     /// Update or create Tier0DeploymentMap for Tier0 with id: tier-0-id and localeservice: localeservice-id. This object would be created parallel to the Globalmanager Gatewaydeploymentmap object.
     /// 
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "CreateOrUpdateTier0DeploymentMap")]
     [OutputType(new Type[] { typeof(EvteTo.Bindings.Nsx.Policy.Model.Tier0DeploymentMap) })]
     public class InvokeCreateOrUpdateTier0DeploymentMap : PSCmdlet
     {

@@ -11,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyEnforcementPointManagementApi
     /// Delete DomainDeploymentMap for Domain with id: domain-id and deploymentmap: deploymentmap-id. Currently Only Hierarchical enforcementpoint object would be supported through this API.
     /// 
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "DeleteDomainDeploymentMap")]
     [OutputType(new Type[] { typeof(void) })]
     public class InvokeDeleteDomainDeploymentMap : PSCmdlet
     {

@@ -11,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyEnforcementPointManagementApi
     /// <summary>
     /// Removes one enforcement point from every resolved server. It writes nothing to the pipeline.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "DeleteEnforcementPoint")]
     [OutputType(typeof(void))]
     public class InvokeDeleteEnforcementPoint : PSCmdlet
     {

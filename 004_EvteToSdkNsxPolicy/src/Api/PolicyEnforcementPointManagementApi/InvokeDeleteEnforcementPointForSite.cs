@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyEnforcementPointManagementApi
     /// Removes a site's enforcement point from every resolved server. It writes nothing to the
     /// pipeline.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "DeleteEnforcementPointForSite")]
     [OutputType(typeof(void))]
     public class InvokeDeleteEnforcementPointForSite : PSCmdlet
     {

@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyEnforcementPointManagementApi
     /// Deletes a tier-0 deployment map on every resolved server. Only Tier0Id binds from a bare
     /// pipeline value; the other IDs need named properties or arguments.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "DeleteTier0DeploymentMap")]
     [OutputType(typeof(void))]
     public class InvokeDeleteTier0DeploymentMap : PSCmdlet
     {

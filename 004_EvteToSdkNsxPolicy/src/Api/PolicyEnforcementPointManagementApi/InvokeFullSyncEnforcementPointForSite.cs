@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyEnforcementPointManagementApi
     /// Asks every resolved server for a full resync of one site's enforcement point. It writes no
     /// output.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "FullSyncEnforcementPointForSite")]
     [OutputType(typeof(void))]
     public class InvokeFullSyncEnforcementPointForSite : PSCmdlet
     {

@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyEnforcementPointManagementApi
     /// Creates or updates a domain deployment map on every resolved server. The same
     /// DomainDeploymentMap object is sent to each server.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraCreateOrUpdateDomainDeploymentMapForInfra")]
     [OutputType(typeof(DomainDeploymentMap))]
     public class InvokeGlobalInfraCreateOrUpdateDomainDeploymentMapForInfra : PSCmdlet
     {

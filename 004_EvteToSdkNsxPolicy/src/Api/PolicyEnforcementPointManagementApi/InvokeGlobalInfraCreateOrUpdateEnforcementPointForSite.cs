@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyEnforcementPointManagementApi
     /// Creates or updates a site's enforcement point on every resolved server. The one
     /// EnforcementPoint object is sent to each server.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraCreateOrUpdateEnforcementPointForSite")]
     [OutputType(typeof(EnforcementPoint))]
     public class InvokeGlobalInfraCreateOrUpdateEnforcementPointForSite : PSCmdlet
     {

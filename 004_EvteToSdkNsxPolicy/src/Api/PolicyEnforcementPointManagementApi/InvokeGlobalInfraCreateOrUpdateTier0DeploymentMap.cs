@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyEnforcementPointManagementApi
     /// Creates or updates a tier-0 deployment map on every resolved server. Three IDs locate the
     /// map, and the same body goes to each server.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraCreateOrUpdateTier0DeploymentMap")]
     [OutputType(typeof(Tier0DeploymentMap))]
     public class InvokeGlobalInfraCreateOrUpdateTier0DeploymentMap : PSCmdlet
     {

@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyEnforcementPointManagementApi
     /// Deletes a domain deployment map through the global-infra path on every resolved server. It
     /// writes nothing to the pipeline.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraDeleteDomainDeploymentMap")]
     [OutputType(typeof(void))]
     public class InvokeGlobalInfraDeleteDomainDeploymentMap : PSCmdlet
     {

@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyEnforcementPointManagementApi
     /// Deletes a site's enforcement point through the global-infra path on each resolved server. It
     /// writes nothing to the pipeline.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraDeleteEnforcementPointForSite")]
     [OutputType(typeof(void))]
     public class InvokeGlobalInfraDeleteEnforcementPointForSite : PSCmdlet
     {

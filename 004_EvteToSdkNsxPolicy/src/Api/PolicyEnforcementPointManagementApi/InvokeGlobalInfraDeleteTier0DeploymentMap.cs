@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyEnforcementPointManagementApi
     /// Deletes a tier-0 deployment map through the global-infra path on each resolved server. Only
     /// Tier0Id binds from a bare pipeline value.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraDeleteTier0DeploymentMap")]
     [OutputType(typeof(void))]
     public class InvokeGlobalInfraDeleteTier0DeploymentMap : PSCmdlet
     {

@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyEnforcementPointManagementApi
     /// Requests a full resync of a site's enforcement point through the global-infra path on each
     /// resolved server. It writes no output.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraFullSyncEnforcementPointForSite")]
     [OutputType(typeof(void))]
     public class InvokeGlobalInfraFullSyncEnforcementPointForSite : PSCmdlet
     {

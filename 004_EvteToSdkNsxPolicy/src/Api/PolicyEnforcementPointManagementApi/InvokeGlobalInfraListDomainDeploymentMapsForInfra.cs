@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyEnforcementPointManagementApi
     /// Lists the deployment maps of one domain on every resolved server. Each server yields one
     /// list result holding a single page, not a merged list.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraListDomainDeploymentMapsForInfra")]
     [OutputType(typeof(DomainDeploymentMapListResult))]
     public class InvokeGlobalInfraListDomainDeploymentMapsForInfra : PSCmdlet
     {

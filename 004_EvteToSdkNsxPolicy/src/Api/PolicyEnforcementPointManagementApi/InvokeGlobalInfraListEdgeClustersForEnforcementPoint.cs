@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyEnforcementPointManagementApi
     /// Lists the edge clusters under a site's enforcement point on every resolved server. The
     /// result is one page per server.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraListEdgeClustersForEnforcementPoint")]
     [OutputType(typeof(PolicyEdgeClusterListResult))]
     public class InvokeGlobalInfraListEdgeClustersForEnforcementPoint : PSCmdlet
     {

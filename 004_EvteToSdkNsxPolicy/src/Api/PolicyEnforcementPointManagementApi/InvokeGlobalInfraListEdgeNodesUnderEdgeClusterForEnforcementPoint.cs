@@ -11,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyEnforcementPointManagementApi
 	/// Lists the edge nodes of one edge cluster under a site's enforcement point, writing one list
 	/// result per connected server, so N servers give N results for each pipeline input.
 	/// </summary>
+	[Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraListEdgeNodesUnderEdgeClusterForEnforcementPoint")]
 	[OutputType(new System.Type[] { typeof( PolicyEdgeNodeListResult) })]
 	public class InvokeGlobalInfraListEdgeNodesUnderEdgeClusterForEnforcementPoint : PSCmdlet {
 		// Only SiteId binds from a bare pipeline value; the other identifiers must come from

@@ -11,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyEnforcementPointManagementApi
 	/// Lists the enforcement points of one site on every resolved server, one list result per
 	/// server for each input record.
 	/// </summary>
+	[Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraListEnforcementPointForSite")]
 	[OutputType(new System.Type[] { typeof( EnforcementPointListResult) })]
 	public class InvokeGlobalInfraListEnforcementPointForSite : PSCmdlet {
 		// Piping plain site identifiers runs one listing per identifier, so piped values multiply

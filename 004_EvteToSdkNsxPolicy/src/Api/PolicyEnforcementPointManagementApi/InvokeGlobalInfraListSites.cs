@@ -11,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyEnforcementPointManagementApi
 	/// Lists sites on every resolved server; nothing is mandatory, so with no input it runs once
 	/// per server with server defaults.
 	/// </summary>
+	[Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraListSites")]
 	[OutputType(new System.Type[] { typeof( SiteListResult) })]
 	public class InvokeGlobalInfraListSites : PSCmdlet {
 		// Cursor is the pipeline value here, so piping cursor strings requests one page per string

@@ -10,6 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyEnforcementPointManagementApi
 	/// <summary>
 	/// Lists the deployment maps of one tier-0 locale service on every resolved server.
 	/// </summary>
+	[Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraListTier0DeploymentMaps")]
 	[OutputType(new System.Type[] { typeof( Tier0DeploymentMapListResult) })]
 	public class InvokeGlobalInfraListTier0DeploymentMaps : PSCmdlet {
 		// Tier0Id takes the bare pipeline value; LocaleServiceId must arrive by property name or

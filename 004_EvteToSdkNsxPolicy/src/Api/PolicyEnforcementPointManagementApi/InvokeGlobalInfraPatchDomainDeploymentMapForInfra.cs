@@ -11,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyEnforcementPointManagementApi
 	/// Updates one domain deployment map on every resolved server and writes nothing to the
 	/// pipeline.
 	/// </summary>
+	[Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraPatchDomainDeploymentMapForInfra")]
 	[OutputType(new System.Type[] { typeof( void) })]
 	public class InvokeGlobalInfraPatchDomainDeploymentMapForInfra : PSCmdlet {
 		[Parameter(Mandatory = true, Position = 0, ValueFromPipeline = true, ValueFromPipelineByPropertyName = true)]

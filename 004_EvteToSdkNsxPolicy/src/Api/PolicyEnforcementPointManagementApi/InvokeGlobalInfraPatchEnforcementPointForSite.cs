@@ -10,6 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyEnforcementPointManagementApi
 	/// <summary>
 	/// Updates one enforcement point of a site on every resolved server; no output is written.
 	/// </summary>
+	[Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraPatchEnforcementPointForSite")]
 	[OutputType(new System.Type[] { typeof( void) })]
 	public class InvokeGlobalInfraPatchEnforcementPointForSite : PSCmdlet {
 		[Parameter(Mandatory = true, Position = 0, ValueFromPipeline = true, ValueFromPipelineByPropertyName = true)]

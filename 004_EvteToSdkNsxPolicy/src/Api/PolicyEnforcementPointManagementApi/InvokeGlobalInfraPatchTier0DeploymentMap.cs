@@ -11,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyEnforcementPointManagementApi
 	/// Updates one tier-0 deployment map on every resolved server and writes the map each server
 	/// returns.
 	/// </summary>
+	[Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraPatchTier0DeploymentMap")]
 	[OutputType(new System.Type[] { typeof( Tier0DeploymentMap) })]
 	public class InvokeGlobalInfraPatchTier0DeploymentMap : PSCmdlet {
 		[Parameter(Mandatory = true, Position = 0, ValueFromPipeline = true, ValueFromPipelineByPropertyName = true)]

@@ -10,6 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyEnforcementPointManagementApi
 	/// <summary>
 	/// Reads one domain deployment map from every resolved server, writing one object per server.
 	/// </summary>
+	[Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraReadDomainDeploymentMapForInfra")]
 	[OutputType(new System.Type[] { typeof( DomainDeploymentMap) })]
 	public class InvokeGlobalInfraReadDomainDeploymentMapForInfra : PSCmdlet {
 		// DomainId binds from a bare pipeline value; DomainDeploymentMapId must come by property

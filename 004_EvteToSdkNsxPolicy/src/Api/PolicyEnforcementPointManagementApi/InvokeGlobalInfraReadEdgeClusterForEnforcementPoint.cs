@@ -10,6 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyEnforcementPointManagementApi
 	/// <summary>
 	/// Reads one edge cluster under a site's enforcement point from every resolved server.
 	/// </summary>
+	[Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraReadEdgeClusterForEnforcementPoint")]
 	[OutputType(new System.Type[] { typeof( PolicyEdgeCluster) })]
 	public class InvokeGlobalInfraReadEdgeClusterForEnforcementPoint : PSCmdlet {
 		// Only SiteId accepts a bare pipeline value; the two other identifiers bind by property

@@ -11,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyEnforcementPointManagementApi
 	/// Reads one edge node of an edge cluster under a site's enforcement point, one object per
 	/// resolved server.
 	/// </summary>
+	[Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraReadEdgeNodeUnderEdgeClusterForEnforcementPoint")]
 	[OutputType(new System.Type[] { typeof( PolicyEdgeNode) })]
 	public class InvokeGlobalInfraReadEdgeNodeUnderEdgeClusterForEnforcementPoint : PSCmdlet {
 		// All four identifiers are mandatory; only SiteId binds from a bare piped value, the rest

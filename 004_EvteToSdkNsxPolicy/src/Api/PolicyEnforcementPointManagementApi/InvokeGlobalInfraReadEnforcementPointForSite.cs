@@ -10,6 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyEnforcementPointManagementApi
 	/// <summary>
 	/// Reads one enforcement point of a site from every resolved server.
 	/// </summary>
+	[Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraReadEnforcementPointForSite")]
 	[OutputType(new System.Type[] { typeof( EnforcementPoint) })]
 	public class InvokeGlobalInfraReadEnforcementPointForSite : PSCmdlet {
 		// SiteId takes the bare pipeline value; EnforcementpointId must come by property name or

@@ -11,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyEnforcementPointManagementApi
    /// server. There is no Cmdlet attribute here, so the PowerShell command name comes from
    /// elsewhere.
    /// </summary>
+   [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraReadSite")]
    [OutputType(typeof(Site))]
    public class InvokeGlobalInfraReadSite : PSCmdlet 
    {

@@ -11,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyEnforcementPointManagementApi
    /// from whole pipeline objects. LocaleServiceId and Tier0DeploymentMapId bind by property name
    /// or by position.
    /// </summary>
+   [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraReadTier0DeploymentMap")]
    [OutputType(typeof(Tier0DeploymentMap))]
    public class InvokeGlobalInfraReadTier0DeploymentMap : PSCmdlet 
    {

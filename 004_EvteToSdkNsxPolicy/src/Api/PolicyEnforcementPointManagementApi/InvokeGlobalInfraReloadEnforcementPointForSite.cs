@@ -11,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyEnforcementPointManagementApi
    /// writes the returned EnforcementPoint. This is an action, not a read, and it is repeated
    /// against every server.
    /// </summary>
+   [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraReloadEnforcementPointForSite")]
    [OutputType(typeof(EnforcementPoint))]
    public class InvokeGlobalInfraReloadEnforcementPointForSite : PSCmdlet 
    {

@@ -10,6 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyEnforcementPointManagementApi
    /// Cmdlet that lists deployment zones on each server and writes one DeploymentZoneListResult per
    /// server. It returns a single page; Cursor is passed in and is never followed here.
    /// </summary>
+   [Cmdlet(VerbsLifecycle.Invoke, "ListDeploymentZonesForInfra")]
    [OutputType(typeof(DeploymentZoneListResult))]
    public class InvokeListDeploymentZonesForInfra : PSCmdlet 
    {

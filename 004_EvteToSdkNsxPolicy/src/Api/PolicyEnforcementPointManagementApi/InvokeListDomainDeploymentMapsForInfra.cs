@@ -10,6 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyEnforcementPointManagementApi
    /// Cmdlet that lists the deployment maps of one domain on each server. DomainId is the
    /// pipeline-bound value, and the paging and sort options come only by property name or position.
    /// </summary>
+   [Cmdlet(VerbsLifecycle.Invoke, "ListDomainDeploymentMapsForInfra")]
    [OutputType(typeof(DomainDeploymentMapListResult))]
    public class InvokeListDomainDeploymentMapsForInfra : PSCmdlet 
    {

@@ -10,6 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyEnforcementPointManagementApi
    /// Cmdlet that lists the edge clusters of one enforcement point within a site, once per server.
    /// SiteId takes pipeline input, and EnforcementpointId must bind by name or by position 1.
    /// </summary>
+   [Cmdlet(VerbsLifecycle.Invoke, "ListEdgeClustersForEnforcementPoint")]
    [OutputType(typeof(PolicyEdgeClusterListResult))]
    public class InvokeListEdgeClustersForEnforcementPoint : PSCmdlet 
    {

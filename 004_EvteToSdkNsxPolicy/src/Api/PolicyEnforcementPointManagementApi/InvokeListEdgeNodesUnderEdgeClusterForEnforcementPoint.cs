@@ -10,6 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyEnforcementPointManagementApi
    /// Cmdlet that lists the edge nodes of one edge cluster under a site and enforcement point. It
    /// needs three ids, and only SiteId is bound from whole pipeline objects.
    /// </summary>
+   [Cmdlet(VerbsLifecycle.Invoke, "ListEdgeNodesUnderEdgeClusterForEnforcementPoint")]
    [OutputType(typeof(PolicyEdgeNodeListResult))]
    public class InvokeListEdgeNodesUnderEdgeClusterForEnforcementPoint : PSCmdlet 
    {

@@ -10,6 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyEnforcementPointManagementApi
    /// Cmdlet that lists enforcement points for a deployment zone on each server. DeploymentZoneId
    /// is required and is the value bound from pipeline objects.
    /// </summary>
+   [Cmdlet(VerbsLifecycle.Invoke, "ListEnforcementPointForInfra")]
    [OutputType(typeof(EnforcementPointListResult))]
    public class InvokeListEnforcementPointForInfra : PSCmdlet 
    {

@@ -10,6 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyEnforcementPointManagementApi
    /// Cmdlet that lists enforcement points for a site on each server. It writes the same result
    /// type as the deployment-zone variant, but it is keyed by SiteId.
    /// </summary>
+   [Cmdlet(VerbsLifecycle.Invoke, "ListEnforcementPointForSite")]
    [OutputType(typeof(EnforcementPointListResult))]
    public class InvokeListEnforcementPointForSite : PSCmdlet 
    {

@@ -10,6 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyEnforcementPointManagementApi
    /// Cmdlet that lists sites on each server. It has no required parameter, so running it without
    /// pipeline input makes one call per server.
    /// </summary>
+   [Cmdlet(VerbsLifecycle.Invoke, "ListSites")]
    [OutputType(typeof(SiteListResult))]
    public class InvokeListSites : PSCmdlet 
    {

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Management.Automation;
-using EvteTo.Sdk.Abstractions.PowerShell;
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Model;
 
@@ -12,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyEnforcementPointManagementApi
     /// Lists tier-0 deployment maps under one tier-0 locale service, writing one list result per
     /// resolved server for each pipeline input.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "ListTier0DeploymentMaps")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.Tier0DeploymentMapListResult))]
     public class InvokeListTier0DeploymentMaps : PSCmdlet
     {

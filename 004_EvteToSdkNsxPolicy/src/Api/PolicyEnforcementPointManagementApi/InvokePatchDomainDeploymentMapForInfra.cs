@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Management.Automation;
-using EvteTo.Sdk.Abstractions.PowerShell;
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Model;
 
@@ -12,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyEnforcementPointManagementApi
     /// Patches a domain deployment map under infra on every resolved server and writes nothing to
     /// the pipeline.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "PatchDomainDeploymentMapForInfra")]
     [OutputType(typeof(void))]
     public class InvokePatchDomainDeploymentMapForInfra : PSCmdlet
     {

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Management.Automation;
-using EvteTo.Sdk.Abstractions.PowerShell;
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Model;
 
@@ -12,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyEnforcementPointManagementApi
     /// Patches an enforcement point under a deployment zone on every resolved server; produces no
     /// output.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "PatchEnforcementPointForInfra")]
     [OutputType(typeof(void))]
     public class InvokePatchEnforcementPointForInfra : PSCmdlet
     {

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Management.Automation;
-using EvteTo.Sdk.Abstractions.PowerShell;
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Model;
 
@@ -11,6 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyEnforcementPointManagementApi
     /// <summary>
     /// Patches an enforcement point under a site on every resolved server; produces no output.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "PatchEnforcementPointForSite")]
     [OutputType(typeof(void))]
     public class InvokePatchEnforcementPointForSite : PSCmdlet
     {

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Management.Automation;
-using EvteTo.Sdk.Abstractions.PowerShell;
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Model;
 
@@ -12,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyEnforcementPointManagementApi
     /// Patches a tier-0 deployment map and, unlike the other patch cmdlets here, writes the object
     /// the server returns.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "PatchTier0DeploymentMap")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.Tier0DeploymentMap))]
     public class InvokePatchTier0DeploymentMap : PSCmdlet
     {

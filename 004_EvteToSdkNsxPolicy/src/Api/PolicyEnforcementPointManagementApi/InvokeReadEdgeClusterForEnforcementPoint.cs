@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Management.Automation;
-using EvteTo.Sdk.Abstractions.PowerShell;
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Model;
 
@@ -12,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyEnforcementPointManagementApi
     /// Reads an edge cluster under a site's enforcement point, writing one object per resolved
     /// server.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "ReadEdgeClusterForEnforcementPoint")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.PolicyEdgeCluster))]
     public class InvokeReadEdgeClusterForEnforcementPoint : PSCmdlet
     {

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Management.Automation;
-using EvteTo.Sdk.Abstractions.PowerShell;
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Model;
 
@@ -12,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyEnforcementPointManagementApi
     /// Reads a single edge node inside an edge cluster of a site's enforcement point, from every
     /// resolved server.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "ReadEdgeNodeUnderEdgeClusterForEnforcementPoint")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.PolicyEdgeNode))]
     public class InvokeReadEdgeNodeUnderEdgeClusterForEnforcementPoint : PSCmdlet
     {

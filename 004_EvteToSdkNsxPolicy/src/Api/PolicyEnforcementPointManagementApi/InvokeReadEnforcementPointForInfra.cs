@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Management.Automation;
-using EvteTo.Sdk.Abstractions.PowerShell;
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Model;
 
@@ -11,6 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyEnforcementPointManagementApi
     /// <summary>
     /// Reads an enforcement point under a deployment zone from every resolved server.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "ReadEnforcementPointForInfra")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.EnforcementPoint))]
     public class InvokeReadEnforcementPointForInfra : PSCmdlet
     {

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Management.Automation;
-using EvteTo.Sdk.Abstractions.PowerShell;
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Model;
 
@@ -12,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyEnforcementPointManagementApi
     /// Reads one tier-0 deployment map under a locale service, writing one object per resolved
     /// server.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "ReadTier0DeploymentMap")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.Tier0DeploymentMap))]
     public class InvokeReadTier0DeploymentMap : PSCmdlet
     {

@@ -17,6 +17,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyEnforcementPointManagementApi
     /// If the user is not authorized to perform the specified operation - an HttpStatusCode 403 exception will be thrown.</para>
     /// 
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "ReloadEnforcementPointForSite")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.EnforcementPoint))]
     public class InvokeReloadEnforcementPointForSite : PSCmdlet
     {

@@ -11,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyFineTuningApi
     /// Get com.evteto.nsx_policy.resource_info
     /// 
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "ListResourceInfo")]
     [OutputType(new Type[] { typeof(EvteTo.Bindings.Nsx.Policy.Model.ResourceInfoListResult) })]
     public class InvokeListResourceInfo : PSCmdlet
     {

@@ -10,6 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallConfigurationApi
     /// <summary>
     /// Emits the result of one call per resolved connection, so two connections yield two objects.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GetDistributedFirewallDependentServices")]
     [OutputType(typeof(DependentServices))]
     public class InvokeGetDistributedFirewallDependentServices : PSCmdlet
     {

@@ -10,6 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallConfigurationApi
     /// <summary>
     /// Writes one list result per connection for each pipeline input.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GetFilteredRules")]
     [OutputType(typeof(PolicyResourceReferenceForEPListResult))]
     public class InvokeGetFilteredRules : PSCmdlet
     {

@@ -10,6 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallConfigurationApi
     /// <summary>
     /// Writes one exclude list per resolved connection.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GetFirewallExcludeList")]
     [OutputType(typeof(PolicyExcludeList))]
     public class InvokeGetFirewallExcludeList : PSCmdlet
     {

@@ -10,6 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallConfigurationApi
     /// <summary>
     /// Writes one configuration object per resolved connection.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GetStandaloneHostIdfwConfiguration")]
     [OutputType(typeof(StandaloneHostIdfwConfiguration))]
     public class InvokeGetStandaloneHostIdfwConfiguration : PSCmdlet
     {

@@ -10,6 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallConfigurationApi
     /// <summary>
     /// Writes one configuration object per resolved connection.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraGetDfwFirewallConfiguration")]
     [OutputType(typeof(DfwFirewallConfiguration))]
     public class InvokeGlobalInfraGetDfwFirewallConfiguration : PSCmdlet
     {

@@ -10,6 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallConfigurationApi
     /// <summary>
     /// Writes one list result per connection for each pipeline input.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraGetFilteredRules")]
     [OutputType(typeof(PolicyResourceReferenceForEPListResult))]
     public class InvokeGlobalInfraGetFilteredRules : PSCmdlet
     {

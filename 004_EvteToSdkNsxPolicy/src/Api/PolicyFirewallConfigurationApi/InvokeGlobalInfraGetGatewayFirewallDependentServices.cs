@@ -10,6 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallConfigurationApi
     /// <summary>
     /// Writes one dependent-services result per resolved connection.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraGetGatewayFirewallDependentServices")]
     [OutputType(typeof(DependentServices))]
     public class InvokeGlobalInfraGetGatewayFirewallDependentServices : PSCmdlet
     {

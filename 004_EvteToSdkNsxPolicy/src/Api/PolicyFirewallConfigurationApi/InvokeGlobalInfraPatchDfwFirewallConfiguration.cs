@@ -10,6 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallConfigurationApi
     /// <summary>
     /// Produces no output; success shows only as the absence of an error.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraPatchDfwFirewallConfiguration")]
     [OutputType(typeof(void))]
     public class InvokeGlobalInfraPatchDfwFirewallConfiguration : PSCmdlet
     {

@@ -11,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallConfigurationApi
     /// Writes the object returned by each connection after the update, one per connection and
     /// input.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraPutDfwFirewallConfiguration")]
     [OutputType(typeof(DfwFirewallConfiguration))]
     public class InvokeGlobalInfraPutDfwFirewallConfiguration : PSCmdlet
     {

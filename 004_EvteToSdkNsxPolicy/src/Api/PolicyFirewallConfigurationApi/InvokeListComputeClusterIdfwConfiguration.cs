@@ -10,6 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallConfigurationApi
     /// <summary>
     /// Writes one page of results per connection; nothing here follows the cursor to later pages.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "ListComputeClusterIdfwConfiguration")]
     [OutputType(typeof(ComputeClusterIdfwConfigurationListResult))]
     public class InvokeListComputeClusterIdfwConfiguration : PSCmdlet
     {

@@ -11,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallConfigurationApi
     /// Patch com.evteto.nsx_policy.infra.compute_collections.cluster_configs.&lt;cluster-id&gt;
     /// 
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "PatchComputeClusterIdfwConfiguration")]
     [OutputType(new Type[] { typeof(void) })]
     public class InvokePatchComputeClusterIdfwConfiguration : PSCmdlet
     {

@@ -11,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallConfigurationApi
     /// Patch com.evteto.nsx_policy.infra.dfw_config
     /// 
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "PatchDfwFirewallConfiguration")]
     [OutputType(new Type[] { typeof(void) })]
     public class InvokePatchDfwFirewallConfiguration : PSCmdlet
     {

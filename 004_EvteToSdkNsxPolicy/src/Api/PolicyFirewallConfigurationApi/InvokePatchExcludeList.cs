@@ -11,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallConfigurationApi
     /// Patch com.evteto.nsx_policy.infra.settings.firewall.security.exclude_list
     /// 
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "PatchExcludeList")]
     [OutputType(new Type[] { typeof(void) })]
     public class InvokePatchExcludeList : PSCmdlet
     {

@@ -11,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallConfigurationApi
     /// Patch com.evteto.nsx_policy.infra.firewall_config.host_configs
     /// 
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "PatchStandaloneHostIdfwConfiguration")]
     [OutputType(new Type[] { typeof(void) })]
     public class InvokePatchStandaloneHostIdfwConfiguration : PSCmdlet
     {

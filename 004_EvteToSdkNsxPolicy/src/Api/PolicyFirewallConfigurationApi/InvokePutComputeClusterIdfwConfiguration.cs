@@ -11,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallConfigurationApi
     /// Update com.evteto.nsx_policy.infra.compute_collections.cluster_configs.&lt;cluster-id&gt;
     /// 
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "PutComputeClusterIdfwConfiguration")]
     [OutputType(new Type[] { typeof(EvteTo.Bindings.Nsx.Policy.Model.ComputeClusterIdfwConfiguration) })]
     public class InvokePutComputeClusterIdfwConfiguration : PSCmdlet
     {

@@ -11,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallConfigurationApi
     /// Update com.evteto.nsx_policy.infra.dfw_config
     /// 
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "PutDfwFirewallConfiguration")]
     [OutputType(new Type[] { typeof(EvteTo.Bindings.Nsx.Policy.Model.DfwFirewallConfiguration) })]
     public class InvokePutDfwFirewallConfiguration : PSCmdlet
     {

@@ -11,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallConfigurationApi
     /// Update com.evteto.nsx_policy.infra.settings.firewall.security.exclude_list
     /// 
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "PutExcludeList")]
     [OutputType(new Type[] { typeof(EvteTo.Bindings.Nsx.Policy.Model.PolicyExcludeList) })]
     public class InvokePutExcludeList : PSCmdlet
     {

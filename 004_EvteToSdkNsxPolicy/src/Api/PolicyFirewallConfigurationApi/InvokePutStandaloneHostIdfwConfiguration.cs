@@ -11,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallConfigurationApi
     /// Update com.evteto.nsx_policy.infra.firewall_config.host_configs
     /// 
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "PutStandaloneHostIdfwConfiguration")]
     [OutputType(new Type[] { typeof(EvteTo.Bindings.Nsx.Policy.Model.StandaloneHostIdfwConfiguration) })]
     public class InvokePutStandaloneHostIdfwConfiguration : PSCmdlet
     {

@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallDnsSecurityProfileBindingApi
     /// Cmdlet that deletes one DNS-security binding by domain, group and binding ID on every
     /// resolved server. Nothing is written to the pipeline.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "DeleteDnsSecurityProfileBinding")]
     [OutputType(new Type[] { typeof(void) })]
     public class InvokeDeleteDnsSecurityProfileBinding : PSCmdlet
     {

@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallDnsSecurityProfileBindingApi
     /// Cmdlet that reads one DNS-security binding by its three IDs from every resolved server and
     /// writes each result it gets back.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GetDnsSecurityProfileBinding")]
     [OutputType(new Type[] { typeof(DnsSecurityProfileBindingMap) })]
     public class InvokeGetDnsSecurityProfileBinding : PSCmdlet
     {

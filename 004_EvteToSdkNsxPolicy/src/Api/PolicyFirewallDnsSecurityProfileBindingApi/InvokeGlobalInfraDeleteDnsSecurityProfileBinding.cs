@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallDnsSecurityProfileBindingApi
     /// Cmdlet that deletes one DNS-security binding through the GlobalInfra call on every resolved
     /// server. Nothing is written to the pipeline.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraDeleteDnsSecurityProfileBinding")]
     [OutputType(new Type[] { typeof(void) })]
     public class InvokeGlobalInfraDeleteDnsSecurityProfileBinding : PSCmdlet
     {

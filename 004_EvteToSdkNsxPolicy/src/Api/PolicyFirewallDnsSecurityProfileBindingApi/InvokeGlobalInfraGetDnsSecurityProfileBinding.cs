@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallDnsSecurityProfileBindingApi
     /// Cmdlet that reads one DNS-security binding through the GlobalInfra call from every resolved
     /// server.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraGetDnsSecurityProfileBinding")]
     [OutputType(new Type[] { typeof(DnsSecurityProfileBindingMap) })]
     public class InvokeGlobalInfraGetDnsSecurityProfileBinding : PSCmdlet
     {

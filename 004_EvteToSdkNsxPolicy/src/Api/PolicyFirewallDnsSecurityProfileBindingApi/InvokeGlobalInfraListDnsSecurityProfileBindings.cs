@@ -13,6 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallDnsSecurityProfileBindingApi
     /// writing one list-result page per resolved server. Paging and sort options are passed
     /// through, and unset ones stay null.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraListDnsSecurityProfileBindings")]
     [OutputType(new Type[] { typeof(DnsSecurityProfileBindingMapListResult) })]
     public class InvokeGlobalInfraListDnsSecurityProfileBindings : PSCmdlet
     {

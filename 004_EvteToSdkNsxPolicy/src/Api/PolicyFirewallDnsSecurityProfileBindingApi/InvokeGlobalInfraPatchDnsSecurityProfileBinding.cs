@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallDnsSecurityProfileBindingApi
     /// Cmdlet that sends a patch for one DNS-security binding through the GlobalInfra call to every
     /// resolved server. Nothing is written to the pipeline.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraPatchDnsSecurityProfileBinding")]
     [OutputType(new Type[] { typeof(void) })]
     public class InvokeGlobalInfraPatchDnsSecurityProfileBinding : PSCmdlet
     {

@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallDnsSecurityProfileBindingApi
     /// Cmdlet that updates one DNS-security binding through the GlobalInfra call on every resolved
     /// server and writes each returned binding.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraUpdateDnsSecurityProfileBinding")]
     [OutputType(new Type[] { typeof(DnsSecurityProfileBindingMap) })]
     public class InvokeGlobalInfraUpdateDnsSecurityProfileBinding : PSCmdlet
     {

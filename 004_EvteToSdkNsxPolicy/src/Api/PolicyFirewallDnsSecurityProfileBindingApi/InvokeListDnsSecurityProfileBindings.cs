@@ -13,6 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallDnsSecurityProfileBindingApi
     /// resolved server. Paging, field and sort options are passed through, and unset ones stay
     /// null.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "ListDnsSecurityProfileBindings")]
     [OutputType(new Type[] { typeof(DnsSecurityProfileBindingMapListResult) })]
     public class InvokeListDnsSecurityProfileBindings : PSCmdlet
     {

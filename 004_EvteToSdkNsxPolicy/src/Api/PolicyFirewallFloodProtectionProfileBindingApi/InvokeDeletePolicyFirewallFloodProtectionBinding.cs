@@ -11,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallFloodProtectionProfileBindingA
     /// Writes nothing. Success shows only as the absence of an error, once per server per piped
     /// DomainId.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "DeletePolicyFirewallFloodProtectionBinding")]
     [OutputType(new Type[] { typeof(void) })]
     public class InvokeDeletePolicyFirewallFloodProtectionBinding : PSCmdlet
     {

@@ -11,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallFloodProtectionProfileBindingA
     /// One binding map per server per pipeline input. Two servers and one DomainId give two
     /// objects.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GetPolicyFirewallFloodProtectionBinding")]
     [OutputType(new Type[] { typeof(EvteTo.Bindings.Nsx.Policy.Model.PolicyFirewallFloodProtectionProfileBindingMap) })]
     public class InvokeGetPolicyFirewallFloodProtectionBinding : PSCmdlet
     {

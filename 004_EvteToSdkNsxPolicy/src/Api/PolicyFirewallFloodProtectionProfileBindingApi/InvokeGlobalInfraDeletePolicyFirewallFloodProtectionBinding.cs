@@ -11,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallFloodProtectionProfileBindingA
     /// Global-infra delete that writes no output. Each piped DomainId is deleted on every resolved
     /// server.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraDeletePolicyFirewallFloodProtectionBinding")]
     [OutputType(new Type[] { typeof(void) })]
     public class InvokeGlobalInfraDeletePolicyFirewallFloodProtectionBinding : PSCmdlet
     {

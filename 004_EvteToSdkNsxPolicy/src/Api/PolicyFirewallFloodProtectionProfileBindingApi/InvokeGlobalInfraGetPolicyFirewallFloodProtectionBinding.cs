@@ -11,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallFloodProtectionProfileBindingA
     /// One global-infra binding map per server per piped input. Three servers and one input give
     /// three objects.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraGetPolicyFirewallFloodProtectionBinding")]
     [OutputType(new Type[] { typeof(EvteTo.Bindings.Nsx.Policy.Model.PolicyFirewallFloodProtectionProfileBindingMap) })]
     public class InvokeGlobalInfraGetPolicyFirewallFloodProtectionBinding : PSCmdlet
     {

@@ -11,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallFloodProtectionProfileBindingA
     /// Writes one list result per server per piped Cursor. Paging is not followed, so each object
     /// holds one page only.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraListFirewallFloodProtectionBindingsAcrossDomains")]
     [OutputType(new Type[] { typeof(EvteTo.Bindings.Nsx.Policy.Model.PolicyFirewallFloodProtectionProfileBindingMapListResult) })]
     public class InvokeGlobalInfraListFirewallFloodProtectionBindingsAcrossDomains : PSCmdlet
     {

@@ -11,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallFloodProtectionProfileBindingA
     /// One list result per server for each piped DomainId. Two servers and two domains give four
     /// page objects.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraListPolicyFirewallFloodProtectionBindings")]
     [OutputType(new Type[] { typeof(EvteTo.Bindings.Nsx.Policy.Model.PolicyFirewallFloodProtectionProfileBindingMapListResult) })]
     public class InvokeGlobalInfraListPolicyFirewallFloodProtectionBindings : PSCmdlet
     {

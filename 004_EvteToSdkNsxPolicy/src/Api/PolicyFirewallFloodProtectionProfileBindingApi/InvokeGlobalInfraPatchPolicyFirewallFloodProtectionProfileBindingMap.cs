@@ -10,6 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallFloodProtectionProfileBindingA
     /// <summary>
     /// Patch writes no output. Each piped input sends the same map body to every server.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraPatchPolicyFirewallFloodProtectionProfileBindingMap")]
     [OutputType(new Type[] { typeof(void) })]
     public class InvokeGlobalInfraPatchPolicyFirewallFloodProtectionProfileBindingMap : PSCmdlet
     {

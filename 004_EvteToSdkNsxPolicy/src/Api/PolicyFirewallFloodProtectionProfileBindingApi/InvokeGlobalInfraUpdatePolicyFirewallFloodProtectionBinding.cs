@@ -10,6 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallFloodProtectionProfileBindingA
     /// <summary>
     /// Writes the updated map returned by each server, one per server per piped input.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraUpdatePolicyFirewallFloodProtectionBinding")]
     [OutputType(new Type[] { typeof(EvteTo.Bindings.Nsx.Policy.Model.PolicyFirewallFloodProtectionProfileBindingMap) })]
     public class InvokeGlobalInfraUpdatePolicyFirewallFloodProtectionBinding : PSCmdlet
     {

@@ -10,6 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallFloodProtectionProfileBindingA
     /// <summary>
     /// One list page per server per piped Cursor. Three servers and one cursor give three objects.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "ListFirewallFloodProtectionBindingsAcrossDomains")]
     [OutputType(new Type[] { typeof(EvteTo.Bindings.Nsx.Policy.Model.PolicyFirewallFloodProtectionProfileBindingMapListResult) })]
     public class InvokeListFirewallFloodProtectionBindingsAcrossDomains : PSCmdlet
     {

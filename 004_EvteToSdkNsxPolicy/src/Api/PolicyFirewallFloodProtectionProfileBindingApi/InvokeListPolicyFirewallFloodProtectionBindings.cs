@@ -13,6 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallFloodProtectionProfileBindingA
     /// per resolved server connection. Paging, field selection and sort options are passed to the
     /// API client unchanged; an unset nullable option stays null.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "ListPolicyFirewallFloodProtectionBindings")]
     [OutputType(new Type[] { typeof(PolicyFirewallFloodProtectionProfileBindingMapListResult) })]
     public class InvokeListPolicyFirewallFloodProtectionBindings : PSCmdlet
     {

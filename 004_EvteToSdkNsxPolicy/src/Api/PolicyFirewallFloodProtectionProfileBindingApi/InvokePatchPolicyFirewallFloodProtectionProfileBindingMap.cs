@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallFloodProtectionProfileBindingA
     /// Cmdlet that sends a patch for one flood-protection binding to every resolved server. Nothing
     /// is written to the pipeline.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "PatchPolicyFirewallFloodProtectionProfileBindingMap")]
     [OutputType(new Type[] { typeof(void) })]
     public class InvokePatchPolicyFirewallFloodProtectionProfileBindingMap : PSCmdlet
     {

@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallFloodProtectionProfileBindingA
     /// Cmdlet that updates one flood-protection binding on every resolved server and writes back
     /// what each server returns.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "UpdatePolicyFirewallFloodProtectionBinding")]
     [OutputType(new Type[] { typeof(PolicyFirewallFloodProtectionProfileBindingMap) })]
     public class InvokeUpdatePolicyFirewallFloodProtectionBinding : PSCmdlet
     {

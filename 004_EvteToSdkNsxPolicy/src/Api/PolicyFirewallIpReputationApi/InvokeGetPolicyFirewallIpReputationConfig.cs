@@ -11,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallIpReputationApi
     /// Takes no pipeline input, so it writes exactly one config per server. Three connections give
     /// three objects.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GetPolicyFirewallIpReputationConfig")]
     [OutputType(new Type[] { typeof(EvteTo.Bindings.Nsx.Policy.Model.PolicyFirewallIpReputationConfig) })]
     public class InvokeGetPolicyFirewallIpReputationConfig : PSCmdlet
     {

@@ -11,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallIpReputationApi
     /// Each piped Operation is posted to every server. Two servers and two operations give four
     /// result objects.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "PostPolicyFirewallIpReputationConfig")]
     [OutputType(new Type[] { typeof(EvteTo.Bindings.Nsx.Policy.Model.PolicyFirewallIpReputationConfig) })]
     public class InvokePostPolicyFirewallIpReputationConfig : PSCmdlet
     {

@@ -11,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallSchedulerApi
     /// Writes one object per server for each pipeline input. With two connected servers and three
     /// piped ids, the caller gets six objects, in server order within each input.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "UpdatePolicyFirewallScheduler")]
     [OutputType(new Type[] { typeof(EvteTo.Bindings.Nsx.Policy.Model.PolicyFirewallScheduler) })]
     public class InvokeUpdatePolicyFirewallScheduler : PSCmdlet
     {

@@ -1,8 +1,6 @@
 using EvteTo.Bindings.Nsx.Policy.Model;
 using System;
 using System.Linq;
-using EvteTo.VimAutomation.Sdk.Util10Ps;
-using EvteTo.VimAutomation.Common;
 using System.Management.Automation;
 using System.Collections.Generic;
 using EvteTo.Bindings.Nsx.Policy.Api;
@@ -11,6 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallSchedulerApi {
     /// <summary>
     /// Cmdlet that deletes a firewall scheduler on each resolved server. It writes nothing.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "DeletePolicyFirewallScheduler")]
     [OutputType(typeof(void))]
     public class InvokeDeletePolicyFirewallScheduler : PSCmdlet
     {
@@ -68,6 +67,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallSchedulerApi {
     /// <summary>
     /// Cmdlet that reads one firewall scheduler and writes one object per server.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GetPolicyFirewallScheduler")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.PolicyFirewallScheduler))]
     public class InvokeGetPolicyFirewallScheduler : PSCmdlet
     {
@@ -117,6 +117,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallSchedulerApi {
     /// <summary>
     /// Cmdlet that lists firewall schedulers, one page per server.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "ListPolicyFirewallSchedulers")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.PolicyFirewallSchedulerListResult))]
     public class InvokeListPolicyFirewallSchedulers : PSCmdlet
     {
@@ -186,6 +187,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallSchedulerApi {
     /// Cmdlet that patches a firewall scheduler and writes nothing. Unlike the scheduler delete, it
     /// has no Force parameter.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "PatchPolicyFirewallScheduler")]
     [OutputType(typeof(void))]
     public class InvokePatchPolicyFirewallScheduler : PSCmdlet
     {

@@ -2,10 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Management.Automation;
-using EvteTo.VimAutomation.Sdk.Util10.Metadata;
 using System.Net.Http;
 using Newtonsoft.Json;
-using EvteTo.VimAutomation.Sdk.Types.V1;
 
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Model;
@@ -23,6 +21,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallSessionTimerProfileApi
     /// the firewall session timer profile would only be deleted if
     /// the firewall session timer profile is a consumer owned profile.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "DeletePolicyFirewallSessionTimerProfile")]
     [OutputType(typeof(void))]
     public class InvokeDeletePolicyFirewallSessionTimerProfile : PSCmdlet
     {

@@ -1,8 +1,6 @@
 using EvteTo.Bindings.Nsx.Policy.Model;
 using System;
 using System.Linq;
-using EvteTo.VimAutomation.Sdk.Util10Ps;
-using EvteTo.VimAutomation.Common;
 using System.Management.Automation;
 using System.Collections.Generic;
 using EvteTo.Bindings.Nsx.Policy.Api;
@@ -12,6 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallSessionTimerProfileApi {
     /// Cmdlet that deletes a global-infra firewall session timer profile on every resolved server.
     /// It writes nothing to the pipeline.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraDeletePolicyFirewallSessionTimerProfile")]
     [OutputType(typeof(void))]
     public class InvokeGlobalInfraDeletePolicyFirewallSessionTimerProfile : PSCmdlet
     {
@@ -88,6 +87,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallSessionTimerProfileApi {
     /// <summary>
     /// Cmdlet that reads one global-infra session timer profile and emits one object per server.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraGetPolicyFirewallSessionTimerProfile")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.PolicyFirewallSessionTimerProfile))]
     public class InvokeGlobalInfraGetPolicyFirewallSessionTimerProfile : PSCmdlet
     {
@@ -143,6 +143,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallSessionTimerProfileApi {
     /// Cmdlet that lists global-infra session timer profiles and emits one list-result page per
     /// server.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraListPolicyFirewallSessionTimerProfiles")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.PolicyFirewallSessionTimerProfileListResult))]
     public class InvokeGlobalInfraListPolicyFirewallSessionTimerProfiles : PSCmdlet
     {
@@ -219,6 +220,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallSessionTimerProfileApi {
     /// <summary>
     /// Cmdlet that patches a global-infra session timer profile and emits nothing.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraPatchPolicyFirewallSessionTimerProfile")]
     [OutputType(typeof(void))]
     public class InvokeGlobalInfraPatchPolicyFirewallSessionTimerProfile : PSCmdlet
     {
@@ -276,6 +278,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallSessionTimerProfileApi {
     /// Cmdlet that updates a global-infra session timer profile and emits the object each server
     /// returns.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraUpdatePolicyFirewallSessionTimerProfile")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.PolicyFirewallSessionTimerProfile))]
     public class InvokeGlobalInfraUpdatePolicyFirewallSessionTimerProfile : PSCmdlet
     {
@@ -336,6 +339,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallSessionTimerProfileApi {
     /// Cmdlet that lists non-global session timer profiles. Its parameters mirror the global list
     /// cmdlet, but it calls a different API method.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "ListPolicyFirewallSessionTimerProfiles")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.PolicyFirewallSessionTimerProfileListResult))]
     public class InvokeListPolicyFirewallSessionTimerProfiles : PSCmdlet
     {
@@ -400,6 +404,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallSessionTimerProfileApi {
     /// <summary>
     /// Cmdlet that patches a non-global session timer profile. It writes no output.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "PatchPolicyFirewallSessionTimerProfile")]
     [OutputType(typeof(void))]
     public class InvokePatchPolicyFirewallSessionTimerProfile : PSCmdlet
     {
@@ -452,6 +457,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallSessionTimerProfileApi {
     /// Cmdlet that updates a non-global session timer profile and writes the returned object per
     /// server.
     /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "UpdatePolicyFirewallSessionTimerProfile")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.PolicyFirewallSessionTimerProfile))]
     public class InvokeUpdatePolicyFirewallSessionTimerProfile : PSCmdlet
     {

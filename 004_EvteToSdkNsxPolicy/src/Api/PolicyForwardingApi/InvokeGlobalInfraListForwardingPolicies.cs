@@ -6,13 +6,8 @@ using System.Linq.Expressions;
 using System.Management.Automation;
 using System.Net.Http;
 using Newtonsoft.Json;
-using EvteTo.Sdk.Utility;
 using EvteTo.Sdk.Nsx.Policy;
 using EvteTo.Bindings.Nsx.Policy.Model;
-using EvteTo.VimAutomation.Sdk.Common.Cmdlets.Base;
-using EvteTo.VimAutomation.Sdk.Common.Cmdlets.ParameterBinders;
-using EvteTo.VimAutomation.Sdk.Types.V1;
-using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling;
 
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyForwardingApi

@@ -1,7 +1,4 @@
 using EvteTo.Sdk.Nsx.Policy;
-using EvteTo.Sdk.Nsx.Policy.Cmdlets;
-using EvteTo.Sdk.Nsx.Policy.Utility;
-using EvteTo.VimAutomation.Sdk.Types.V1;
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Model;
 using System;
@@ -10,8 +7,6 @@ using System.IO;
 using System.Linq;
 using System.Management.Automation;
 using Newtonsoft.Json;
-using EvteTo.Sdk.Nsx.Policy.Helpers;
-using EvteTo.Sdk.Nsx.Policy.Utility;
 
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyForwardingApi

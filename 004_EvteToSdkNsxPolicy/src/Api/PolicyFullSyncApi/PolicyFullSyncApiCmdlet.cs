@@ -2,14 +2,9 @@ using System;
 using System.Linq;
 using System.Collections.Generic;
 using System.Management.Automation;
-using EvteTo.Sdk.Utilities.PowerShell.Cmdlets;
 using System.Linq;
 using System.Management.Automation;
 using System.Net.Http;
-using EvteTo.Sdk.Utilities.PowerShell.Cmdlets;
-using EvteTo.Sdk.Nsx.Policy.Operations;
-using EvteTo.Bindings.Nsx.Policy.Runtime.Converters;
-using EvteTo.Bindings.Nsx.Policy.Runtime;
 using EvteTo.Bindings.Nsx.Policy.Model;
 using System.ComponentModel.DataAnnotations;
 

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Management.Automation;
-using EvteTo.Sdk.Nsx.Policy.Cmdlets;
 
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyGatewayProfileBindingApi
@@ -36,7 +35,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyGatewayProfileBindingApi
         /// <summary>Server object that identifies NSX instance on which API operation will be executed</summary>
         [Parameter()]
         [ValidateNotNullOrEmpty()]
-        public global::EvteTo.Sdk.Nsx.Policy.Cmdlets.IServerConnection[] Server {get; set;}
+        public IServerConnection[] Server {get; set;}
 
         #endregion
 
@@ -53,10 +52,10 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyGatewayProfileBindingApi
                 // The value is read with an "as" cast, so a missing global variable, or one
                 // holding anything other than a List of IServerConnection, gives null here and
                 // counts as having no connections.
-                var _defaultServers = base.SessionState.PSVariable.GetValue("global:defaultNsxConnections") as List<global::EvteTo.Sdk.Nsx.Policy.Cmdlets.IServerConnection>;
+                var _defaultServers = base.SessionState.PSVariable.GetValue("global:defaultNsxConnections") as List<IServerConnection>;
                 // The list is copied into an array once, so connections added or removed after
                 // this point do not change which servers this pipeline run reaches.
-                this._resolvedServers = (_defaultServers ?? new List<global::EvteTo.Sdk.Nsx.Policy.Cmdlets.IServerConnection>()).ToArray();
+                this._resolvedServers = (_defaultServers ?? new List<IServerConnection>()).ToArray();
             }
             // This check can only fail on the default path, because ValidateNotNullOrEmpty already
             // rejects an empty Server argument. Throwing here stops the cmdlet before any binding
@@ -77,7 +76,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyGatewayProfileBindingApi
             }
         }
 
-        private void ProcessSingleServer(global::EvteTo.Sdk.Nsx.Policy.Cmdlets.IServerConnection server) {
+        private void ProcessSingleServer(IServerConnection server) {
             // A new API client is built for each server on each record, so no client state carries
             // over between servers or records.
             var _client = new global::EvteTo.Bindings.Nsx.Policy.Api.PolicyGatewayProfileBindingApi(server.GetClient(), server.GetConfigucation());
@@ -114,7 +113,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyGatewayProfileBindingApi
         /// <summary>Server object that identifies NSX instance on which API operation will be executed</summary>
         [Parameter()]
         [ValidateNotNullOrEmpty()]
-        public global::EvteTo.Sdk.Nsx.Policy.Cmdlets.IServerConnection[] Server {get; set;}
+        public IServerConnection[] Server {get; set;}
 
         #endregion
 
@@ -130,9 +129,9 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyGatewayProfileBindingApi
             } else {
                 // An unset or wrongly typed global variable gives null and is treated like an
                 // empty connection list.
-                var _defaultServers = base.SessionState.PSVariable.GetValue("global:defaultNsxConnections") as List<global::EvteTo.Sdk.Nsx.Policy.Cmdlets.IServerConnection>;
+                var _defaultServers = base.SessionState.PSVariable.GetValue("global:defaultNsxConnections") as List<IServerConnection>;
                 // Taking an array snapshot fixes the server set for the whole pipeline run.
-                this._resolvedServers = (_defaultServers ?? new List<global::EvteTo.Sdk.Nsx.Policy.Cmdlets.IServerConnection>()).ToArray();
+                this._resolvedServers = (_defaultServers ?? new List<IServerConnection>()).ToArray();
             }
             // Only the default path can produce an empty set here. Failing in BeginProcessing
             // means no record is processed at all.
@@ -152,7 +151,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyGatewayProfileBindingApi
             }
         }
 
-        private void ProcessSingleServer(global::EvteTo.Sdk.Nsx.Policy.Cmdlets.IServerConnection server) {
+        private void ProcessSingleServer(IServerConnection server) {
             var _client = new global::EvteTo.Bindings.Nsx.Policy.Api.PolicyGatewayProfileBindingApi(server.GetClient(), server.GetConfigucation());
             // This deletes the binding on the Tier-0 gateway itself, with no locale services id.
             // Nothing is returned.
@@ -187,7 +186,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyGatewayProfileBindingApi
         /// <summary>Server object that identifies NSX instance on which API operation will be executed</summary>
         [Parameter()]
         [ValidateNotNullOrEmpty()]
-        public global::EvteTo.Sdk.Nsx.Policy.Cmdlets.IServerConnection[] Server {get; set;}
+        public IServerConnection[] Server {get; set;}
 
         #endregion
 
@@ -203,8 +202,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyGatewayProfileBindingApi
             } else {
                 // A null result from the "as" cast, whether the variable is absent or of another
                 // type, falls back to an empty list.
-                var _defaultServers = base.SessionState.PSVariable.GetValue("global:defaultNsxConnections") as List<global::EvteTo.Sdk.Nsx.Policy.Cmdlets.IServerConnection>;
-                this._resolvedServers = (_defaultServers ?? new List<global::EvteTo.Sdk.Nsx.Policy.Cmdlets.IServerConnection>()).ToArray();
+                var _defaultServers = base.SessionState.PSVariable.GetValue("global:defaultNsxConnections") as List<IServerConnection>;
+                this._resolvedServers = (_defaultServers ?? new List<IServerConnection>()).ToArray();
             }
             // Only an empty default list can reach this throw, since an explicit Server array is
             // validated as non-empty.
@@ -224,7 +223,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyGatewayProfileBindingApi
             }
         }
 
-        private void ProcessSingleServer(global::EvteTo.Sdk.Nsx.Policy.Cmdlets.IServerConnection server) {
+        private void ProcessSingleServer(IServerConnection server) {
             var _client = new global::EvteTo.Bindings.Nsx.Policy.Api.PolicyGatewayProfileBindingApi(server.GetClient(), server.GetConfigucation());
             // Tier-1 flood protection binding without locale services. There is no output on
             // success.
@@ -263,7 +262,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyGatewayProfileBindingApi
         /// <summary>Server object that identifies NSX instance on which API operation will be executed</summary>
         [Parameter()]
         [ValidateNotNullOrEmpty()]
-        public global::EvteTo.Sdk.Nsx.Policy.Cmdlets.IServerConnection[] Server {get; set;}
+        public IServerConnection[] Server {get; set;}
 
         #endregion
 
@@ -279,8 +278,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyGatewayProfileBindingApi
             } else {
                 // Non-list or missing values turn into null here and are treated as no
                 // connections.
-                var _defaultServers = base.SessionState.PSVariable.GetValue("global:defaultNsxConnections") as List<global::EvteTo.Sdk.Nsx.Policy.Cmdlets.IServerConnection>;
-                this._resolvedServers = (_defaultServers ?? new List<global::EvteTo.Sdk.Nsx.Policy.Cmdlets.IServerConnection>()).ToArray();
+                var _defaultServers = base.SessionState.PSVariable.GetValue("global:defaultNsxConnections") as List<IServerConnection>;
+                this._resolvedServers = (_defaultServers ?? new List<IServerConnection>()).ToArray();
             }
             // Rejecting the empty set here means a pipeline with no connection fails once, not
             // once per record.
@@ -300,7 +299,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyGatewayProfileBindingApi
             }
         }
 
-        private void ProcessSingleServer(global::EvteTo.Sdk.Nsx.Policy.Cmdlets.IServerConnection server) {
+        private void ProcessSingleServer(IServerConnection server) {
             var _client = new global::EvteTo.Bindings.Nsx.Policy.Api.PolicyGatewayProfileBindingApi(server.GetClient(), server.GetConfigucation());
             // The argument order must stay Tier-1, locale services, binding, because all three are
             // plain strings and a swap would still compile.
@@ -339,7 +338,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyGatewayProfileBindingApi
         /// <summary>Server object that identifies NSX instance on which API operation will be executed</summary>
         [Parameter()]
         [ValidateNotNullOrEmpty()]
-        public global::EvteTo.Sdk.Nsx.Policy.Cmdlets.IServerConnection[] Server {get; set;}
+        public IServerConnection[] Server {get; set;}
 
         #endregion
 
@@ -355,8 +354,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyGatewayProfileBindingApi
             } else {
                 // Anything other than a List of IServerConnection in the global variable is
                 // treated as no connections.
-                var _defaultServers = base.SessionState.PSVariable.GetValue("global:defaultNsxConnections") as List<global::EvteTo.Sdk.Nsx.Policy.Cmdlets.IServerConnection>;
-                this._resolvedServers = (_defaultServers ?? new List<global::EvteTo.Sdk.Nsx.Policy.Cmdlets.IServerConnection>()).ToArray();
+                var _defaultServers = base.SessionState.PSVariable.GetValue("global:defaultNsxConnections") as List<IServerConnection>;
+                this._resolvedServers = (_defaultServers ?? new List<IServerConnection>()).ToArray();
             }
             // Throwing before any record is read keeps a partly run pipeline from starting against
             // zero servers.
@@ -376,7 +375,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyGatewayProfileBindingApi
             }
         }
 
-        private void ProcessSingleServer(global::EvteTo.Sdk.Nsx.Policy.Cmdlets.IServerConnection server) {
+        private void ProcessSingleServer(IServerConnection server) {
             var _client = new global::EvteTo.Bindings.Nsx.Policy.Api.PolicyGatewayProfileBindingApi(server.GetClient(), server.GetConfigucation());
             // All three ids are strings, so the compiler cannot catch a change in their order.
             // Keep Tier-1, locale services, binding.
@@ -411,7 +410,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyGatewayProfileBindingApi
         /// <summary>Server object that identifies NSX instance on which API operation will be executed</summary>
         [Parameter()]
         [ValidateNotNullOrEmpty()]
-        public global::EvteTo.Sdk.Nsx.Policy.Cmdlets.IServerConnection[] Server {get; set;}
+        public IServerConnection[] Server {get; set;}
 
         #endregion
 
@@ -425,10 +424,10 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyGatewayProfileBindingApi
             if (Server != null) {
                 this._resolvedServers = Server;
             } else {
-                var _defaultServers = base.SessionState.PSVariable.GetValue("global:defaultNsxConnections") as List<global::EvteTo.Sdk.Nsx.Policy.Cmdlets.IServerConnection>;
+                var _defaultServers = base.SessionState.PSVariable.GetValue("global:defaultNsxConnections") as List<IServerConnection>;
                 // Snapshotting into an array fixes the server set for the life of this cmdlet
                 // invocation.
-                this._resolvedServers = (_defaultServers ?? new List<global::EvteTo.Sdk.Nsx.Policy.Cmdlets.IServerConnection>()).ToArray();
+                this._resolvedServers = (_defaultServers ?? new List<IServerConnection>()).ToArray();
             }
             if (!this._resolvedServers.Any()) {
                 // Reached only on the default path when no usable connection list exists.
@@ -445,7 +444,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyGatewayProfileBindingApi
             }
         }
 
-        private void ProcessSingleServer(global::EvteTo.Sdk.Nsx.Policy.Cmdlets.IServerConnection server) {
+        private void ProcessSingleServer(IServerConnection server) {
             var _client = new global::EvteTo.Bindings.Nsx.Policy.Api.PolicyGatewayProfileBindingApi(server.GetClient(), server.GetConfigucation());
             // Deletes the Tier-1 session timer binding. No object is written to the pipeline.
             _client.GlobalInfraDeleteTier1SessionTimerProfileBinding(Tier1Id, SessionTimerProfileBindingId);
@@ -479,7 +478,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyGatewayProfileBindingApi
         /// <summary>Server object that identifies NSX instance on which API operation will be executed</summary>
         [Parameter()]
         [ValidateNotNullOrEmpty()]
-        public global::EvteTo.Sdk.Nsx.Policy.Cmdlets.IServerConnection[] Server {get; set;}
+        public IServerConnection[] Server {get; set;}
 
         #endregion
 
@@ -495,8 +494,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyGatewayProfileBindingApi
             } else {
                 // An absent or differently typed global variable produces null and then an empty
                 // server set.
-                var _defaultServers = base.SessionState.PSVariable.GetValue("global:defaultNsxConnections") as List<global::EvteTo.Sdk.Nsx.Policy.Cmdlets.IServerConnection>;
-                this._resolvedServers = (_defaultServers ?? new List<global::EvteTo.Sdk.Nsx.Policy.Cmdlets.IServerConnection>()).ToArray();
+                var _defaultServers = base.SessionState.PSVariable.GetValue("global:defaultNsxConnections") as List<IServerConnection>;
+                this._resolvedServers = (_defaultServers ?? new List<IServerConnection>()).ToArray();
             }
             // The explicit Server array can never be empty here because of ValidateNotNullOrEmpty,
             // so only the default path fails.
@@ -514,7 +513,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyGatewayProfileBindingApi
             }
         }
 
-        private void ProcessSingleServer(global::EvteTo.Sdk.Nsx.Policy.Cmdlets.IServerConnection server) {
+        private void ProcessSingleServer(IServerConnection server) {
             var _client = new global::EvteTo.Bindings.Nsx.Policy.Api.PolicyGatewayProfileBindingApi(server.GetClient(), server.GetConfigucation());
             // The method name ends in Map, unlike the other delete calls. The second argument is
             // the TLS inspection config binding id.
@@ -550,7 +549,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyGatewayProfileBindingApi
         /// <summary>Server object that identifies NSX instance on which API operation will be executed</summary>
         [Parameter()]
         [ValidateNotNullOrEmpty()]
-        public global::EvteTo.Sdk.Nsx.Policy.Cmdlets.IServerConnection[] Server {get; set;}
+        public IServerConnection[] Server {get; set;}
 
         #endregion
 
@@ -566,8 +565,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyGatewayProfileBindingApi
             } else {
                 // The same default lookup as the delete cmdlets. A null or wrongly typed value
                 // means no connections.
-                var _defaultServers = base.SessionState.PSVariable.GetValue("global:defaultNsxConnections") as List<global::EvteTo.Sdk.Nsx.Policy.Cmdlets.IServerConnection>;
-                this._resolvedServers = (_defaultServers ?? new List<global::EvteTo.Sdk.Nsx.Policy.Cmdlets.IServerConnection>()).ToArray();
+                var _defaultServers = base.SessionState.PSVariable.GetValue("global:defaultNsxConnections") as List<IServerConnection>;
+                this._resolvedServers = (_defaultServers ?? new List<IServerConnection>()).ToArray();
             }
             // Failing early here means no Get request is issued and nothing is written.
             if (!this._resolvedServers.Any()) {
@@ -586,7 +585,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyGatewayProfileBindingApi
             }
         }
 
-        private void ProcessSingleServer(global::EvteTo.Sdk.Nsx.Policy.Cmdlets.IServerConnection server) {
+        private void ProcessSingleServer(IServerConnection server) {
             var _client = new global::EvteTo.Bindings.Nsx.Policy.Api.PolicyGatewayProfileBindingApi(server.GetClient(), server.GetConfigucation());
             // This call returns a FloodProtectionProfileBindingMap for the Tier-0 gateway.
             var _result = _client.GlobalInfraGetTier0FloodProtectionProfileBinding(Tier0Id, FloodProtectionProfileBindingId);
@@ -628,7 +627,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyGatewayProfileBindingApi
         /// <summary>Server object that identifies NSX instance on which API operation will be executed</summary>
         [Parameter()]
         [ValidateNotNullOrEmpty()]
-        public global::EvteTo.Sdk.Nsx.Policy.Cmdlets.IServerConnection[] Server {get; set;}
+        public IServerConnection[] Server {get; set;}
 
         #endregion
 
@@ -643,8 +642,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyGatewayProfileBindingApi
                 this._resolvedServers = Server;
             } else {
                 // A missing or non-list global variable is treated as an empty connection list.
-                var _defaultServers = base.SessionState.PSVariable.GetValue("global:defaultNsxConnections") as List<global::EvteTo.Sdk.Nsx.Policy.Cmdlets.IServerConnection>;
-                this._resolvedServers = (_defaultServers ?? new List<global::EvteTo.Sdk.Nsx.Policy.Cmdlets.IServerConnection>()).ToArray();
+                var _defaultServers = base.SessionState.PSVariable.GetValue("global:defaultNsxConnections") as List<IServerConnection>;
+                this._resolvedServers = (_defaultServers ?? new List<IServerConnection>()).ToArray();
             }
             // Only the default path can leave zero servers, and then the cmdlet stops before any
             // request.
@@ -664,7 +663,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyGatewayProfileBindingApi
             }
         }
 
-        private void ProcessSingleServer(global::EvteTo.Sdk.Nsx.Policy.Cmdlets.IServerConnection server) {
+        private void ProcessSingleServer(IServerConnection server) {
             var _client = new global::EvteTo.Bindings.Nsx.Policy.Api.PolicyGatewayProfileBindingApi(server.GetClient(), server.GetConfigucation());
             // Argument order is Tier-0, locale services, binding. Every argument is a string, so a
             // swap would still compile.
@@ -705,7 +704,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyGatewayProfileBindingApi
         /// <summary>Server object that identifies NSX instance on which API operation will be executed</summary>
         [Parameter()]
         [ValidateNotNullOrEmpty()]
-        public global::EvteTo.Sdk.Nsx.Policy.Cmdlets.IServerConnection[] Server {get; set;}
+        public IServerConnection[] Server {get; set;}
 
         #endregion
 
@@ -721,8 +720,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyGatewayProfileBindingApi
             } else {
                 // The "as" cast turns an absent or mistyped variable into null and so into no
                 // servers.
-                var _defaultServers = base.SessionState.PSVariable.GetValue("global:defaultNsxConnections") as List<global::EvteTo.Sdk.Nsx.Policy.Cmdlets.IServerConnection>;
-                this._resolvedServers = (_defaultServers ?? new List<global::EvteTo.Sdk.Nsx.Policy.Cmdlets.IServerConnection>()).ToArray();
+                var _defaultServers = base.SessionState.PSVariable.GetValue("global:defaultNsxConnections") as List<IServerConnection>;
+                this._resolvedServers = (_defaultServers ?? new List<IServerConnection>()).ToArray();
             }
             // This is the only place an empty server set is caught, and it happens before any
             // record is read.
@@ -741,7 +740,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyGatewayProfileBindingApi
             }
         }
 
-        private void ProcessSingleServer(global::EvteTo.Sdk.Nsx.Policy.Cmdlets.IServerConnection server) {
+        private void ProcessSingleServer(IServerConnection server) {
             var _client = new global::EvteTo.Bindings.Nsx.Policy.Api.PolicyGatewayProfileBindingApi(server.GetClient(), server.GetConfigucation());
             // The result is a SessionTimerProfileBindingMap scoped to one locale services entry of
             // the Tier-0 gateway.
@@ -778,7 +777,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyGatewayProfileBindingApi
         /// <summary>Server object that identifies NSX instance on which API operation will be executed</summary>
         [Parameter()]
         [ValidateNotNullOrEmpty()]
-        public global::EvteTo.Sdk.Nsx.Policy.Cmdlets.IServerConnection[] Server {get; set;}
+        public IServerConnection[] Server {get; set;}
 
         #endregion
 
@@ -794,8 +793,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyGatewayProfileBindingApi
             } else {
                 // A null or non-list global value falls back to an empty list and then to the
                 // exception below.
-                var _defaultServers = base.SessionState.PSVariable.GetValue("global:defaultNsxConnections") as List<global::EvteTo.Sdk.Nsx.Policy.Cmdlets.IServerConnection>;
-                this._resolvedServers = (_defaultServers ?? new List<global::EvteTo.Sdk.Nsx.Policy.Cmdlets.IServerConnection>()).ToArray();
+                var _defaultServers = base.SessionState.PSVariable.GetValue("global:defaultNsxConnections") as List<IServerConnection>;
+                this._resolvedServers = (_defaultServers ?? new List<IServerConnection>()).ToArray();
             }
             // Only the default connection list can be empty at this point.
             if (!this._resolvedServers.Any()) {
@@ -813,7 +812,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyGatewayProfileBindingApi
             }
         }
 
-        private void ProcessSingleServer(global::EvteTo.Sdk.Nsx.Policy.Cmdlets.IServerConnection server) {
+        private void ProcessSingleServer(IServerConnection server) {
             var _client = new global::EvteTo.Bindings.Nsx.Policy.Api.PolicyGatewayProfileBindingApi(server.GetClient(), server.GetConfigucation());
             // This reads the binding on the Tier-0 gateway itself, with no locale services id.
             var _result = _client.GlobalInfraGetTier0SessionTimerProfileBinding(Tier0Id, SessionTimerProfileBindingId);
@@ -849,7 +848,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyGatewayProfileBindingApi
         /// <summary>Server object that identifies NSX instance on which API operation will be executed</summary>
         [Parameter()]
         [ValidateNotNullOrEmpty()]
-        public global::EvteTo.Sdk.Nsx.Policy.Cmdlets.IServerConnection[] Server {get; set;}
+        public IServerConnection[] Server {get; set;}
 
         #endregion
 
@@ -865,8 +864,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyGatewayProfileBindingApi
             } else {
                 // The same default-server fallback as the other cmdlets. A missing or mistyped
                 // variable means no servers.
-                var _defaultServers = base.SessionState.PSVariable.GetValue("global:defaultNsxConnections") as List<global::EvteTo.Sdk.Nsx.Policy.Cmdlets.IServerConnection>;
-                this._resolvedServers = (_defaultServers ?? new List<global::EvteTo.Sdk.Nsx.Policy.Cmdlets.IServerConnection>()).ToArray();
+                var _defaultServers = base.SessionState.PSVariable.GetValue("global:defaultNsxConnections") as List<IServerConnection>;
+                this._resolvedServers = (_defaultServers ?? new List<IServerConnection>()).ToArray();
             }
             // No request is sent and nothing is written if no server is available.
             if (!this._resolvedServers.Any()) {
@@ -885,7 +884,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyGatewayProfileBindingApi
             }
         }
 
-        private void ProcessSingleServer(global::EvteTo.Sdk.Nsx.Policy.Cmdlets.IServerConnection server) {
+        private void ProcessSingleServer(IServerConnection server) {
             var _client = new global::EvteTo.Bindings.Nsx.Policy.Api.PolicyGatewayProfileBindingApi(server.GetClient(), server.GetConfigucation());
             // Tier-1 flood protection binding without locale services. The call returns a
             // FloodProtectionProfileBindingMap.

@@ -6,8 +6,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyGroupRealizationApi
     using EvteTo.Bindings.Nsx.Policy.Model;
     using System.Collections.Generic;
     using System.Management.Automation;
-    using EvteTo.VimAutomation.Sdk.Util10Ps;
-    using EvteTo.VimAutomation.Sdk.Util10;
 
     /// <summary>API to get IP Members of the Security Group. This combines the Calculated IP Address list with other IP Addresses present in the Group (that is present in the static expression list). The Calculated IPAddresses is the list of IPAddresses that are calculated using criteria expressions inside the Group like IP Sets and Groups that contains IP Addresses. Following operations are supported: <ul> <li>SORTING_NOT_SUPPORTED_IN_RH</li><li>SEARCHING_FILTERING_IN_RH</li> <li>SEARCH_OR_CONDITIONS_ARE_NOT_SUPPORTED</li> <li>SEARCH_SUPPORTS_ONLY_INCLUSION_POLICY</li> </ul></summary>
 

@@ -6,8 +6,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyGroupRealizationApi
     using EvteTo.Bindings.Nsx.Policy.Model;
     using System.Collections.Generic;
     using System.Management.Automation;
-    using EvteTo.VimAutomation.Sdk.Util10Ps;
-    using EvteTo.VimAutomation.Sdk.Util10;
 
     /// <summary>API to get DISTRIBUTED_VIRTUAL_PORT_GROUP members of the Security Group</summary>
 

@@ -7,8 +7,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Net.Http;
-using EvteTo.Binary;
-using EvteTo.Sdk.Internal;
 using System.Management.Automation;
 using System.Net.Http.Headers;
 

@@ -3,13 +3,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Management.Automation;
-using EvteTo.Sdk.Nsx.Policy.Cmdlets;
-using EvteTo.Sdk.Utility;
-using EvteTo.VimAutomation.Sdk.Interop.V1;
-using EvteTo.VimAutomation.Sdk.Reflection.Operations;
-using EvteTo.VimAutomation.Sdk.Runtime.ComputeResourceHelpers;
-using EvteTo.VimAutomation.Sdk.Types.V1.AsyncHelpers;
-using EvteTo.VimAutomation.Sdk.Types.V1.Errors;
 using com = EvteTo.Bindings.Nsx.Policy.Model;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyGroupRealizationApi

@@ -6,8 +6,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyGroupStatisticsApi
     using EvteTo.Bindings.Nsx.Policy.Model;
     using System.Collections.Generic;
     using System.Management.Automation;
-    using EvteTo.VimAutomation.Sdk.Util10Ps;
-    using EvteTo.VimAutomation.Sdk.Util10;
 
     /// <summary>API to get virtual machines discovered via inventory service.  This API also returns statistics ( dynamic info ) of these virtual machines including state, manager_id, risk_score etc if enforcement_point_path is provided.  enforcement_point_path is the path of appliance host where statistics information for inventory service is collected (More than one appliance Nodes can be configured for High Availability purpose). <br> If enforcement_point_path is not provided, virtual machines ( only static information ) are returned only from domain or global manager that is successfully connected via NSX. <br> It also does not return statistics ( dynamic info ) of these virtual machines. Following operations are supported: <ul> <li>SORTING_NOT_SUPPORTED_IN_RH</li> <li>FILTERING_NOT_SUPPORTED_IN_RH</li> </ul></summary>
 

@@ -6,8 +6,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyGuestIntrospectionApi
     using EvteTo.Bindings.Nsx.Policy.Model;
     using System.Collections.Generic;
     using System.Management.Automation;
-    using EvteTo.VimAutomation.Sdk.Util10Ps;
-    using EvteTo.VimAutomation.Sdk.Util10;
 
     /// <summary>Paginated list of policies for endpoint protection which apply to guest virtual machines. For a list of policies applying to all entities consider using<code>GET /policy/api/v1/infra/endpoint-policies</code> </summary>
 

@@ -6,8 +6,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyGuestIntrospectionApi
     using EvteTo.Bindings.Nsx.Policy.Model;
     using System.Collections.Generic;
     using System.Management.Automation;
-    using EvteTo.VimAutomation.Sdk.Util10Ps;
-    using EvteTo.VimAutomation.Sdk.Util10;
 
     /// <summary>List all rules present for a policy</summary>
 

@@ -6,8 +6,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyGuestIntrospectionApi
     using EvteTo.Bindings.Nsx.Policy.Model;
     using System.Collections.Generic;
     using System.Management.Automation;
-    using EvteTo.VimAutomation.Sdk.Util10Ps;
-    using EvteTo.VimAutomation.Sdk.Util10;
 
     /// <summary>If the policy with the policy-id does not exist, a new one with specified policy-id will be created Otherwise, the existing policy will be updated Response code of 201 is returned when new policy is created Response code of 200 is returned when existing policy is updated</summary>
 

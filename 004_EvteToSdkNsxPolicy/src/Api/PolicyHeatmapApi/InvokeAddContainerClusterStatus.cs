@@ -2,20 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Management.Automation;
-using EvteTo.VimAutomation.Sdk.Interop.V1;
-using EvteTo.VimAutomation.ExtensionService.Common;
 using EvtetoBindingsNsxPolicy = EvteTo.Bindings.Nsx.Policy;
-using ApplicationStatus = EvteTo.Bindings.Nsx.Policy.Model.ApplicationStatus;
-using ConcurrentChangeError = EvteTo.Bindings.Nsx.Policy.Model.ConcurrentChangeError;
-using ContainerCluster = EvteTo.Bindings.Nsx.Policy.Model.ContainerCluster;
-using ContainerClusterListResult = EvteTo.Bindings.Nsx.Policy.Model.ContainerClusterListResult;
 using ContainerClusterStatus = EvteTo.Bindings.Nsx.Policy.Model.ContainerClusterStatus;
-using GenericPolicyResourceCollection = EvteTo.Bindings.Nsx.Policy.Model.GenericPolicyResourceCollection;
-using HardError = EvteTo.Bindings.Nsx.Policy.Model.HardError;
-using HeatmapStatus = EvteTo.Bindings.Nsx.Policy.Model.HeatmapStatus;
-using Node = EvteTo.Bindings.Nsx.Policy.Model.Node;
-using PolicyHeatmapApi = EvteTo.Bindings.Nsx.Policy.Api.PolicyHeatmapApi;
-using SoftError = EvteTo.Bindings.Nsx.Policy.Model.SoftError;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyHeatmapApi
 {

@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Newtonsoft.Json;
-using EvteTo.VimAutomation.Sdk.Types.V1.Interop.V1;
-using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling;
 using System.Management.Automation;
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Model;

@@ -6,12 +6,8 @@ using System.Collections.Generic;
 using Newtonsoft;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
-using EvteTo.VimAutomation.Sdk.Interop.V1;
-using EvteTo.VimAutomation.Sdk.Runtime;
-using EvteTo.VimAutomation.Sdk.Util10.ValidationAttributes;
 
 using EvteTo.Bindings.Nsx.Policy.Model;
-using EvteTo.VimAutomation.Sdk.Util10;
 
 using System.Net.Http;
 

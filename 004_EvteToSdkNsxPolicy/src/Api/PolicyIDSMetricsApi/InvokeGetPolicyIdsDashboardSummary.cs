@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 using System.Linq;
 using System.Management.Automation;
-using EvteTo.VimAutomation.Sdk.Types.V1.Error;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyIDSMetricsApi {
     /// <summary>

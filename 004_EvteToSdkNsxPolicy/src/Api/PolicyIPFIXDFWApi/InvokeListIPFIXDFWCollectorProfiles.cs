@@ -4,7 +4,6 @@ using System.Linq;
 using System.Net.Http;
 using System.Management.Automation;
 using EvteTo.Bindings.Nsx.Policy.Api;
-using EvteTo.Sdk.Nsx.Policy.Utility;
 using Newtonsoft.Json;
 using EvteTo.Bindings.Nsx.Policy.Model;
 

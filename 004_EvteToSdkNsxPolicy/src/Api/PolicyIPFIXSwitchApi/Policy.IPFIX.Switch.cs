@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 using System.Linq;
 using System.Management.Automation;
-using EvteTo.Sdk.Nsx.Policy.Util;
 using Newtonsoft.Json;
 
 using EvteTo.Bindings.Nsx.Policy.Api;

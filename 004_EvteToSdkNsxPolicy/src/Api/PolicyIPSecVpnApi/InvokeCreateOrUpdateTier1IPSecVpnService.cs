@@ -5,7 +5,6 @@ using System.Net.Http;
 using System.Management.Automation;
 using PSTypes = System.Management.Automation.PSTypeName;
 using Newtonsoft.Json;
-using Evteto.Nsx_policy.Model;
 using EvteTo.Bindings.Nsx.Policy;
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Model;

@@ -3,12 +3,6 @@ using System.Management.Automation;
 using System.Linq;
 using System.Net.Http;
 using System.ComponentModel.DataAnnotations;
-using EvteTo.VimAutomation.Sdk.Interop.V1;
-using EvteTo.VimAutomation.Sdk.Reflection.Commands;
-using EvteTo.VimAutomation.Sdk.Reflection.Interop.V1.Commands;
-using EvteTo.VimAutomation.Sdk.Types.V1;
-using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling;
-using EvteTo.VimAutomation.Sdk.Util10Ps;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyIPSecVpnApi {
     /// <summary>

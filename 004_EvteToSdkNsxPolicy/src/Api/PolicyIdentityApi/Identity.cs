@@ -8,8 +8,6 @@ using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Model;
 using System.ComponentModel.DataAnnotations;
 using Newtonsoft.Json;
-using EvteTo.VimAutomation.Sdk.Interop.V1;
-using EvteTo.Sdk.Nsx.Policy.Helpers;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyIdentityApi
 {

@@ -46,7 +46,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyLBStatisticsApi {
                 this.ProcessSingleServer(server);
             }
         }
-        private void ProcessSingleServer(EvteTo.Sdk.Nsx.Policy.Api.PolicyLBStatisticsApi.IServerConnection server) {
+        private void ProcessSingleServer(IServerConnection server) {
             var _result = new EvteTo.Bindings.Nsx.Policy.Api.PolicyLBStatisticsApi(server.GetClient(), server.GetConfigucation(), null).GetLBNodeUsage(NodePath);
             this.WriteObject(_result);
         }
@@ -93,7 +93,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyLBStatisticsApi {
                 this.ProcessSingleServer(server);
             }
         }
-        private void ProcessSingleServer(EvteTo.Sdk.Nsx.Policy.Api.PolicyLBStatisticsApi.IServerConnection server) {
+        private void ProcessSingleServer(IServerConnection server) {
             // EnforcementPointPath and IncludeUsages may both be null here when the caller set
             // neither.
             var _result = new EvteTo.Bindings.Nsx.Policy.Api.PolicyLBStatisticsApi(server.GetClient(), server.GetConfigucation(), null).GetLBNodeUsageSummary(EnforcementPointPath, IncludeUsages);
@@ -149,7 +149,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyLBStatisticsApi {
                 this.ProcessSingleServer(server);
             }
         }
-        private void ProcessSingleServer(EvteTo.Sdk.Nsx.Policy.Api.PolicyLBStatisticsApi.IServerConnection server) {
+        private void ProcessSingleServer(IServerConnection server) {
             // The argument order must match the API method: service, pool, enforcement point path,
             // source; the two optional values pass as null when unset.
             var _result = new EvteTo.Bindings.Nsx.Policy.Api.PolicyLBStatisticsApi(server.GetClient(), server.GetConfigucation(), null).GetLBPoolStatistics(LbServiceId, LbPoolId, EnforcementPointPath, Source);
@@ -205,7 +205,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyLBStatisticsApi {
                 this.ProcessSingleServer(server);
             }
         }
-        private void ProcessSingleServer(EvteTo.Sdk.Nsx.Policy.Api.PolicyLBStatisticsApi.IServerConnection server) {
+        private void ProcessSingleServer(IServerConnection server) {
             // Same argument order as the statistics call; only the API method and the result type
             // differ.
             var _result = new EvteTo.Bindings.Nsx.Policy.Api.PolicyLBStatisticsApi(server.GetClient(), server.GetConfigucation(), null).GetLBPoolStatus(LbServiceId, LbPoolId, EnforcementPointPath, Source);
@@ -255,7 +255,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyLBStatisticsApi {
                 this.ProcessSingleServer(server);
             }
         }
-        private void ProcessSingleServer(EvteTo.Sdk.Nsx.Policy.Api.PolicyLBStatisticsApi.IServerConnection server) {
+        private void ProcessSingleServer(IServerConnection server) {
             var _result = new EvteTo.Bindings.Nsx.Policy.Api.PolicyLBStatisticsApi(server.GetClient(), server.GetConfigucation(), null).GetLBServiceStatistics(LbServiceId, EnforcementPointPath, Source);
             this.WriteObject(_result);
         }
@@ -320,7 +320,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyLBStatisticsApi {
                 this.ProcessSingleServer(server);
             }
         }
-        private void ProcessSingleServer(EvteTo.Sdk.Nsx.Policy.Api.PolicyLBStatisticsApi.IServerConnection server) {
+        private void ProcessSingleServer(IServerConnection server) {
             // The API parameter order differs from the parameter positions: IncludeInstanceDetails
             // comes before Source here, though it sits at position 2 and Source at 3.
             var _result = new EvteTo.Bindings.Nsx.Policy.Api.PolicyLBStatisticsApi(server.GetClient(), server.GetConfigucation(), null).GetLBServiceStatus(LbServiceId, EnforcementPointPath, IncludeInstanceDetails, Source, TransportNodeIds);
@@ -379,7 +379,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyLBStatisticsApi {
         /// A new API object per server keeps each request tied to that connection's client and
         /// configuration.
         /// </summary>
-        private void ProcessSingleServer(EvteTo.Sdk.Nsx.Policy.Api.PolicyLBStatisticsApi.IServerConnection server) {
+        private void ProcessSingleServer(IServerConnection server) {
             var _result = new EvteTo.Bindings.Nsx.Policy.Api.PolicyLBStatisticsApi(server.GetClient(), server.GetConfigucation(), null).GetLBServiceUsage(LbServiceId, EnforcementPointPath, Source);
             this.WriteObject(_result);
         }

@@ -1,13 +1,8 @@
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyLatencyApi
 {
-using NLog;
 using System.Net.Http;
-using Sdk = EvteTo.Runtime.Sdk;
 using System;
 using System.Management.Automation;
-using EvteTo.Sdkconnectivity.Extensions;
-using EvteTo.Sdkconnectivity;
-using EvteTo.Binding.Policy.Cmdlets;
 using EvteTo.Bindings.Nsx.Policy.Model;
 using EvteTo.Bindings.Nsx.Policy.Api;
 using System.Linq;
@@ -18,7 +13,7 @@ using System.Collections.Generic;
     /// Creates or replaces the global-infra latency statistics profile with the given id on every
     /// resolved server, once per pipeline record.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GlobalInfraCreateOrReplacePolicyLatencyStatProfile", ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraCreateOrReplacePolicyLatencyStatProfile", ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(PolicyLatencyStatProfile))]
     public class InvokeGlobalInfraCreateOrReplacePolicyLatencyStatProfile : PSCmdlet
     {

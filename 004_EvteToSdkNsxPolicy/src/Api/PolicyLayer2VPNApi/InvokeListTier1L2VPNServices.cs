@@ -1,13 +1,8 @@
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyLayer2VPNApi
 {
-using NLog;
 using System.Net.Http;
-using Sdk = EvteTo.Runtime.Sdk;
 using System;
 using System.Management.Automation;
-using EvteTo.Sdkconnectivity.Extensions;
-using EvteTo.Sdkconnectivity;
-using EvteTo.Binding.Policy.Cmdlets;
 using EvteTo.Bindings.Nsx.Policy.Model;
 using EvteTo.Bindings.Nsx.Policy.Api;
 using System.Linq;
@@ -18,7 +13,7 @@ using System.Collections.Generic;
     /// Lists the L2 VPN services under one tier-1 gateway's locale service, per pipeline record and
     /// per resolved server.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "ListTier1L2VPNServices", ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "ListTier1L2VPNServices", ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(L2VPNServiceListResult))]
     public class InvokeListTier1L2VPNServices : PSCmdlet
     {

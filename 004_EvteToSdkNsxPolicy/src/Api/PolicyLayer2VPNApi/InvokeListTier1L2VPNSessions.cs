@@ -1,13 +1,8 @@
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyLayer2VPNApi
 {
-using NLog;
 using System.Net.Http;
-using Sdk = EvteTo.Runtime.Sdk;
 using System;
 using System.Management.Automation;
-using EvteTo.Sdkconnectivity.Extensions;
-using EvteTo.Sdkconnectivity;
-using EvteTo.Binding.Policy.Cmdlets;
 using EvteTo.Bindings.Nsx.Policy.Model;
 using EvteTo.Bindings.Nsx.Policy.Api;
 using System.Linq;
@@ -18,7 +13,7 @@ using System.Collections.Generic;
     /// Lists the sessions of one L2 VPN service on a tier-1 gateway's locale service, per pipeline
     /// record and per resolved server.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "ListTier1L2VPNSessions", ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "ListTier1L2VPNSessions", ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(L2VPNSessionListResult))]
     public class InvokeListTier1L2VPNSessions : PSCmdlet
     {

@@ -56,7 +56,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyLldpInterfaceApi {
                 this.ProcessSingleServer(server);
             }
         }
-        private void ProcessSingleServer(EvteTo.Sdk.Nsx.Policy.Api.PolicyLldpInterfaceApi.IServerConnection server) {
+        private void ProcessSingleServer(IServerConnection server) {
             var _result = new EvteTo.Bindings.Nsx.Policy.Api.PolicyLldpInterfaceApi(server.GetClient(), server.GetConfigucation(), null).ListAllLldpNeighborInterfaces(SiteId, EnforcementPointId, NodeId);
             this.WriteObject(_result);
         }
@@ -114,7 +114,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyLldpInterfaceApi {
                 this.ProcessSingleServer(server);
             }
         }
-        private void ProcessSingleServer(EvteTo.Sdk.Nsx.Policy.Api.PolicyLldpInterfaceApi.IServerConnection server) {
+        private void ProcessSingleServer(IServerConnection server) {
             var _result = new EvteTo.Bindings.Nsx.Policy.Api.PolicyLldpInterfaceApi(server.GetClient(), server.GetConfigucation(), null).ShowLldpNeighborInterfaces(SiteId, EnforcementPointId, NodeId, InterfaceName);
             this.WriteObject(_result);
         }

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Security.Policy;
 using System.Management.Automation;
-using EvteTo.Bindings.Nsx.Policy.Runtime.Client;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyLoadBalancerApi
 {

@@ -59,7 +59,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyLoadBalancerApi {
                 this.ProcessSingleServer(server);
             }
         }
-        private void ProcessSingleServer(EvteTo.Sdk.Nsx.Policy.Api.PolicyLoadBalancerApi.IServerConnection server) {
+        private void ProcessSingleServer(IServerConnection server) {
             // A fresh API object is built per server and call, so each request uses that server's
             // own client and configuration.
             var _result = new EvteTo.Bindings.Nsx.Policy.Api.PolicyLoadBalancerApi(server.GetClient(), server.GetConfigucation(), null).UpdateLBServerSslProfile(LbServerSslProfileId, LBServerSslProfile);
@@ -109,7 +109,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyLoadBalancerApi {
                 this.ProcessSingleServer(server);
             }
         }
-        private void ProcessSingleServer(EvteTo.Sdk.Nsx.Policy.Api.PolicyLoadBalancerApi.IServerConnection server) {
+        private void ProcessSingleServer(IServerConnection server) {
             var _result = new EvteTo.Bindings.Nsx.Policy.Api.PolicyLoadBalancerApi(server.GetClient(), server.GetConfigucation(), null).UpdateLBService(LbServiceId, LBService);
             this.WriteObject(_result);
         }
@@ -157,7 +157,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyLoadBalancerApi {
                 this.ProcessSingleServer(server);
             }
         }
-        private void ProcessSingleServer(EvteTo.Sdk.Nsx.Policy.Api.PolicyLoadBalancerApi.IServerConnection server) {
+        private void ProcessSingleServer(IServerConnection server) {
             var _result = new EvteTo.Bindings.Nsx.Policy.Api.PolicyLoadBalancerApi(server.GetClient(), server.GetConfigucation(), null).UpdateLBVirtualServer(LbVirtualServerId, LBVirtualServer);
             this.WriteObject(_result);
         }

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Net.Http;
 using System.Management.Automation;
-using EvteTo.VimAutomation.Cis.Core.Types.V1;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyMonitoringProfileBindingApi
 {

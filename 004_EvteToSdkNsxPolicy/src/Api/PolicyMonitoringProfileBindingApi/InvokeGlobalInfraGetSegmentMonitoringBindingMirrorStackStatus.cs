@@ -5,7 +5,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyMonitoringProfileBindingApi {
     using System.Linq;
     using System.Collections.Generic;
     using System.Management.Automation;
-    using EvteTo.Util;
 
     /// <summary>
     /// <para type="synopsis">Get the status of the monitoring profile binding mirror stack per load balancer within a segment.</para>

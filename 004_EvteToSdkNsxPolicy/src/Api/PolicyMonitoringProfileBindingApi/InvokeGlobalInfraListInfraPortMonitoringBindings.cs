@@ -5,7 +5,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyMonitoringProfileBindingApi {
     using System.Linq;
     using System.Collections.Generic;
     using System.Management.Automation;
-    using EvteTo.Util;
 
     /// <summary>
     /// <para type="synopsis">A new MonitoringProfileBindingMap instance will be created</para>

@@ -4,13 +4,9 @@ using System.Collections.Generic;
 using System.Management.Automation;
 using System.ComponentModel.DataAnnotations;
 using Newtonsoft.Json;
-using EvteTo.VimAutomation.Sdk.Common.Cmdlets;
-using EvteTo.VimAutomation.Sdk.Common.Interop.V1;
-using VDS = EvteTo.VimAutomation.Sdk;
 
 using EvteTo.Bindings.Nsx.Policy;
 using EvteTo.Bindings.Nsx.Policy.Api;
-using EvteTo.Bindings.Nsx.Policy.Helpers;
 using EvteTo.Bindings.Nsx.Policy.Model;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyNvdsUpgradeReadinessCheckApi {

@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyOspfApi {
     /// Creates or replaces the OSPF area configuration with the specified
     /// identifier.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "CreateOrReplaceOspfAreaConfig", ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "CreateOrReplaceOspfAreaConfig", ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(OspfAreaConfig))]
     public class InvokeCreateOrReplaceOspfAreaConfig : PSCmdlet
     {

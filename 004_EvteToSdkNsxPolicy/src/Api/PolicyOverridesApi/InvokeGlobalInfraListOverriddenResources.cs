@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyOverridesApi {
     /// <summary>
     /// List Overridden Resources
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GlobalInfraListOverriddenResources", ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraListOverriddenResources", ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(OverriddenResourceListResult))]
     public class InvokeGlobalInfraListOverriddenResources : PSCmdlet
     {

@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyPortMirroringApi {
     /// with this identifier does not exist. If the profile already exists, it will
     /// be fully updated.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "CreateOrReplacePortMirroringProfile", ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "CreateOrReplacePortMirroringProfile", ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(PortMirroringProfile))]
     public class InvokeCreateOrReplacePortMirroringProfile : PSCmdlet
     {
@@ -125,7 +125,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyPortMirroringApi {
     /// Delete PortMirroring profile along with all the entities contained by the
     /// object.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "DeletePortMirroringProfile", ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "DeletePortMirroringProfile", ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokeDeletePortMirroringProfile : PSCmdlet
     {
@@ -221,7 +221,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyPortMirroringApi {
     /// with this identifier does not exist. If the profile already exists, it will
     /// be fully updated.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GlobalInfraCreateOrReplacePortMirroringProfile", ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraCreateOrReplacePortMirroringProfile", ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(PortMirroringProfile))]
     public class InvokeGlobalInfraCreateOrReplacePortMirroringProfile : PSCmdlet
     {
@@ -323,7 +323,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyPortMirroringApi {
     /// Delete PortMirroring profile along with all the entities contained by the
     /// object.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GlobalInfraDeletePortMirroringProfile", ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraDeletePortMirroringProfile", ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokeGlobalInfraDeletePortMirroringProfile : PSCmdlet
     {
@@ -413,7 +413,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyPortMirroringApi {
     /// <summary>
     /// Returns paginated list of PortMirroring profiles.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GlobalInfraListPortMirroringProfiles", ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraListPortMirroringProfiles", ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(PortMirroringProfileListResult))]
     public class InvokeGlobalInfraListPortMirroringProfiles : PSCmdlet
     {
@@ -524,7 +524,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyPortMirroringApi {
     /// with this identifier does not exist. If the profile already exists, it will
     /// be partially updated.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GlobalInfraPatchPortMirroringProfile", ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraPatchPortMirroringProfile", ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokeGlobalInfraPatchPortMirroringProfile : PSCmdlet
     {
@@ -621,7 +621,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyPortMirroringApi {
     /// <summary>
     /// Read PortMirroring profile along with all entities contained by the object.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GlobalInfraReadPortMirroringProfile", ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraReadPortMirroringProfile", ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(PortMirroringProfile))]
     public class InvokeGlobalInfraReadPortMirroringProfile : PSCmdlet
     {
@@ -708,7 +708,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyPortMirroringApi {
     /// <summary>
     /// Returns paginated list of PortMirroring profiles.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "ListPortMirroringProfiles", ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "ListPortMirroringProfiles", ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(PortMirroringProfileListResult))]
     public class InvokeListPortMirroringProfiles : PSCmdlet
     {
@@ -813,7 +813,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyPortMirroringApi {
     /// with this identifier does not exist. If the profile already exists, it will
     /// be partially updated.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "PatchPortMirroringProfile", ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "PatchPortMirroringProfile", ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokePatchPortMirroringProfile : PSCmdlet
     {
@@ -905,7 +905,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyPortMirroringApi {
     /// <summary>
     /// Read PortMirroring profile along with all entities contained by the object.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "ReadPortMirroringProfile", ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "ReadPortMirroringProfile", ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(PortMirroringProfile))]
     public class InvokeReadPortMirroringProfile : PSCmdlet
     {

@@ -1,14 +1,12 @@
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyQoSProfileBindingApi
 {
     using System;
-    using EvteTo.VimAutomation.Sdk.Interop.V1.Binding;
     using System.Management.Automation;
     using System.Collections.Generic;
     using System.Linq;
     using System.Security.Cryptography.X509Certificates;
     using System.Net.Http;
     using EvteTo.Bindings.Nsx.Policy.Api;
-    using EvteTo.VimAutomation.Sdk.Runtime.CmdletRuntime;
     using Newtonsoft.Json.Linq;
     using Newtonsoft.Json;
     using Newtonsoft.Json.Converters;

@@ -1,6 +1,3 @@
-using vmw = EvteTo.VimAutomation.Sdk.Interop.V1;
-using splu = EvteTo.VimAutomation.Sdk.Util10Ps;
-using swsu = EvteTo.VimAutomation.Sdk.Util10.Simple;
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Model;
 using System.Net.Http;

@@ -1,9 +1,3 @@
-using EvteTo.VimAutomation.Common.Util10;
-using EvteTo.VimAutomation.Common.Util10.Commands.Abstractions;
-using EvteTo.VimAutomation.Common.Util10.Server;
-using EvteTo.VimAutomation.Common.Util10.Attributes;
-using EvteTo.VimAutomation.Sdk.Util10;
-using EvteTo.VimAutomation.Sdk.Util10Ps;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -14,7 +8,6 @@ using EvteTo.Bindings.Nsx.Policy.Api;
 using Microsoft.PowerShell.Commands;
 using EvteTo.Bindings.Nsx.Policy.Model;
 using System.Management.Automation.Remoting;
-using EvteTo.Sdk.Nsx.Policy.Helpers;
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyServiceInsertionApi {
     /// <summary>
     /// Description: This cmdlet updates a policy redirection rule

@@ -5,7 +5,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyServiceInsertionApi
     using System.Linq;
     using System.Management.Automation;
     using EvteTo.Bindings.Nsx.Policy.Model;
-    using EvteTo.Sdk.Nsx.Policy.Cmdlets;
 
     /// <summary>
     /// Runs one list call per resolved server and writes each server's result separately, so two

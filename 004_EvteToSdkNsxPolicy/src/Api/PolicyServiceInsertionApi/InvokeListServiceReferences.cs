@@ -5,7 +5,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyServiceInsertionApi
     using System.Linq;
     using System.Management.Automation;
     using EvteTo.Bindings.Nsx.Policy.Model;
-    using EvteTo.Sdk.Nsx.Policy.Cmdlets;
 
     /// <summary>
     /// Pages through service references on every resolved server; each server's page is written as

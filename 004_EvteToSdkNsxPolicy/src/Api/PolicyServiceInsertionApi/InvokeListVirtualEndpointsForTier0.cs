@@ -5,7 +5,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyServiceInsertionApi
     using System.Linq;
     using System.Management.Automation;
     using EvteTo.Bindings.Nsx.Policy.Model;
-    using EvteTo.Sdk.Nsx.Policy.Cmdlets;
 
     /// <summary>
     /// Tier-0 counterpart of the tier-1 virtual endpoint listing, with the same paging options.

@@ -3,9 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Management.Automation;
 using System.Net.Http;
-using EvteTo.Sdk.Core;
-using EvteTo.Sdk.Security;
-using EvteTo.Sdk.Utility;
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Model;
 

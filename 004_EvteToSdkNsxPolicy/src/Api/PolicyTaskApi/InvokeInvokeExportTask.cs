@@ -4,7 +4,6 @@ using System.Linq;
 using System.Management.Automation;
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Model;
-using EvteTo.VimAutomation.Sdk.Reflection.Operations;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyTaskApi {
     ///

@@ -4,13 +4,7 @@ using System.Management.Automation;
 using System.Linq;
 using System.Net.Http;
 using EvteTo.Bindings.Nsx.Policy.Api;
-using EvteTo.VimAutomation.Sdk.Common.Cmdlets;
 using EvteTo.Sdk.Nsx.Policy;
-using EvteTo.VimAutomation.Sdk.Types.V1;
-using EvteTo.VimAutomation.Sdk.Util10;
-using EvteTo.VimAutomation.Sdk.Util10Ps;
-using EvteTo.VimAutomation.Sdk.Util10.Formatting;
-using EvteTo.VimAutomation.Sdk.Util10Ps.Formatting;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyTlsConfigProfileApi {
 	/// <summary> If a TlsInspectionConfigProfile with the TlsInspectionConfigProfile-id is not already present, create a new TlsInspectionConfigProfile. If it already exists, update the TlsInspectionConfigProfile. </summary>

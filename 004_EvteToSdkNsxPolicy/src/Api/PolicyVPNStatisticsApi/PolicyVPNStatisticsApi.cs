@@ -5,10 +5,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyVPNStatisticsApi {
     using System.Linq;
     using System.Net.Http;
     using System.Net.Http.Headers;
-    using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling;
-    using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
     using EvteTo.Bindings.Nsx.Policy.Api;
-    using EvteTo.VimAutomation.Sdk.Types.V1.Logging;
     using DataAnnotations = System.ComponentModel.DataAnnotations;
 
     #region InvokeGetTier1L2VpnSessionStatus

@@ -1,4 +1,3 @@
-using EvteTo.Sdk.Common;
 using System;
 using System.Linq;
 using System.Net.Http;

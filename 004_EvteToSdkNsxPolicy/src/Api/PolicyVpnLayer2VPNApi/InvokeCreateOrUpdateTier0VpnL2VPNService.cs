@@ -4,8 +4,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyVpnLayer2VPNApi {
     using System.Linq;
     using System.Management.Automation;
     using System.Net.Http;
-    using EvteTo.VimAutomation.Sdk.Types.V1.Model;
-    using EvteTo.VimAutomation.Sdk.Util10Ps;
     using EvteTo.Bindings.Nsx.Policy.Api;
     using EvteTo.Bindings.Nsx.Policy.Model;
 

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Management.Automation;
 using Microsoft.CSharp;
-using EvteTo.Sdk.Nsx.Policy.Helpers;
 using VMJson = Newtonsoft.Json.Linq;
 
 using EvteTo.Sdk.Nsx.Policy;

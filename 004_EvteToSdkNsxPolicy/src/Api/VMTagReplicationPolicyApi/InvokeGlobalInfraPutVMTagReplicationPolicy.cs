@@ -3,9 +3,6 @@ using System.Management.Automation;
 using System.Linq;
 using System;
 
-using EvteTo.VimAutomation.Sdk.Types.V1.Interop.NSXT;
-using EvteTo.VimAutomation.Sdk.Interop.NSXT.V1;
-using EvteTo.VimAutomation.Sdk.Runtime.Cmdlets;
 
 using EvteTo.Bindings.Nsx.Policy;
 using EvteTo.Bindings.Nsx.Policy.Api;
