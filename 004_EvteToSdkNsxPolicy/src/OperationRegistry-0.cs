@@ -9,13 +9,6 @@ namespace EvteTo.Sdk.Nsx.Policy
     public partial class OperationRegistry : IDisposable, IOperationRegistry
     {
         /// <summary>
-        /// Holds the registered operations for this partial class. It starts null here and nothing
-        /// in this file assigns it, so any use must first check for null or rely on another part of
-        /// the class to create the list.
-        /// </summary>
-        private List<ApiOperation> registry = null;
-
-        /// <summary>
         /// Factory delegate stored in every L2 VPN entry below. It receives the HttpClient and base
         /// path at call time, so one registration serves any connection without holding a client
         /// itself.

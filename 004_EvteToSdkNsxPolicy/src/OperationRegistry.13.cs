@@ -26,172 +26,172 @@ namespace EvteTo.Sdk.Nsx.Policy {
       {
          // CreateOrReplaceTenantConstraint
          registry.AddOperation(new ApiOperation(
-            operationId: "CreateOrReplaceTenantConstraint",
-            apiName: "PolicyConstraintsApi",
-            operationPath: "/infra/constraints/{constraint-id}",
-            operationMethod: "PUT",
-            bindingsMethodsType: typeof(PolicyConstraintsApi),
-            getApiAccessor: GetPolicyConstraintsApiAccessor,
-            tags: new[] { "Policy", "Infra", "Constraints"}, 
-            requiredFeatures: new[] { "nsx_policy_api.yaml"},
-            cmdletInfo: new CmdletInfo(
+            "CreateOrReplaceTenantConstraint",
+            "PolicyConstraintsApi",
+            "/infra/constraints/{constraint-id}",
+            "PUT",
+            typeof(PolicyConstraintsApi),
+            GetPolicyConstraintsApiAccessor,
+            new[] { "Policy", "Infra", "Constraints"}, 
+            new[] { "nsx_policy_api.yaml"},
+            new CmdletInfo(
                "Invoke-CreateOrReplaceTenantConstraint",
                typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyConstraintsApi.InvokeCreateOrReplaceTenantConstraint)
             ),
-            auxinfos: new CommandInfo[] {new CmdletInfo("Initialize-Constraint", typeof(global::EvteTo.Sdk.Nsx.Policy.Model.InitializeConstraint))}
+            new CommandInfo[] {new CmdletInfo("Initialize-Constraint", typeof(global::EvteTo.Sdk.Nsx.Policy.Model.InitializeConstraint))}
          ));
          
          // DeleteTenantConstraint
          registry.AddOperation(new ApiOperation(
-            operationId: "DeleteTenantConstraint",
-            apiName: "PolicyConstraintsApi",
-            operationPath: "/infra/constraints/{constraint-id}",
-            operationMethod: "DELETE",
-            bindingsMethodsType: typeof(PolicyConstraintsApi),
-            getApiAccessor: GetPolicyConstraintsApiAccessor,
-            tags: new[] { "Policy", "Infra", "Constraints"}, 
-            requiredFeatures: new[] { "nsx_policy_api.yaml"},
-            cmdletInfo: new CmdletInfo(
+            "DeleteTenantConstraint",
+            "PolicyConstraintsApi",
+            "/infra/constraints/{constraint-id}",
+            "DELETE",
+            typeof(PolicyConstraintsApi),
+            GetPolicyConstraintsApiAccessor,
+            new[] { "Policy", "Infra", "Constraints"}, 
+            new[] { "nsx_policy_api.yaml"},
+            new CmdletInfo(
                "Invoke-DeleteTenantConstraint",
                typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyConstraintsApi.InvokeDeleteTenantConstraint)
             ),
-            auxinfos: new CommandInfo[0]
+            new CommandInfo[0]
          ));
          
          // GlobalInfraCreateOrReplaceTenantConstraint
          registry.AddOperation(new ApiOperation(
-            operationId: "GlobalInfraCreateOrReplaceTenantConstraint",
-            apiName: "PolicyConstraintsApi",
-            operationPath: "/global-infra/constraints/{constraint-id}",
-            operationMethod: "PUT",
-            bindingsMethodsType: typeof(PolicyConstraintsApi),
-            getApiAccessor: GetPolicyConstraintsApiAccessor,
-            tags: new[] { "Policy", "Infra", "Constraints"}, 
-            requiredFeatures: new[] { "nsx_global_policy_api.yaml"},
-            cmdletInfo: new CmdletInfo(
+            "GlobalInfraCreateOrReplaceTenantConstraint",
+            "PolicyConstraintsApi",
+            "/global-infra/constraints/{constraint-id}",
+            "PUT",
+            typeof(PolicyConstraintsApi),
+            GetPolicyConstraintsApiAccessor,
+            new[] { "Policy", "Infra", "Constraints"}, 
+            new[] { "nsx_global_policy_api.yaml"},
+            new CmdletInfo(
                "Invoke-GlobalInfraCreateOrReplaceTenantConstraint",
                typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyConstraintsApi.InvokeGlobalInfraCreateOrReplaceTenantConstraint)
             ),
-            auxinfos: new CommandInfo[] {new CmdletInfo("Initialize-Constraint", typeof(global::EvteTo.Sdk.Nsx.Policy.Model.InitializeConstraint))}
+            new CommandInfo[] {new CmdletInfo("Initialize-Constraint", typeof(global::EvteTo.Sdk.Nsx.Policy.Model.InitializeConstraint))}
          ));
          
          // GlobalInfraDeleteTenantConstraint
          registry.AddOperation(new ApiOperation(
-            operationId: "GlobalInfraDeleteTenantConstraint",
-            apiName: "PolicyConstraintsApi",
-            operationPath: "/global-infra/constraints/{constraint-id}",
-            operationMethod: "DELETE",
-            bindingsMethodsType: typeof(PolicyConstraintsApi),
-            getApiAccessor: GetPolicyConstraintsApiAccessor,
-            tags: new[] { "Policy", "Infra", "Constraints"}, 
-            requiredFeatures: new[] { "nsx_global_policy_api.yaml"},
-            cmdletInfo: new CmdletInfo(
+            "GlobalInfraDeleteTenantConstraint",
+            "PolicyConstraintsApi",
+            "/global-infra/constraints/{constraint-id}",
+            "DELETE",
+            typeof(PolicyConstraintsApi),
+            GetPolicyConstraintsApiAccessor,
+            new[] { "Policy", "Infra", "Constraints"}, 
+            new[] { "nsx_global_policy_api.yaml"},
+            new CmdletInfo(
                "Invoke-GlobalInfraDeleteTenantConstraint",
                typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyConstraintsApi.InvokeGlobalInfraDeleteTenantConstraint)
             ),
-            auxinfos: new CommandInfo[0]
+            new CommandInfo[0]
          ));
          
          // GlobalInfraListTenantConstraints
          registry.AddOperation(new ApiOperation(
-            operationId: "GlobalInfraListTenantConstraints",
-            apiName: "PolicyConstraintsApi",
-            operationPath: "/global-infra/constraints",
-            operationMethod: "GET",
-            bindingsMethodsType: typeof(PolicyConstraintsApi),
-            getApiAccessor: GetPolicyConstraintsApiAccessor,
-            tags: new[] { "Policy", "Infra", "Constraints"}, 
-            requiredFeatures: new[] { "nsx_policy_api.yaml", "nsx_global_policy_api.yaml"},
-            cmdletInfo: new CmdletInfo(
+            "GlobalInfraListTenantConstraints",
+            "PolicyConstraintsApi",
+            "/global-infra/constraints",
+            "GET",
+            typeof(PolicyConstraintsApi),
+            GetPolicyConstraintsApiAccessor,
+            new[] { "Policy", "Infra", "Constraints"}, 
+            new[] { "nsx_policy_api.yaml", "nsx_global_policy_api.yaml"},
+            new CmdletInfo(
                "Invoke-GlobalInfraListTenantConstraints",
                typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyConstraintsApi.InvokeGlobalInfraListTenantConstraints)
             ),
-            auxinfos: new CommandInfo[0]
+            new CommandInfo[0]
          ));
          
          // GlobalInfraPatchTenantConstraint
          registry.AddOperation(new ApiOperation(
-            operationId: "GlobalInfraPatchTenantConstraint",
-            apiName: "PolicyConstraintsApi",
-            operationPath: "/global-infra/constraints/{constraint-id}",
-            operationMethod: "PATCH",
-            bindingsMethodsType: typeof(PolicyConstraintsApi),
-            getApiAccessor: GetPolicyConstraintsApiAccessor,
-            tags: new[] { "Policy", "Infra", "Constraints"}, 
-            requiredFeatures: new[] { "nsx_global_policy_api.yaml"},
-            cmdletInfo: new CmdletInfo(
+            "GlobalInfraPatchTenantConstraint",
+            "PolicyConstraintsApi",
+            "/global-infra/constraints/{constraint-id}",
+            "PATCH",
+            typeof(PolicyConstraintsApi),
+            GetPolicyConstraintsApiAccessor,
+            new[] { "Policy", "Infra", "Constraints"}, 
+            new[] { "nsx_global_policy_api.yaml"},
+            new CmdletInfo(
                "Invoke-GlobalInfraPatchTenantConstraint",
                typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyConstraintsApi.InvokeGlobalInfraPatchTenantConstraint)
             ),
-            auxinfos: new CommandInfo[] {new CmdletInfo("Initialize-Constraint", typeof(global::EvteTo.Sdk.Nsx.Policy.Model.InitializeConstraint))}
+            new CommandInfo[] {new CmdletInfo("Initialize-Constraint", typeof(global::EvteTo.Sdk.Nsx.Policy.Model.InitializeConstraint))}
          ));
          
          // GlobalInfraReadTenantConstraint
          registry.AddOperation(new ApiOperation(
-            operationId: "GlobalInfraReadTenantConstraint",
-            apiName: "PolicyConstraintsApi",
-            operationPath: "/global-infra/constraints/{constraint-id}",
-            operationMethod: "GET",
-            bindingsMethodsType: typeof(PolicyConstraintsApi),
-            getApiAccessor: GetPolicyConstraintsApiAccessor,
-            tags: new[] { "Policy", "Infra", "Constraints"}, 
-            requiredFeatures: new[] { "nsx_policy_api.yaml", "nsx_global_policy_api.yaml"},
-            cmdletInfo: new CmdletInfo(
+            "GlobalInfraReadTenantConstraint",
+            "PolicyConstraintsApi",
+            "/global-infra/constraints/{constraint-id}",
+            "GET",
+            typeof(PolicyConstraintsApi),
+            GetPolicyConstraintsApiAccessor,
+            new[] { "Policy", "Infra", "Constraints"}, 
+            new[] { "nsx_policy_api.yaml", "nsx_global_policy_api.yaml"},
+            new CmdletInfo(
                "Invoke-GlobalInfraReadTenantConstraint",
                typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyConstraintsApi.InvokeGlobalInfraReadTenantConstraint)
             ),
-            auxinfos: new CommandInfo[0]
+            new CommandInfo[0]
          ));
          
          // ListTenantConstraints
          registry.AddOperation(new ApiOperation(
-            operationId: "ListTenantConstraints",
-            apiName: "PolicyConstraintsApi",
-            operationPath: "/infra/constraints",
-            operationMethod: "GET",
-            bindingsMethodsType: typeof(PolicyConstraintsApi),
-            getApiAccessor: GetPolicyConstraintsApiAccessor,
-            tags: new[] { "Policy", "Infra", "Constraints"}, 
-            requiredFeatures: new[] { "nsx_policy_api.yaml"},
-            cmdletInfo: new CmdletInfo(
+            "ListTenantConstraints",
+            "PolicyConstraintsApi",
+            "/infra/constraints",
+            "GET",
+            typeof(PolicyConstraintsApi),
+            GetPolicyConstraintsApiAccessor,
+            new[] { "Policy", "Infra", "Constraints"}, 
+            new[] { "nsx_policy_api.yaml"},
+            new CmdletInfo(
                "Invoke-ListTenantConstraints",
                typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyConstraintsApi.InvokeListTenantConstraints)
             ),
-            auxinfos: new CommandInfo[0]
+            new CommandInfo[0]
          ));
          
          // PatchTenantConstraint
          registry.AddOperation(new ApiOperation(
-            operationId: "PatchTenantConstraint",
-            apiName: "PolicyConstraintsApi",
-            operationPath: "/infra/constraints/{constraint-id}",
-            operationMethod: "PATCH",
-            bindingsMethodsType: typeof(PolicyConstraintsApi),
-            getApiAccessor: GetPolicyConstraintsApiAccessor,
-            tags: new[] { "Policy", "Infra", "Constraints"}, 
-            requiredFeatures: new[] { "nsx_policy_api.yaml"},
-            cmdletInfo: new CmdletInfo(
+            "PatchTenantConstraint",
+            "PolicyConstraintsApi",
+            "/infra/constraints/{constraint-id}",
+            "PATCH",
+            typeof(PolicyConstraintsApi),
+            GetPolicyConstraintsApiAccessor,
+            new[] { "Policy", "Infra", "Constraints"}, 
+            new[] { "nsx_policy_api.yaml"},
+            new CmdletInfo(
                "Invoke-PatchTenantConstraint",
                typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyConstraintsApi.InvokePatchTenantConstraint)
             ),
-            auxinfos: new CommandInfo[] {new CmdletInfo("Initialize-Constraint", typeof(global::EvteTo.Sdk.Nsx.Policy.Model.InitializeConstraint))}
+            new CommandInfo[] {new CmdletInfo("Initialize-Constraint", typeof(global::EvteTo.Sdk.Nsx.Policy.Model.InitializeConstraint))}
          ));
          
          // ReadTenantConstraint
          registry.AddOperation(new ApiOperation(
-            operationId: "ReadTenantConstraint",
-            apiName: "PolicyConstraintsApi",
-            operationPath: "/infra/constraints/{constraint-id}",
-            operationMethod: "GET",
-            bindingsMethodsType: typeof(PolicyConstraintsApi),
-            getApiAccessor: GetPolicyConstraintsApiAccessor,
-            tags: new[] { "Policy", "Infra", "Constraints"}, 
-            requiredFeatures: new[] { "nsx_policy_api.yaml"},
-            cmdletInfo: new CmdletInfo(
+            "ReadTenantConstraint",
+            "PolicyConstraintsApi",
+            "/infra/constraints/{constraint-id}",
+            "GET",
+            typeof(PolicyConstraintsApi),
+            GetPolicyConstraintsApiAccessor,
+            new[] { "Policy", "Infra", "Constraints"}, 
+            new[] { "nsx_policy_api.yaml"},
+            new CmdletInfo(
                "Invoke-ReadTenantConstraint",
                typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyConstraintsApi.InvokeReadTenantConstraint)
             ),
-            auxinfos: new CommandInfo[0]
+            new CommandInfo[0]
          ));
       }
       /// <summary>
@@ -207,376 +207,376 @@ namespace EvteTo.Sdk.Nsx.Policy {
       {
          // AddRemoveCustomAttribute
          registry.AddOperation(new ApiOperation(
-            operationId: "AddRemoveCustomAttribute",
-            apiName: "PolicyContextProfileApi",
-            operationPath: "/infra/context-profiles/custom-attributes/default",
-            operationMethod: "POST",
-            bindingsMethodsType: typeof(PolicyContextProfileApi),
-            getApiAccessor: GetPolicyContextProfileApiAccessor,
-            tags: new[] { "Policy", "Inventory", "Profiles", "Context Profiles"}, 
-            requiredFeatures: new[] { "nsx_policy_api.yaml", "nsx_vmc_policy_api.yaml"},
-            cmdletInfo: new CmdletInfo(
+            "AddRemoveCustomAttribute",
+            "PolicyContextProfileApi",
+            "/infra/context-profiles/custom-attributes/default",
+            "POST",
+            typeof(PolicyContextProfileApi),
+            GetPolicyContextProfileApiAccessor,
+            new[] { "Policy", "Inventory", "Profiles", "Context Profiles"}, 
+            new[] { "nsx_policy_api.yaml", "nsx_vmc_policy_api.yaml"},
+            new CmdletInfo(
                "Invoke-AddRemoveCustomAttribute",
                typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyContextProfileApi.InvokeAddRemoveCustomAttribute)
             ),
-            auxinfos: new CommandInfo[] {new CmdletInfo("Initialize-PolicyCustomAttributes", typeof(global::EvteTo.Sdk.Nsx.Policy.Model.InitializePolicyCustomAttributes))}
+            new CommandInfo[] {new CmdletInfo("Initialize-PolicyCustomAttributes", typeof(global::EvteTo.Sdk.Nsx.Policy.Model.InitializePolicyCustomAttributes))}
          ));
          
          // AddRemoveCustomAttributeValues
          registry.AddOperation(new ApiOperation(
-            operationId: "AddRemoveCustomAttributeValues",
-            apiName: "PolicyContextProfileApi",
-            operationPath: "/infra/context-profiles/custom-attributes",
-            operationMethod: "POST",
-            bindingsMethodsType: typeof(PolicyContextProfileApi),
-            getApiAccessor: GetPolicyContextProfileApiAccessor,
-            tags: new[] { "Policy", "Inventory", "Profiles", "Context Profiles"}, 
-            requiredFeatures: new[] { "nsx_policy_api.yaml", "nsx_vmc_policy_api.yaml"},
-            cmdletInfo: new CmdletInfo(
+            "AddRemoveCustomAttributeValues",
+            "PolicyContextProfileApi",
+            "/infra/context-profiles/custom-attributes",
+            "POST",
+            typeof(PolicyContextProfileApi),
+            GetPolicyContextProfileApiAccessor,
+            new[] { "Policy", "Inventory", "Profiles", "Context Profiles"}, 
+            new[] { "nsx_policy_api.yaml", "nsx_vmc_policy_api.yaml"},
+            new CmdletInfo(
                "Invoke-AddRemoveCustomAttributeValues",
                typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyContextProfileApi.InvokeAddRemoveCustomAttributeValues)
             ),
-            auxinfos: new CommandInfo[] {new CmdletInfo("Initialize-PolicyAttributes", typeof(global::EvteTo.Sdk.Nsx.Policy.Model.InitializePolicyAttributes))}
+            new CommandInfo[] {new CmdletInfo("Initialize-PolicyAttributes", typeof(global::EvteTo.Sdk.Nsx.Policy.Model.InitializePolicyAttributes))}
          ));
          
          // DeletePolicyContextProfile
          registry.AddOperation(new ApiOperation(
-            operationId: "DeletePolicyContextProfile",
-            apiName: "PolicyContextProfileApi",
-            operationPath: "/infra/context-profiles/{context-profile-id}",
-            operationMethod: "DELETE",
-            bindingsMethodsType: typeof(PolicyContextProfileApi),
-            getApiAccessor: GetPolicyContextProfileApiAccessor,
-            tags: new[] { "Policy", "Inventory", "Profiles", "Context Profiles"}, 
-            requiredFeatures: new[] { "nsx_policy_api.yaml", "nsx_vmc_policy_api.yaml"},
-            cmdletInfo: new CmdletInfo(
+            "DeletePolicyContextProfile",
+            "PolicyContextProfileApi",
+            "/infra/context-profiles/{context-profile-id}",
+            "DELETE",
+            typeof(PolicyContextProfileApi),
+            GetPolicyContextProfileApiAccessor,
+            new[] { "Policy", "Inventory", "Profiles", "Context Profiles"}, 
+            new[] { "nsx_policy_api.yaml", "nsx_vmc_policy_api.yaml"},
+            new CmdletInfo(
                "Invoke-DeletePolicyContextProfile",
                typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyContextProfileApi.InvokeDeletePolicyContextProfile)
             ),
-            auxinfos: new CommandInfo[0]
+            new CommandInfo[0]
          ));
          
          // GetCustomAttribute
          registry.AddOperation(new ApiOperation(
-            operationId: "GetCustomAttribute",
-            apiName: "PolicyContextProfileApi",
-            operationPath: "/infra/context-profiles/custom-attributes/default",
-            operationMethod: "GET",
-            bindingsMethodsType: typeof(PolicyContextProfileApi),
-            getApiAccessor: GetPolicyContextProfileApiAccessor,
-            tags: new[] { "Policy", "Inventory", "Profiles", "Context Profiles"}, 
-            requiredFeatures: new[] { "nsx_policy_api.yaml", "nsx_vmc_policy_api.yaml"},
-            cmdletInfo: new CmdletInfo(
+            "GetCustomAttribute",
+            "PolicyContextProfileApi",
+            "/infra/context-profiles/custom-attributes/default",
+            "GET",
+            typeof(PolicyContextProfileApi),
+            GetPolicyContextProfileApiAccessor,
+            new[] { "Policy", "Inventory", "Profiles", "Context Profiles"}, 
+            new[] { "nsx_policy_api.yaml", "nsx_vmc_policy_api.yaml"},
+            new CmdletInfo(
                "Invoke-GetCustomAttribute",
                typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyContextProfileApi.InvokeGetCustomAttribute)
             ),
-            auxinfos: new CommandInfo[0]
+            new CommandInfo[0]
          ));
          
          // GetPolicyContextProfile
          registry.AddOperation(new ApiOperation(
-            operationId: "GetPolicyContextProfile",
-            apiName: "PolicyContextProfileApi",
-            operationPath: "/infra/context-profiles/{context-profile-id}",
-            operationMethod: "GET",
-            bindingsMethodsType: typeof(PolicyContextProfileApi),
-            getApiAccessor: GetPolicyContextProfileApiAccessor,
-            tags: new[] { "Policy", "Inventory", "Profiles", "Context Profiles"}, 
-            requiredFeatures: new[] { "nsx_policy_api.yaml", "nsx_vmc_policy_api.yaml"},
-            cmdletInfo: new CmdletInfo(
+            "GetPolicyContextProfile",
+            "PolicyContextProfileApi",
+            "/infra/context-profiles/{context-profile-id}",
+            "GET",
+            typeof(PolicyContextProfileApi),
+            GetPolicyContextProfileApiAccessor,
+            new[] { "Policy", "Inventory", "Profiles", "Context Profiles"}, 
+            new[] { "nsx_policy_api.yaml", "nsx_vmc_policy_api.yaml"},
+            new CmdletInfo(
                "Invoke-GetPolicyContextProfile",
                typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyContextProfileApi.InvokeGetPolicyContextProfile)
             ),
-            auxinfos: new CommandInfo[0]
+            new CommandInfo[0]
          ));
          
          // GlobalInfraAddRemoveCustomAttribute
          registry.AddOperation(new ApiOperation(
-            operationId: "GlobalInfraAddRemoveCustomAttribute",
-            apiName: "PolicyContextProfileApi",
-            operationPath: "/global-infra/context-profiles/custom-attributes/default",
-            operationMethod: "POST",
-            bindingsMethodsType: typeof(PolicyContextProfileApi),
-            getApiAccessor: GetPolicyContextProfileApiAccessor,
-            tags: new[] { "Policy", "Inventory", "Profiles", "Context Profiles"}, 
-            requiredFeatures: new[] { "nsx_policy_api.yaml", "nsx_global_policy_api.yaml"},
-            cmdletInfo: new CmdletInfo(
+            "GlobalInfraAddRemoveCustomAttribute",
+            "PolicyContextProfileApi",
+            "/global-infra/context-profiles/custom-attributes/default",
+            "POST",
+            typeof(PolicyContextProfileApi),
+            GetPolicyContextProfileApiAccessor,
+            new[] { "Policy", "Inventory", "Profiles", "Context Profiles"}, 
+            new[] { "nsx_policy_api.yaml", "nsx_global_policy_api.yaml"},
+            new CmdletInfo(
                "Invoke-GlobalInfraAddRemoveCustomAttribute",
                typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyContextProfileApi.InvokeGlobalInfraAddRemoveCustomAttribute)
             ),
-            auxinfos: new CommandInfo[] {new CmdletInfo("Initialize-PolicyCustomAttributes", typeof(global::EvteTo.Sdk.Nsx.Policy.Model.InitializePolicyCustomAttributes))}
+            new CommandInfo[] {new CmdletInfo("Initialize-PolicyCustomAttributes", typeof(global::EvteTo.Sdk.Nsx.Policy.Model.InitializePolicyCustomAttributes))}
          ));
          
          // GlobalInfraAddRemoveCustomAttributeValues
          registry.AddOperation(new ApiOperation(
-            operationId: "GlobalInfraAddRemoveCustomAttributeValues",
-            apiName: "PolicyContextProfileApi",
-            operationPath: "/global-infra/context-profiles/custom-attributes",
-            operationMethod: "POST",
-            bindingsMethodsType: typeof(PolicyContextProfileApi),
-            getApiAccessor: GetPolicyContextProfileApiAccessor,
-            tags: new[] { "Policy", "Inventory", "Profiles", "Context Profiles"}, 
-            requiredFeatures: new[] { "nsx_policy_api.yaml", "nsx_global_policy_api.yaml"},
-            cmdletInfo: new CmdletInfo(
+            "GlobalInfraAddRemoveCustomAttributeValues",
+            "PolicyContextProfileApi",
+            "/global-infra/context-profiles/custom-attributes",
+            "POST",
+            typeof(PolicyContextProfileApi),
+            GetPolicyContextProfileApiAccessor,
+            new[] { "Policy", "Inventory", "Profiles", "Context Profiles"}, 
+            new[] { "nsx_policy_api.yaml", "nsx_global_policy_api.yaml"},
+            new CmdletInfo(
                "Invoke-GlobalInfraAddRemoveCustomAttributeValues",
                typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyContextProfileApi.InvokeGlobalInfraAddRemoveCustomAttributeValues)
             ),
-            auxinfos: new CommandInfo[] {new CmdletInfo("Initialize-PolicyAttributes", typeof(global::EvteTo.Sdk.Nsx.Policy.Model.InitializePolicyAttributes))}
+            new CommandInfo[] {new CmdletInfo("Initialize-PolicyAttributes", typeof(global::EvteTo.Sdk.Nsx.Policy.Model.InitializePolicyAttributes))}
          ));
          
          // GlobalInfraDeletePolicyContextProfile
          registry.AddOperation(new ApiOperation(
-            operationId: "GlobalInfraDeletePolicyContextProfile",
-            apiName: "PolicyContextProfileApi",
-            operationPath: "/global-infra/context-profiles/{context-profile-id}",
-            operationMethod: "DELETE",
-            bindingsMethodsType: typeof(PolicyContextProfileApi),
-            getApiAccessor: GetPolicyContextProfileApiAccessor,
-            tags: new[] { "Policy", "Inventory", "Profiles", "Context Profiles"}, 
-            requiredFeatures: new[] { "nsx_policy_api.yaml", "nsx_global_policy_api.yaml"},
-            cmdletInfo: new CmdletInfo(
+            "GlobalInfraDeletePolicyContextProfile",
+            "PolicyContextProfileApi",
+            "/global-infra/context-profiles/{context-profile-id}",
+            "DELETE",
+            typeof(PolicyContextProfileApi),
+            GetPolicyContextProfileApiAccessor,
+            new[] { "Policy", "Inventory", "Profiles", "Context Profiles"}, 
+            new[] { "nsx_policy_api.yaml", "nsx_global_policy_api.yaml"},
+            new CmdletInfo(
                "Invoke-GlobalInfraDeletePolicyContextProfile",
                typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyContextProfileApi.InvokeGlobalInfraDeletePolicyContextProfile)
             ),
-            auxinfos: new CommandInfo[0]
+            new CommandInfo[0]
          ));
          
          // GlobalInfraGetCustomAttribute
          registry.AddOperation(new ApiOperation(
-            operationId: "GlobalInfraGetCustomAttribute",
-            apiName: "PolicyContextProfileApi",
-            operationPath: "/global-infra/context-profiles/custom-attributes/default",
-            operationMethod: "GET",
-            bindingsMethodsType: typeof(PolicyContextProfileApi),
-            getApiAccessor: GetPolicyContextProfileApiAccessor,
-            tags: new[] { "Policy", "Inventory", "Profiles", "Context Profiles"}, 
-            requiredFeatures: new[] { "nsx_policy_api.yaml", "nsx_global_policy_api.yaml"},
-            cmdletInfo: new CmdletInfo(
+            "GlobalInfraGetCustomAttribute",
+            "PolicyContextProfileApi",
+            "/global-infra/context-profiles/custom-attributes/default",
+            "GET",
+            typeof(PolicyContextProfileApi),
+            GetPolicyContextProfileApiAccessor,
+            new[] { "Policy", "Inventory", "Profiles", "Context Profiles"}, 
+            new[] { "nsx_policy_api.yaml", "nsx_global_policy_api.yaml"},
+            new CmdletInfo(
                "Invoke-GlobalInfraGetCustomAttribute",
                typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyContextProfileApi.InvokeGlobalInfraGetCustomAttribute)
             ),
-            auxinfos: new CommandInfo[0]
+            new CommandInfo[0]
          ));
          
          // GlobalInfraGetPolicyContextProfile
          registry.AddOperation(new ApiOperation(
-            operationId: "GlobalInfraGetPolicyContextProfile",
-            apiName: "PolicyContextProfileApi",
-            operationPath: "/global-infra/context-profiles/{context-profile-id}",
-            operationMethod: "GET",
-            bindingsMethodsType: typeof(PolicyContextProfileApi),
-            getApiAccessor: GetPolicyContextProfileApiAccessor,
-            tags: new[] { "Policy", "Inventory", "Profiles", "Context Profiles"}, 
-            requiredFeatures: new[] { "nsx_policy_api.yaml", "nsx_global_policy_api.yaml"},
-            cmdletInfo: new CmdletInfo(
+            "GlobalInfraGetPolicyContextProfile",
+            "PolicyContextProfileApi",
+            "/global-infra/context-profiles/{context-profile-id}",
+            "GET",
+            typeof(PolicyContextProfileApi),
+            GetPolicyContextProfileApiAccessor,
+            new[] { "Policy", "Inventory", "Profiles", "Context Profiles"}, 
+            new[] { "nsx_policy_api.yaml", "nsx_global_policy_api.yaml"},
+            new CmdletInfo(
                "Invoke-GlobalInfraGetPolicyContextProfile",
                typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyContextProfileApi.InvokeGlobalInfraGetPolicyContextProfile)
             ),
-            auxinfos: new CommandInfo[0]
+            new CommandInfo[0]
          ));
          
          // GlobalInfraListPolicyContextProfiles
          registry.AddOperation(new ApiOperation(
-            operationId: "GlobalInfraListPolicyContextProfiles",
-            apiName: "PolicyContextProfileApi",
-            operationPath: "/global-infra/context-profiles",
-            operationMethod: "GET",
-            bindingsMethodsType: typeof(PolicyContextProfileApi),
-            getApiAccessor: GetPolicyContextProfileApiAccessor,
-            tags: new[] { "Policy", "Inventory", "Profiles", "Context Profiles"}, 
-            requiredFeatures: new[] { "nsx_policy_api.yaml", "nsx_global_policy_api.yaml"},
-            cmdletInfo: new CmdletInfo(
+            "GlobalInfraListPolicyContextProfiles",
+            "PolicyContextProfileApi",
+            "/global-infra/context-profiles",
+            "GET",
+            typeof(PolicyContextProfileApi),
+            GetPolicyContextProfileApiAccessor,
+            new[] { "Policy", "Inventory", "Profiles", "Context Profiles"}, 
+            new[] { "nsx_policy_api.yaml", "nsx_global_policy_api.yaml"},
+            new CmdletInfo(
                "Invoke-GlobalInfraListPolicyContextProfiles",
                typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyContextProfileApi.InvokeGlobalInfraListPolicyContextProfiles)
             ),
-            auxinfos: new CommandInfo[0]
+            new CommandInfo[0]
          ));
          
          // GlobalInfraListProfileSupportedAttributes
          registry.AddOperation(new ApiOperation(
-            operationId: "GlobalInfraListProfileSupportedAttributes",
-            apiName: "PolicyContextProfileApi",
-            operationPath: "/global-infra/context-profiles/attributes",
-            operationMethod: "GET",
-            bindingsMethodsType: typeof(PolicyContextProfileApi),
-            getApiAccessor: GetPolicyContextProfileApiAccessor,
-            tags: new[] { "Policy", "Inventory", "Profiles", "Context Profiles"}, 
-            requiredFeatures: new[] { "nsx_policy_api.yaml", "nsx_global_policy_api.yaml"},
-            cmdletInfo: new CmdletInfo(
+            "GlobalInfraListProfileSupportedAttributes",
+            "PolicyContextProfileApi",
+            "/global-infra/context-profiles/attributes",
+            "GET",
+            typeof(PolicyContextProfileApi),
+            GetPolicyContextProfileApiAccessor,
+            new[] { "Policy", "Inventory", "Profiles", "Context Profiles"}, 
+            new[] { "nsx_policy_api.yaml", "nsx_global_policy_api.yaml"},
+            new CmdletInfo(
                "Invoke-GlobalInfraListProfileSupportedAttributes",
                typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyContextProfileApi.InvokeGlobalInfraListProfileSupportedAttributes)
             ),
-            auxinfos: new CommandInfo[0]
+            new CommandInfo[0]
          ));
          
          // GlobalInfraPatchCreateOrUpdatePolicyContextProfile
          registry.AddOperation(new ApiOperation(
-            operationId: "GlobalInfraPatchCreateOrUpdatePolicyContextProfile",
-            apiName: "PolicyContextProfileApi",
-            operationPath: "/global-infra/context-profiles/{context-profile-id}",
-            operationMethod: "PATCH",
-            bindingsMethodsType: typeof(PolicyContextProfileApi),
-            getApiAccessor: GetPolicyContextProfileApiAccessor,
-            tags: new[] { "Policy", "Inventory", "Profiles", "Context Profiles"}, 
-            requiredFeatures: new[] { "nsx_policy_api.yaml", "nsx_global_policy_api.yaml"},
-            cmdletInfo: new CmdletInfo(
+            "GlobalInfraPatchCreateOrUpdatePolicyContextProfile",
+            "PolicyContextProfileApi",
+            "/global-infra/context-profiles/{context-profile-id}",
+            "PATCH",
+            typeof(PolicyContextProfileApi),
+            GetPolicyContextProfileApiAccessor,
+            new[] { "Policy", "Inventory", "Profiles", "Context Profiles"}, 
+            new[] { "nsx_policy_api.yaml", "nsx_global_policy_api.yaml"},
+            new CmdletInfo(
                "Invoke-GlobalInfraPatchCreateOrUpdatePolicyContextProfile",
                typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyContextProfileApi.InvokeGlobalInfraPatchCreateOrUpdatePolicyContextProfile)
             ),
-            auxinfos: new CommandInfo[] {new CmdletInfo("Initialize-PolicyContextProfile", typeof(global::EvteTo.Sdk.Nsx.Policy.Model.InitializePolicyContextProfile))}
+            new CommandInfo[] {new CmdletInfo("Initialize-PolicyContextProfile", typeof(global::EvteTo.Sdk.Nsx.Policy.Model.InitializePolicyContextProfile))}
          ));
          
          // GlobalInfraPatchCustomAttribute
          registry.AddOperation(new ApiOperation(
-            operationId: "GlobalInfraPatchCustomAttribute",
-            apiName: "PolicyContextProfileApi",
-            operationPath: "/global-infra/context-profiles/custom-attributes/default",
-            operationMethod: "PATCH",
-            bindingsMethodsType: typeof(PolicyContextProfileApi),
-            getApiAccessor: GetPolicyContextProfileApiAccessor,
-            tags: new[] { "Policy", "Inventory", "Profiles", "Context Profiles"}, 
-            requiredFeatures: new[] { "nsx_policy_api.yaml", "nsx_global_policy_api.yaml"},
-            cmdletInfo: new CmdletInfo(
+            "GlobalInfraPatchCustomAttribute",
+            "PolicyContextProfileApi",
+            "/global-infra/context-profiles/custom-attributes/default",
+            "PATCH",
+            typeof(PolicyContextProfileApi),
+            GetPolicyContextProfileApiAccessor,
+            new[] { "Policy", "Inventory", "Profiles", "Context Profiles"}, 
+            new[] { "nsx_policy_api.yaml", "nsx_global_policy_api.yaml"},
+            new CmdletInfo(
                "Invoke-GlobalInfraPatchCustomAttribute",
                typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyContextProfileApi.InvokeGlobalInfraPatchCustomAttribute)
             ),
-            auxinfos: new CommandInfo[] {new CmdletInfo("Initialize-PolicyCustomAttributes", typeof(global::EvteTo.Sdk.Nsx.Policy.Model.InitializePolicyCustomAttributes))}
+            new CommandInfo[] {new CmdletInfo("Initialize-PolicyCustomAttributes", typeof(global::EvteTo.Sdk.Nsx.Policy.Model.InitializePolicyCustomAttributes))}
          ));
          
          // GlobalInfraPatchCustomAttributeList
          registry.AddOperation(new ApiOperation(
-            operationId: "GlobalInfraPatchCustomAttributeList",
-            apiName: "PolicyContextProfileApi",
-            operationPath: "/global-infra/context-profiles/custom-attributes",
-            operationMethod: "PATCH",
-            bindingsMethodsType: typeof(PolicyContextProfileApi),
-            getApiAccessor: GetPolicyContextProfileApiAccessor,
-            tags: new[] { "Policy", "Inventory", "Profiles", "Context Profiles"}, 
-            requiredFeatures: new[] { "nsx_policy_api.yaml", "nsx_global_policy_api.yaml"},
-            cmdletInfo: new CmdletInfo(
+            "GlobalInfraPatchCustomAttributeList",
+            "PolicyContextProfileApi",
+            "/global-infra/context-profiles/custom-attributes",
+            "PATCH",
+            typeof(PolicyContextProfileApi),
+            GetPolicyContextProfileApiAccessor,
+            new[] { "Policy", "Inventory", "Profiles", "Context Profiles"}, 
+            new[] { "nsx_policy_api.yaml", "nsx_global_policy_api.yaml"},
+            new CmdletInfo(
                "Invoke-GlobalInfraPatchCustomAttributeList",
                typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyContextProfileApi.InvokeGlobalInfraPatchCustomAttributeList)
             ),
-            auxinfos: new CommandInfo[] {new CmdletInfo("Initialize-PolicyAttributes", typeof(global::EvteTo.Sdk.Nsx.Policy.Model.InitializePolicyAttributes))}
+            new CommandInfo[] {new CmdletInfo("Initialize-PolicyAttributes", typeof(global::EvteTo.Sdk.Nsx.Policy.Model.InitializePolicyAttributes))}
          ));
          
          // GlobalInfraPutCreateOrUpdatePolicyContextProfile
          registry.AddOperation(new ApiOperation(
-            operationId: "GlobalInfraPutCreateOrUpdatePolicyContextProfile",
-            apiName: "PolicyContextProfileApi",
-            operationPath: "/global-infra/context-profiles/{context-profile-id}",
-            operationMethod: "PUT",
-            bindingsMethodsType: typeof(PolicyContextProfileApi),
-            getApiAccessor: GetPolicyContextProfileApiAccessor,
-            tags: new[] { "Policy", "Inventory", "Profiles", "Context Profiles"}, 
-            requiredFeatures: new[] { "nsx_policy_api.yaml", "nsx_global_policy_api.yaml"},
-            cmdletInfo: new CmdletInfo(
+            "GlobalInfraPutCreateOrUpdatePolicyContextProfile",
+            "PolicyContextProfileApi",
+            "/global-infra/context-profiles/{context-profile-id}",
+            "PUT",
+            typeof(PolicyContextProfileApi),
+            GetPolicyContextProfileApiAccessor,
+            new[] { "Policy", "Inventory", "Profiles", "Context Profiles"}, 
+            new[] { "nsx_policy_api.yaml", "nsx_global_policy_api.yaml"},
+            new CmdletInfo(
                "Invoke-GlobalInfraPutCreateOrUpdatePolicyContextProfile",
                typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyContextProfileApi.InvokeGlobalInfraPutCreateOrUpdatePolicyContextProfile)
             ),
-            auxinfos: new CommandInfo[] {new CmdletInfo("Initialize-PolicyContextProfile", typeof(global::EvteTo.Sdk.Nsx.Policy.Model.InitializePolicyContextProfile))}
+            new CommandInfo[] {new CmdletInfo("Initialize-PolicyContextProfile", typeof(global::EvteTo.Sdk.Nsx.Policy.Model.InitializePolicyContextProfile))}
          ));
          
          // ListPolicyContextProfiles
          registry.AddOperation(new ApiOperation(
-            operationId: "ListPolicyContextProfiles",
-            apiName: "PolicyContextProfileApi",
-            operationPath: "/infra/context-profiles",
-            operationMethod: "GET",
-            bindingsMethodsType: typeof(PolicyContextProfileApi),
-            getApiAccessor: GetPolicyContextProfileApiAccessor,
-            tags: new[] { "Policy", "Inventory", "Profiles", "Context Profiles"}, 
-            requiredFeatures: new[] { "nsx_policy_api.yaml", "nsx_vmc_policy_api.yaml"},
-            cmdletInfo: new CmdletInfo(
+            "ListPolicyContextProfiles",
+            "PolicyContextProfileApi",
+            "/infra/context-profiles",
+            "GET",
+            typeof(PolicyContextProfileApi),
+            GetPolicyContextProfileApiAccessor,
+            new[] { "Policy", "Inventory", "Profiles", "Context Profiles"}, 
+            new[] { "nsx_policy_api.yaml", "nsx_vmc_policy_api.yaml"},
+            new CmdletInfo(
                "Invoke-ListPolicyContextProfiles",
                typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyContextProfileApi.InvokeListPolicyContextProfiles)
             ),
-            auxinfos: new CommandInfo[0]
+            new CommandInfo[0]
          ));
          
          // ListProfileSupportedAttributes
          registry.AddOperation(new ApiOperation(
-            operationId: "ListProfileSupportedAttributes",
-            apiName: "PolicyContextProfileApi",
-            operationPath: "/infra/context-profiles/attributes",
-            operationMethod: "GET",
-            bindingsMethodsType: typeof(PolicyContextProfileApi),
-            getApiAccessor: GetPolicyContextProfileApiAccessor,
-            tags: new[] { "Policy", "Inventory", "Profiles", "Context Profiles"}, 
-            requiredFeatures: new[] { "nsx_policy_api.yaml", "nsx_vmc_policy_api.yaml"},
-            cmdletInfo: new CmdletInfo(
+            "ListProfileSupportedAttributes",
+            "PolicyContextProfileApi",
+            "/infra/context-profiles/attributes",
+            "GET",
+            typeof(PolicyContextProfileApi),
+            GetPolicyContextProfileApiAccessor,
+            new[] { "Policy", "Inventory", "Profiles", "Context Profiles"}, 
+            new[] { "nsx_policy_api.yaml", "nsx_vmc_policy_api.yaml"},
+            new CmdletInfo(
                "Invoke-ListProfileSupportedAttributes",
                typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyContextProfileApi.InvokeListProfileSupportedAttributes)
             ),
-            auxinfos: new CommandInfo[0]
+            new CommandInfo[0]
          ));
          
          // PatchCreateOrUpdatePolicyContextProfile
          registry.AddOperation(new ApiOperation(
-            operationId: "PatchCreateOrUpdatePolicyContextProfile",
-            apiName: "PolicyContextProfileApi",
-            operationPath: "/infra/context-profiles/{context-profile-id}",
-            operationMethod: "PATCH",
-            bindingsMethodsType: typeof(PolicyContextProfileApi),
-            getApiAccessor: GetPolicyContextProfileApiAccessor,
-            tags: new[] { "Policy", "Inventory", "Profiles", "Context Profiles"}, 
-            requiredFeatures: new[] { "nsx_policy_api.yaml", "nsx_vmc_policy_api.yaml"},
-            cmdletInfo: new CmdletInfo(
+            "PatchCreateOrUpdatePolicyContextProfile",
+            "PolicyContextProfileApi",
+            "/infra/context-profiles/{context-profile-id}",
+            "PATCH",
+            typeof(PolicyContextProfileApi),
+            GetPolicyContextProfileApiAccessor,
+            new[] { "Policy", "Inventory", "Profiles", "Context Profiles"}, 
+            new[] { "nsx_policy_api.yaml", "nsx_vmc_policy_api.yaml"},
+            new CmdletInfo(
                "Invoke-PatchCreateOrUpdatePolicyContextProfile",
                typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyContextProfileApi.InvokePatchCreateOrUpdatePolicyContextProfile)
             ),
-            auxinfos: new CommandInfo[] {new CmdletInfo("Initialize-PolicyContextProfile", typeof(global::EvteTo.Sdk.Nsx.Policy.Model.InitializePolicyContextProfile))}
+            new CommandInfo[] {new CmdletInfo("Initialize-PolicyContextProfile", typeof(global::EvteTo.Sdk.Nsx.Policy.Model.InitializePolicyContextProfile))}
          ));
          
          // PatchCustomAttribute
          registry.AddOperation(new ApiOperation(
-            operationId: "PatchCustomAttribute",
-            apiName: "PolicyContextProfileApi",
-            operationPath: "/infra/context-profiles/custom-attributes/default",
-            operationMethod: "PATCH",
-            bindingsMethodsType: typeof(PolicyContextProfileApi),
-            getApiAccessor: GetPolicyContextProfileApiAccessor,
-            tags: new[] { "Policy", "Inventory", "Profiles", "Context Profiles"}, 
-            requiredFeatures: new[] { "nsx_policy_api.yaml", "nsx_vmc_policy_api.yaml"},
-            cmdletInfo: new CmdletInfo(
+            "PatchCustomAttribute",
+            "PolicyContextProfileApi",
+            "/infra/context-profiles/custom-attributes/default",
+            "PATCH",
+            typeof(PolicyContextProfileApi),
+            GetPolicyContextProfileApiAccessor,
+            new[] { "Policy", "Inventory", "Profiles", "Context Profiles"}, 
+            new[] { "nsx_policy_api.yaml", "nsx_vmc_policy_api.yaml"},
+            new CmdletInfo(
                "Invoke-PatchCustomAttribute",
                typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyContextProfileApi.InvokePatchCustomAttribute)
             ),
-            auxinfos: new CommandInfo[] {new CmdletInfo("Initialize-PolicyCustomAttributes", typeof(global::EvteTo.Sdk.Nsx.Policy.Model.InitializePolicyCustomAttributes))}
+            new CommandInfo[] {new CmdletInfo("Initialize-PolicyCustomAttributes", typeof(global::EvteTo.Sdk.Nsx.Policy.Model.InitializePolicyCustomAttributes))}
          ));
          
          // PatchCustomAttributeList
          registry.AddOperation(new ApiOperation(
-            operationId: "PatchCustomAttributeList",
-            apiName: "PolicyContextProfileApi",
-            operationPath: "/infra/context-profiles/custom-attributes",
-            operationMethod: "PATCH",
-            bindingsMethodsType: typeof(PolicyContextProfileApi),
-            getApiAccessor: GetPolicyContextProfileApiAccessor,
-            tags: new[] { "Policy", "Inventory", "Profiles", "Context Profiles"}, 
-            requiredFeatures: new[] { "nsx_policy_api.yaml", "nsx_vmc_policy_api.yaml"},
-            cmdletInfo: new CmdletInfo(
+            "PatchCustomAttributeList",
+            "PolicyContextProfileApi",
+            "/infra/context-profiles/custom-attributes",
+            "PATCH",
+            typeof(PolicyContextProfileApi),
+            GetPolicyContextProfileApiAccessor,
+            new[] { "Policy", "Inventory", "Profiles", "Context Profiles"}, 
+            new[] { "nsx_policy_api.yaml", "nsx_vmc_policy_api.yaml"},
+            new CmdletInfo(
                "Invoke-PatchCustomAttributeList",
                typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyContextProfileApi.InvokePatchCustomAttributeList)
             ),
-            auxinfos: new CommandInfo[] {new CmdletInfo("Initialize-PolicyAttributes", typeof(global::EvteTo.Sdk.Nsx.Policy.Model.InitializePolicyAttributes))}
+            new CommandInfo[] {new CmdletInfo("Initialize-PolicyAttributes", typeof(global::EvteTo.Sdk.Nsx.Policy.Model.InitializePolicyAttributes))}
          ));
          
          // PutCreateOrUpdatePolicyContextProfile
          registry.AddOperation(new ApiOperation(
-            operationId: "PutCreateOrUpdatePolicyContextProfile",
-            apiName: "PolicyContextProfileApi",
-            operationPath: "/infra/context-profiles/{context-profile-id}",
-            operationMethod: "PUT",
-            bindingsMethodsType: typeof(PolicyContextProfileApi),
-            getApiAccessor: GetPolicyContextProfileApiAccessor,
-            tags: new[] { "Policy", "Inventory", "Profiles", "Context Profiles"}, 
-            requiredFeatures: new[] { "nsx_policy_api.yaml", "nsx_vmc_policy_api.yaml"},
-            cmdletInfo: new CmdletInfo(
+            "PutCreateOrUpdatePolicyContextProfile",
+            "PolicyContextProfileApi",
+            "/infra/context-profiles/{context-profile-id}",
+            "PUT",
+            typeof(PolicyContextProfileApi),
+            GetPolicyContextProfileApiAccessor,
+            new[] { "Policy", "Inventory", "Profiles", "Context Profiles"}, 
+            new[] { "nsx_policy_api.yaml", "nsx_vmc_policy_api.yaml"},
+            new CmdletInfo(
                "Invoke-PutCreateOrUpdatePolicyContextProfile",
                typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyContextProfileApi.InvokePutCreateOrUpdatePolicyContextProfile)
             ),
-            auxinfos: new CommandInfo[] {new CmdletInfo("Initialize-PolicyContextProfile", typeof(global::EvteTo.Sdk.Nsx.Policy.Model.InitializePolicyContextProfile))}
+            new CommandInfo[] {new CmdletInfo("Initialize-PolicyContextProfile", typeof(global::EvteTo.Sdk.Nsx.Policy.Model.InitializePolicyContextProfile))}
          ));
       }
       /// <summary>

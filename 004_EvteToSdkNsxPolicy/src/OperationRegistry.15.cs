@@ -10,6 +10,11 @@ namespace EvteTo.Sdk.Nsx.Policy
 {
     public partial class OperationRegistry
     {
+        private IApiAccessor GetPolicyDnsForwarderApiAccessor(HttpClient client, string basePath)
+        {
+            return new EvteTo.Bindings.Nsx.Policy.Api.PolicyDnsForwarderApi(client, basePath, null);
+        }
+
         /// <summary>
         /// Adds every DNS forwarder and forwarder-zone operation to the given registry, one
         /// ApiOperation per name. The calls run in alphabetical order of operation name, not

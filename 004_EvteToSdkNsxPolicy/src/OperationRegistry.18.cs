@@ -10,6 +10,9 @@ namespace EvteTo.Sdk.Nsx.Policy {
    /// Contains ApiOperation definitions for all the supported operations of the library.
    /// </summary>
    public partial class OperationRegistry : IDisposable, IOperationRegistry {
+      private EvteTo.Bindings.Nsx.Policy.Client.IApiAccessor GetPolicyEnforcementPointManagementApiAccessor(HttpClient client, string basePath) {
+         return new EvteTo.Bindings.Nsx.Policy.Api.PolicyEnforcementPointManagementApi(client, basePath, null);
+      }
 
       // Initializes the operations for the PolicyEnforcementPointManagementApi API.
       private void InitializePolicyEnforcementPointManagementApiOperations(IOperationRegistry registry) {

@@ -24,17 +24,17 @@ namespace EvteTo.Sdk.Nsx.Policy
             // global one.
             registry.AddOperation(
                 new ApiOperation(
-                    name: "DeletePolicyFirewallSessionTimerProfile",
-                    apiName: "PolicyFirewallSessionTimerProfileApi",
-                    path: "/infra/firewall-session-timer-profiles/{firewall-session-timer-profile-id}",
-                    httpMethod: "DELETE",
-                    apiType: typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyFirewallSessionTimerProfileApi),
-                    apiAccessor: GetPolicyFirewallSessionTimerProfileApiAccessor,
-                    tags: new[]{"Policy","Security","Security Profiles","Session Timer Profiles", },
-                    specFiles: new[]{"nsx_policy_api.yaml", "nsx_vmc_policy_api.yaml", },
-                    operationCmdletInfo: new CmdletInfo("Invoke-DeletePolicyFirewallSessionTimerProfile",
+                    "DeletePolicyFirewallSessionTimerProfile",
+                    "PolicyFirewallSessionTimerProfileApi",
+                    "/infra/firewall-session-timer-profiles/{firewall-session-timer-profile-id}",
+                    "DELETE",
+                    typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyFirewallSessionTimerProfileApi),
+                    GetPolicyFirewallSessionTimerProfileApiAccessor,
+                    new[]{"Policy","Security","Security Profiles","Session Timer Profiles", },
+                    new[]{"nsx_policy_api.yaml", "nsx_vmc_policy_api.yaml", },
+                    new CmdletInfo("Invoke-DeletePolicyFirewallSessionTimerProfile",
                     typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallSessionTimerProfileApi.InvokeDeletePolicyFirewallSessionTimerProfile)),
-                    documentationCmdlets: new CommandInfo[0]
+                    new CommandInfo[0]
                 ));
 
             // This GET shares its path template with the DELETE above and differs from it only in
@@ -42,17 +42,17 @@ namespace EvteTo.Sdk.Nsx.Policy
             // keep the same spelling across all single-profile paths in this method.
             registry.AddOperation(
                 new ApiOperation(
-                    name: "GetPolicyFirewallSessionTimerProfile",
-                    apiName: "PolicyFirewallSessionTimerProfileApi",
-                    path: "/infra/firewall-session-timer-profiles/{firewall-session-timer-profile-id}",
-                    httpMethod: "GET",
-                    apiType: typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyFirewallSessionTimerProfileApi),
-                    apiAccessor: GetPolicyFirewallSessionTimerProfileApiAccessor,
-                    tags: new[]{"Policy","Security","Security Profiles","Session Timer Profiles", },
-                    specFiles: new[]{"nsx_policy_api.yaml", "nsx_vmc_policy_api.yaml", },
-                    operationCmdletInfo: new CmdletInfo("Invoke-GetPolicyFirewallSessionTimerProfile",
+                    "GetPolicyFirewallSessionTimerProfile",
+                    "PolicyFirewallSessionTimerProfileApi",
+                    "/infra/firewall-session-timer-profiles/{firewall-session-timer-profile-id}",
+                    "GET",
+                    typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyFirewallSessionTimerProfileApi),
+                    GetPolicyFirewallSessionTimerProfileApiAccessor,
+                    new[]{"Policy","Security","Security Profiles","Session Timer Profiles", },
+                    new[]{"nsx_policy_api.yaml", "nsx_vmc_policy_api.yaml", },
+                    new CmdletInfo("Invoke-GetPolicyFirewallSessionTimerProfile",
                     typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallSessionTimerProfileApi.InvokeGetPolicyFirewallSessionTimerProfile)),
-                    documentationCmdlets: new CommandInfo[0]
+                    new CommandInfo[0]
                 ));
 
             // This is the global-infra counterpart of the DELETE above. The path swaps the /infra
@@ -60,51 +60,51 @@ namespace EvteTo.Sdk.Nsx.Policy
             // Tags, API type and accessor stay the same as on the local entry.
             registry.AddOperation(
                 new ApiOperation(
-                    name: "GlobalInfraDeletePolicyFirewallSessionTimerProfile",
-                    apiName: "PolicyFirewallSessionTimerProfileApi",
-                    path: "/global-infra/firewall-session-timer-profiles/{firewall-session-timer-profile-id}",
-                    httpMethod: "DELETE",
-                    apiType: typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyFirewallSessionTimerProfileApi),
-                    apiAccessor: GetPolicyFirewallSessionTimerProfileApiAccessor,
-                    tags: new[]{"Policy","Security","Security Profiles","Session Timer Profiles", },
-                    specFiles: new[]{"nsx_policy_api.yaml", "nsx_global_policy_api.yaml", },
-                    operationCmdletInfo: new CmdletInfo("Invoke-GlobalInfraDeletePolicyFirewallSessionTimerProfile",
+                    "GlobalInfraDeletePolicyFirewallSessionTimerProfile",
+                    "PolicyFirewallSessionTimerProfileApi",
+                    "/global-infra/firewall-session-timer-profiles/{firewall-session-timer-profile-id}",
+                    "DELETE",
+                    typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyFirewallSessionTimerProfileApi),
+                    GetPolicyFirewallSessionTimerProfileApiAccessor,
+                    new[]{"Policy","Security","Security Profiles","Session Timer Profiles", },
+                    new[]{"nsx_policy_api.yaml", "nsx_global_policy_api.yaml", },
+                    new CmdletInfo("Invoke-GlobalInfraDeletePolicyFirewallSessionTimerProfile",
                     typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallSessionTimerProfileApi.InvokeGlobalInfraDeletePolicyFirewallSessionTimerProfile)),
-                    documentationCmdlets: new CommandInfo[0]
+                    new CommandInfo[0]
                 ));
 
             // The global-infra GET uses the same single-profile path shape as the global DELETE,
             // with the profile id as its only placeholder.
             registry.AddOperation(
                 new ApiOperation(
-                    name: "GlobalInfraGetPolicyFirewallSessionTimerProfile",
-                    apiName: "PolicyFirewallSessionTimerProfileApi",
-                    path: "/global-infra/firewall-session-timer-profiles/{firewall-session-timer-profile-id}",
-                    httpMethod: "GET",
-                    apiType: typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyFirewallSessionTimerProfileApi),
-                    apiAccessor: GetPolicyFirewallSessionTimerProfileApiAccessor,
-                    tags: new[]{"Policy","Security","Security Profiles","Session Timer Profiles", },
-                    specFiles: new[]{"nsx_policy_api.yaml", "nsx_global_policy_api.yaml", },
-                    operationCmdletInfo: new CmdletInfo("Invoke-GlobalInfraGetPolicyFirewallSessionTimerProfile",
+                    "GlobalInfraGetPolicyFirewallSessionTimerProfile",
+                    "PolicyFirewallSessionTimerProfileApi",
+                    "/global-infra/firewall-session-timer-profiles/{firewall-session-timer-profile-id}",
+                    "GET",
+                    typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyFirewallSessionTimerProfileApi),
+                    GetPolicyFirewallSessionTimerProfileApiAccessor,
+                    new[]{"Policy","Security","Security Profiles","Session Timer Profiles", },
+                    new[]{"nsx_policy_api.yaml", "nsx_global_policy_api.yaml", },
+                    new CmdletInfo("Invoke-GlobalInfraGetPolicyFirewallSessionTimerProfile",
                     typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallSessionTimerProfileApi.InvokeGlobalInfraGetPolicyFirewallSessionTimerProfile)),
-                    documentationCmdlets: new CommandInfo[0]
+                    new CommandInfo[0]
                 ));
 
             // This list path ends at the collection segment and has no placeholder, so it is the
             // only global profile entry that addresses the whole set rather than one profile.
             registry.AddOperation(
                 new ApiOperation(
-                    name: "GlobalInfraListPolicyFirewallSessionTimerProfiles",
-                    apiName: "PolicyFirewallSessionTimerProfileApi",
-                    path: "/global-infra/firewall-session-timer-profiles",
-                    httpMethod: "GET",
-                    apiType: typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyFirewallSessionTimerProfileApi),
-                    apiAccessor: GetPolicyFirewallSessionTimerProfileApiAccessor,
-                    tags: new[]{"Policy","Security","Security Profiles","Session Timer Profiles", },
-                    specFiles: new[]{"nsx_policy_api.yaml", "nsx_global_policy_api.yaml", },
-                    operationCmdletInfo: new CmdletInfo("Invoke-GlobalInfraListPolicyFirewallSessionTimerProfiles",
+                    "GlobalInfraListPolicyFirewallSessionTimerProfiles",
+                    "PolicyFirewallSessionTimerProfileApi",
+                    "/global-infra/firewall-session-timer-profiles",
+                    "GET",
+                    typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyFirewallSessionTimerProfileApi),
+                    GetPolicyFirewallSessionTimerProfileApiAccessor,
+                    new[]{"Policy","Security","Security Profiles","Session Timer Profiles", },
+                    new[]{"nsx_policy_api.yaml", "nsx_global_policy_api.yaml", },
+                    new CmdletInfo("Invoke-GlobalInfraListPolicyFirewallSessionTimerProfiles",
                     typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallSessionTimerProfileApi.InvokeGlobalInfraListPolicyFirewallSessionTimerProfiles)),
-                    documentationCmdlets: new CommandInfo[0]
+                    new CommandInfo[0]
                 ));
 
             // PATCH and PUT entries are the only profile entries whose documentationCmdlets array
@@ -113,17 +113,17 @@ namespace EvteTo.Sdk.Nsx.Policy
             // array instead.
             registry.AddOperation(
                 new ApiOperation(
-                    name: "GlobalInfraPatchPolicyFirewallSessionTimerProfile",
-                    apiName: "PolicyFirewallSessionTimerProfileApi",
-                    path: "/global-infra/firewall-session-timer-profiles/{firewall-session-timer-profile-id}",
-                    httpMethod: "PATCH",
-                    apiType: typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyFirewallSessionTimerProfileApi),
-                    apiAccessor: GetPolicyFirewallSessionTimerProfileApiAccessor,
-                    tags: new[]{"Policy","Security","Security Profiles","Session Timer Profiles", },
-                    specFiles: new[]{"nsx_policy_api.yaml", "nsx_global_policy_api.yaml", },
-                    operationCmdletInfo: new CmdletInfo("Invoke-GlobalInfraPatchPolicyFirewallSessionTimerProfile",
+                    "GlobalInfraPatchPolicyFirewallSessionTimerProfile",
+                    "PolicyFirewallSessionTimerProfileApi",
+                    "/global-infra/firewall-session-timer-profiles/{firewall-session-timer-profile-id}",
+                    "PATCH",
+                    typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyFirewallSessionTimerProfileApi),
+                    GetPolicyFirewallSessionTimerProfileApiAccessor,
+                    new[]{"Policy","Security","Security Profiles","Session Timer Profiles", },
+                    new[]{"nsx_policy_api.yaml", "nsx_global_policy_api.yaml", },
+                    new CmdletInfo("Invoke-GlobalInfraPatchPolicyFirewallSessionTimerProfile",
                     typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallSessionTimerProfileApi.InvokeGlobalInfraPatchPolicyFirewallSessionTimerProfile)),
-                    documentationCmdlets: new CommandInfo[]{new CmdletInfo("Initialize-PolicyFirewallSessionTimerProfile",
+                    new CommandInfo[]{new CmdletInfo("Initialize-PolicyFirewallSessionTimerProfile",
                     typeof(EvteTo.Sdk.Nsx.Policy.Model.InitializePolicyFirewallSessionTimerProfile)), }
                 ));
 
@@ -132,17 +132,17 @@ namespace EvteTo.Sdk.Nsx.Policy
             // again in the two /infra entries.
             registry.AddOperation(
                 new ApiOperation(
-                    name: "GlobalInfraUpdatePolicyFirewallSessionTimerProfile",
-                    apiName: "PolicyFirewallSessionTimerProfileApi",
-                    path: "/global-infra/firewall-session-timer-profiles/{firewall-session-timer-profile-id}",
-                    httpMethod: "PUT",
-                    apiType: typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyFirewallSessionTimerProfileApi),
-                    apiAccessor: GetPolicyFirewallSessionTimerProfileApiAccessor,
-                    tags: new[]{"Policy","Security","Security Profiles","Session Timer Profiles", },
-                    specFiles: new[]{"nsx_policy_api.yaml", "nsx_global_policy_api.yaml", },
-                    operationCmdletInfo: new CmdletInfo("Invoke-GlobalInfraUpdatePolicyFirewallSessionTimerProfile",
+                    "GlobalInfraUpdatePolicyFirewallSessionTimerProfile",
+                    "PolicyFirewallSessionTimerProfileApi",
+                    "/global-infra/firewall-session-timer-profiles/{firewall-session-timer-profile-id}",
+                    "PUT",
+                    typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyFirewallSessionTimerProfileApi),
+                    GetPolicyFirewallSessionTimerProfileApiAccessor,
+                    new[]{"Policy","Security","Security Profiles","Session Timer Profiles", },
+                    new[]{"nsx_policy_api.yaml", "nsx_global_policy_api.yaml", },
+                    new CmdletInfo("Invoke-GlobalInfraUpdatePolicyFirewallSessionTimerProfile",
                     typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallSessionTimerProfileApi.InvokeGlobalInfraUpdatePolicyFirewallSessionTimerProfile)),
-                    documentationCmdlets: new CommandInfo[]{new CmdletInfo("Initialize-PolicyFirewallSessionTimerProfile",
+                    new CommandInfo[]{new CmdletInfo("Initialize-PolicyFirewallSessionTimerProfile",
                     typeof(EvteTo.Sdk.Nsx.Policy.Model.InitializePolicyFirewallSessionTimerProfile)), }
                 ));
 
@@ -150,34 +150,34 @@ namespace EvteTo.Sdk.Nsx.Policy
             // keeps the /infra spec file pairing.
             registry.AddOperation(
                 new ApiOperation(
-                    name: "ListPolicyFirewallSessionTimerProfiles",
-                    apiName: "PolicyFirewallSessionTimerProfileApi",
-                    path: "/infra/firewall-session-timer-profiles",
-                    httpMethod: "GET",
-                    apiType: typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyFirewallSessionTimerProfileApi),
-                    apiAccessor: GetPolicyFirewallSessionTimerProfileApiAccessor,
-                    tags: new[]{"Policy","Security","Security Profiles","Session Timer Profiles", },
-                    specFiles: new[]{"nsx_policy_api.yaml", "nsx_vmc_policy_api.yaml", },
-                    operationCmdletInfo: new CmdletInfo("Invoke-ListPolicyFirewallSessionTimerProfiles",
+                    "ListPolicyFirewallSessionTimerProfiles",
+                    "PolicyFirewallSessionTimerProfileApi",
+                    "/infra/firewall-session-timer-profiles",
+                    "GET",
+                    typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyFirewallSessionTimerProfileApi),
+                    GetPolicyFirewallSessionTimerProfileApiAccessor,
+                    new[]{"Policy","Security","Security Profiles","Session Timer Profiles", },
+                    new[]{"nsx_policy_api.yaml", "nsx_vmc_policy_api.yaml", },
+                    new CmdletInfo("Invoke-ListPolicyFirewallSessionTimerProfiles",
                     typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallSessionTimerProfileApi.InvokeListPolicyFirewallSessionTimerProfiles)),
-                    documentationCmdlets: new CommandInfo[0]
+                    new CommandInfo[0]
                 ));
 
             // The local PATCH carries the same Initialize documentation cmdlet as the global PATCH
             // and PUT.
             registry.AddOperation(
                 new ApiOperation(
-                    name: "PatchPolicyFirewallSessionTimerProfile",
-                    apiName: "PolicyFirewallSessionTimerProfileApi",
-                    path: "/infra/firewall-session-timer-profiles/{firewall-session-timer-profile-id}",
-                    httpMethod: "PATCH",
-                    apiType: typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyFirewallSessionTimerProfileApi),
-                    apiAccessor: GetPolicyFirewallSessionTimerProfileApiAccessor,
-                    tags: new[]{"Policy","Security","Security Profiles","Session Timer Profiles", },
-                    specFiles: new[]{"nsx_policy_api.yaml", "nsx_vmc_policy_api.yaml", },
-                    operationCmdletInfo: new CmdletInfo("Invoke-PatchPolicyFirewallSessionTimerProfile",
+                    "PatchPolicyFirewallSessionTimerProfile",
+                    "PolicyFirewallSessionTimerProfileApi",
+                    "/infra/firewall-session-timer-profiles/{firewall-session-timer-profile-id}",
+                    "PATCH",
+                    typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyFirewallSessionTimerProfileApi),
+                    GetPolicyFirewallSessionTimerProfileApiAccessor,
+                    new[]{"Policy","Security","Security Profiles","Session Timer Profiles", },
+                    new[]{"nsx_policy_api.yaml", "nsx_vmc_policy_api.yaml", },
+                    new CmdletInfo("Invoke-PatchPolicyFirewallSessionTimerProfile",
                     typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallSessionTimerProfileApi.InvokePatchPolicyFirewallSessionTimerProfile)),
-                    documentationCmdlets: new CommandInfo[]{new CmdletInfo("Initialize-PolicyFirewallSessionTimerProfile",
+                    new CommandInfo[]{new CmdletInfo("Initialize-PolicyFirewallSessionTimerProfile",
                     typeof(EvteTo.Sdk.Nsx.Policy.Model.InitializePolicyFirewallSessionTimerProfile)), }
                 ));
 
@@ -185,17 +185,17 @@ namespace EvteTo.Sdk.Nsx.Policy
             // GET, PATCH and PUT once under each prefix.
             registry.AddOperation(
                 new ApiOperation(
-                    name: "UpdatePolicyFirewallSessionTimerProfile",
-                    apiName: "PolicyFirewallSessionTimerProfileApi",
-                    path: "/infra/firewall-session-timer-profiles/{firewall-session-timer-profile-id}",
-                    httpMethod: "PUT",
-                    apiType: typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyFirewallSessionTimerProfileApi),
-                    apiAccessor: GetPolicyFirewallSessionTimerProfileApiAccessor,
-                    tags: new[]{"Policy","Security","Security Profiles","Session Timer Profiles", },
-                    specFiles: new[]{"nsx_policy_api.yaml", "nsx_vmc_policy_api.yaml", },
-                    operationCmdletInfo: new CmdletInfo("Invoke-UpdatePolicyFirewallSessionTimerProfile",
+                    "UpdatePolicyFirewallSessionTimerProfile",
+                    "PolicyFirewallSessionTimerProfileApi",
+                    "/infra/firewall-session-timer-profiles/{firewall-session-timer-profile-id}",
+                    "PUT",
+                    typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyFirewallSessionTimerProfileApi),
+                    GetPolicyFirewallSessionTimerProfileApiAccessor,
+                    new[]{"Policy","Security","Security Profiles","Session Timer Profiles", },
+                    new[]{"nsx_policy_api.yaml", "nsx_vmc_policy_api.yaml", },
+                    new CmdletInfo("Invoke-UpdatePolicyFirewallSessionTimerProfile",
                     typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallSessionTimerProfileApi.InvokeUpdatePolicyFirewallSessionTimerProfile)),
-                    documentationCmdlets: new CommandInfo[]{new CmdletInfo("Initialize-PolicyFirewallSessionTimerProfile",
+                    new CommandInfo[]{new CmdletInfo("Initialize-PolicyFirewallSessionTimerProfile",
                     typeof(EvteTo.Sdk.Nsx.Policy.Model.InitializePolicyFirewallSessionTimerProfile)), }
                 ));
         }
@@ -229,68 +229,68 @@ namespace EvteTo.Sdk.Nsx.Policy
             // neighbour.
             registry.AddOperation(
                 new ApiOperation(
-                    name: "DeletePolicyFirewallSessionTimerBinding",
-                    apiName: "PolicyFirewallSessionTimerProfileBindingApi",
-                    path: "/infra/domains/{domain-id}/groups/{group-id}/firewall-session-timer-profile-binding-maps/{firewall-session-timer-profile-binding-map-id}",
-                    httpMethod: "DELETE",
-                    apiType: typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyFirewallSessionTimerProfileBindingApi),
-                    apiAccessor: GetPolicyFirewallSessionTimerProfileBindingApiAccessor,
-                    tags: new[]{"Policy","Security","Security Profiles","Session Timer Profile Bindings", },
-                    specFiles: new[]{"nsx_policy_api.yaml", },
-                    operationCmdletInfo: new CmdletInfo("Invoke-DeletePolicyFirewallSessionTimerBinding",
+                    "DeletePolicyFirewallSessionTimerBinding",
+                    "PolicyFirewallSessionTimerProfileBindingApi",
+                    "/infra/domains/{domain-id}/groups/{group-id}/firewall-session-timer-profile-binding-maps/{firewall-session-timer-profile-binding-map-id}",
+                    "DELETE",
+                    typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyFirewallSessionTimerProfileBindingApi),
+                    GetPolicyFirewallSessionTimerProfileBindingApiAccessor,
+                    new[]{"Policy","Security","Security Profiles","Session Timer Profile Bindings", },
+                    new[]{"nsx_policy_api.yaml", },
+                    new CmdletInfo("Invoke-DeletePolicyFirewallSessionTimerBinding",
                     typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallSessionTimerProfileBindingApi.InvokeDeletePolicyFirewallSessionTimerBinding)),
-                    documentationCmdlets: new CommandInfo[0]
+                    new CommandInfo[0]
                 ));
 
             // The local GET uses the same three-placeholder path as the DELETE above and lists
             // only nsx_policy_api.yaml.
             registry.AddOperation(
                 new ApiOperation(
-                    name: "GetPolicyFirewallSessionTimerBinding",
-                    apiName: "PolicyFirewallSessionTimerProfileBindingApi",
-                    path: "/infra/domains/{domain-id}/groups/{group-id}/firewall-session-timer-profile-binding-maps/{firewall-session-timer-profile-binding-map-id}",
-                    httpMethod: "GET",
-                    apiType: typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyFirewallSessionTimerProfileBindingApi),
-                    apiAccessor: GetPolicyFirewallSessionTimerProfileBindingApiAccessor,
-                    tags: new[]{"Policy","Security","Security Profiles","Session Timer Profile Bindings", },
-                    specFiles: new[]{"nsx_policy_api.yaml", },
-                    operationCmdletInfo: new CmdletInfo("Invoke-GetPolicyFirewallSessionTimerBinding",
+                    "GetPolicyFirewallSessionTimerBinding",
+                    "PolicyFirewallSessionTimerProfileBindingApi",
+                    "/infra/domains/{domain-id}/groups/{group-id}/firewall-session-timer-profile-binding-maps/{firewall-session-timer-profile-binding-map-id}",
+                    "GET",
+                    typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyFirewallSessionTimerProfileBindingApi),
+                    GetPolicyFirewallSessionTimerProfileBindingApiAccessor,
+                    new[]{"Policy","Security","Security Profiles","Session Timer Profile Bindings", },
+                    new[]{"nsx_policy_api.yaml", },
+                    new CmdletInfo("Invoke-GetPolicyFirewallSessionTimerBinding",
                     typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallSessionTimerProfileBindingApi.InvokeGetPolicyFirewallSessionTimerBinding)),
-                    documentationCmdlets: new CommandInfo[0]
+                    new CommandInfo[0]
                 ));
 
             // The global DELETE lists only nsx_global_policy_api.yaml, while the global GET below
             // lists both spec files.
             registry.AddOperation(
                 new ApiOperation(
-                    name: "GlobalInfraDeletePolicyFirewallSessionTimerBinding",
-                    apiName: "PolicyFirewallSessionTimerProfileBindingApi",
-                    path: "/global-infra/domains/{domain-id}/groups/{group-id}/firewall-session-timer-profile-binding-maps/{firewall-session-timer-profile-binding-map-id}",
-                    httpMethod: "DELETE",
-                    apiType: typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyFirewallSessionTimerProfileBindingApi),
-                    apiAccessor: GetPolicyFirewallSessionTimerProfileBindingApiAccessor,
-                    tags: new[]{"Policy","Security","Security Profiles","Session Timer Profile Bindings", },
-                    specFiles: new[]{"nsx_global_policy_api.yaml", },
-                    operationCmdletInfo: new CmdletInfo("Invoke-GlobalInfraDeletePolicyFirewallSessionTimerBinding",
+                    "GlobalInfraDeletePolicyFirewallSessionTimerBinding",
+                    "PolicyFirewallSessionTimerProfileBindingApi",
+                    "/global-infra/domains/{domain-id}/groups/{group-id}/firewall-session-timer-profile-binding-maps/{firewall-session-timer-profile-binding-map-id}",
+                    "DELETE",
+                    typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyFirewallSessionTimerProfileBindingApi),
+                    GetPolicyFirewallSessionTimerProfileBindingApiAccessor,
+                    new[]{"Policy","Security","Security Profiles","Session Timer Profile Bindings", },
+                    new[]{"nsx_global_policy_api.yaml", },
+                    new CmdletInfo("Invoke-GlobalInfraDeletePolicyFirewallSessionTimerBinding",
                     typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallSessionTimerProfileBindingApi.InvokeGlobalInfraDeletePolicyFirewallSessionTimerBinding)),
-                    documentationCmdlets: new CommandInfo[0]
+                    new CommandInfo[0]
                 ));
 
             // The global GET and the two global list entries that follow name both
             // nsx_policy_api.yaml and nsx_global_policy_api.yaml.
             registry.AddOperation(
                 new ApiOperation(
-                    name: "GlobalInfraGetPolicyFirewallSessionTimerBinding",
-                    apiName: "PolicyFirewallSessionTimerProfileBindingApi",
-                    path: "/global-infra/domains/{domain-id}/groups/{group-id}/firewall-session-timer-profile-binding-maps/{firewall-session-timer-profile-binding-map-id}",
-                    httpMethod: "GET",
-                    apiType: typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyFirewallSessionTimerProfileBindingApi),
-                    apiAccessor: GetPolicyFirewallSessionTimerProfileBindingApiAccessor,
-                    tags: new[]{"Policy","Security","Security Profiles","Session Timer Profile Bindings", },
-                    specFiles: new[]{"nsx_policy_api.yaml", "nsx_global_policy_api.yaml", },
-                    operationCmdletInfo: new CmdletInfo("Invoke-GlobalInfraGetPolicyFirewallSessionTimerBinding",
+                    "GlobalInfraGetPolicyFirewallSessionTimerBinding",
+                    "PolicyFirewallSessionTimerProfileBindingApi",
+                    "/global-infra/domains/{domain-id}/groups/{group-id}/firewall-session-timer-profile-binding-maps/{firewall-session-timer-profile-binding-map-id}",
+                    "GET",
+                    typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyFirewallSessionTimerProfileBindingApi),
+                    GetPolicyFirewallSessionTimerProfileBindingApiAccessor,
+                    new[]{"Policy","Security","Security Profiles","Session Timer Profile Bindings", },
+                    new[]{"nsx_policy_api.yaml", "nsx_global_policy_api.yaml", },
+                    new CmdletInfo("Invoke-GlobalInfraGetPolicyFirewallSessionTimerBinding",
                     typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallSessionTimerProfileBindingApi.InvokeGlobalInfraGetPolicyFirewallSessionTimerBinding)),
-                    documentationCmdlets: new CommandInfo[0]
+                    new CommandInfo[0]
                 ));
 
             // In this path "domains" is followed by the literal collection segment with no
@@ -298,17 +298,17 @@ namespace EvteTo.Sdk.Nsx.Policy
             // placeholder at all.
             registry.AddOperation(
                 new ApiOperation(
-                    name: "GlobalInfraListFirewallSessionTimerBindingsAcrossDomains",
-                    apiName: "PolicyFirewallSessionTimerProfileBindingApi",
-                    path: "/global-infra/domains/firewall-session-timer-profile-binding-maps",
-                    httpMethod: "GET",
-                    apiType: typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyFirewallSessionTimerProfileBindingApi),
-                    apiAccessor: GetPolicyFirewallSessionTimerProfileBindingApiAccessor,
-                    tags: new[]{"Policy","Security","Security Profiles","Session Timer Profile Bindings", },
-                    specFiles: new[]{"nsx_policy_api.yaml", "nsx_global_policy_api.yaml", },
-                    operationCmdletInfo: new CmdletInfo("Invoke-GlobalInfraListFirewallSessionTimerBindingsAcrossDomains",
+                    "GlobalInfraListFirewallSessionTimerBindingsAcrossDomains",
+                    "PolicyFirewallSessionTimerProfileBindingApi",
+                    "/global-infra/domains/firewall-session-timer-profile-binding-maps",
+                    "GET",
+                    typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyFirewallSessionTimerProfileBindingApi),
+                    GetPolicyFirewallSessionTimerProfileBindingApiAccessor,
+                    new[]{"Policy","Security","Security Profiles","Session Timer Profile Bindings", },
+                    new[]{"nsx_policy_api.yaml", "nsx_global_policy_api.yaml", },
+                    new CmdletInfo("Invoke-GlobalInfraListFirewallSessionTimerBindingsAcrossDomains",
                     typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallSessionTimerProfileBindingApi.InvokeGlobalInfraListFirewallSessionTimerBindingsAcrossDomains)),
-                    documentationCmdlets: new CommandInfo[0]
+                    new CommandInfo[0]
                 ));
 
             // This list is scoped to one domain and group. It shares the prefix of the
@@ -316,17 +316,17 @@ namespace EvteTo.Sdk.Nsx.Policy
             // id.
             registry.AddOperation(
                 new ApiOperation(
-                    name: "GlobalInfraListPolicyFirewallSessionTimerBindings",
-                    apiName: "PolicyFirewallSessionTimerProfileBindingApi",
-                    path: "/global-infra/domains/{domain-id}/groups/{group-id}/firewall-session-timer-profile-binding-maps",
-                    httpMethod: "GET",
-                    apiType: typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyFirewallSessionTimerProfileBindingApi),
-                    apiAccessor: GetPolicyFirewallSessionTimerProfileBindingApiAccessor,
-                    tags: new[]{"Policy","Security","Security Profiles","Session Timer Profile Bindings", },
-                    specFiles: new[]{"nsx_policy_api.yaml", "nsx_global_policy_api.yaml", },
-                    operationCmdletInfo: new CmdletInfo("Invoke-GlobalInfraListPolicyFirewallSessionTimerBindings",
+                    "GlobalInfraListPolicyFirewallSessionTimerBindings",
+                    "PolicyFirewallSessionTimerProfileBindingApi",
+                    "/global-infra/domains/{domain-id}/groups/{group-id}/firewall-session-timer-profile-binding-maps",
+                    "GET",
+                    typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyFirewallSessionTimerProfileBindingApi),
+                    GetPolicyFirewallSessionTimerProfileBindingApiAccessor,
+                    new[]{"Policy","Security","Security Profiles","Session Timer Profile Bindings", },
+                    new[]{"nsx_policy_api.yaml", "nsx_global_policy_api.yaml", },
+                    new CmdletInfo("Invoke-GlobalInfraListPolicyFirewallSessionTimerBindings",
                     typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallSessionTimerProfileBindingApi.InvokeGlobalInfraListPolicyFirewallSessionTimerBindings)),
-                    documentationCmdlets: new CommandInfo[0]
+                    new CommandInfo[0]
                 ));
 
             // For bindings, the Initialize cmdlet is
@@ -334,17 +334,17 @@ namespace EvteTo.Sdk.Nsx.Policy
             // entries carry it. This global PATCH lists only the global spec file.
             registry.AddOperation(
                 new ApiOperation(
-                    name: "GlobalInfraPatchPolicyFirewallSessionTimerProfileBindingMap",
-                    apiName: "PolicyFirewallSessionTimerProfileBindingApi",
-                    path: "/global-infra/domains/{domain-id}/groups/{group-id}/firewall-session-timer-profile-binding-maps/{firewall-session-timer-profile-binding-map-id}",
-                    httpMethod: "PATCH",
-                    apiType: typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyFirewallSessionTimerProfileBindingApi),
-                    apiAccessor: GetPolicyFirewallSessionTimerProfileBindingApiAccessor,
-                    tags: new[]{"Policy","Security","Security Profiles","Session Timer Profile Bindings", },
-                    specFiles: new[]{"nsx_global_policy_api.yaml", },
-                    operationCmdletInfo: new CmdletInfo("Invoke-GlobalInfraPatchPolicyFirewallSessionTimerProfileBindingMap",
+                    "GlobalInfraPatchPolicyFirewallSessionTimerProfileBindingMap",
+                    "PolicyFirewallSessionTimerProfileBindingApi",
+                    "/global-infra/domains/{domain-id}/groups/{group-id}/firewall-session-timer-profile-binding-maps/{firewall-session-timer-profile-binding-map-id}",
+                    "PATCH",
+                    typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyFirewallSessionTimerProfileBindingApi),
+                    GetPolicyFirewallSessionTimerProfileBindingApiAccessor,
+                    new[]{"Policy","Security","Security Profiles","Session Timer Profile Bindings", },
+                    new[]{"nsx_global_policy_api.yaml", },
+                    new CmdletInfo("Invoke-GlobalInfraPatchPolicyFirewallSessionTimerProfileBindingMap",
                     typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallSessionTimerProfileBindingApi.InvokeGlobalInfraPatchPolicyFirewallSessionTimerProfileBindingMap)),
-                    documentationCmdlets: new CommandInfo[]{new CmdletInfo("Initialize-PolicyFirewallSessionTimerProfileBindingMap",
+                    new CommandInfo[]{new CmdletInfo("Initialize-PolicyFirewallSessionTimerProfileBindingMap",
                     typeof(EvteTo.Sdk.Nsx.Policy.Model.InitializePolicyFirewallSessionTimerProfileBindingMap)), }
                 ));
 
@@ -352,17 +352,17 @@ namespace EvteTo.Sdk.Nsx.Policy
             // and differs only in method and names.
             registry.AddOperation(
                 new ApiOperation(
-                    name: "GlobalInfraUpdatePolicyFirewallSessionTimerBinding",
-                    apiName: "PolicyFirewallSessionTimerProfileBindingApi",
-                    path: "/global-infra/domains/{domain-id}/groups/{group-id}/firewall-session-timer-profile-binding-maps/{firewall-session-timer-profile-binding-map-id}",
-                    httpMethod: "PUT",
-                    apiType: typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyFirewallSessionTimerProfileBindingApi),
-                    apiAccessor: GetPolicyFirewallSessionTimerProfileBindingApiAccessor,
-                    tags: new[]{"Policy","Security","Security Profiles","Session Timer Profile Bindings", },
-                    specFiles: new[]{"nsx_global_policy_api.yaml", },
-                    operationCmdletInfo: new CmdletInfo("Invoke-GlobalInfraUpdatePolicyFirewallSessionTimerBinding",
+                    "GlobalInfraUpdatePolicyFirewallSessionTimerBinding",
+                    "PolicyFirewallSessionTimerProfileBindingApi",
+                    "/global-infra/domains/{domain-id}/groups/{group-id}/firewall-session-timer-profile-binding-maps/{firewall-session-timer-profile-binding-map-id}",
+                    "PUT",
+                    typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyFirewallSessionTimerProfileBindingApi),
+                    GetPolicyFirewallSessionTimerProfileBindingApiAccessor,
+                    new[]{"Policy","Security","Security Profiles","Session Timer Profile Bindings", },
+                    new[]{"nsx_global_policy_api.yaml", },
+                    new CmdletInfo("Invoke-GlobalInfraUpdatePolicyFirewallSessionTimerBinding",
                     typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallSessionTimerProfileBindingApi.InvokeGlobalInfraUpdatePolicyFirewallSessionTimerBinding)),
-                    documentationCmdlets: new CommandInfo[]{new CmdletInfo("Initialize-PolicyFirewallSessionTimerProfileBindingMap",
+                    new CommandInfo[]{new CmdletInfo("Initialize-PolicyFirewallSessionTimerProfileBindingMap",
                     typeof(EvteTo.Sdk.Nsx.Policy.Model.InitializePolicyFirewallSessionTimerProfileBindingMap)), }
                 ));
 
@@ -370,51 +370,51 @@ namespace EvteTo.Sdk.Nsx.Policy
             // directly by the collection segment. It lists only nsx_policy_api.yaml.
             registry.AddOperation(
                 new ApiOperation(
-                    name: "ListFirewallSessionTimerBindingsAcrossDomains",
-                    apiName: "PolicyFirewallSessionTimerProfileBindingApi",
-                    path: "/infra/domains/firewall-session-timer-profile-binding-maps",
-                    httpMethod: "GET",
-                    apiType: typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyFirewallSessionTimerProfileBindingApi),
-                    apiAccessor: GetPolicyFirewallSessionTimerProfileBindingApiAccessor,
-                    tags: new[]{"Policy","Security","Security Profiles","Session Timer Profile Bindings", },
-                    specFiles: new[]{"nsx_policy_api.yaml", },
-                    operationCmdletInfo: new CmdletInfo("Invoke-ListFirewallSessionTimerBindingsAcrossDomains",
+                    "ListFirewallSessionTimerBindingsAcrossDomains",
+                    "PolicyFirewallSessionTimerProfileBindingApi",
+                    "/infra/domains/firewall-session-timer-profile-binding-maps",
+                    "GET",
+                    typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyFirewallSessionTimerProfileBindingApi),
+                    GetPolicyFirewallSessionTimerProfileBindingApiAccessor,
+                    new[]{"Policy","Security","Security Profiles","Session Timer Profile Bindings", },
+                    new[]{"nsx_policy_api.yaml", },
+                    new CmdletInfo("Invoke-ListFirewallSessionTimerBindingsAcrossDomains",
                     typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallSessionTimerProfileBindingApi.InvokeListFirewallSessionTimerBindingsAcrossDomains)),
-                    documentationCmdlets: new CommandInfo[0]
+                    new CommandInfo[0]
                 ));
 
             // The local list for one domain and group follows the same placeholder order as the
             // global one: domain, then group.
             registry.AddOperation(
                 new ApiOperation(
-                    name: "ListPolicyFirewallSessionTimerBindings",
-                    apiName: "PolicyFirewallSessionTimerProfileBindingApi",
-                    path: "/infra/domains/{domain-id}/groups/{group-id}/firewall-session-timer-profile-binding-maps",
-                    httpMethod: "GET",
-                    apiType: typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyFirewallSessionTimerProfileBindingApi),
-                    apiAccessor: GetPolicyFirewallSessionTimerProfileBindingApiAccessor,
-                    tags: new[]{"Policy","Security","Security Profiles","Session Timer Profile Bindings", },
-                    specFiles: new[]{"nsx_policy_api.yaml", },
-                    operationCmdletInfo: new CmdletInfo("Invoke-ListPolicyFirewallSessionTimerBindings",
+                    "ListPolicyFirewallSessionTimerBindings",
+                    "PolicyFirewallSessionTimerProfileBindingApi",
+                    "/infra/domains/{domain-id}/groups/{group-id}/firewall-session-timer-profile-binding-maps",
+                    "GET",
+                    typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyFirewallSessionTimerProfileBindingApi),
+                    GetPolicyFirewallSessionTimerProfileBindingApiAccessor,
+                    new[]{"Policy","Security","Security Profiles","Session Timer Profile Bindings", },
+                    new[]{"nsx_policy_api.yaml", },
+                    new CmdletInfo("Invoke-ListPolicyFirewallSessionTimerBindings",
                     typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallSessionTimerProfileBindingApi.InvokeListPolicyFirewallSessionTimerBindings)),
-                    documentationCmdlets: new CommandInfo[0]
+                    new CommandInfo[0]
                 ));
 
             // The local PATCH uses the BindingMap naming and the local spec file, with the same
             // Initialize cmdlet as the global write entries.
             registry.AddOperation(
                 new ApiOperation(
-                    name: "PatchPolicyFirewallSessionTimerProfileBindingMap",
-                    apiName: "PolicyFirewallSessionTimerProfileBindingApi",
-                    path: "/infra/domains/{domain-id}/groups/{group-id}/firewall-session-timer-profile-binding-maps/{firewall-session-timer-profile-binding-map-id}",
-                    httpMethod: "PATCH",
-                    apiType: typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyFirewallSessionTimerProfileBindingApi),
-                    apiAccessor: GetPolicyFirewallSessionTimerProfileBindingApiAccessor,
-                    tags: new[]{"Policy","Security","Security Profiles","Session Timer Profile Bindings", },
-                    specFiles: new[]{"nsx_policy_api.yaml", },
-                    operationCmdletInfo: new CmdletInfo("Invoke-PatchPolicyFirewallSessionTimerProfileBindingMap",
+                    "PatchPolicyFirewallSessionTimerProfileBindingMap",
+                    "PolicyFirewallSessionTimerProfileBindingApi",
+                    "/infra/domains/{domain-id}/groups/{group-id}/firewall-session-timer-profile-binding-maps/{firewall-session-timer-profile-binding-map-id}",
+                    "PATCH",
+                    typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyFirewallSessionTimerProfileBindingApi),
+                    GetPolicyFirewallSessionTimerProfileBindingApiAccessor,
+                    new[]{"Policy","Security","Security Profiles","Session Timer Profile Bindings", },
+                    new[]{"nsx_policy_api.yaml", },
+                    new CmdletInfo("Invoke-PatchPolicyFirewallSessionTimerProfileBindingMap",
                     typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallSessionTimerProfileBindingApi.InvokePatchPolicyFirewallSessionTimerProfileBindingMap)),
-                    documentationCmdlets: new CommandInfo[]{new CmdletInfo("Initialize-PolicyFirewallSessionTimerProfileBindingMap",
+                    new CommandInfo[]{new CmdletInfo("Initialize-PolicyFirewallSessionTimerProfileBindingMap",
                     typeof(EvteTo.Sdk.Nsx.Policy.Model.InitializePolicyFirewallSessionTimerProfileBindingMap)), }
                 ));
 
@@ -422,17 +422,17 @@ namespace EvteTo.Sdk.Nsx.Policy
             // BindingMap Initialize cmdlet even though its own name ends in "Binding".
             registry.AddOperation(
                 new ApiOperation(
-                    name: "UpdatePolicyFirewallSessionTimerBinding",
-                    apiName: "PolicyFirewallSessionTimerProfileBindingApi",
-                    path: "/infra/domains/{domain-id}/groups/{group-id}/firewall-session-timer-profile-binding-maps/{firewall-session-timer-profile-binding-map-id}",
-                    httpMethod: "PUT",
-                    apiType: typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyFirewallSessionTimerProfileBindingApi),
-                    apiAccessor: GetPolicyFirewallSessionTimerProfileBindingApiAccessor,
-                    tags: new[]{"Policy","Security","Security Profiles","Session Timer Profile Bindings", },
-                    specFiles: new[]{"nsx_policy_api.yaml", },
-                    operationCmdletInfo: new CmdletInfo("Invoke-UpdatePolicyFirewallSessionTimerBinding",
+                    "UpdatePolicyFirewallSessionTimerBinding",
+                    "PolicyFirewallSessionTimerProfileBindingApi",
+                    "/infra/domains/{domain-id}/groups/{group-id}/firewall-session-timer-profile-binding-maps/{firewall-session-timer-profile-binding-map-id}",
+                    "PUT",
+                    typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyFirewallSessionTimerProfileBindingApi),
+                    GetPolicyFirewallSessionTimerProfileBindingApiAccessor,
+                    new[]{"Policy","Security","Security Profiles","Session Timer Profile Bindings", },
+                    new[]{"nsx_policy_api.yaml", },
+                    new CmdletInfo("Invoke-UpdatePolicyFirewallSessionTimerBinding",
                     typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallSessionTimerProfileBindingApi.InvokeUpdatePolicyFirewallSessionTimerBinding)),
-                    documentationCmdlets: new CommandInfo[]{new CmdletInfo("Initialize-PolicyFirewallSessionTimerProfileBindingMap",
+                    new CommandInfo[]{new CmdletInfo("Initialize-PolicyFirewallSessionTimerProfileBindingMap",
                     typeof(EvteTo.Sdk.Nsx.Policy.Model.InitializePolicyFirewallSessionTimerProfileBindingMap)), }
                 ));
         }

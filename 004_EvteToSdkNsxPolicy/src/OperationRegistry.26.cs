@@ -30,7 +30,7 @@ public partial class OperationRegistry : System.IDisposable, IOperationRegistry
             GetPolicyGroupRealizationApiAccessor,
             new[] { "Policy", "Inventory", "Groups", "Group Members"},
             new[] { "nsx_policy_api.yaml" },
-            new CmdletInfo("Invoke-GetConsolidatedEffectiveIPMembers", typeof(PolicyGroupRealizationApi.InvokeGetConsolidatedEffectiveIPMembers)),
+            new CmdletInfo("Invoke-GetConsolidatedEffectiveIPMembers", typeof(Api.PolicyGroupRealizationApi.InvokeGetConsolidatedEffectiveIPMembers)),
             new CommandInfo[0]));
 
         // From this entry on, the infra-side operations list both "nsx_policy_api.yaml" and
@@ -46,7 +46,7 @@ public partial class OperationRegistry : System.IDisposable, IOperationRegistry
             new[] { "Policy", "Inventory", "Groups", "Group Members"},
             new[] { "nsx_policy_api.yaml",
                     "nsx_vmc_policy_api.yaml" },
-            new CmdletInfo("Invoke-GetGroupDVPGMembers", typeof(PolicyGroupRealizationApi.InvokeGetGroupDVPGMembers)),
+            new CmdletInfo("Invoke-GetGroupDVPGMembers", typeof(Api.PolicyGroupRealizationApi.InvokeGetGroupDVPGMembers)),
             new CommandInfo[0]));
 
         // The route segment here is "dvports", while the operation and cmdlet names say
@@ -61,7 +61,7 @@ public partial class OperationRegistry : System.IDisposable, IOperationRegistry
             new[] { "Policy", "Inventory", "Groups", "Group Members"},
             new[] { "nsx_policy_api.yaml",
                     "nsx_vmc_policy_api.yaml" },
-            new CmdletInfo("Invoke-GetGroupDiscoveredPortMembers", typeof(PolicyGroupRealizationApi.InvokeGetGroupDiscoveredPortMembers)),
+            new CmdletInfo("Invoke-GetGroupDiscoveredPortMembers", typeof(Api.PolicyGroupRealizationApi.InvokeGetGroupDiscoveredPortMembers)),
             new CommandInfo[0]));
 
         registry.AddOperation(new ApiOperation(
@@ -74,7 +74,7 @@ public partial class OperationRegistry : System.IDisposable, IOperationRegistry
             new[] { "Policy", "Inventory", "Groups", "Group Members"},
             new[] { "nsx_policy_api.yaml",
                     "nsx_vmc_policy_api.yaml" },
-            new CmdletInfo("Invoke-GetGroupIPMembers", typeof(PolicyGroupRealizationApi.InvokeGetGroupIPMembers)),
+            new CmdletInfo("Invoke-GetGroupIPMembers", typeof(Api.PolicyGroupRealizationApi.InvokeGetGroupIPMembers)),
             new CommandInfo[0]));
 
         registry.AddOperation(new ApiOperation(
@@ -87,7 +87,7 @@ public partial class OperationRegistry : System.IDisposable, IOperationRegistry
             new[] { "Policy", "Inventory", "Groups", "Group Members"},
             new[] { "nsx_policy_api.yaml",
                     "nsx_vmc_policy_api.yaml" },
-            new CmdletInfo("Invoke-GetGroupLPMembers", typeof(PolicyGroupRealizationApi.InvokeGetGroupLPMembers)),
+            new CmdletInfo("Invoke-GetGroupLPMembers", typeof(Api.PolicyGroupRealizationApi.InvokeGetGroupLPMembers)),
             new CommandInfo[0]));
 
         registry.AddOperation(new ApiOperation(
@@ -100,7 +100,7 @@ public partial class OperationRegistry : System.IDisposable, IOperationRegistry
             new[] { "Policy", "Inventory", "Groups", "Group Members"},
             new[] { "nsx_policy_api.yaml",
                     "nsx_vmc_policy_api.yaml" },
-            new CmdletInfo("Invoke-GetGroupLSMembers", typeof(PolicyGroupRealizationApi.InvokeGetGroupLSMembers)),
+            new CmdletInfo("Invoke-GetGroupLSMembers", typeof(Api.PolicyGroupRealizationApi.InvokeGetGroupLSMembers)),
             new CommandInfo[0]));
 
         registry.AddOperation(new ApiOperation(
@@ -113,7 +113,7 @@ public partial class OperationRegistry : System.IDisposable, IOperationRegistry
             new[] { "Policy", "Inventory", "Groups", "Group Members"},
             new[] { "nsx_policy_api.yaml",
                     "nsx_vmc_policy_api.yaml" },
-            new CmdletInfo("Invoke-GetGroupPodMembers", typeof(PolicyGroupRealizationApi.InvokeGetGroupPodMembers)),
+            new CmdletInfo("Invoke-GetGroupPodMembers", typeof(Api.PolicyGroupRealizationApi.InvokeGetGroupPodMembers)),
             new CommandInfo[0]));
 
         registry.AddOperation(new ApiOperation(
@@ -126,7 +126,7 @@ public partial class OperationRegistry : System.IDisposable, IOperationRegistry
             new[] { "Policy", "Inventory", "Groups", "Group Members"},
             new[] { "nsx_policy_api.yaml",
                     "nsx_vmc_policy_api.yaml" },
-            new CmdletInfo("Invoke-GetGroupSegmentMembers", typeof(PolicyGroupRealizationApi.InvokeGetGroupSegmentMembers)),
+            new CmdletInfo("Invoke-GetGroupSegmentMembers", typeof(Api.PolicyGroupRealizationApi.InvokeGetGroupSegmentMembers)),
             new CommandInfo[0]));
 
         registry.AddOperation(new ApiOperation(
@@ -139,7 +139,7 @@ public partial class OperationRegistry : System.IDisposable, IOperationRegistry
             new[] { "Policy", "Inventory", "Groups", "Group Members"},
             new[] { "nsx_policy_api.yaml",
                     "nsx_vmc_policy_api.yaml" },
-            new CmdletInfo("Invoke-GetGroupSegmentPortMembers", typeof(PolicyGroupRealizationApi.InvokeGetGroupSegmentPortMembers)),
+            new CmdletInfo("Invoke-GetGroupSegmentPortMembers", typeof(Api.PolicyGroupRealizationApi.InvokeGetGroupSegmentPortMembers)),
             new CommandInfo[0]));
 
         // The tags route sits directly under the group, not under "/members/". Even so, the entry
@@ -155,7 +155,7 @@ public partial class OperationRegistry : System.IDisposable, IOperationRegistry
             new[] { "Policy", "Inventory", "Groups", "Group Members"},
             new[] { "nsx_policy_api.yaml",
                     "nsx_vmc_policy_api.yaml" },
-            new CmdletInfo("Invoke-GetGroupTags", typeof(PolicyGroupRealizationApi.InvokeGetGroupTags)),
+            new CmdletInfo("Invoke-GetGroupTags", typeof(Api.PolicyGroupRealizationApi.InvokeGetGroupTags)),
             new CommandInfo[0]));
 
         registry.AddOperation(new ApiOperation(
@@ -168,7 +168,7 @@ public partial class OperationRegistry : System.IDisposable, IOperationRegistry
             new[] { "Policy", "Inventory", "Groups", "Group Members"},
             new[] { "nsx_policy_api.yaml",
                     "nsx_vmc_policy_api.yaml" },
-            new CmdletInfo("Invoke-GetGroupVIFMembers", typeof(PolicyGroupRealizationApi.InvokeGetGroupVIFMembers)),
+            new CmdletInfo("Invoke-GetGroupVIFMembers", typeof(Api.PolicyGroupRealizationApi.InvokeGetGroupVIFMembers)),
             new CommandInfo[0]));
 
         registry.AddOperation(new ApiOperation(
@@ -181,7 +181,7 @@ public partial class OperationRegistry : System.IDisposable, IOperationRegistry
             new[] { "Policy", "Inventory", "Groups", "Group Members"},
             new[] { "nsx_policy_api.yaml",
                     "nsx_vmc_policy_api.yaml" },
-            new CmdletInfo("Invoke-GetGroupVMMembers", typeof(PolicyGroupRealizationApi.InvokeGetGroupVMMembers)),
+            new CmdletInfo("Invoke-GetGroupVMMembers", typeof(Api.PolicyGroupRealizationApi.InvokeGetGroupVMMembers)),
             new CommandInfo[0]));
 
         // The entries from here to the VM association lookup have no placeholder in their URL
@@ -198,7 +198,7 @@ public partial class OperationRegistry : System.IDisposable, IOperationRegistry
             new[] { "Policy", "Inventory", "Groups", "Group Members"},
             new[] { "nsx_policy_api.yaml",
                     "nsx_vmc_policy_api.yaml" },
-            new CmdletInfo("Invoke-GetGroupsForContainerApplicationInstance", typeof(PolicyGroupRealizationApi.InvokeGetGroupsForContainerApplicationInstance)),
+            new CmdletInfo("Invoke-GetGroupsForContainerApplicationInstance", typeof(Api.PolicyGroupRealizationApi.InvokeGetGroupsForContainerApplicationInstance)),
             new CommandInfo[0]));
 
         // The IP address association lookup also has a path with no placeholders. It belongs to
@@ -214,7 +214,7 @@ public partial class OperationRegistry : System.IDisposable, IOperationRegistry
             new[] { "Policy", "Inventory", "Groups", "Group Members"},
             new[] { "nsx_policy_api.yaml",
                     "nsx_vmc_policy_api.yaml" },
-            new CmdletInfo("Invoke-GetGroupsForIPAddress", typeof(PolicyGroupRealizationApi.InvokeGetGroupsForIPAddress)),
+            new CmdletInfo("Invoke-GetGroupsForIPAddress", typeof(Api.PolicyGroupRealizationApi.InvokeGetGroupsForIPAddress)),
             new CommandInfo[0]));
 
         registry.AddOperation(new ApiOperation(
@@ -227,7 +227,7 @@ public partial class OperationRegistry : System.IDisposable, IOperationRegistry
             new[] { "Policy", "Inventory", "Groups", "Group Members"},
             new[] { "nsx_policy_api.yaml",
                     "nsx_vmc_policy_api.yaml" },
-            new CmdletInfo("Invoke-GetGroupsForObject", typeof(PolicyGroupRealizationApi.InvokeGetGroupsForObject)),
+            new CmdletInfo("Invoke-GetGroupsForObject", typeof(Api.PolicyGroupRealizationApi.InvokeGetGroupsForObject)),
             new CommandInfo[0]));
 
         registry.AddOperation(new ApiOperation(
@@ -240,7 +240,7 @@ public partial class OperationRegistry : System.IDisposable, IOperationRegistry
             new[] { "Policy", "Inventory", "Groups", "Group Members"},
             new[] { "nsx_policy_api.yaml",
                     "nsx_vmc_policy_api.yaml" },
-            new CmdletInfo("Invoke-GetGroupsForVIF", typeof(PolicyGroupRealizationApi.InvokeGetGroupsForVIF)),
+            new CmdletInfo("Invoke-GetGroupsForVIF", typeof(Api.PolicyGroupRealizationApi.InvokeGetGroupsForVIF)),
             new CommandInfo[0]));
 
         registry.AddOperation(new ApiOperation(
@@ -253,7 +253,7 @@ public partial class OperationRegistry : System.IDisposable, IOperationRegistry
             new[] { "Policy", "Inventory", "Groups", "Group Members"},
             new[] { "nsx_policy_api.yaml",
                     "nsx_vmc_policy_api.yaml" },
-            new CmdletInfo("Invoke-GetGroupsForVM", typeof(PolicyGroupRealizationApi.InvokeGetGroupsForVM)),
+            new CmdletInfo("Invoke-GetGroupsForVM", typeof(Api.PolicyGroupRealizationApi.InvokeGetGroupsForVM)),
             new CommandInfo[0]));
 
         // Unlike its neighbours, this entry carries only the "Policy" category, not "Inventory",
@@ -271,7 +271,7 @@ public partial class OperationRegistry : System.IDisposable, IOperationRegistry
             new[] { "Policy" },
             new[] { "nsx_policy_api.yaml",
                     "nsx_vmc_policy_api.yaml" },
-            new CmdletInfo("Invoke-GetPolicyGroupServiceAssociations", typeof(PolicyGroupRealizationApi.InvokeGetPolicyGroupServiceAssociations)),
+            new CmdletInfo("Invoke-GetPolicyGroupServiceAssociations", typeof(Api.PolicyGroupRealizationApi.InvokeGetPolicyGroupServiceAssociations)),
             new CommandInfo[0]));
 
         // The provider-group routes are keyed by {tier-0-id} rather than {domain-id}. A caller has
@@ -287,7 +287,7 @@ public partial class OperationRegistry : System.IDisposable, IOperationRegistry
             new[] { "Policy", "Inventory", "Groups", "Group Members"},
             new[] { "nsx_policy_api.yaml",
                     "nsx_vmc_policy_api.yaml" },
-            new CmdletInfo("Invoke-GetProviderGroupIPMembers", typeof(PolicyGroupRealizationApi.InvokeGetProviderGroupIPMembers)),
+            new CmdletInfo("Invoke-GetProviderGroupIPMembers", typeof(Api.PolicyGroupRealizationApi.InvokeGetProviderGroupIPMembers)),
             new CommandInfo[0]));
 
         registry.AddOperation(new ApiOperation(
@@ -300,7 +300,7 @@ public partial class OperationRegistry : System.IDisposable, IOperationRegistry
             new[] { "Policy", "Inventory", "Groups", "Group Members"},
             new[] { "nsx_policy_api.yaml",
                     "nsx_vmc_policy_api.yaml" },
-            new CmdletInfo("Invoke-GetProviderGroupVMMembers", typeof(PolicyGroupRealizationApi.InvokeGetProviderGroupVMMembers)),
+            new CmdletInfo("Invoke-GetProviderGroupVMMembers", typeof(Api.PolicyGroupRealizationApi.InvokeGetProviderGroupVMMembers)),
             new CommandInfo[0]));
 
         // From here on, each entry mirrors an infra operation under the "/global-infra" root. The
@@ -318,7 +318,7 @@ public partial class OperationRegistry : System.IDisposable, IOperationRegistry
             new[] { "Policy", "Inventory", "Groups", "Group Members"},
             new[] { "nsx_policy_api.yaml",
                     "nsx_global_policy_api.yaml" },
-            new CmdletInfo("Invoke-GlobalInfraGetConsolidatedEffectiveIPMembers", typeof(PolicyGroupRealizationApi.InvokeGlobalInfraGetConsolidatedEffectiveIPMembers)),
+            new CmdletInfo("Invoke-GlobalInfraGetConsolidatedEffectiveIPMembers", typeof(Api.PolicyGroupRealizationApi.InvokeGlobalInfraGetConsolidatedEffectiveIPMembers)),
             new CommandInfo[0]));
 
         registry.AddOperation(new ApiOperation(
@@ -331,7 +331,7 @@ public partial class OperationRegistry : System.IDisposable, IOperationRegistry
             new[] { "Policy", "Inventory", "Groups", "Group Members"},
             new[] { "nsx_policy_api.yaml",
                     "nsx_global_policy_api.yaml" },
-            new CmdletInfo("Invoke-GlobalInfraGetGroupDVPGMembers", typeof(PolicyGroupRealizationApi.InvokeGlobalInfraGetGroupDVPGMembers)),
+            new CmdletInfo("Invoke-GlobalInfraGetGroupDVPGMembers", typeof(Api.PolicyGroupRealizationApi.InvokeGlobalInfraGetGroupDVPGMembers)),
             new CommandInfo[0]));
 
         registry.AddOperation(new ApiOperation(
@@ -344,7 +344,7 @@ public partial class OperationRegistry : System.IDisposable, IOperationRegistry
             new[] { "Policy", "Inventory", "Groups", "Group Members"},
             new[] { "nsx_policy_api.yaml",
                     "nsx_global_policy_api.yaml" },
-            new CmdletInfo("Invoke-GlobalInfraGetGroupDiscoveredPortMembers", typeof(PolicyGroupRealizationApi.InvokeGlobalInfraGetGroupDiscoveredPortMembers)),
+            new CmdletInfo("Invoke-GlobalInfraGetGroupDiscoveredPortMembers", typeof(Api.PolicyGroupRealizationApi.InvokeGlobalInfraGetGroupDiscoveredPortMembers)),
             new CommandInfo[0]));
 
         registry.AddOperation(new ApiOperation(
@@ -357,7 +357,7 @@ public partial class OperationRegistry : System.IDisposable, IOperationRegistry
             new[] { "Policy", "Inventory", "Groups", "Group Members"},
             new[] { "nsx_policy_api.yaml",
                     "nsx_global_policy_api.yaml" },
-            new CmdletInfo("Invoke-GlobalInfraGetGroupIPMembers", typeof(PolicyGroupRealizationApi.InvokeGlobalInfraGetGroupIPMembers)),
+            new CmdletInfo("Invoke-GlobalInfraGetGroupIPMembers", typeof(Api.PolicyGroupRealizationApi.InvokeGlobalInfraGetGroupIPMembers)),
             new CommandInfo[0]));
 
         registry.AddOperation(new ApiOperation(
@@ -370,7 +370,7 @@ public partial class OperationRegistry : System.IDisposable, IOperationRegistry
             new[] { "Policy", "Inventory", "Groups", "Group Members"},
             new[] { "nsx_policy_api.yaml",
                     "nsx_global_policy_api.yaml" },
-            new CmdletInfo("Invoke-GlobalInfraGetGroupLPMembers", typeof(PolicyGroupRealizationApi.InvokeGlobalInfraGetGroupLPMembers)),
+            new CmdletInfo("Invoke-GlobalInfraGetGroupLPMembers", typeof(Api.PolicyGroupRealizationApi.InvokeGlobalInfraGetGroupLPMembers)),
             new CommandInfo[0]));
 
         registry.AddOperation(new ApiOperation(
@@ -383,7 +383,7 @@ public partial class OperationRegistry : System.IDisposable, IOperationRegistry
             new[] { "Policy", "Inventory", "Groups", "Group Members"},
             new[] { "nsx_policy_api.yaml",
                     "nsx_global_policy_api.yaml" },
-            new CmdletInfo("Invoke-GlobalInfraGetGroupLSMembers", typeof(PolicyGroupRealizationApi.InvokeGlobalInfraGetGroupLSMembers)),
+            new CmdletInfo("Invoke-GlobalInfraGetGroupLSMembers", typeof(Api.PolicyGroupRealizationApi.InvokeGlobalInfraGetGroupLSMembers)),
             new CommandInfo[0]));
 
         registry.AddOperation(new ApiOperation(
@@ -396,7 +396,7 @@ public partial class OperationRegistry : System.IDisposable, IOperationRegistry
             new[] { "Policy", "Inventory", "Groups", "Group Members"},
             new[] { "nsx_policy_api.yaml",
                     "nsx_global_policy_api.yaml" },
-            new CmdletInfo("Invoke-GlobalInfraGetGroupPodMembers", typeof(PolicyGroupRealizationApi.InvokeGlobalInfraGetGroupPodMembers)),
+            new CmdletInfo("Invoke-GlobalInfraGetGroupPodMembers", typeof(Api.PolicyGroupRealizationApi.InvokeGlobalInfraGetGroupPodMembers)),
             new CommandInfo[0]));
 
         registry.AddOperation(new ApiOperation(
@@ -409,7 +409,7 @@ public partial class OperationRegistry : System.IDisposable, IOperationRegistry
             new[] { "Policy", "Inventory", "Groups", "Group Members"},
             new[] { "nsx_policy_api.yaml",
                     "nsx_global_policy_api.yaml" },
-            new CmdletInfo("Invoke-GlobalInfraGetGroupSegmentMembers", typeof(PolicyGroupRealizationApi.InvokeGlobalInfraGetGroupSegmentMembers)),
+            new CmdletInfo("Invoke-GlobalInfraGetGroupSegmentMembers", typeof(Api.PolicyGroupRealizationApi.InvokeGlobalInfraGetGroupSegmentMembers)),
             new CommandInfo[0]));
 
         registry.AddOperation(new ApiOperation(
@@ -422,7 +422,7 @@ public partial class OperationRegistry : System.IDisposable, IOperationRegistry
             new[] { "Policy", "Inventory", "Groups", "Group Members"},
             new[] { "nsx_policy_api.yaml",
                     "nsx_global_policy_api.yaml" },
-            new CmdletInfo("Invoke-GlobalInfraGetGroupSegmentPortMembers", typeof(PolicyGroupRealizationApi.InvokeGlobalInfraGetGroupSegmentPortMembers)),
+            new CmdletInfo("Invoke-GlobalInfraGetGroupSegmentPortMembers", typeof(Api.PolicyGroupRealizationApi.InvokeGlobalInfraGetGroupSegmentPortMembers)),
             new CommandInfo[0]));
 
         registry.AddOperation(new ApiOperation(
@@ -435,7 +435,7 @@ public partial class OperationRegistry : System.IDisposable, IOperationRegistry
             new[] { "Policy", "Inventory", "Groups", "Group Members"},
             new[] { "nsx_policy_api.yaml",
                     "nsx_global_policy_api.yaml" },
-            new CmdletInfo("Invoke-GlobalInfraGetGroupTags", typeof(PolicyGroupRealizationApi.InvokeGlobalInfraGetGroupTags)),
+            new CmdletInfo("Invoke-GlobalInfraGetGroupTags", typeof(Api.PolicyGroupRealizationApi.InvokeGlobalInfraGetGroupTags)),
             new CommandInfo[0]));
 
         registry.AddOperation(new ApiOperation(
@@ -448,7 +448,7 @@ public partial class OperationRegistry : System.IDisposable, IOperationRegistry
             new[] { "Policy", "Inventory", "Groups", "Group Members"},
             new[] { "nsx_policy_api.yaml",
                     "nsx_global_policy_api.yaml" },
-            new CmdletInfo("Invoke-GlobalInfraGetGroupVIFMembers", typeof(PolicyGroupRealizationApi.InvokeGlobalInfraGetGroupVIFMembers)),
+            new CmdletInfo("Invoke-GlobalInfraGetGroupVIFMembers", typeof(Api.PolicyGroupRealizationApi.InvokeGlobalInfraGetGroupVIFMembers)),
             new CommandInfo[0]));
 
         registry.AddOperation(new ApiOperation(
@@ -461,7 +461,7 @@ public partial class OperationRegistry : System.IDisposable, IOperationRegistry
             new[] { "Policy", "Inventory", "Groups", "Group Members"},
             new[] { "nsx_policy_api.yaml",
                     "nsx_global_policy_api.yaml" },
-            new CmdletInfo("Invoke-GlobalInfraGetGroupVMMembers", typeof(PolicyGroupRealizationApi.InvokeGlobalInfraGetGroupVMMembers)),
+            new CmdletInfo("Invoke-GlobalInfraGetGroupVMMembers", typeof(Api.PolicyGroupRealizationApi.InvokeGlobalInfraGetGroupVMMembers)),
             new CommandInfo[0]));
 
         // The global-infra association lookups mirror the infra ones under the "/global-infra"
@@ -476,7 +476,7 @@ public partial class OperationRegistry : System.IDisposable, IOperationRegistry
             new[] { "Policy", "Inventory", "Groups", "Group Members"},
             new[] { "nsx_policy_api.yaml",
                     "nsx_global_policy_api.yaml" },
-            new CmdletInfo("Invoke-GlobalInfraGetGroupsForContainerApplicationInstance", typeof(PolicyGroupRealizationApi.InvokeGlobalInfraGetGroupsForContainerApplicationInstance)),
+            new CmdletInfo("Invoke-GlobalInfraGetGroupsForContainerApplicationInstance", typeof(Api.PolicyGroupRealizationApi.InvokeGlobalInfraGetGroupsForContainerApplicationInstance)),
             new CommandInfo[0]));
 
         registry.AddOperation(new ApiOperation(
@@ -489,7 +489,7 @@ public partial class OperationRegistry : System.IDisposable, IOperationRegistry
             new[] { "Policy", "Inventory", "Groups", "Group Members"},
             new[] { "nsx_policy_api.yaml",
                     "nsx_global_policy_api.yaml" },
-            new CmdletInfo("Invoke-GlobalInfraGetGroupsForIPAddress", typeof(PolicyGroupRealizationApi.InvokeGlobalInfraGetGroupsForIPAddress)),
+            new CmdletInfo("Invoke-GlobalInfraGetGroupsForIPAddress", typeof(Api.PolicyGroupRealizationApi.InvokeGlobalInfraGetGroupsForIPAddress)),
             new CommandInfo[0]));
 
         registry.AddOperation(new ApiOperation(
@@ -502,7 +502,7 @@ public partial class OperationRegistry : System.IDisposable, IOperationRegistry
             new[] { "Policy", "Inventory", "Groups", "Group Members"},
             new[] { "nsx_policy_api.yaml",
                     "nsx_global_policy_api.yaml" },
-            new CmdletInfo("Invoke-GlobalInfraGetGroupsForObject", typeof(PolicyGroupRealizationApi.InvokeGlobalInfraGetGroupsForObject)),
+            new CmdletInfo("Invoke-GlobalInfraGetGroupsForObject", typeof(Api.PolicyGroupRealizationApi.InvokeGlobalInfraGetGroupsForObject)),
             new CommandInfo[0]));
 
         registry.AddOperation(new ApiOperation(
@@ -515,7 +515,7 @@ public partial class OperationRegistry : System.IDisposable, IOperationRegistry
             new[] { "Policy", "Inventory", "Groups", "Group Members"},
             new[] { "nsx_policy_api.yaml",
                     "nsx_global_policy_api.yaml" },
-            new CmdletInfo("Invoke-GlobalInfraGetGroupsForVIF", typeof(PolicyGroupRealizationApi.InvokeGlobalInfraGetGroupsForVIF)),
+            new CmdletInfo("Invoke-GlobalInfraGetGroupsForVIF", typeof(Api.PolicyGroupRealizationApi.InvokeGlobalInfraGetGroupsForVIF)),
             new CommandInfo[0]));
 
         registry.AddOperation(new ApiOperation(
@@ -528,7 +528,7 @@ public partial class OperationRegistry : System.IDisposable, IOperationRegistry
             new[] { "Policy", "Inventory", "Groups", "Group Members"},
             new[] { "nsx_policy_api.yaml",
                     "nsx_global_policy_api.yaml" },
-            new CmdletInfo("Invoke-GlobalInfraGetGroupsForVM", typeof(PolicyGroupRealizationApi.InvokeGlobalInfraGetGroupsForVM)),
+            new CmdletInfo("Invoke-GlobalInfraGetGroupsForVM", typeof(Api.PolicyGroupRealizationApi.InvokeGlobalInfraGetGroupsForVM)),
             new CommandInfo[0]));
 
         // This is the global-infra counterpart of the group-service association lookup. It carries
@@ -545,7 +545,7 @@ public partial class OperationRegistry : System.IDisposable, IOperationRegistry
             new[] { "Policy" },
             new[] { "nsx_policy_api.yaml",
                     "nsx_global_policy_api.yaml" },
-            new CmdletInfo("Invoke-GlobalInfraGetPolicyGroupServiceAssociations", typeof(PolicyGroupRealizationApi.InvokeGlobalInfraGetPolicyGroupServiceAssociations)),
+            new CmdletInfo("Invoke-GlobalInfraGetPolicyGroupServiceAssociations", typeof(Api.PolicyGroupRealizationApi.InvokeGlobalInfraGetPolicyGroupServiceAssociations)),
             new CommandInfo[0]));
 
         // Unlike the other global-infra entries, the provider-group operations list only
@@ -561,7 +561,7 @@ public partial class OperationRegistry : System.IDisposable, IOperationRegistry
             GetPolicyGroupRealizationApiAccessor,
             new[] { "Policy", "Inventory", "Groups", "Group Members"},
             new[] { "nsx_policy_api.yaml" },
-            new CmdletInfo("Invoke-GlobalInfraGetProviderGroupIPMembers", typeof(PolicyGroupRealizationApi.InvokeGlobalInfraGetProviderGroupIPMembers)),
+            new CmdletInfo("Invoke-GlobalInfraGetProviderGroupIPMembers", typeof(Api.PolicyGroupRealizationApi.InvokeGlobalInfraGetProviderGroupIPMembers)),
             new CommandInfo[0]));
 
         // This entry lists the same single source file as the provider-group IP entry above. Keep
@@ -576,7 +576,7 @@ public partial class OperationRegistry : System.IDisposable, IOperationRegistry
             GetPolicyGroupRealizationApiAccessor,
             new[] { "Policy", "Inventory", "Groups", "Group Members"},
             new[] { "nsx_policy_api.yaml" },
-            new CmdletInfo("Invoke-GlobalInfraGetProviderGroupVMMembers", typeof(PolicyGroupRealizationApi.InvokeGlobalInfraGetProviderGroupVMMembers)),
+            new CmdletInfo("Invoke-GlobalInfraGetProviderGroupVMMembers", typeof(Api.PolicyGroupRealizationApi.InvokeGlobalInfraGetProviderGroupVMMembers)),
             new CommandInfo[0]));
 
     }

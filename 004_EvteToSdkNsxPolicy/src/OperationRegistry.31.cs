@@ -20,13 +20,13 @@ namespace EvteTo.Sdk.Nsx.Policy {
          // PUT and PATCH on a global signature both use Initialize-GlobalIdsSignature to build the
          // body. A change to that helper affects both entries.
          registry.AddOperation(new ApiOperation(
-                  apiOperationId: "CreateOrUpdateGlobalIdsSignature",
-                  apiGroupName: "PolicyIDSApi",
-                  url: "/infra/settings/firewall/security/intrusion-services/global-signatures/{signature-id}",
-                  method: "PUT",
-                  apiType: typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyIDSApi),
-                  apiCreator: GetPolicyIDSApiAccessor,
-                  tags: new string[] {
+                  "CreateOrUpdateGlobalIdsSignature",
+                  "PolicyIDSApi",
+                  "/infra/settings/firewall/security/intrusion-services/global-signatures/{signature-id}",
+                  "PUT",
+                  typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyIDSApi),
+                  GetPolicyIDSApiAccessor,
+                  new string[] {
                      "Policy",
                      "Security",
                      "East West Security",
@@ -34,24 +34,24 @@ namespace EvteTo.Sdk.Nsx.Policy {
                      "Settings",
                      "Signatures",
                   },
-                  openApiDocs: new string[] {
+                  new string[] {
                      "nsx_policy_api.yaml",
                      "nsx_vmc_policy_api.yaml",
                   },
-                  command: new CmdletInfo("Invoke-CreateOrUpdateGlobalIdsSignature", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyIDSApi.InvokeCreateOrUpdateGlobalIdsSignature)),
-                  additionalCommands: new CommandInfo[] {new CmdletInfo("Initialize-GlobalIdsSignature", typeof(EvteTo.Sdk.Nsx.Policy.Model.InitializeGlobalIdsSignature)), }
+                  new CmdletInfo("Invoke-CreateOrUpdateGlobalIdsSignature", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyIDSApi.InvokeCreateOrUpdateGlobalIdsSignature)),
+                  new CommandInfo[] {new CmdletInfo("Initialize-GlobalIdsSignature", typeof(EvteTo.Sdk.Nsx.Policy.Model.InitializeGlobalIdsSignature)), }
                   ));
 
          // Cluster configs are keyed by cluster-config-id. They are tagged "Enablement" like the
          // standalone host config, which groups the two enablement resources under the same tags.
          registry.AddOperation(new ApiOperation(
-                  apiOperationId: "CreateOrUpdateIdsClusterConfig",
-                  apiGroupName: "PolicyIDSApi",
-                  url: "/infra/settings/firewall/security/intrusion-services/cluster-configs/{cluster-config-id}",
-                  method: "PUT",
-                  apiType: typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyIDSApi),
-                  apiCreator: GetPolicyIDSApiAccessor,
-                  tags: new string[] {
+                  "CreateOrUpdateIdsClusterConfig",
+                  "PolicyIDSApi",
+                  "/infra/settings/firewall/security/intrusion-services/cluster-configs/{cluster-config-id}",
+                  "PUT",
+                  typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyIDSApi),
+                  GetPolicyIDSApiAccessor,
+                  new string[] {
                      "Policy",
                      "Security",
                      "East West Security",
@@ -59,98 +59,98 @@ namespace EvteTo.Sdk.Nsx.Policy {
                      "Settings",
                      "Enablement",
                   },
-                  openApiDocs: new string[] {
+                  new string[] {
                      "nsx_policy_api.yaml",
                      "nsx_vmc_policy_api.yaml",
                   },
-                  command: new CmdletInfo("Invoke-CreateOrUpdateIdsClusterConfig", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyIDSApi.InvokeCreateOrUpdateIdsClusterConfig)),
-                  additionalCommands: new CommandInfo[] {new CmdletInfo("Initialize-IdsClusterConfig", typeof(EvteTo.Sdk.Nsx.Policy.Model.InitializeIdsClusterConfig)), }
+                  new CmdletInfo("Invoke-CreateOrUpdateIdsClusterConfig", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyIDSApi.InvokeCreateOrUpdateIdsClusterConfig)),
+                  new CommandInfo[] {new CmdletInfo("Initialize-IdsClusterConfig", typeof(EvteTo.Sdk.Nsx.Policy.Model.InitializeIdsClusterConfig)), }
                   ));
 
          // Profiles carry no "Settings" tag, unlike signatures and configs, even though their url
          // is under /infra/settings.
          registry.AddOperation(new ApiOperation(
-                  apiOperationId: "CreateOrUpdateIdsProfile",
-                  apiGroupName: "PolicyIDSApi",
-                  url: "/infra/settings/firewall/security/intrusion-services/profiles/{profile-id}",
-                  method: "PUT",
-                  apiType: typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyIDSApi),
-                  apiCreator: GetPolicyIDSApiAccessor,
-                  tags: new string[] {
+                  "CreateOrUpdateIdsProfile",
+                  "PolicyIDSApi",
+                  "/infra/settings/firewall/security/intrusion-services/profiles/{profile-id}",
+                  "PUT",
+                  typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyIDSApi),
+                  GetPolicyIDSApiAccessor,
+                  new string[] {
                      "Policy",
                      "Security",
                      "East West Security",
                      "Distributed IDS",
                      "Profiles",
                   },
-                  openApiDocs: new string[] {
+                  new string[] {
                      "nsx_policy_api.yaml",
                      "nsx_vmc_policy_api.yaml",
                   },
-                  command: new CmdletInfo("Invoke-CreateOrUpdateIdsProfile", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyIDSApi.InvokeCreateOrUpdateIdsProfile)),
-                  additionalCommands: new CommandInfo[] {new CmdletInfo("Initialize-IdsProfile", typeof(EvteTo.Sdk.Nsx.Policy.Model.InitializeIdsProfile)), }
+                  new CmdletInfo("Invoke-CreateOrUpdateIdsProfile", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyIDSApi.InvokeCreateOrUpdateIdsProfile)),
+                  new CommandInfo[] {new CmdletInfo("Initialize-IdsProfile", typeof(EvteTo.Sdk.Nsx.Policy.Model.InitializeIdsProfile)), }
                   ));
 
          // Rules sit under a policy inside a domain, so the url needs three ids in order:
          // domain-id, policy-id and rule-id. Unlike the settings, profile and signature entries,
          // this url is not under /infra/settings.
          registry.AddOperation(new ApiOperation(
-                  apiOperationId: "CreateOrUpdateIdsRule",
-                  apiGroupName: "PolicyIDSApi",
-                  url: "/infra/domains/{domain-id}/intrusion-service-policies/{policy-id}/rules/{rule-id}",
-                  method: "PUT",
-                  apiType: typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyIDSApi),
-                  apiCreator: GetPolicyIDSApiAccessor,
-                  tags: new string[] {
+                  "CreateOrUpdateIdsRule",
+                  "PolicyIDSApi",
+                  "/infra/domains/{domain-id}/intrusion-service-policies/{policy-id}/rules/{rule-id}",
+                  "PUT",
+                  typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyIDSApi),
+                  GetPolicyIDSApiAccessor,
+                  new string[] {
                      "Policy",
                      "Security",
                      "East West Security",
                      "Distributed IDS",
                      "Rules",
                   },
-                  openApiDocs: new string[] {
+                  new string[] {
                      "nsx_policy_api.yaml",
                      "nsx_vmc_policy_api.yaml",
                   },
-                  command: new CmdletInfo("Invoke-CreateOrUpdateIdsRule", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyIDSApi.InvokeCreateOrUpdateIdsRule)),
-                  additionalCommands: new CommandInfo[] {new CmdletInfo("Initialize-IdsRule", typeof(EvteTo.Sdk.Nsx.Policy.Model.InitializeIdsRule)), }
+                  new CmdletInfo("Invoke-CreateOrUpdateIdsRule", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyIDSApi.InvokeCreateOrUpdateIdsRule)),
+                  new CommandInfo[] {new CmdletInfo("Initialize-IdsRule", typeof(EvteTo.Sdk.Nsx.Policy.Model.InitializeIdsRule)), }
                   ));
 
          // The policy url is the rule url without its trailing "/rules/{rule-id}". Rule and policy
          // entries share the "Rules" tag.
          registry.AddOperation(new ApiOperation(
-                  apiOperationId: "CreateOrUpdateIdsSecurityPolicy",
-                  apiGroupName: "PolicyIDSApi",
-                  url: "/infra/domains/{domain-id}/intrusion-service-policies/{policy-id}",
-                  method: "PUT",
-                  apiType: typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyIDSApi),
-                  apiCreator: GetPolicyIDSApiAccessor,
-                  tags: new string[] {
+                  "CreateOrUpdateIdsSecurityPolicy",
+                  "PolicyIDSApi",
+                  "/infra/domains/{domain-id}/intrusion-service-policies/{policy-id}",
+                  "PUT",
+                  typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyIDSApi),
+                  GetPolicyIDSApiAccessor,
+                  new string[] {
                      "Policy",
                      "Security",
                      "East West Security",
                      "Distributed IDS",
                      "Rules",
                   },
-                  openApiDocs: new string[] {
+                  new string[] {
                      "nsx_policy_api.yaml",
                      "nsx_vmc_policy_api.yaml",
                   },
-                  command: new CmdletInfo("Invoke-CreateOrUpdateIdsSecurityPolicy", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyIDSApi.InvokeCreateOrUpdateIdsSecurityPolicy)),
-                  additionalCommands: new CommandInfo[] {new CmdletInfo("Initialize-IdsSecurityPolicy", typeof(EvteTo.Sdk.Nsx.Policy.Model.InitializeIdsSecurityPolicy)), }
+                  new CmdletInfo("Invoke-CreateOrUpdateIdsSecurityPolicy", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyIDSApi.InvokeCreateOrUpdateIdsSecurityPolicy)),
+                  new CommandInfo[] {new CmdletInfo("Initialize-IdsSecurityPolicy", typeof(EvteTo.Sdk.Nsx.Policy.Model.InitializeIdsSecurityPolicy)), }
                   ));
 
          // The standalone host config is a single object: its url has no id placeholder, so the
          // PUT, GET and PATCH entries for it take no identifier. All three share this path and are
          // told apart only by method.
          registry.AddOperation(new ApiOperation(
-                  apiOperationId: "CreateOrUpdateIdsStandaloneHostConfig",
-                  apiGroupName: "PolicyIDSApi",
-                  url: "/infra/settings/firewall/security/intrusion-services/ids-standalone-host-config",
-                  method: "PUT",
-                  apiType: typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyIDSApi),
-                  apiCreator: GetPolicyIDSApiAccessor,
-                  tags: new string[] {
+                  "CreateOrUpdateIdsStandaloneHostConfig",
+                  "PolicyIDSApi",
+                  "/infra/settings/firewall/security/intrusion-services/ids-standalone-host-config",
+                  "PUT",
+                  typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyIDSApi),
+                  GetPolicyIDSApiAccessor,
+                  new string[] {
                      "Policy",
                      "Security",
                      "East West Security",
@@ -158,24 +158,24 @@ namespace EvteTo.Sdk.Nsx.Policy {
                      "Settings",
                      "Enablement",
                   },
-                  openApiDocs: new string[] {
+                  new string[] {
                      "nsx_policy_api.yaml",
                      "nsx_vmc_policy_api.yaml",
                   },
-                  command: new CmdletInfo("Invoke-CreateOrUpdateIdsStandaloneHostConfig", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyIDSApi.InvokeCreateOrUpdateIdsStandaloneHostConfig)),
-                  additionalCommands: new CommandInfo[] {new CmdletInfo("Initialize-IdsStandaloneHostConfig", typeof(EvteTo.Sdk.Nsx.Policy.Model.InitializeIdsStandaloneHostConfig)), }
+                  new CmdletInfo("Invoke-CreateOrUpdateIdsStandaloneHostConfig", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyIDSApi.InvokeCreateOrUpdateIdsStandaloneHostConfig)),
+                  new CommandInfo[] {new CmdletInfo("Initialize-IdsStandaloneHostConfig", typeof(EvteTo.Sdk.Nsx.Policy.Model.InitializeIdsStandaloneHostConfig)), }
                   ));
 
          // Deletes send no body, so additionalCommands is an empty array rather than an
          // Initialize- helper.
          registry.AddOperation(new ApiOperation(
-                  apiOperationId: "DeleteGlobalIdsSignature",
-                  apiGroupName: "PolicyIDSApi",
-                  url: "/infra/settings/firewall/security/intrusion-services/global-signatures/{signature-id}",
-                  method: "DELETE",
-                  apiType: typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyIDSApi),
-                  apiCreator: GetPolicyIDSApiAccessor,
-                  tags: new string[] {
+                  "DeleteGlobalIdsSignature",
+                  "PolicyIDSApi",
+                  "/infra/settings/firewall/security/intrusion-services/global-signatures/{signature-id}",
+                  "DELETE",
+                  typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyIDSApi),
+                  GetPolicyIDSApiAccessor,
+                  new string[] {
                      "Policy",
                      "Security",
                      "East West Security",
@@ -183,92 +183,92 @@ namespace EvteTo.Sdk.Nsx.Policy {
                      "Settings",
                      "Signatures",
                   },
-                  openApiDocs: new string[] {
+                  new string[] {
                      "nsx_policy_api.yaml",
                      "nsx_vmc_policy_api.yaml",
                   },
-                  command: new CmdletInfo("Invoke-DeleteGlobalIdsSignature", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyIDSApi.InvokeDeleteGlobalIdsSignature)),
-                  additionalCommands: new CommandInfo[0]
+                  new CmdletInfo("Invoke-DeleteGlobalIdsSignature", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyIDSApi.InvokeDeleteGlobalIdsSignature)),
+                  new CommandInfo[0]
                   ));
 
          // Same path as GetIdsProfile and PatchIdsProfile; only the method differs.
          registry.AddOperation(new ApiOperation(
-                  apiOperationId: "DeleteIdsProfile",
-                  apiGroupName: "PolicyIDSApi",
-                  url: "/infra/settings/firewall/security/intrusion-services/profiles/{profile-id}",
-                  method: "DELETE",
-                  apiType: typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyIDSApi),
-                  apiCreator: GetPolicyIDSApiAccessor,
-                  tags: new string[] {
+                  "DeleteIdsProfile",
+                  "PolicyIDSApi",
+                  "/infra/settings/firewall/security/intrusion-services/profiles/{profile-id}",
+                  "DELETE",
+                  typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyIDSApi),
+                  GetPolicyIDSApiAccessor,
+                  new string[] {
                      "Policy",
                      "Security",
                      "East West Security",
                      "Distributed IDS",
                      "Profiles",
                   },
-                  openApiDocs: new string[] {
+                  new string[] {
                      "nsx_policy_api.yaml",
                      "nsx_vmc_policy_api.yaml",
                   },
-                  command: new CmdletInfo("Invoke-DeleteIdsProfile", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyIDSApi.InvokeDeleteIdsProfile)),
-                  additionalCommands: new CommandInfo[0]
+                  new CmdletInfo("Invoke-DeleteIdsProfile", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyIDSApi.InvokeDeleteIdsProfile)),
+                  new CommandInfo[0]
                   ));
 
          // Needs all three path ids, the same as the other rule entries.
          registry.AddOperation(new ApiOperation(
-                  apiOperationId: "DeleteIdsRule",
-                  apiGroupName: "PolicyIDSApi",
-                  url: "/infra/domains/{domain-id}/intrusion-service-policies/{policy-id}/rules/{rule-id}",
-                  method: "DELETE",
-                  apiType: typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyIDSApi),
-                  apiCreator: GetPolicyIDSApiAccessor,
-                  tags: new string[] {
+                  "DeleteIdsRule",
+                  "PolicyIDSApi",
+                  "/infra/domains/{domain-id}/intrusion-service-policies/{policy-id}/rules/{rule-id}",
+                  "DELETE",
+                  typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyIDSApi),
+                  GetPolicyIDSApiAccessor,
+                  new string[] {
                      "Policy",
                      "Security",
                      "East West Security",
                      "Distributed IDS",
                      "Rules",
                   },
-                  openApiDocs: new string[] {
+                  new string[] {
                      "nsx_policy_api.yaml",
                      "nsx_vmc_policy_api.yaml",
                   },
-                  command: new CmdletInfo("Invoke-DeleteIdsRule", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyIDSApi.InvokeDeleteIdsRule)),
-                  additionalCommands: new CommandInfo[0]
+                  new CmdletInfo("Invoke-DeleteIdsRule", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyIDSApi.InvokeDeleteIdsRule)),
+                  new CommandInfo[0]
                   ));
 
          // Takes domain-id and policy-id only.
          registry.AddOperation(new ApiOperation(
-                  apiOperationId: "DeleteIdsSecurityPolicy",
-                  apiGroupName: "PolicyIDSApi",
-                  url: "/infra/domains/{domain-id}/intrusion-service-policies/{policy-id}",
-                  method: "DELETE",
-                  apiType: typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyIDSApi),
-                  apiCreator: GetPolicyIDSApiAccessor,
-                  tags: new string[] {
+                  "DeleteIdsSecurityPolicy",
+                  "PolicyIDSApi",
+                  "/infra/domains/{domain-id}/intrusion-service-policies/{policy-id}",
+                  "DELETE",
+                  typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyIDSApi),
+                  GetPolicyIDSApiAccessor,
+                  new string[] {
                      "Policy",
                      "Security",
                      "East West Security",
                      "Distributed IDS",
                      "Rules",
                   },
-                  openApiDocs: new string[] {
+                  new string[] {
                      "nsx_policy_api.yaml",
                      "nsx_vmc_policy_api.yaml",
                   },
-                  command: new CmdletInfo("Invoke-DeleteIdsSecurityPolicy", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyIDSApi.InvokeDeleteIdsSecurityPolicy)),
-                  additionalCommands: new CommandInfo[0]
+                  new CmdletInfo("Invoke-DeleteIdsSecurityPolicy", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyIDSApi.InvokeDeleteIdsSecurityPolicy)),
+                  new CommandInfo[0]
                   ));
 
          // A read with no body, so no helper command.
          registry.AddOperation(new ApiOperation(
-                  apiOperationId: "GetGlobalIdsSignature",
-                  apiGroupName: "PolicyIDSApi",
-                  url: "/infra/settings/firewall/security/intrusion-services/global-signatures/{signature-id}",
-                  method: "GET",
-                  apiType: typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyIDSApi),
-                  apiCreator: GetPolicyIDSApiAccessor,
-                  tags: new string[] {
+                  "GetGlobalIdsSignature",
+                  "PolicyIDSApi",
+                  "/infra/settings/firewall/security/intrusion-services/global-signatures/{signature-id}",
+                  "GET",
+                  typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyIDSApi),
+                  GetPolicyIDSApiAccessor,
+                  new string[] {
                      "Policy",
                      "Security",
                      "East West Security",
@@ -276,24 +276,24 @@ namespace EvteTo.Sdk.Nsx.Policy {
                      "Settings",
                      "Signatures",
                   },
-                  openApiDocs: new string[] {
+                  new string[] {
                      "nsx_policy_api.yaml",
                      "nsx_vmc_policy_api.yaml",
                   },
-                  command: new CmdletInfo("Invoke-GetGlobalIdsSignature", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyIDSApi.InvokeGetGlobalIdsSignature)),
-                  additionalCommands: new CommandInfo[0]
+                  new CmdletInfo("Invoke-GetGlobalIdsSignature", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyIDSApi.InvokeGetGlobalIdsSignature)),
+                  new CommandInfo[0]
                   ));
 
          // Reads one cluster config by cluster-config-id; ListIdsClusterConfigs reads the
          // collection.
          registry.AddOperation(new ApiOperation(
-                  apiOperationId: "GetIdsClusterConfig",
-                  apiGroupName: "PolicyIDSApi",
-                  url: "/infra/settings/firewall/security/intrusion-services/cluster-configs/{cluster-config-id}",
-                  method: "GET",
-                  apiType: typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyIDSApi),
-                  apiCreator: GetPolicyIDSApiAccessor,
-                  tags: new string[] {
+                  "GetIdsClusterConfig",
+                  "PolicyIDSApi",
+                  "/infra/settings/firewall/security/intrusion-services/cluster-configs/{cluster-config-id}",
+                  "GET",
+                  typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyIDSApi),
+                  GetPolicyIDSApiAccessor,
+                  new string[] {
                      "Policy",
                      "Security",
                      "East West Security",
@@ -301,142 +301,142 @@ namespace EvteTo.Sdk.Nsx.Policy {
                      "Settings",
                      "Enablement",
                   },
-                  openApiDocs: new string[] {
+                  new string[] {
                      "nsx_policy_api.yaml",
                      "nsx_vmc_policy_api.yaml",
                   },
-                  command: new CmdletInfo("Invoke-GetIdsClusterConfig", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyIDSApi.InvokeGetIdsClusterConfig)),
-                  additionalCommands: new CommandInfo[0]
+                  new CmdletInfo("Invoke-GetIdsClusterConfig", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyIDSApi.InvokeGetIdsClusterConfig)),
+                  new CommandInfo[0]
                   ));
 
          // Reads one profile; GetIdsProfileSignatures reads its effective-signatures sub-path.
          registry.AddOperation(new ApiOperation(
-                  apiOperationId: "GetIdsProfile",
-                  apiGroupName: "PolicyIDSApi",
-                  url: "/infra/settings/firewall/security/intrusion-services/profiles/{profile-id}",
-                  method: "GET",
-                  apiType: typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyIDSApi),
-                  apiCreator: GetPolicyIDSApiAccessor,
-                  tags: new string[] {
+                  "GetIdsProfile",
+                  "PolicyIDSApi",
+                  "/infra/settings/firewall/security/intrusion-services/profiles/{profile-id}",
+                  "GET",
+                  typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyIDSApi),
+                  GetPolicyIDSApiAccessor,
+                  new string[] {
                      "Policy",
                      "Security",
                      "East West Security",
                      "Distributed IDS",
                      "Profiles",
                   },
-                  openApiDocs: new string[] {
+                  new string[] {
                      "nsx_policy_api.yaml",
                      "nsx_vmc_policy_api.yaml",
                   },
-                  command: new CmdletInfo("Invoke-GetIdsProfile", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyIDSApi.InvokeGetIdsProfile)),
-                  additionalCommands: new CommandInfo[0]
+                  new CmdletInfo("Invoke-GetIdsProfile", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyIDSApi.InvokeGetIdsProfile)),
+                  new CommandInfo[0]
                   ));
 
          // The path ends in "/effective-signatures" under a single profile, so it still needs
          // profile-id.
          registry.AddOperation(new ApiOperation(
-                  apiOperationId: "GetIdsProfileSignatures",
-                  apiGroupName: "PolicyIDSApi",
-                  url: "/infra/settings/firewall/security/intrusion-services/profiles/{profile-id}/effective-signatures",
-                  method: "GET",
-                  apiType: typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyIDSApi),
-                  apiCreator: GetPolicyIDSApiAccessor,
-                  tags: new string[] {
+                  "GetIdsProfileSignatures",
+                  "PolicyIDSApi",
+                  "/infra/settings/firewall/security/intrusion-services/profiles/{profile-id}/effective-signatures",
+                  "GET",
+                  typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyIDSApi),
+                  GetPolicyIDSApiAccessor,
+                  new string[] {
                      "Policy",
                      "Security",
                      "East West Security",
                      "Distributed IDS",
                      "Profiles",
                   },
-                  openApiDocs: new string[] {
+                  new string[] {
                      "nsx_policy_api.yaml",
                      "nsx_vmc_policy_api.yaml",
                   },
-                  command: new CmdletInfo("Invoke-GetIdsProfileSignatures", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyIDSApi.InvokeGetIdsProfileSignatures)),
-                  additionalCommands: new CommandInfo[0]
+                  new CmdletInfo("Invoke-GetIdsProfileSignatures", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyIDSApi.InvokeGetIdsProfileSignatures)),
+                  new CommandInfo[0]
                   ));
 
          // Reads one rule; ListIdsRules drops the rule-id segment.
          registry.AddOperation(new ApiOperation(
-                  apiOperationId: "GetIdsRule",
-                  apiGroupName: "PolicyIDSApi",
-                  url: "/infra/domains/{domain-id}/intrusion-service-policies/{policy-id}/rules/{rule-id}",
-                  method: "GET",
-                  apiType: typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyIDSApi),
-                  apiCreator: GetPolicyIDSApiAccessor,
-                  tags: new string[] {
+                  "GetIdsRule",
+                  "PolicyIDSApi",
+                  "/infra/domains/{domain-id}/intrusion-service-policies/{policy-id}/rules/{rule-id}",
+                  "GET",
+                  typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyIDSApi),
+                  GetPolicyIDSApiAccessor,
+                  new string[] {
                      "Policy",
                      "Security",
                      "East West Security",
                      "Distributed IDS",
                      "Rules",
                   },
-                  openApiDocs: new string[] {
+                  new string[] {
                      "nsx_policy_api.yaml",
                      "nsx_vmc_policy_api.yaml",
                   },
-                  command: new CmdletInfo("Invoke-GetIdsRule", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyIDSApi.InvokeGetIdsRule)),
-                  additionalCommands: new CommandInfo[0]
+                  new CmdletInfo("Invoke-GetIdsRule", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyIDSApi.InvokeGetIdsRule)),
+                  new CommandInfo[0]
                   ));
 
          // Reads one policy within a domain.
          registry.AddOperation(new ApiOperation(
-                  apiOperationId: "GetIdsSecurityPolicy",
-                  apiGroupName: "PolicyIDSApi",
-                  url: "/infra/domains/{domain-id}/intrusion-service-policies/{policy-id}",
-                  method: "GET",
-                  apiType: typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyIDSApi),
-                  apiCreator: GetPolicyIDSApiAccessor,
-                  tags: new string[] {
+                  "GetIdsSecurityPolicy",
+                  "PolicyIDSApi",
+                  "/infra/domains/{domain-id}/intrusion-service-policies/{policy-id}",
+                  "GET",
+                  typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyIDSApi),
+                  GetPolicyIDSApiAccessor,
+                  new string[] {
                      "Policy",
                      "Security",
                      "East West Security",
                      "Distributed IDS",
                      "Rules",
                   },
-                  openApiDocs: new string[] {
+                  new string[] {
                      "nsx_policy_api.yaml",
                      "nsx_vmc_policy_api.yaml",
                   },
-                  command: new CmdletInfo("Invoke-GetIdsSecurityPolicy", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyIDSApi.InvokeGetIdsSecurityPolicy)),
-                  additionalCommands: new CommandInfo[0]
+                  new CmdletInfo("Invoke-GetIdsSecurityPolicy", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyIDSApi.InvokeGetIdsSecurityPolicy)),
+                  new CommandInfo[0]
                   ));
 
          // The IDS settings live at the intrusion-services root itself, again with no id. This
          // GET, PatchIdsSettings and UpdateIdsSettings share the url. They are the only entries
          // tagged "Intrusion Services" instead of "Settings".
          registry.AddOperation(new ApiOperation(
-                  apiOperationId: "GetIdsSettings",
-                  apiGroupName: "PolicyIDSApi",
-                  url: "/infra/settings/firewall/security/intrusion-services",
-                  method: "GET",
-                  apiType: typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyIDSApi),
-                  apiCreator: GetPolicyIDSApiAccessor,
-                  tags: new string[] {
+                  "GetIdsSettings",
+                  "PolicyIDSApi",
+                  "/infra/settings/firewall/security/intrusion-services",
+                  "GET",
+                  typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyIDSApi),
+                  GetPolicyIDSApiAccessor,
+                  new string[] {
                      "Policy",
                      "Security",
                      "East West Security",
                      "Distributed IDS",
                      "Intrusion Services",
                   },
-                  openApiDocs: new string[] {
+                  new string[] {
                      "nsx_policy_api.yaml",
                      "nsx_vmc_policy_api.yaml",
                   },
-                  command: new CmdletInfo("Invoke-GetIdsSettings", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyIDSApi.InvokeGetIdsSettings)),
-                  additionalCommands: new CommandInfo[0]
+                  new CmdletInfo("Invoke-GetIdsSettings", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyIDSApi.InvokeGetIdsSettings)),
+                  new CommandInfo[0]
                   ));
 
          // The status path sits under "signatures", apart from "signature-versions" and
          // "global-signatures".
          registry.AddOperation(new ApiOperation(
-                  apiOperationId: "GetIdsSignatureStatus",
-                  apiGroupName: "PolicyIDSApi",
-                  url: "/infra/settings/firewall/security/intrusion-services/signatures/status",
-                  method: "GET",
-                  apiType: typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyIDSApi),
-                  apiCreator: GetPolicyIDSApiAccessor,
-                  tags: new string[] {
+                  "GetIdsSignatureStatus",
+                  "PolicyIDSApi",
+                  "/infra/settings/firewall/security/intrusion-services/signatures/status",
+                  "GET",
+                  typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyIDSApi),
+                  GetPolicyIDSApiAccessor,
+                  new string[] {
                      "Policy",
                      "Security",
                      "East West Security",
@@ -444,23 +444,23 @@ namespace EvteTo.Sdk.Nsx.Policy {
                      "Settings",
                      "Signatures",
                   },
-                  openApiDocs: new string[] {
+                  new string[] {
                      "nsx_policy_api.yaml",
                      "nsx_vmc_policy_api.yaml",
                   },
-                  command: new CmdletInfo("Invoke-GetIdsSignatureStatus", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyIDSApi.InvokeGetIdsSignatureStatus)),
-                  additionalCommands: new CommandInfo[0]
+                  new CmdletInfo("Invoke-GetIdsSignatureStatus", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyIDSApi.InvokeGetIdsSignatureStatus)),
+                  new CommandInfo[0]
                   ));
 
          // Lists versions. ListIdsSignatures needs a version-id taken from this collection.
          registry.AddOperation(new ApiOperation(
-                  apiOperationId: "GetIdsSignatureVersions",
-                  apiGroupName: "PolicyIDSApi",
-                  url: "/infra/settings/firewall/security/intrusion-services/signature-versions",
-                  method: "GET",
-                  apiType: typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyIDSApi),
-                  apiCreator: GetPolicyIDSApiAccessor,
-                  tags: new string[] {
+                  "GetIdsSignatureVersions",
+                  "PolicyIDSApi",
+                  "/infra/settings/firewall/security/intrusion-services/signature-versions",
+                  "GET",
+                  typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyIDSApi),
+                  GetPolicyIDSApiAccessor,
+                  new string[] {
                      "Policy",
                      "Security",
                      "East West Security",
@@ -468,23 +468,23 @@ namespace EvteTo.Sdk.Nsx.Policy {
                      "Settings",
                      "Signatures",
                   },
-                  openApiDocs: new string[] {
+                  new string[] {
                      "nsx_policy_api.yaml",
                      "nsx_vmc_policy_api.yaml",
                   },
-                  command: new CmdletInfo("Invoke-GetIdsSignatureVersions", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyIDSApi.InvokeGetIdsSignatureVersions)),
-                  additionalCommands: new CommandInfo[0]
+                  new CmdletInfo("Invoke-GetIdsSignatureVersions", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyIDSApi.InvokeGetIdsSignatureVersions)),
+                  new CommandInfo[0]
                   ));
 
          // No id; reads the single standalone host config.
          registry.AddOperation(new ApiOperation(
-                  apiOperationId: "GetIdsStandaloneHostConfig",
-                  apiGroupName: "PolicyIDSApi",
-                  url: "/infra/settings/firewall/security/intrusion-services/ids-standalone-host-config",
-                  method: "GET",
-                  apiType: typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyIDSApi),
-                  apiCreator: GetPolicyIDSApiAccessor,
-                  tags: new string[] {
+                  "GetIdsStandaloneHostConfig",
+                  "PolicyIDSApi",
+                  "/infra/settings/firewall/security/intrusion-services/ids-standalone-host-config",
+                  "GET",
+                  typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyIDSApi),
+                  GetPolicyIDSApiAccessor,
+                  new string[] {
                      "Policy",
                      "Security",
                      "East West Security",
@@ -492,23 +492,23 @@ namespace EvteTo.Sdk.Nsx.Policy {
                      "Settings",
                      "Enablement",
                   },
-                  openApiDocs: new string[] {
+                  new string[] {
                      "nsx_policy_api.yaml",
                      "nsx_vmc_policy_api.yaml",
                   },
-                  command: new CmdletInfo("Invoke-GetIdsStandaloneHostConfig", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyIDSApi.InvokeGetIdsStandaloneHostConfig)),
-                  additionalCommands: new CommandInfo[0]
+                  new CmdletInfo("Invoke-GetIdsStandaloneHostConfig", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyIDSApi.InvokeGetIdsStandaloneHostConfig)),
+                  new CommandInfo[0]
                   ));
 
          // The collection path for global signatures, without the signature-id segment.
          registry.AddOperation(new ApiOperation(
-                  apiOperationId: "ListGlobalIdsSignatures",
-                  apiGroupName: "PolicyIDSApi",
-                  url: "/infra/settings/firewall/security/intrusion-services/global-signatures",
-                  method: "GET",
-                  apiType: typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyIDSApi),
-                  apiCreator: GetPolicyIDSApiAccessor,
-                  tags: new string[] {
+                  "ListGlobalIdsSignatures",
+                  "PolicyIDSApi",
+                  "/infra/settings/firewall/security/intrusion-services/global-signatures",
+                  "GET",
+                  typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyIDSApi),
+                  GetPolicyIDSApiAccessor,
+                  new string[] {
                      "Policy",
                      "Security",
                      "East West Security",
@@ -516,23 +516,23 @@ namespace EvteTo.Sdk.Nsx.Policy {
                      "Settings",
                      "Signatures",
                   },
-                  openApiDocs: new string[] {
+                  new string[] {
                      "nsx_policy_api.yaml",
                      "nsx_vmc_policy_api.yaml",
                   },
-                  command: new CmdletInfo("Invoke-ListGlobalIdsSignatures", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyIDSApi.InvokeListGlobalIdsSignatures)),
-                  additionalCommands: new CommandInfo[0]
+                  new CmdletInfo("Invoke-ListGlobalIdsSignatures", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyIDSApi.InvokeListGlobalIdsSignatures)),
+                  new CommandInfo[0]
                   ));
 
          // The collection path for cluster configs.
          registry.AddOperation(new ApiOperation(
-                  apiOperationId: "ListIdsClusterConfigs",
-                  apiGroupName: "PolicyIDSApi",
-                  url: "/infra/settings/firewall/security/intrusion-services/cluster-configs",
-                  method: "GET",
-                  apiType: typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyIDSApi),
-                  apiCreator: GetPolicyIDSApiAccessor,
-                  tags: new string[] {
+                  "ListIdsClusterConfigs",
+                  "PolicyIDSApi",
+                  "/infra/settings/firewall/security/intrusion-services/cluster-configs",
+                  "GET",
+                  typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyIDSApi),
+                  GetPolicyIDSApiAccessor,
+                  new string[] {
                      "Policy",
                      "Security",
                      "East West Security",
@@ -540,93 +540,93 @@ namespace EvteTo.Sdk.Nsx.Policy {
                      "Settings",
                      "Enablement",
                   },
-                  openApiDocs: new string[] {
+                  new string[] {
                      "nsx_policy_api.yaml",
                      "nsx_vmc_policy_api.yaml",
                   },
-                  command: new CmdletInfo("Invoke-ListIdsClusterConfigs", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyIDSApi.InvokeListIdsClusterConfigs)),
-                  additionalCommands: new CommandInfo[0]
+                  new CmdletInfo("Invoke-ListIdsClusterConfigs", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyIDSApi.InvokeListIdsClusterConfigs)),
+                  new CommandInfo[0]
                   ));
 
          // The collection path for profiles.
          registry.AddOperation(new ApiOperation(
-                  apiOperationId: "ListIdsProfiles",
-                  apiGroupName: "PolicyIDSApi",
-                  url: "/infra/settings/firewall/security/intrusion-services/profiles",
-                  method: "GET",
-                  apiType: typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyIDSApi),
-                  apiCreator: GetPolicyIDSApiAccessor,
-                  tags: new string[] {
+                  "ListIdsProfiles",
+                  "PolicyIDSApi",
+                  "/infra/settings/firewall/security/intrusion-services/profiles",
+                  "GET",
+                  typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyIDSApi),
+                  GetPolicyIDSApiAccessor,
+                  new string[] {
                      "Policy",
                      "Security",
                      "East West Security",
                      "Distributed IDS",
                      "Profiles",
                   },
-                  openApiDocs: new string[] {
+                  new string[] {
                      "nsx_policy_api.yaml",
                      "nsx_vmc_policy_api.yaml",
                   },
-                  command: new CmdletInfo("Invoke-ListIdsProfiles", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyIDSApi.InvokeListIdsProfiles)),
-                  additionalCommands: new CommandInfo[0]
+                  new CmdletInfo("Invoke-ListIdsProfiles", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyIDSApi.InvokeListIdsProfiles)),
+                  new CommandInfo[0]
                   ));
 
          // Still needs domain-id and policy-id, because rules are listed per policy.
          registry.AddOperation(new ApiOperation(
-                  apiOperationId: "ListIdsRules",
-                  apiGroupName: "PolicyIDSApi",
-                  url: "/infra/domains/{domain-id}/intrusion-service-policies/{policy-id}/rules",
-                  method: "GET",
-                  apiType: typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyIDSApi),
-                  apiCreator: GetPolicyIDSApiAccessor,
-                  tags: new string[] {
+                  "ListIdsRules",
+                  "PolicyIDSApi",
+                  "/infra/domains/{domain-id}/intrusion-service-policies/{policy-id}/rules",
+                  "GET",
+                  typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyIDSApi),
+                  GetPolicyIDSApiAccessor,
+                  new string[] {
                      "Policy",
                      "Security",
                      "East West Security",
                      "Distributed IDS",
                      "Rules",
                   },
-                  openApiDocs: new string[] {
+                  new string[] {
                      "nsx_policy_api.yaml",
                      "nsx_vmc_policy_api.yaml",
                   },
-                  command: new CmdletInfo("Invoke-ListIdsRules", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyIDSApi.InvokeListIdsRules)),
-                  additionalCommands: new CommandInfo[0]
+                  new CmdletInfo("Invoke-ListIdsRules", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyIDSApi.InvokeListIdsRules)),
+                  new CommandInfo[0]
                   ));
 
          // Needs only domain-id.
          registry.AddOperation(new ApiOperation(
-                  apiOperationId: "ListIdsSecurityPolicies",
-                  apiGroupName: "PolicyIDSApi",
-                  url: "/infra/domains/{domain-id}/intrusion-service-policies",
-                  method: "GET",
-                  apiType: typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyIDSApi),
-                  apiCreator: GetPolicyIDSApiAccessor,
-                  tags: new string[] {
+                  "ListIdsSecurityPolicies",
+                  "PolicyIDSApi",
+                  "/infra/domains/{domain-id}/intrusion-service-policies",
+                  "GET",
+                  typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyIDSApi),
+                  GetPolicyIDSApiAccessor,
+                  new string[] {
                      "Policy",
                      "Security",
                      "East West Security",
                      "Distributed IDS",
                      "Rules",
                   },
-                  openApiDocs: new string[] {
+                  new string[] {
                      "nsx_policy_api.yaml",
                      "nsx_vmc_policy_api.yaml",
                   },
-                  command: new CmdletInfo("Invoke-ListIdsSecurityPolicies", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyIDSApi.InvokeListIdsSecurityPolicies)),
-                  additionalCommands: new CommandInfo[0]
+                  new CmdletInfo("Invoke-ListIdsSecurityPolicies", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyIDSApi.InvokeListIdsSecurityPolicies)),
+                  new CommandInfo[0]
                   ));
 
          // Signatures are listed per version, so the url embeds version-id under
          // signature-versions.
          registry.AddOperation(new ApiOperation(
-                  apiOperationId: "ListIdsSignatures",
-                  apiGroupName: "PolicyIDSApi",
-                  url: "/infra/settings/firewall/security/intrusion-services/signature-versions/{version-id}/signatures",
-                  method: "GET",
-                  apiType: typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyIDSApi),
-                  apiCreator: GetPolicyIDSApiAccessor,
-                  tags: new string[] {
+                  "ListIdsSignatures",
+                  "PolicyIDSApi",
+                  "/infra/settings/firewall/security/intrusion-services/signature-versions/{version-id}/signatures",
+                  "GET",
+                  typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyIDSApi),
+                  GetPolicyIDSApiAccessor,
+                  new string[] {
                      "Policy",
                      "Security",
                      "East West Security",
@@ -634,12 +634,12 @@ namespace EvteTo.Sdk.Nsx.Policy {
                      "Settings",
                      "Signatures",
                   },
-                  openApiDocs: new string[] {
+                  new string[] {
                      "nsx_policy_api.yaml",
                      "nsx_vmc_policy_api.yaml",
                   },
-                  command: new CmdletInfo("Invoke-ListIdsSignatures", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyIDSApi.InvokeListIdsSignatures)),
-                  additionalCommands: new CommandInfo[0]
+                  new CmdletInfo("Invoke-ListIdsSignatures", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyIDSApi.InvokeListIdsSignatures)),
+                  new CommandInfo[0]
                   ));
 
          // The query string is part of the registered url, so this POST and the GET at the same
@@ -647,13 +647,13 @@ namespace EvteTo.Sdk.Nsx.Policy {
          // exactly as written. Its body helper is Initialize-IdsSignatureVersion, which is not
          // shared with any other entry in this method.
          registry.AddOperation(new ApiOperation(
-                  apiOperationId: "MakeVersionAsActive",
-                  apiGroupName: "PolicyIDSApi",
-                  url: "/infra/settings/firewall/security/intrusion-services/signature-versions?action=make_active_version",
-                  method: "POST",
-                  apiType: typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyIDSApi),
-                  apiCreator: GetPolicyIDSApiAccessor,
-                  tags: new string[] {
+                  "MakeVersionAsActive",
+                  "PolicyIDSApi",
+                  "/infra/settings/firewall/security/intrusion-services/signature-versions?action=make_active_version",
+                  "POST",
+                  typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyIDSApi),
+                  GetPolicyIDSApiAccessor,
+                  new string[] {
                      "Policy",
                      "Security",
                      "East West Security",
@@ -661,24 +661,24 @@ namespace EvteTo.Sdk.Nsx.Policy {
                      "Settings",
                      "Signatures",
                   },
-                  openApiDocs: new string[] {
+                  new string[] {
                      "nsx_policy_api.yaml",
                      "nsx_vmc_policy_api.yaml",
                   },
-                  command: new CmdletInfo("Invoke-MakeVersionAsActive", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyIDSApi.InvokeMakeVersionAsActive)),
-                  additionalCommands: new CommandInfo[] {new CmdletInfo("Initialize-IdsSignatureVersion", typeof(EvteTo.Sdk.Nsx.Policy.Model.InitializeIdsSignatureVersion)), }
+                  new CmdletInfo("Invoke-MakeVersionAsActive", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyIDSApi.InvokeMakeVersionAsActive)),
+                  new CommandInfo[] {new CmdletInfo("Initialize-IdsSignatureVersion", typeof(EvteTo.Sdk.Nsx.Policy.Model.InitializeIdsSignatureVersion)), }
                   ));
 
          // PATCH counterpart of CreateOrUpdateGlobalIdsSignature, with the same url and the same
          // helper.
          registry.AddOperation(new ApiOperation(
-                  apiOperationId: "PatchGlobalIdsSignature",
-                  apiGroupName: "PolicyIDSApi",
-                  url: "/infra/settings/firewall/security/intrusion-services/global-signatures/{signature-id}",
-                  method: "PATCH",
-                  apiType: typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyIDSApi),
-                  apiCreator: GetPolicyIDSApiAccessor,
-                  tags: new string[] {
+                  "PatchGlobalIdsSignature",
+                  "PolicyIDSApi",
+                  "/infra/settings/firewall/security/intrusion-services/global-signatures/{signature-id}",
+                  "PATCH",
+                  typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyIDSApi),
+                  GetPolicyIDSApiAccessor,
+                  new string[] {
                      "Policy",
                      "Security",
                      "East West Security",
@@ -686,23 +686,23 @@ namespace EvteTo.Sdk.Nsx.Policy {
                      "Settings",
                      "Signatures",
                   },
-                  openApiDocs: new string[] {
+                  new string[] {
                      "nsx_policy_api.yaml",
                      "nsx_vmc_policy_api.yaml",
                   },
-                  command: new CmdletInfo("Invoke-PatchGlobalIdsSignature", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyIDSApi.InvokePatchGlobalIdsSignature)),
-                  additionalCommands: new CommandInfo[] {new CmdletInfo("Initialize-GlobalIdsSignature", typeof(EvteTo.Sdk.Nsx.Policy.Model.InitializeGlobalIdsSignature)), }
+                  new CmdletInfo("Invoke-PatchGlobalIdsSignature", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyIDSApi.InvokePatchGlobalIdsSignature)),
+                  new CommandInfo[] {new CmdletInfo("Initialize-GlobalIdsSignature", typeof(EvteTo.Sdk.Nsx.Policy.Model.InitializeGlobalIdsSignature)), }
                   ));
 
          // PATCH counterpart of the cluster config PUT, using the same helper.
          registry.AddOperation(new ApiOperation(
-                  apiOperationId: "PatchIdsClusterConfig",
-                  apiGroupName: "PolicyIDSApi",
-                  url: "/infra/settings/firewall/security/intrusion-services/cluster-configs/{cluster-config-id}",
-                  method: "PATCH",
-                  apiType: typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyIDSApi),
-                  apiCreator: GetPolicyIDSApiAccessor,
-                  tags: new string[] {
+                  "PatchIdsClusterConfig",
+                  "PolicyIDSApi",
+                  "/infra/settings/firewall/security/intrusion-services/cluster-configs/{cluster-config-id}",
+                  "PATCH",
+                  typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyIDSApi),
+                  GetPolicyIDSApiAccessor,
+                  new string[] {
                      "Policy",
                      "Security",
                      "East West Security",
@@ -710,116 +710,116 @@ namespace EvteTo.Sdk.Nsx.Policy {
                      "Settings",
                      "Enablement",
                   },
-                  openApiDocs: new string[] {
+                  new string[] {
                      "nsx_policy_api.yaml",
                      "nsx_vmc_policy_api.yaml",
                   },
-                  command: new CmdletInfo("Invoke-PatchIdsClusterConfig", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyIDSApi.InvokePatchIdsClusterConfig)),
-                  additionalCommands: new CommandInfo[] {new CmdletInfo("Initialize-IdsClusterConfig", typeof(EvteTo.Sdk.Nsx.Policy.Model.InitializeIdsClusterConfig)), }
+                  new CmdletInfo("Invoke-PatchIdsClusterConfig", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyIDSApi.InvokePatchIdsClusterConfig)),
+                  new CommandInfo[] {new CmdletInfo("Initialize-IdsClusterConfig", typeof(EvteTo.Sdk.Nsx.Policy.Model.InitializeIdsClusterConfig)), }
                   ));
 
          // PATCH counterpart of the profile PUT.
          registry.AddOperation(new ApiOperation(
-                  apiOperationId: "PatchIdsProfile",
-                  apiGroupName: "PolicyIDSApi",
-                  url: "/infra/settings/firewall/security/intrusion-services/profiles/{profile-id}",
-                  method: "PATCH",
-                  apiType: typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyIDSApi),
-                  apiCreator: GetPolicyIDSApiAccessor,
-                  tags: new string[] {
+                  "PatchIdsProfile",
+                  "PolicyIDSApi",
+                  "/infra/settings/firewall/security/intrusion-services/profiles/{profile-id}",
+                  "PATCH",
+                  typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyIDSApi),
+                  GetPolicyIDSApiAccessor,
+                  new string[] {
                      "Policy",
                      "Security",
                      "East West Security",
                      "Distributed IDS",
                      "Profiles",
                   },
-                  openApiDocs: new string[] {
+                  new string[] {
                      "nsx_policy_api.yaml",
                      "nsx_vmc_policy_api.yaml",
                   },
-                  command: new CmdletInfo("Invoke-PatchIdsProfile", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyIDSApi.InvokePatchIdsProfile)),
-                  additionalCommands: new CommandInfo[] {new CmdletInfo("Initialize-IdsProfile", typeof(EvteTo.Sdk.Nsx.Policy.Model.InitializeIdsProfile)), }
+                  new CmdletInfo("Invoke-PatchIdsProfile", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyIDSApi.InvokePatchIdsProfile)),
+                  new CommandInfo[] {new CmdletInfo("Initialize-IdsProfile", typeof(EvteTo.Sdk.Nsx.Policy.Model.InitializeIdsProfile)), }
                   ));
 
          // PATCH counterpart of the rule PUT, with the same three ids.
          registry.AddOperation(new ApiOperation(
-                  apiOperationId: "PatchIdsRule",
-                  apiGroupName: "PolicyIDSApi",
-                  url: "/infra/domains/{domain-id}/intrusion-service-policies/{policy-id}/rules/{rule-id}",
-                  method: "PATCH",
-                  apiType: typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyIDSApi),
-                  apiCreator: GetPolicyIDSApiAccessor,
-                  tags: new string[] {
+                  "PatchIdsRule",
+                  "PolicyIDSApi",
+                  "/infra/domains/{domain-id}/intrusion-service-policies/{policy-id}/rules/{rule-id}",
+                  "PATCH",
+                  typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyIDSApi),
+                  GetPolicyIDSApiAccessor,
+                  new string[] {
                      "Policy",
                      "Security",
                      "East West Security",
                      "Distributed IDS",
                      "Rules",
                   },
-                  openApiDocs: new string[] {
+                  new string[] {
                      "nsx_policy_api.yaml",
                      "nsx_vmc_policy_api.yaml",
                   },
-                  command: new CmdletInfo("Invoke-PatchIdsRule", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyIDSApi.InvokePatchIdsRule)),
-                  additionalCommands: new CommandInfo[] {new CmdletInfo("Initialize-IdsRule", typeof(EvteTo.Sdk.Nsx.Policy.Model.InitializeIdsRule)), }
+                  new CmdletInfo("Invoke-PatchIdsRule", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyIDSApi.InvokePatchIdsRule)),
+                  new CommandInfo[] {new CmdletInfo("Initialize-IdsRule", typeof(EvteTo.Sdk.Nsx.Policy.Model.InitializeIdsRule)), }
                   ));
 
          // PATCH counterpart of the policy PUT.
          registry.AddOperation(new ApiOperation(
-                  apiOperationId: "PatchIdsSecurityPolicy",
-                  apiGroupName: "PolicyIDSApi",
-                  url: "/infra/domains/{domain-id}/intrusion-service-policies/{policy-id}",
-                  method: "PATCH",
-                  apiType: typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyIDSApi),
-                  apiCreator: GetPolicyIDSApiAccessor,
-                  tags: new string[] {
+                  "PatchIdsSecurityPolicy",
+                  "PolicyIDSApi",
+                  "/infra/domains/{domain-id}/intrusion-service-policies/{policy-id}",
+                  "PATCH",
+                  typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyIDSApi),
+                  GetPolicyIDSApiAccessor,
+                  new string[] {
                      "Policy",
                      "Security",
                      "East West Security",
                      "Distributed IDS",
                      "Rules",
                   },
-                  openApiDocs: new string[] {
+                  new string[] {
                      "nsx_policy_api.yaml",
                      "nsx_vmc_policy_api.yaml",
                   },
-                  command: new CmdletInfo("Invoke-PatchIdsSecurityPolicy", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyIDSApi.InvokePatchIdsSecurityPolicy)),
-                  additionalCommands: new CommandInfo[] {new CmdletInfo("Initialize-IdsSecurityPolicy", typeof(EvteTo.Sdk.Nsx.Policy.Model.InitializeIdsSecurityPolicy)), }
+                  new CmdletInfo("Invoke-PatchIdsSecurityPolicy", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyIDSApi.InvokePatchIdsSecurityPolicy)),
+                  new CommandInfo[] {new CmdletInfo("Initialize-IdsSecurityPolicy", typeof(EvteTo.Sdk.Nsx.Policy.Model.InitializeIdsSecurityPolicy)), }
                   ));
 
          // Patches the root settings object, with no id; it shares Initialize-IdsSettings with
          // UpdateIdsSettings.
          registry.AddOperation(new ApiOperation(
-                  apiOperationId: "PatchIdsSettings",
-                  apiGroupName: "PolicyIDSApi",
-                  url: "/infra/settings/firewall/security/intrusion-services",
-                  method: "PATCH",
-                  apiType: typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyIDSApi),
-                  apiCreator: GetPolicyIDSApiAccessor,
-                  tags: new string[] {
+                  "PatchIdsSettings",
+                  "PolicyIDSApi",
+                  "/infra/settings/firewall/security/intrusion-services",
+                  "PATCH",
+                  typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyIDSApi),
+                  GetPolicyIDSApiAccessor,
+                  new string[] {
                      "Policy",
                      "Security",
                      "East West Security",
                      "Distributed IDS",
                      "Intrusion Services",
                   },
-                  openApiDocs: new string[] {
+                  new string[] {
                      "nsx_policy_api.yaml",
                      "nsx_vmc_policy_api.yaml",
                   },
-                  command: new CmdletInfo("Invoke-PatchIdsSettings", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyIDSApi.InvokePatchIdsSettings)),
-                  additionalCommands: new CommandInfo[] {new CmdletInfo("Initialize-IdsSettings", typeof(EvteTo.Sdk.Nsx.Policy.Model.InitializeIdsSettings)), }
+                  new CmdletInfo("Invoke-PatchIdsSettings", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyIDSApi.InvokePatchIdsSettings)),
+                  new CommandInfo[] {new CmdletInfo("Initialize-IdsSettings", typeof(EvteTo.Sdk.Nsx.Policy.Model.InitializeIdsSettings)), }
                   ));
 
          // PATCH on the single standalone host config, with no id.
          registry.AddOperation(new ApiOperation(
-                  apiOperationId: "PatchIdsStandaloneHostConfig",
-                  apiGroupName: "PolicyIDSApi",
-                  url: "/infra/settings/firewall/security/intrusion-services/ids-standalone-host-config",
-                  method: "PATCH",
-                  apiType: typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyIDSApi),
-                  apiCreator: GetPolicyIDSApiAccessor,
-                  tags: new string[] {
+                  "PatchIdsStandaloneHostConfig",
+                  "PolicyIDSApi",
+                  "/infra/settings/firewall/security/intrusion-services/ids-standalone-host-config",
+                  "PATCH",
+                  typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyIDSApi),
+                  GetPolicyIDSApiAccessor,
+                  new string[] {
                      "Policy",
                      "Security",
                      "East West Security",
@@ -827,12 +827,12 @@ namespace EvteTo.Sdk.Nsx.Policy {
                      "Settings",
                      "Enablement",
                   },
-                  openApiDocs: new string[] {
+                  new string[] {
                      "nsx_policy_api.yaml",
                      "nsx_vmc_policy_api.yaml",
                   },
-                  command: new CmdletInfo("Invoke-PatchIdsStandaloneHostConfig", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyIDSApi.InvokePatchIdsStandaloneHostConfig)),
-                  additionalCommands: new CommandInfo[] {new CmdletInfo("Initialize-IdsStandaloneHostConfig", typeof(EvteTo.Sdk.Nsx.Policy.Model.InitializeIdsStandaloneHostConfig)), }
+                  new CmdletInfo("Invoke-PatchIdsStandaloneHostConfig", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyIDSApi.InvokePatchIdsStandaloneHostConfig)),
+                  new CommandInfo[] {new CmdletInfo("Initialize-IdsStandaloneHostConfig", typeof(EvteTo.Sdk.Nsx.Policy.Model.InitializeIdsStandaloneHostConfig)), }
                   ));
 
          // Revise is a POST on the rule url with "?action=revise" appended. It reuses
@@ -840,73 +840,73 @@ namespace EvteTo.Sdk.Nsx.Policy {
          // the same three ids, domain-id, policy-id and rule-id, and the action suffix must stay
          // after the last path segment.
          registry.AddOperation(new ApiOperation(
-                  apiOperationId: "ReviseIdsRule",
-                  apiGroupName: "PolicyIDSApi",
-                  url: "/infra/domains/{domain-id}/intrusion-service-policies/{policy-id}/rules/{rule-id}?action=revise",
-                  method: "POST",
-                  apiType: typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyIDSApi),
-                  apiCreator: GetPolicyIDSApiAccessor,
-                  tags: new string[] {
+                  "ReviseIdsRule",
+                  "PolicyIDSApi",
+                  "/infra/domains/{domain-id}/intrusion-service-policies/{policy-id}/rules/{rule-id}?action=revise",
+                  "POST",
+                  typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyIDSApi),
+                  GetPolicyIDSApiAccessor,
+                  new string[] {
                      "Policy",
                      "Security",
                      "East West Security",
                      "Distributed IDS",
                      "Rules",
                   },
-                  openApiDocs: new string[] {
+                  new string[] {
                      "nsx_policy_api.yaml",
                      "nsx_vmc_policy_api.yaml",
                   },
-                  command: new CmdletInfo("Invoke-ReviseIdsRule", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyIDSApi.InvokeReviseIdsRule)),
-                  additionalCommands: new CommandInfo[] {new CmdletInfo("Initialize-IdsRule", typeof(EvteTo.Sdk.Nsx.Policy.Model.InitializeIdsRule)), }
+                  new CmdletInfo("Invoke-ReviseIdsRule", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyIDSApi.InvokeReviseIdsRule)),
+                  new CommandInfo[] {new CmdletInfo("Initialize-IdsRule", typeof(EvteTo.Sdk.Nsx.Policy.Model.InitializeIdsRule)), }
                   ));
 
          // This is the policy-level twin of ReviseIdsRule: a POST with "?action=revise" on the
          // policy url, built with Initialize-IdsSecurityPolicy. It takes only domain-id and
          // policy-id, with no rule-id.
          registry.AddOperation(new ApiOperation(
-                  apiOperationId: "ReviseIdsSecurityPolicy",
-                  apiGroupName: "PolicyIDSApi",
-                  url: "/infra/domains/{domain-id}/intrusion-service-policies/{policy-id}?action=revise",
-                  method: "POST",
-                  apiType: typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyIDSApi),
-                  apiCreator: GetPolicyIDSApiAccessor,
-                  tags: new string[] {
+                  "ReviseIdsSecurityPolicy",
+                  "PolicyIDSApi",
+                  "/infra/domains/{domain-id}/intrusion-service-policies/{policy-id}?action=revise",
+                  "POST",
+                  typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyIDSApi),
+                  GetPolicyIDSApiAccessor,
+                  new string[] {
                      "Policy",
                      "Security",
                      "East West Security",
                      "Distributed IDS",
                      "Rules",
                   },
-                  openApiDocs: new string[] {
+                  new string[] {
                      "nsx_policy_api.yaml",
                      "nsx_vmc_policy_api.yaml",
                   },
-                  command: new CmdletInfo("Invoke-ReviseIdsSecurityPolicy", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyIDSApi.InvokeReviseIdsSecurityPolicy)),
-                  additionalCommands: new CommandInfo[] {new CmdletInfo("Initialize-IdsSecurityPolicy", typeof(EvteTo.Sdk.Nsx.Policy.Model.InitializeIdsSecurityPolicy)), }
+                  new CmdletInfo("Invoke-ReviseIdsSecurityPolicy", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyIDSApi.InvokeReviseIdsSecurityPolicy)),
+                  new CommandInfo[] {new CmdletInfo("Initialize-IdsSecurityPolicy", typeof(EvteTo.Sdk.Nsx.Policy.Model.InitializeIdsSecurityPolicy)), }
                   ));
 
          // PUT on the root settings object, the full-replace twin of PatchIdsSettings.
          registry.AddOperation(new ApiOperation(
-                  apiOperationId: "UpdateIdsSettings",
-                  apiGroupName: "PolicyIDSApi",
-                  url: "/infra/settings/firewall/security/intrusion-services",
-                  method: "PUT",
-                  apiType: typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyIDSApi),
-                  apiCreator: GetPolicyIDSApiAccessor,
-                  tags: new string[] {
+                  "UpdateIdsSettings",
+                  "PolicyIDSApi",
+                  "/infra/settings/firewall/security/intrusion-services",
+                  "PUT",
+                  typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyIDSApi),
+                  GetPolicyIDSApiAccessor,
+                  new string[] {
                      "Policy",
                      "Security",
                      "East West Security",
                      "Distributed IDS",
                      "Intrusion Services",
                   },
-                  openApiDocs: new string[] {
+                  new string[] {
                      "nsx_policy_api.yaml",
                      "nsx_vmc_policy_api.yaml",
                   },
-                  command: new CmdletInfo("Invoke-UpdateIdsSettings", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyIDSApi.InvokeUpdateIdsSettings)),
-                  additionalCommands: new CommandInfo[] {new CmdletInfo("Initialize-IdsSettings", typeof(EvteTo.Sdk.Nsx.Policy.Model.InitializeIdsSettings)), }
+                  new CmdletInfo("Invoke-UpdateIdsSettings", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyIDSApi.InvokeUpdateIdsSettings)),
+                  new CommandInfo[] {new CmdletInfo("Initialize-IdsSettings", typeof(EvteTo.Sdk.Nsx.Policy.Model.InitializeIdsSettings)), }
                   ));
 
          // This POST carries its action in the url and lists no helper commands, unlike the other
@@ -914,13 +914,13 @@ namespace EvteTo.Sdk.Nsx.Policy {
          // If this call ever needs one, add it to additionalCommands rather than reusing another
          // entry's helper.
          registry.AddOperation(new ApiOperation(
-                  apiOperationId: "UpdateIdsSignatures",
-                  apiGroupName: "PolicyIDSApi",
-                  url: "/infra/settings/firewall/security/intrusion-services/signatures?action=update_signatures",
-                  method: "POST",
-                  apiType: typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyIDSApi),
-                  apiCreator: GetPolicyIDSApiAccessor,
-                  tags: new string[] {
+                  "UpdateIdsSignatures",
+                  "PolicyIDSApi",
+                  "/infra/settings/firewall/security/intrusion-services/signatures?action=update_signatures",
+                  "POST",
+                  typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyIDSApi),
+                  GetPolicyIDSApiAccessor,
+                  new string[] {
                      "Policy",
                      "Security",
                      "East West Security",
@@ -928,12 +928,12 @@ namespace EvteTo.Sdk.Nsx.Policy {
                      "Settings",
                      "Signatures",
                   },
-                  openApiDocs: new string[] {
+                  new string[] {
                      "nsx_policy_api.yaml",
                      "nsx_vmc_policy_api.yaml",
                   },
-                  command: new CmdletInfo("Invoke-UpdateIdsSignatures", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyIDSApi.InvokeUpdateIdsSignatures)),
-                  additionalCommands: new CommandInfo[0]
+                  new CmdletInfo("Invoke-UpdateIdsSignatures", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyIDSApi.InvokeUpdateIdsSignatures)),
+                  new CommandInfo[0]
                   ));
       }
    }

@@ -22,11 +22,6 @@ namespace EvteTo.Sdk.Nsx.Policy
 {
     public partial class OperationRegistry: IDisposable, IOperationRegistry
     {
-        /// <summary>
-        /// Operations are added through the registry passed to each Initialize method, not through
-        /// this list.
-        /// </summary>
-        private List<ApiOperation> registry = new List<ApiOperation>();
         private void InitializePolicyIPFIXSwitchApiOperations(IOperationRegistry registry)
         {
 

@@ -14,133 +14,133 @@ namespace EvteTo.Sdk.Nsx.Policy {
         {
             // Initialize ApiOperation 'Get/infra/lb-node-usage'
             registry.AddOperation(new ApiOperation(
-                operationId: "GetLBNodeUsage",
-                apiName: "PolicyLBStatisticsApi",
-                path: "/infra/lb-node-usage",
-                httpMethod: "GET",
-                apiType: typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyLBStatisticsApi),
-                apiClientCreator: GetPolicyLBStatisticsApiAccessor,
-                tags: new string[] {"Policy", "Networking", "Network Services", "Load Balancing", "Load Balancer Usage", "Usage"},
-                sourceFileNames: new string[] {"nsx_policy_api.yaml"},
-                cmdletInfo: new CmdletInfo("Invoke-GetLBNodeUsage", typeof(Api.PolicyLBStatisticsApi.InvokeGetLBNodeUsage)),
-                aliases: new CommandInfo[] {}));
+                "GetLBNodeUsage",
+                "PolicyLBStatisticsApi",
+                "/infra/lb-node-usage",
+                "GET",
+                typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyLBStatisticsApi),
+                GetPolicyLBStatisticsApiAccessor,
+                new string[] {"Policy", "Networking", "Network Services", "Load Balancing", "Load Balancer Usage", "Usage"},
+                new string[] {"nsx_policy_api.yaml"},
+                new CmdletInfo("Invoke-GetLBNodeUsage", typeof(Api.PolicyLBStatisticsApi.InvokeGetLBNodeUsage)),
+                new CommandInfo[] {}));
 
             // Initialize ApiOperation 'Get/infra/lb-node-usage-summary'
             registry.AddOperation(new ApiOperation(
-                operationId: "GetLBNodeUsageSummary",
-                apiName: "PolicyLBStatisticsApi",
-                path: "/infra/lb-node-usage-summary",
-                httpMethod: "GET",
-                apiType: typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyLBStatisticsApi),
-                apiClientCreator: GetPolicyLBStatisticsApiAccessor,
-                tags: new string[] {"Policy", "Networking", "Network Services", "Load Balancing", "Load Balancer Usage", "Usage"},
-                sourceFileNames: new string[] {"nsx_policy_api.yaml"},
-                cmdletInfo: new CmdletInfo("Invoke-GetLBNodeUsageSummary", typeof(Api.PolicyLBStatisticsApi.InvokeGetLBNodeUsageSummary)),
-                aliases: new CommandInfo[] {}));
+                "GetLBNodeUsageSummary",
+                "PolicyLBStatisticsApi",
+                "/infra/lb-node-usage-summary",
+                "GET",
+                typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyLBStatisticsApi),
+                GetPolicyLBStatisticsApiAccessor,
+                new string[] {"Policy", "Networking", "Network Services", "Load Balancing", "Load Balancer Usage", "Usage"},
+                new string[] {"nsx_policy_api.yaml"},
+                new CmdletInfo("Invoke-GetLBNodeUsageSummary", typeof(Api.PolicyLBStatisticsApi.InvokeGetLBNodeUsageSummary)),
+                new CommandInfo[] {}));
 
             // Initialize ApiOperation 'Get/infra/lb-services/{lb-service-id}/lb-pools/{lb-pool-id}/statistics'
             registry.AddOperation(new ApiOperation(
-                operationId: "GetLBPoolStatistics",
-                apiName: "PolicyLBStatisticsApi",
-                path: "/infra/lb-services/{lb-service-id}/lb-pools/{lb-pool-id}/statistics",
-                httpMethod: "GET",
-                apiType: typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyLBStatisticsApi),
-                apiClientCreator: GetPolicyLBStatisticsApiAccessor,
-                tags: new string[] {"Policy", "Networking", "Network Services", "Load Balancing", "Load Balancer Usage", "Statistics"},
-                sourceFileNames: new string[] {"nsx_policy_api.yaml"},
-                cmdletInfo: new CmdletInfo("Invoke-GetLBPoolStatistics", typeof(Api.PolicyLBStatisticsApi.InvokeGetLBPoolStatistics)),
-                aliases: new CommandInfo[] {}));
+                "GetLBPoolStatistics",
+                "PolicyLBStatisticsApi",
+                "/infra/lb-services/{lb-service-id}/lb-pools/{lb-pool-id}/statistics",
+                "GET",
+                typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyLBStatisticsApi),
+                GetPolicyLBStatisticsApiAccessor,
+                new string[] {"Policy", "Networking", "Network Services", "Load Balancing", "Load Balancer Usage", "Statistics"},
+                new string[] {"nsx_policy_api.yaml"},
+                new CmdletInfo("Invoke-GetLBPoolStatistics", typeof(Api.PolicyLBStatisticsApi.InvokeGetLBPoolStatistics)),
+                new CommandInfo[] {}));
 
             // Initialize ApiOperation 'Get/infra/lb-services/{lb-service-id}/lb-pools/{lb-pool-id}/detailed-status'
             registry.AddOperation(new ApiOperation(
-                operationId: "GetLBPoolStatus",
-                apiName: "PolicyLBStatisticsApi",
-                path: "/infra/lb-services/{lb-service-id}/lb-pools/{lb-pool-id}/detailed-status",
-                httpMethod: "GET",
-                apiType: typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyLBStatisticsApi),
-                apiClientCreator: GetPolicyLBStatisticsApiAccessor,
-                tags: new string[] {"Policy", "Networking", "Network Services", "Load Balancing", "Load Balancer Usage", "Status"},
-                sourceFileNames: new string[] {"nsx_policy_api.yaml"},
-                cmdletInfo: new CmdletInfo("Invoke-GetLBPoolStatus", typeof(Api.PolicyLBStatisticsApi.InvokeGetLBPoolStatus)),
-                aliases: new CommandInfo[] {}));
+                "GetLBPoolStatus",
+                "PolicyLBStatisticsApi",
+                "/infra/lb-services/{lb-service-id}/lb-pools/{lb-pool-id}/detailed-status",
+                "GET",
+                typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyLBStatisticsApi),
+                GetPolicyLBStatisticsApiAccessor,
+                new string[] {"Policy", "Networking", "Network Services", "Load Balancing", "Load Balancer Usage", "Status"},
+                new string[] {"nsx_policy_api.yaml"},
+                new CmdletInfo("Invoke-GetLBPoolStatus", typeof(Api.PolicyLBStatisticsApi.InvokeGetLBPoolStatus)),
+                new CommandInfo[] {}));
 
             // Initialize ApiOperation 'Get/infra/lb-services/{lb-service-id}/statistics'
             registry.AddOperation(new ApiOperation(
-                operationId: "GetLBServiceStatistics",
-                apiName: "PolicyLBStatisticsApi",
-                path: "/infra/lb-services/{lb-service-id}/statistics",
-                httpMethod: "GET",
-                apiType: typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyLBStatisticsApi),
-                apiClientCreator: GetPolicyLBStatisticsApiAccessor,
-                tags: new string[] {"Policy", "Networking", "Network Services", "Load Balancing", "Load Balancer Usage", "Statistics"},
-                sourceFileNames: new string[] {"nsx_policy_api.yaml"},
-                cmdletInfo: new CmdletInfo("Invoke-GetLBServiceStatistics", typeof(Api.PolicyLBStatisticsApi.InvokeGetLBServiceStatistics)),
-                aliases: new CommandInfo[] {}));
+                "GetLBServiceStatistics",
+                "PolicyLBStatisticsApi",
+                "/infra/lb-services/{lb-service-id}/statistics",
+                "GET",
+                typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyLBStatisticsApi),
+                GetPolicyLBStatisticsApiAccessor,
+                new string[] {"Policy", "Networking", "Network Services", "Load Balancing", "Load Balancer Usage", "Statistics"},
+                new string[] {"nsx_policy_api.yaml"},
+                new CmdletInfo("Invoke-GetLBServiceStatistics", typeof(Api.PolicyLBStatisticsApi.InvokeGetLBServiceStatistics)),
+                new CommandInfo[] {}));
 
             // Initialize ApiOperation 'Get/infra/lb-services/{lb-service-id}/detailed-status'
             registry.AddOperation(new ApiOperation(
-                operationId: "GetLBServiceStatus",
-                apiName: "PolicyLBStatisticsApi",
-                path: "/infra/lb-services/{lb-service-id}/detailed-status",
-                httpMethod: "GET",
-                apiType: typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyLBStatisticsApi),
-                apiClientCreator: GetPolicyLBStatisticsApiAccessor,
-                tags: new string[] {"Policy", "Networking", "Network Services", "Load Balancing", "Load Balancer Usage", "Status"},
-                sourceFileNames: new string[] {"nsx_policy_api.yaml"},
-                cmdletInfo: new CmdletInfo("Invoke-GetLBServiceStatus", typeof(Api.PolicyLBStatisticsApi.InvokeGetLBServiceStatus)),
-                aliases: new CommandInfo[] {}));
+                "GetLBServiceStatus",
+                "PolicyLBStatisticsApi",
+                "/infra/lb-services/{lb-service-id}/detailed-status",
+                "GET",
+                typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyLBStatisticsApi),
+                GetPolicyLBStatisticsApiAccessor,
+                new string[] {"Policy", "Networking", "Network Services", "Load Balancing", "Load Balancer Usage", "Status"},
+                new string[] {"nsx_policy_api.yaml"},
+                new CmdletInfo("Invoke-GetLBServiceStatus", typeof(Api.PolicyLBStatisticsApi.InvokeGetLBServiceStatus)),
+                new CommandInfo[] {}));
 
             // Initialize ApiOperation 'Get/infra/lb-services/{lb-service-id}/service-usage'
             registry.AddOperation(new ApiOperation(
-                operationId: "GetLBServiceUsage",
-                apiName: "PolicyLBStatisticsApi",
-                path: "/infra/lb-services/{lb-service-id}/service-usage",
-                httpMethod: "GET",
-                apiType: typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyLBStatisticsApi),
-                apiClientCreator: GetPolicyLBStatisticsApiAccessor,
-                tags: new string[] {"Policy", "Networking", "Network Services", "Load Balancing", "Load Balancer Usage", "Usage"},
-                sourceFileNames: new string[] {"nsx_policy_api.yaml"},
-                cmdletInfo: new CmdletInfo("Invoke-GetLBServiceUsage", typeof(Api.PolicyLBStatisticsApi.InvokeGetLBServiceUsage)),
-                aliases: new CommandInfo[] {}));
+                "GetLBServiceUsage",
+                "PolicyLBStatisticsApi",
+                "/infra/lb-services/{lb-service-id}/service-usage",
+                "GET",
+                typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyLBStatisticsApi),
+                GetPolicyLBStatisticsApiAccessor,
+                new string[] {"Policy", "Networking", "Network Services", "Load Balancing", "Load Balancer Usage", "Usage"},
+                new string[] {"nsx_policy_api.yaml"},
+                new CmdletInfo("Invoke-GetLBServiceUsage", typeof(Api.PolicyLBStatisticsApi.InvokeGetLBServiceUsage)),
+                new CommandInfo[] {}));
 
             // Initialize ApiOperation 'Get/infra/lb-service-usage-summary'
             registry.AddOperation(new ApiOperation(
-                operationId: "GetLBServiceUsageSummary",
-                apiName: "PolicyLBStatisticsApi",
-                path: "/infra/lb-service-usage-summary",
-                httpMethod: "GET",
-                apiType: typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyLBStatisticsApi),
-                apiClientCreator: GetPolicyLBStatisticsApiAccessor,
-                tags: new string[] {"Policy", "Networking", "Network Services", "Load Balancing", "Load Balancer Usage", "Usage"},
-                sourceFileNames: new string[] {"nsx_policy_api.yaml"},
-                cmdletInfo: new CmdletInfo("Invoke-GetLBServiceUsageSummary", typeof(Api.PolicyLBStatisticsApi.InvokeGetLBServiceUsageSummary)),
-                aliases: new CommandInfo[] {}));
+                "GetLBServiceUsageSummary",
+                "PolicyLBStatisticsApi",
+                "/infra/lb-service-usage-summary",
+                "GET",
+                typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyLBStatisticsApi),
+                GetPolicyLBStatisticsApiAccessor,
+                new string[] {"Policy", "Networking", "Network Services", "Load Balancing", "Load Balancer Usage", "Usage"},
+                new string[] {"nsx_policy_api.yaml"},
+                new CmdletInfo("Invoke-GetLBServiceUsageSummary", typeof(Api.PolicyLBStatisticsApi.InvokeGetLBServiceUsageSummary)),
+                new CommandInfo[] {}));
 
             // Initialize ApiOperation 'Get/infra/lb-services/{lb-service-id}/lb-virtual-servers/{lb-virtual-server-id}/statistics'
             registry.AddOperation(new ApiOperation(
-                operationId: "GetLBVirtualServerStatistics",
-                apiName: "PolicyLBStatisticsApi",
-                path: "/infra/lb-services/{lb-service-id}/lb-virtual-servers/{lb-virtual-server-id}/statistics",
-                httpMethod: "GET",
-                apiType: typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyLBStatisticsApi),
-                apiClientCreator: GetPolicyLBStatisticsApiAccessor,
-                tags: new string[] {"Policy", "Networking", "Network Services", "Load Balancing", "Load Balancer Usage", "Statistics"},
-                sourceFileNames: new string[] {"nsx_policy_api.yaml"},
-                cmdletInfo: new CmdletInfo("Invoke-GetLBVirtualServerStatistics", typeof(Api.PolicyLBStatisticsApi.InvokeGetLBVirtualServerStatistics)),
-                aliases: new CommandInfo[] {}));
+                "GetLBVirtualServerStatistics",
+                "PolicyLBStatisticsApi",
+                "/infra/lb-services/{lb-service-id}/lb-virtual-servers/{lb-virtual-server-id}/statistics",
+                "GET",
+                typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyLBStatisticsApi),
+                GetPolicyLBStatisticsApiAccessor,
+                new string[] {"Policy", "Networking", "Network Services", "Load Balancing", "Load Balancer Usage", "Statistics"},
+                new string[] {"nsx_policy_api.yaml"},
+                new CmdletInfo("Invoke-GetLBVirtualServerStatistics", typeof(Api.PolicyLBStatisticsApi.InvokeGetLBVirtualServerStatistics)),
+                new CommandInfo[] {}));
 
             // Initialize ApiOperation 'Get/infra/lb-services/{lb-service-id}/lb-virtual-servers/{lb-virtual-server-id}/detailed-status'
             registry.AddOperation(new ApiOperation(
-                operationId: "GetLBVirtualServerStatus",
-                apiName: "PolicyLBStatisticsApi",
-                path: "/infra/lb-services/{lb-service-id}/lb-virtual-servers/{lb-virtual-server-id}/detailed-status",
-                httpMethod: "GET",
-                apiType: typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyLBStatisticsApi),
-                apiClientCreator: GetPolicyLBStatisticsApiAccessor,
-                tags: new string[] {"Policy", "Networking", "Network Services", "Load Balancing", "Load Balancer Usage", "Status"},
-                sourceFileNames: new string[] {"nsx_policy_api.yaml"},
-                cmdletInfo: new CmdletInfo("Invoke-GetLBVirtualServerStatus", typeof(Api.PolicyLBStatisticsApi.InvokeGetLBVirtualServerStatus)),
-                aliases: new CommandInfo[] {}));
+                "GetLBVirtualServerStatus",
+                "PolicyLBStatisticsApi",
+                "/infra/lb-services/{lb-service-id}/lb-virtual-servers/{lb-virtual-server-id}/detailed-status",
+                "GET",
+                typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyLBStatisticsApi),
+                GetPolicyLBStatisticsApiAccessor,
+                new string[] {"Policy", "Networking", "Network Services", "Load Balancing", "Load Balancer Usage", "Status"},
+                new string[] {"nsx_policy_api.yaml"},
+                new CmdletInfo("Invoke-GetLBVirtualServerStatus", typeof(Api.PolicyLBStatisticsApi.InvokeGetLBVirtualServerStatus)),
+                new CommandInfo[] {}));
         }
         /// <summary>
         /// Return a new instance of the API accessor
@@ -170,29 +170,29 @@ namespace EvteTo.Sdk.Nsx.Policy {
         {
             // Initialize ApiOperation 'Get/infra/sites/{site-id}/enforcement-points/{enforcement-point-id}/host-transport-nodes/{node-id}/lldp/interfaces'
             registry.AddOperation(new ApiOperation(
-                operationId: "ListAllLldpNeighborInterfaces",
-                apiName: "PolicyLldpInterfaceApi",
-                path: "/infra/sites/{site-id}/enforcement-points/{enforcement-point-id}/host-transport-nodes/{node-id}/lldp/interfaces",
-                httpMethod: "GET",
-                apiType: typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyLldpInterfaceApi),
-                apiClientCreator: GetPolicyLldpInterfaceApiAccessor,
-                tags: new string[] {"Policy", "Monitoring", "LLDP"},
-                sourceFileNames: new string[] {"nsx_policy_api.yaml"},
-                cmdletInfo: new CmdletInfo("Invoke-ListAllLldpNeighborInterfaces", typeof(Api.PolicyLldpInterfaceApi.InvokeListAllLldpNeighborInterfaces)),
-                aliases: new CommandInfo[] {}));
+                "ListAllLldpNeighborInterfaces",
+                "PolicyLldpInterfaceApi",
+                "/infra/sites/{site-id}/enforcement-points/{enforcement-point-id}/host-transport-nodes/{node-id}/lldp/interfaces",
+                "GET",
+                typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyLldpInterfaceApi),
+                GetPolicyLldpInterfaceApiAccessor,
+                new string[] {"Policy", "Monitoring", "LLDP"},
+                new string[] {"nsx_policy_api.yaml"},
+                new CmdletInfo("Invoke-ListAllLldpNeighborInterfaces", typeof(Api.PolicyLldpInterfaceApi.InvokeListAllLldpNeighborInterfaces)),
+                new CommandInfo[] {}));
 
             // Initialize ApiOperation 'Get/infra/sites/{site-id}/enforcement-points/{enforcement-point-id}/host-transport-nodes/{node-id}/lldp/interfaces/{interface-name}'
             registry.AddOperation(new ApiOperation(
-                operationId: "ShowLldpNeighborInterfaces",
-                apiName: "PolicyLldpInterfaceApi",
-                path: "/infra/sites/{site-id}/enforcement-points/{enforcement-point-id}/host-transport-nodes/{node-id}/lldp/interfaces/{interface-name}",
-                httpMethod: "GET",
-                apiType: typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyLldpInterfaceApi),
-                apiClientCreator: GetPolicyLldpInterfaceApiAccessor,
-                tags: new string[] {"Policy", "Monitoring", "LLDP"},
-                sourceFileNames: new string[] {"nsx_policy_api.yaml"},
-                cmdletInfo: new CmdletInfo("Invoke-ShowLldpNeighborInterfaces", typeof(Api.PolicyLldpInterfaceApi.InvokeShowLldpNeighborInterfaces)),
-                aliases: new CommandInfo[] {}));
+                "ShowLldpNeighborInterfaces",
+                "PolicyLldpInterfaceApi",
+                "/infra/sites/{site-id}/enforcement-points/{enforcement-point-id}/host-transport-nodes/{node-id}/lldp/interfaces/{interface-name}",
+                "GET",
+                typeof(EvteTo.Bindings.Nsx.Policy.Api.PolicyLldpInterfaceApi),
+                GetPolicyLldpInterfaceApiAccessor,
+                new string[] {"Policy", "Monitoring", "LLDP"},
+                new string[] {"nsx_policy_api.yaml"},
+                new CmdletInfo("Invoke-ShowLldpNeighborInterfaces", typeof(Api.PolicyLldpInterfaceApi.InvokeShowLldpNeighborInterfaces)),
+                new CommandInfo[] {}));
         }
         /// <summary>
         /// Return a new instance of the API accessor

@@ -34,7 +34,7 @@ namespace EvteTo.Sdk.Nsx.Policy
                 GetPolicyLoadBalancerApiAccessor,
                 new []{"Policy", "Networking", "Network Services", "Load Balancing", "Load Balancer Profiles", "Load Balancer Application Profiles"},
                 new []{"nsx_policy_api.yaml"},
-                operationCmdLet: new System.Management.Automation.CmdletInfo("Invoke-DeleteLBAppProfile", typeof(Policy.Api.PolicyLoadBalancerApi.InvokeDeleteLBAppProfile))));
+                new System.Management.Automation.CmdletInfo("Invoke-DeleteLBAppProfile", typeof(Policy.Api.PolicyLoadBalancerApi.InvokeDeleteLBAppProfile))));
 
             // Client and server SSL profiles add an extra "Load Balancer SSL Profiles" level above
             // their own leaf category. That makes their category list one entry longer than the
@@ -48,7 +48,7 @@ namespace EvteTo.Sdk.Nsx.Policy
                 GetPolicyLoadBalancerApiAccessor,
                 new []{"Policy", "Networking", "Network Services", "Load Balancing", "Load Balancer Profiles", "Load Balancer SSL Profiles", "Load Balancer Client SSL Profiles"},
                 new []{"nsx_policy_api.yaml"},
-                operationCmdLet: new System.Management.Automation.CmdletInfo("Invoke-DeleteLBClientSslProfile", typeof(Policy.Api.PolicyLoadBalancerApi.InvokeDeleteLBClientSslProfile))));
+                new System.Management.Automation.CmdletInfo("Invoke-DeleteLBClientSslProfile", typeof(Policy.Api.PolicyLoadBalancerApi.InvokeDeleteLBClientSslProfile))));
 
             // Monitor profiles sit directly under "Load Balancer Profiles", like the application
             // and persistence profiles.
@@ -61,7 +61,7 @@ namespace EvteTo.Sdk.Nsx.Policy
                 GetPolicyLoadBalancerApiAccessor,
                 new []{"Policy", "Networking", "Network Services", "Load Balancing", "Load Balancer Profiles", "Load Balancer Monitor Profiles"},
                 new []{"nsx_policy_api.yaml"},
-                operationCmdLet: new System.Management.Automation.CmdletInfo("Invoke-DeleteLBMonitorProfile", typeof(Policy.Api.PolicyLoadBalancerApi.InvokeDeleteLBMonitorProfile))));
+                new System.Management.Automation.CmdletInfo("Invoke-DeleteLBMonitorProfile", typeof(Policy.Api.PolicyLoadBalancerApi.InvokeDeleteLBMonitorProfile))));
 
             // The placeholder name in the path, lb-persistence-profile-id, is the key used for the
             // id segment. It follows the same kebab-case pattern as the collection segment.
@@ -74,7 +74,7 @@ namespace EvteTo.Sdk.Nsx.Policy
                 GetPolicyLoadBalancerApiAccessor,
                 new []{"Policy", "Networking", "Network Services", "Load Balancing", "Load Balancer Profiles", "Load Balancer Persistence Profiles"},
                 new []{"nsx_policy_api.yaml"},
-                operationCmdLet: new System.Management.Automation.CmdletInfo("Invoke-DeleteLBPersistenceProfile", typeof(Policy.Api.PolicyLoadBalancerApi.InvokeDeleteLBPersistenceProfile))));
+                new System.Management.Automation.CmdletInfo("Invoke-DeleteLBPersistenceProfile", typeof(Policy.Api.PolicyLoadBalancerApi.InvokeDeleteLBPersistenceProfile))));
 
             // Pools, services and virtual servers are not profiles, so their category lists stop
             // at "Load Balancing" plus one leaf and skip the "Load Balancer Profiles" level.
@@ -87,7 +87,7 @@ namespace EvteTo.Sdk.Nsx.Policy
                 GetPolicyLoadBalancerApiAccessor,
                 new []{"Policy", "Networking", "Network Services", "Load Balancing", "Load Balancer Pools"},
                 new []{"nsx_policy_api.yaml"},
-                operationCmdLet: new System.Management.Automation.CmdletInfo("Invoke-DeleteLBPool", typeof(Policy.Api.PolicyLoadBalancerApi.InvokeDeleteLBPool))));
+                new System.Management.Automation.CmdletInfo("Invoke-DeleteLBPool", typeof(Policy.Api.PolicyLoadBalancerApi.InvokeDeleteLBPool))));
 
             // This mirrors the client SSL entry. Only the path segment, the leaf category and the
             // cmdlet type change.
@@ -100,7 +100,7 @@ namespace EvteTo.Sdk.Nsx.Policy
                 GetPolicyLoadBalancerApiAccessor,
                 new []{"Policy", "Networking", "Network Services", "Load Balancing", "Load Balancer Profiles", "Load Balancer SSL Profiles", "Load Balancer Server SSL Profiles"},
                 new []{"nsx_policy_api.yaml"},
-                operationCmdLet: new System.Management.Automation.CmdletInfo("Invoke-DeleteLBServerSslProfile", typeof(Policy.Api.PolicyLoadBalancerApi.InvokeDeleteLBServerSslProfile))));
+                new System.Management.Automation.CmdletInfo("Invoke-DeleteLBServerSslProfile", typeof(Policy.Api.PolicyLoadBalancerApi.InvokeDeleteLBServerSslProfile))));
 
             // Deleting a service uses the same item path as reading, patching and updating it, so
             // the path string has to match across all four entries.
@@ -113,7 +113,7 @@ namespace EvteTo.Sdk.Nsx.Policy
                 GetPolicyLoadBalancerApiAccessor,
                 new []{"Policy", "Networking", "Network Services", "Load Balancing", "Load Balancer Services"},
                 new []{"nsx_policy_api.yaml"},
-                operationCmdLet: new System.Management.Automation.CmdletInfo("Invoke-DeleteLBService", typeof(Policy.Api.PolicyLoadBalancerApi.InvokeDeleteLBService))));
+                new System.Management.Automation.CmdletInfo("Invoke-DeleteLBService", typeof(Policy.Api.PolicyLoadBalancerApi.InvokeDeleteLBService))));
 
             // The virtual server delete cmdlet runs against the item path and sends no body, so no
             // parameterCmdLets are given.
@@ -126,7 +126,7 @@ namespace EvteTo.Sdk.Nsx.Policy
                 GetPolicyLoadBalancerApiAccessor,
                 new []{"Policy", "Networking", "Network Services", "Load Balancing", "Load Balancer Virtual Servers"},
                 new []{"nsx_policy_api.yaml"},
-                operationCmdLet: new System.Management.Automation.CmdletInfo("Invoke-DeleteLBVirtualServer", typeof(Policy.Api.PolicyLoadBalancerApi.InvokeDeleteLBVirtualServer))));
+                new System.Management.Automation.CmdletInfo("Invoke-DeleteLBVirtualServer", typeof(Policy.Api.PolicyLoadBalancerApi.InvokeDeleteLBVirtualServer))));
 
             // List operations target the collection path, which is the item path with the id
             // segment removed. They therefore take no id argument.
@@ -139,7 +139,7 @@ namespace EvteTo.Sdk.Nsx.Policy
                 GetPolicyLoadBalancerApiAccessor,
                 new []{"Policy", "Networking", "Network Services", "Load Balancing", "Load Balancer Profiles", "Load Balancer Application Profiles"},
                 new []{"nsx_policy_api.yaml"},
-                operationCmdLet: new System.Management.Automation.CmdletInfo("Invoke-ListLBAppProfiles", typeof(Policy.Api.PolicyLoadBalancerApi.InvokeListLBAppProfiles))));
+                new System.Management.Automation.CmdletInfo("Invoke-ListLBAppProfiles", typeof(Policy.Api.PolicyLoadBalancerApi.InvokeListLBAppProfiles))));
 
             // This lists client SSL profiles and keeps the same seven-level category list as the
             // other client SSL operations.
@@ -152,7 +152,7 @@ namespace EvteTo.Sdk.Nsx.Policy
                 GetPolicyLoadBalancerApiAccessor,
                 new []{"Policy", "Networking", "Network Services", "Load Balancing", "Load Balancer Profiles", "Load Balancer SSL Profiles", "Load Balancer Client SSL Profiles"},
                 new []{"nsx_policy_api.yaml"},
-                operationCmdLet: new System.Management.Automation.CmdletInfo("Invoke-ListLBClientSslProfiles", typeof(Policy.Api.PolicyLoadBalancerApi.InvokeListLBClientSslProfiles))));
+                new System.Management.Automation.CmdletInfo("Invoke-ListLBClientSslProfiles", typeof(Policy.Api.PolicyLoadBalancerApi.InvokeListLBClientSslProfiles))));
 
             // The collection path for monitor profiles is used only with GET.
             registry.AddOperation(new ApiOperation(
@@ -164,7 +164,7 @@ namespace EvteTo.Sdk.Nsx.Policy
                 GetPolicyLoadBalancerApiAccessor,
                 new []{"Policy", "Networking", "Network Services", "Load Balancing", "Load Balancer Profiles", "Load Balancer Monitor Profiles"},
                 new []{"nsx_policy_api.yaml"},
-                operationCmdLet: new System.Management.Automation.CmdletInfo("Invoke-ListLBMonitorProfiles", typeof(Policy.Api.PolicyLoadBalancerApi.InvokeListLBMonitorProfiles))));
+                new System.Management.Automation.CmdletInfo("Invoke-ListLBMonitorProfiles", typeof(Policy.Api.PolicyLoadBalancerApi.InvokeListLBMonitorProfiles))));
 
             // The category list is identical to the other persistence profile entries, so every
             // operation on one resource type files under the same leaf.
@@ -177,7 +177,7 @@ namespace EvteTo.Sdk.Nsx.Policy
                 GetPolicyLoadBalancerApiAccessor,
                 new []{"Policy", "Networking", "Network Services", "Load Balancing", "Load Balancer Profiles", "Load Balancer Persistence Profiles"},
                 new []{"nsx_policy_api.yaml"},
-                operationCmdLet: new System.Management.Automation.CmdletInfo("Invoke-ListLBPersistenceProfiles", typeof(Policy.Api.PolicyLoadBalancerApi.InvokeListLBPersistenceProfiles))));
+                new System.Management.Automation.CmdletInfo("Invoke-ListLBPersistenceProfiles", typeof(Policy.Api.PolicyLoadBalancerApi.InvokeListLBPersistenceProfiles))));
 
             // The pool list uses the shorter, non-profile category list.
             registry.AddOperation(new ApiOperation(
@@ -189,7 +189,7 @@ namespace EvteTo.Sdk.Nsx.Policy
                 GetPolicyLoadBalancerApiAccessor,
                 new []{"Policy", "Networking", "Network Services", "Load Balancing", "Load Balancer Pools"},
                 new []{"nsx_policy_api.yaml"},
-                operationCmdLet: new System.Management.Automation.CmdletInfo("Invoke-ListLBPools", typeof(Policy.Api.PolicyLoadBalancerApi.InvokeListLBPools))));
+                new System.Management.Automation.CmdletInfo("Invoke-ListLBPools", typeof(Policy.Api.PolicyLoadBalancerApi.InvokeListLBPools))));
 
             // This is the server SSL counterpart of ListLBClientSslProfiles.
             registry.AddOperation(new ApiOperation(
@@ -201,7 +201,7 @@ namespace EvteTo.Sdk.Nsx.Policy
                 GetPolicyLoadBalancerApiAccessor,
                 new []{"Policy", "Networking", "Network Services", "Load Balancing", "Load Balancer Profiles", "Load Balancer SSL Profiles", "Load Balancer Server SSL Profiles"},
                 new []{"nsx_policy_api.yaml"},
-                operationCmdLet: new System.Management.Automation.CmdletInfo("Invoke-ListLBServerSslProfiles", typeof(Policy.Api.PolicyLoadBalancerApi.InvokeListLBServerSslProfiles))));
+                new System.Management.Automation.CmdletInfo("Invoke-ListLBServerSslProfiles", typeof(Policy.Api.PolicyLoadBalancerApi.InvokeListLBServerSslProfiles))));
 
             // The services collection is fetched with GET and sends no body.
             registry.AddOperation(new ApiOperation(
@@ -213,7 +213,7 @@ namespace EvteTo.Sdk.Nsx.Policy
                 GetPolicyLoadBalancerApiAccessor,
                 new []{"Policy", "Networking", "Network Services", "Load Balancing", "Load Balancer Services"},
                 new []{"nsx_policy_api.yaml"},
-                operationCmdLet: new System.Management.Automation.CmdletInfo("Invoke-ListLBServices", typeof(Policy.Api.PolicyLoadBalancerApi.InvokeListLBServices))));
+                new System.Management.Automation.CmdletInfo("Invoke-ListLBServices", typeof(Policy.Api.PolicyLoadBalancerApi.InvokeListLBServices))));
 
             // This is the virtual servers collection and the last of the List operations.
             registry.AddOperation(new ApiOperation(
@@ -225,7 +225,7 @@ namespace EvteTo.Sdk.Nsx.Policy
                 GetPolicyLoadBalancerApiAccessor,
                 new []{"Policy", "Networking", "Network Services", "Load Balancing", "Load Balancer Virtual Servers"},
                 new []{"nsx_policy_api.yaml"},
-                operationCmdLet: new System.Management.Automation.CmdletInfo("Invoke-ListLBVirtualServers", typeof(Policy.Api.PolicyLoadBalancerApi.InvokeListLBVirtualServers))));
+                new System.Management.Automation.CmdletInfo("Invoke-ListLBVirtualServers", typeof(Policy.Api.PolicyLoadBalancerApi.InvokeListLBVirtualServers))));
 
             // The cipher and protocol list is the one operation here with no id placeholder, no
             // Delete, Read, Patch or Update sibling, and no body command. It is filed under "Load
@@ -240,7 +240,7 @@ namespace EvteTo.Sdk.Nsx.Policy
                 GetPolicyLoadBalancerApiAccessor,
                 new []{"Policy", "Networking", "Network Services", "Load Balancing", "Load Balancer Profiles", "Load Balancer SSL Profiles", "Load Balancer SSL Ciphers And Protocols"},
                 new []{"nsx_policy_api.yaml"},
-                operationCmdLet: new System.Management.Automation.CmdletInfo("Invoke-ListSslCiphersAndProtocols", typeof(Policy.Api.PolicyLoadBalancerApi.InvokeListSslCiphersAndProtocols))));
+                new System.Management.Automation.CmdletInfo("Invoke-ListSslCiphersAndProtocols", typeof(Policy.Api.PolicyLoadBalancerApi.InvokeListSslCiphersAndProtocols))));
 
             // PATCH and PUT on the same resource share one body-building command;
             // Initialize-LBAppProfile is also listed for UpdateLBAppProfile, so renaming or
@@ -255,8 +255,8 @@ namespace EvteTo.Sdk.Nsx.Policy
                 GetPolicyLoadBalancerApiAccessor,
                 new []{"Policy", "Networking", "Network Services", "Load Balancing", "Load Balancer Profiles", "Load Balancer Application Profiles"},
                 new []{"nsx_policy_api.yaml"},
-                operationCmdLet: new System.Management.Automation.CmdletInfo("Invoke-PatchLBAppProfile", typeof(Policy.Api.PolicyLoadBalancerApi.InvokePatchLBAppProfile)),
-                parameterCmdLets: new System.Management.Automation.CommandInfo[] {
+                new System.Management.Automation.CmdletInfo("Invoke-PatchLBAppProfile", typeof(Policy.Api.PolicyLoadBalancerApi.InvokePatchLBAppProfile)),
+                new System.Management.Automation.CommandInfo[] {
                 new System.Management.Automation.CmdletInfo("Initialize-LBAppProfile", typeof(Policy.Model.InitializeLBAppProfile)
                 )}));
 
@@ -272,8 +272,8 @@ namespace EvteTo.Sdk.Nsx.Policy
                 GetPolicyLoadBalancerApiAccessor,
                 new []{"Policy", "Networking", "Network Services", "Load Balancing", "Load Balancer Profiles", "Load Balancer SSL Profiles", "Load Balancer Client SSL Profiles"},
                 new []{"nsx_policy_api.yaml"},
-                operationCmdLet: new System.Management.Automation.CmdletInfo("Invoke-PatchLBClientSslProfile", typeof(Policy.Api.PolicyLoadBalancerApi.InvokePatchLBClientSslProfile)),
-                parameterCmdLets: new System.Management.Automation.CommandInfo[] {
+                new System.Management.Automation.CmdletInfo("Invoke-PatchLBClientSslProfile", typeof(Policy.Api.PolicyLoadBalancerApi.InvokePatchLBClientSslProfile)),
+                new System.Management.Automation.CommandInfo[] {
                 new System.Management.Automation.CmdletInfo("Initialize-LBClientSslProfile", typeof(Policy.Model.InitializeLBClientSslProfile)
                 )}));
 
@@ -288,8 +288,8 @@ namespace EvteTo.Sdk.Nsx.Policy
                 GetPolicyLoadBalancerApiAccessor,
                 new []{"Policy", "Networking", "Network Services", "Load Balancing", "Load Balancer Profiles", "Load Balancer Monitor Profiles"},
                 new []{"nsx_policy_api.yaml"},
-                operationCmdLet: new System.Management.Automation.CmdletInfo("Invoke-PatchLBMonitorProfile", typeof(Policy.Api.PolicyLoadBalancerApi.InvokePatchLBMonitorProfile)),
-                parameterCmdLets: new System.Management.Automation.CommandInfo[] {
+                new System.Management.Automation.CmdletInfo("Invoke-PatchLBMonitorProfile", typeof(Policy.Api.PolicyLoadBalancerApi.InvokePatchLBMonitorProfile)),
+                new System.Management.Automation.CommandInfo[] {
                 new System.Management.Automation.CmdletInfo("Initialize-LBMonitorProfile", typeof(Policy.Model.InitializeLBMonitorProfile)
                 )}));
 
@@ -304,8 +304,8 @@ namespace EvteTo.Sdk.Nsx.Policy
                 GetPolicyLoadBalancerApiAccessor,
                 new []{"Policy", "Networking", "Network Services", "Load Balancing", "Load Balancer Profiles", "Load Balancer Persistence Profiles"},
                 new []{"nsx_policy_api.yaml"},
-                operationCmdLet: new System.Management.Automation.CmdletInfo("Invoke-PatchLBPersistenceProfile", typeof(Policy.Api.PolicyLoadBalancerApi.InvokePatchLBPersistenceProfile)),
-                parameterCmdLets: new System.Management.Automation.CommandInfo[] {
+                new System.Management.Automation.CmdletInfo("Invoke-PatchLBPersistenceProfile", typeof(Policy.Api.PolicyLoadBalancerApi.InvokePatchLBPersistenceProfile)),
+                new System.Management.Automation.CommandInfo[] {
                 new System.Management.Automation.CmdletInfo("Initialize-LBPersistenceProfile", typeof(Policy.Model.InitializeLBPersistenceProfile)
                 )}));
 
@@ -320,8 +320,8 @@ namespace EvteTo.Sdk.Nsx.Policy
                 GetPolicyLoadBalancerApiAccessor,
                 new []{"Policy", "Networking", "Network Services", "Load Balancing", "Load Balancer Pools"},
                 new []{"nsx_policy_api.yaml"},
-                operationCmdLet: new System.Management.Automation.CmdletInfo("Invoke-PatchLBPool", typeof(Policy.Api.PolicyLoadBalancerApi.InvokePatchLBPool)),
-                parameterCmdLets: new System.Management.Automation.CommandInfo[] {
+                new System.Management.Automation.CmdletInfo("Invoke-PatchLBPool", typeof(Policy.Api.PolicyLoadBalancerApi.InvokePatchLBPool)),
+                new System.Management.Automation.CommandInfo[] {
                 new System.Management.Automation.CmdletInfo("Initialize-LBPool", typeof(Policy.Model.InitializeLBPool)
                 )}));
 
@@ -336,8 +336,8 @@ namespace EvteTo.Sdk.Nsx.Policy
                 GetPolicyLoadBalancerApiAccessor,
                 new []{"Policy", "Networking", "Network Services", "Load Balancing", "Load Balancer Profiles", "Load Balancer SSL Profiles", "Load Balancer Server SSL Profiles"},
                 new []{"nsx_policy_api.yaml"},
-                operationCmdLet: new System.Management.Automation.CmdletInfo("Invoke-PatchLBServerSslProfile", typeof(Policy.Api.PolicyLoadBalancerApi.InvokePatchLBServerSslProfile)),
-                parameterCmdLets: new System.Management.Automation.CommandInfo[] {
+                new System.Management.Automation.CmdletInfo("Invoke-PatchLBServerSslProfile", typeof(Policy.Api.PolicyLoadBalancerApi.InvokePatchLBServerSslProfile)),
+                new System.Management.Automation.CommandInfo[] {
                 new System.Management.Automation.CmdletInfo("Initialize-LBServerSslProfile", typeof(Policy.Model.InitializeLBServerSslProfile)
                 )}));
 
@@ -351,8 +351,8 @@ namespace EvteTo.Sdk.Nsx.Policy
                 GetPolicyLoadBalancerApiAccessor,
                 new []{"Policy", "Networking", "Network Services", "Load Balancing", "Load Balancer Services"},
                 new []{"nsx_policy_api.yaml"},
-                operationCmdLet: new System.Management.Automation.CmdletInfo("Invoke-PatchLBService", typeof(Policy.Api.PolicyLoadBalancerApi.InvokePatchLBService)),
-                parameterCmdLets: new System.Management.Automation.CommandInfo[] {
+                new System.Management.Automation.CmdletInfo("Invoke-PatchLBService", typeof(Policy.Api.PolicyLoadBalancerApi.InvokePatchLBService)),
+                new System.Management.Automation.CommandInfo[] {
                 new System.Management.Automation.CmdletInfo("Initialize-LBService", typeof(Policy.Model.InitializeLBService)
                 )}));
 
@@ -367,8 +367,8 @@ namespace EvteTo.Sdk.Nsx.Policy
                 GetPolicyLoadBalancerApiAccessor,
                 new []{"Policy", "Networking", "Network Services", "Load Balancing", "Load Balancer Virtual Servers"},
                 new []{"nsx_policy_api.yaml"},
-                operationCmdLet: new System.Management.Automation.CmdletInfo("Invoke-PatchLBVirtualServer", typeof(Policy.Api.PolicyLoadBalancerApi.InvokePatchLBVirtualServer)),
-                parameterCmdLets: new System.Management.Automation.CommandInfo[] {
+                new System.Management.Automation.CmdletInfo("Invoke-PatchLBVirtualServer", typeof(Policy.Api.PolicyLoadBalancerApi.InvokePatchLBVirtualServer)),
+                new System.Management.Automation.CommandInfo[] {
                 new System.Management.Automation.CmdletInfo("Initialize-LBVirtualServer", typeof(Policy.Model.InitializeLBVirtualServer)
                 )}));
 
@@ -383,7 +383,7 @@ namespace EvteTo.Sdk.Nsx.Policy
                 GetPolicyLoadBalancerApiAccessor,
                 new []{"Policy", "Networking", "Network Services", "Load Balancing", "Load Balancer Profiles", "Load Balancer Application Profiles"},
                 new []{"nsx_policy_api.yaml"},
-                operationCmdLet: new System.Management.Automation.CmdletInfo("Invoke-ReadLBAppProfile", typeof(Policy.Api.PolicyLoadBalancerApi.InvokeReadLBAppProfile))));
+                new System.Management.Automation.CmdletInfo("Invoke-ReadLBAppProfile", typeof(Policy.Api.PolicyLoadBalancerApi.InvokeReadLBAppProfile))));
 
             // This reads one client SSL profile by id.
             registry.AddOperation(new ApiOperation(
@@ -395,7 +395,7 @@ namespace EvteTo.Sdk.Nsx.Policy
                 GetPolicyLoadBalancerApiAccessor,
                 new []{"Policy", "Networking", "Network Services", "Load Balancing", "Load Balancer Profiles", "Load Balancer SSL Profiles", "Load Balancer Client SSL Profiles"},
                 new []{"nsx_policy_api.yaml"},
-                operationCmdLet: new System.Management.Automation.CmdletInfo("Invoke-ReadLBClientSslProfile", typeof(Policy.Api.PolicyLoadBalancerApi.InvokeReadLBClientSslProfile))));
+                new System.Management.Automation.CmdletInfo("Invoke-ReadLBClientSslProfile", typeof(Policy.Api.PolicyLoadBalancerApi.InvokeReadLBClientSslProfile))));
 
             // This reads one monitor profile by id.
             registry.AddOperation(new ApiOperation(
@@ -407,7 +407,7 @@ namespace EvteTo.Sdk.Nsx.Policy
                 GetPolicyLoadBalancerApiAccessor,
                 new []{"Policy", "Networking", "Network Services", "Load Balancing", "Load Balancer Profiles", "Load Balancer Monitor Profiles"},
                 new []{"nsx_policy_api.yaml"},
-                operationCmdLet: new System.Management.Automation.CmdletInfo("Invoke-ReadLBMonitorProfile", typeof(Policy.Api.PolicyLoadBalancerApi.InvokeReadLBMonitorProfile))));
+                new System.Management.Automation.CmdletInfo("Invoke-ReadLBMonitorProfile", typeof(Policy.Api.PolicyLoadBalancerApi.InvokeReadLBMonitorProfile))));
 
             // This reads one persistence profile by id.
             registry.AddOperation(new ApiOperation(
@@ -419,7 +419,7 @@ namespace EvteTo.Sdk.Nsx.Policy
                 GetPolicyLoadBalancerApiAccessor,
                 new []{"Policy", "Networking", "Network Services", "Load Balancing", "Load Balancer Profiles", "Load Balancer Persistence Profiles"},
                 new []{"nsx_policy_api.yaml"},
-                operationCmdLet: new System.Management.Automation.CmdletInfo("Invoke-ReadLBPersistenceProfile", typeof(Policy.Api.PolicyLoadBalancerApi.InvokeReadLBPersistenceProfile))));
+                new System.Management.Automation.CmdletInfo("Invoke-ReadLBPersistenceProfile", typeof(Policy.Api.PolicyLoadBalancerApi.InvokeReadLBPersistenceProfile))));
 
             // This reads one pool by id.
             registry.AddOperation(new ApiOperation(
@@ -431,7 +431,7 @@ namespace EvteTo.Sdk.Nsx.Policy
                 GetPolicyLoadBalancerApiAccessor,
                 new []{"Policy", "Networking", "Network Services", "Load Balancing", "Load Balancer Pools"},
                 new []{"nsx_policy_api.yaml"},
-                operationCmdLet: new System.Management.Automation.CmdletInfo("Invoke-ReadLBPool", typeof(Policy.Api.PolicyLoadBalancerApi.InvokeReadLBPool))));
+                new System.Management.Automation.CmdletInfo("Invoke-ReadLBPool", typeof(Policy.Api.PolicyLoadBalancerApi.InvokeReadLBPool))));
 
             // This reads one server SSL profile by id.
             registry.AddOperation(new ApiOperation(
@@ -443,7 +443,7 @@ namespace EvteTo.Sdk.Nsx.Policy
                 GetPolicyLoadBalancerApiAccessor,
                 new []{"Policy", "Networking", "Network Services", "Load Balancing", "Load Balancer Profiles", "Load Balancer SSL Profiles", "Load Balancer Server SSL Profiles"},
                 new []{"nsx_policy_api.yaml"},
-                operationCmdLet: new System.Management.Automation.CmdletInfo("Invoke-ReadLBServerSslProfile", typeof(Policy.Api.PolicyLoadBalancerApi.InvokeReadLBServerSslProfile))));
+                new System.Management.Automation.CmdletInfo("Invoke-ReadLBServerSslProfile", typeof(Policy.Api.PolicyLoadBalancerApi.InvokeReadLBServerSslProfile))));
 
             // This reads one load balancer service by id.
             registry.AddOperation(new ApiOperation(
@@ -455,7 +455,7 @@ namespace EvteTo.Sdk.Nsx.Policy
                 GetPolicyLoadBalancerApiAccessor,
                 new []{"Policy", "Networking", "Network Services", "Load Balancing", "Load Balancer Services"},
                 new []{"nsx_policy_api.yaml"},
-                operationCmdLet: new System.Management.Automation.CmdletInfo("Invoke-ReadLBService", typeof(Policy.Api.PolicyLoadBalancerApi.InvokeReadLBService))));
+                new System.Management.Automation.CmdletInfo("Invoke-ReadLBService", typeof(Policy.Api.PolicyLoadBalancerApi.InvokeReadLBService))));
 
             // This reads one virtual server by id.
             registry.AddOperation(new ApiOperation(
@@ -467,7 +467,7 @@ namespace EvteTo.Sdk.Nsx.Policy
                 GetPolicyLoadBalancerApiAccessor,
                 new []{"Policy", "Networking", "Network Services", "Load Balancing", "Load Balancer Virtual Servers"},
                 new []{"nsx_policy_api.yaml"},
-                operationCmdLet: new System.Management.Automation.CmdletInfo("Invoke-ReadLBVirtualServer", typeof(Policy.Api.PolicyLoadBalancerApi.InvokeReadLBVirtualServer))));
+                new System.Management.Automation.CmdletInfo("Invoke-ReadLBVirtualServer", typeof(Policy.Api.PolicyLoadBalancerApi.InvokeReadLBVirtualServer))));
 
             // The PUT counterpart of PatchLBAppProfile has the same path, categories and
             // Initialize-LBAppProfile command, and differs only in the method string and the
@@ -481,8 +481,8 @@ namespace EvteTo.Sdk.Nsx.Policy
                 GetPolicyLoadBalancerApiAccessor,
                 new []{"Policy", "Networking", "Network Services", "Load Balancing", "Load Balancer Profiles", "Load Balancer Application Profiles"},
                 new []{"nsx_policy_api.yaml"},
-                operationCmdLet: new System.Management.Automation.CmdletInfo("Invoke-UpdateLBAppProfile", typeof(Policy.Api.PolicyLoadBalancerApi.InvokeUpdateLBAppProfile)),
-                parameterCmdLets: new System.Management.Automation.CommandInfo[] {
+                new System.Management.Automation.CmdletInfo("Invoke-UpdateLBAppProfile", typeof(Policy.Api.PolicyLoadBalancerApi.InvokeUpdateLBAppProfile)),
+                new System.Management.Automation.CommandInfo[] {
                 new System.Management.Automation.CmdletInfo("Initialize-LBAppProfile", typeof(Policy.Model.InitializeLBAppProfile)
                 )}));
 
@@ -497,8 +497,8 @@ namespace EvteTo.Sdk.Nsx.Policy
                 GetPolicyLoadBalancerApiAccessor,
                 new []{"Policy", "Networking", "Network Services", "Load Balancing", "Load Balancer Profiles", "Load Balancer SSL Profiles", "Load Balancer Client SSL Profiles"},
                 new []{"nsx_policy_api.yaml"},
-                operationCmdLet: new System.Management.Automation.CmdletInfo("Invoke-UpdateLBClientSslProfile", typeof(Policy.Api.PolicyLoadBalancerApi.InvokeUpdateLBClientSslProfile)),
-                parameterCmdLets: new System.Management.Automation.CommandInfo[] {
+                new System.Management.Automation.CmdletInfo("Invoke-UpdateLBClientSslProfile", typeof(Policy.Api.PolicyLoadBalancerApi.InvokeUpdateLBClientSslProfile)),
+                new System.Management.Automation.CommandInfo[] {
                 new System.Management.Automation.CmdletInfo("Initialize-LBClientSslProfile", typeof(Policy.Model.InitializeLBClientSslProfile)
                 )}));
 
@@ -512,8 +512,8 @@ namespace EvteTo.Sdk.Nsx.Policy
                 GetPolicyLoadBalancerApiAccessor,
                 new []{"Policy", "Networking", "Network Services", "Load Balancing", "Load Balancer Profiles", "Load Balancer Monitor Profiles"},
                 new []{"nsx_policy_api.yaml"},
-                operationCmdLet: new System.Management.Automation.CmdletInfo("Invoke-UpdateLBMonitorProfile", typeof(Policy.Api.PolicyLoadBalancerApi.InvokeUpdateLBMonitorProfile)),
-                parameterCmdLets: new System.Management.Automation.CommandInfo[] {
+                new System.Management.Automation.CmdletInfo("Invoke-UpdateLBMonitorProfile", typeof(Policy.Api.PolicyLoadBalancerApi.InvokeUpdateLBMonitorProfile)),
+                new System.Management.Automation.CommandInfo[] {
                 new System.Management.Automation.CmdletInfo("Initialize-LBMonitorProfile", typeof(Policy.Model.InitializeLBMonitorProfile)
                 )}));
 
@@ -527,8 +527,8 @@ namespace EvteTo.Sdk.Nsx.Policy
                 GetPolicyLoadBalancerApiAccessor,
                 new []{"Policy", "Networking", "Network Services", "Load Balancing", "Load Balancer Profiles", "Load Balancer Persistence Profiles"},
                 new []{"nsx_policy_api.yaml"},
-                operationCmdLet: new System.Management.Automation.CmdletInfo("Invoke-UpdateLBPersistenceProfile", typeof(Policy.Api.PolicyLoadBalancerApi.InvokeUpdateLBPersistenceProfile)),
-                parameterCmdLets: new System.Management.Automation.CommandInfo[] {
+                new System.Management.Automation.CmdletInfo("Invoke-UpdateLBPersistenceProfile", typeof(Policy.Api.PolicyLoadBalancerApi.InvokeUpdateLBPersistenceProfile)),
+                new System.Management.Automation.CommandInfo[] {
                 new System.Management.Automation.CmdletInfo("Initialize-LBPersistenceProfile", typeof(Policy.Model.InitializeLBPersistenceProfile)
                 )}));
 
@@ -542,8 +542,8 @@ namespace EvteTo.Sdk.Nsx.Policy
                 GetPolicyLoadBalancerApiAccessor,
                 new []{"Policy", "Networking", "Network Services", "Load Balancing", "Load Balancer Pools"},
                 new []{"nsx_policy_api.yaml"},
-                operationCmdLet: new System.Management.Automation.CmdletInfo("Invoke-UpdateLBPool", typeof(Policy.Api.PolicyLoadBalancerApi.InvokeUpdateLBPool)),
-                parameterCmdLets: new System.Management.Automation.CommandInfo[] {
+                new System.Management.Automation.CmdletInfo("Invoke-UpdateLBPool", typeof(Policy.Api.PolicyLoadBalancerApi.InvokeUpdateLBPool)),
+                new System.Management.Automation.CommandInfo[] {
                 new System.Management.Automation.CmdletInfo("Initialize-LBPool", typeof(Policy.Model.InitializeLBPool)
                 )}));
 
@@ -557,8 +557,8 @@ namespace EvteTo.Sdk.Nsx.Policy
                 GetPolicyLoadBalancerApiAccessor,
                 new []{"Policy", "Networking", "Network Services", "Load Balancing", "Load Balancer Profiles", "Load Balancer SSL Profiles", "Load Balancer Server SSL Profiles"},
                 new []{"nsx_policy_api.yaml"},
-                operationCmdLet: new System.Management.Automation.CmdletInfo("Invoke-UpdateLBServerSslProfile", typeof(Policy.Api.PolicyLoadBalancerApi.InvokeUpdateLBServerSslProfile)),
-                parameterCmdLets: new System.Management.Automation.CommandInfo[] {
+                new System.Management.Automation.CmdletInfo("Invoke-UpdateLBServerSslProfile", typeof(Policy.Api.PolicyLoadBalancerApi.InvokeUpdateLBServerSslProfile)),
+                new System.Management.Automation.CommandInfo[] {
                 new System.Management.Automation.CmdletInfo("Initialize-LBServerSslProfile", typeof(Policy.Model.InitializeLBServerSslProfile)
                 )}));
 
@@ -572,8 +572,8 @@ namespace EvteTo.Sdk.Nsx.Policy
                 GetPolicyLoadBalancerApiAccessor,
                 new []{"Policy", "Networking", "Network Services", "Load Balancing", "Load Balancer Services"},
                 new []{"nsx_policy_api.yaml"},
-                operationCmdLet: new System.Management.Automation.CmdletInfo("Invoke-UpdateLBService", typeof(Policy.Api.PolicyLoadBalancerApi.InvokeUpdateLBService)),
-                parameterCmdLets: new System.Management.Automation.CommandInfo[] {
+                new System.Management.Automation.CmdletInfo("Invoke-UpdateLBService", typeof(Policy.Api.PolicyLoadBalancerApi.InvokeUpdateLBService)),
+                new System.Management.Automation.CommandInfo[] {
                 new System.Management.Automation.CmdletInfo("Initialize-LBService", typeof(Policy.Model.InitializeLBService)
                 )}));
 
@@ -588,8 +588,8 @@ namespace EvteTo.Sdk.Nsx.Policy
                 GetPolicyLoadBalancerApiAccessor,
                 new []{"Policy", "Networking", "Network Services", "Load Balancing", "Load Balancer Virtual Servers"},
                 new []{"nsx_policy_api.yaml"},
-                operationCmdLet: new System.Management.Automation.CmdletInfo("Invoke-UpdateLBVirtualServer", typeof(Policy.Api.PolicyLoadBalancerApi.InvokeUpdateLBVirtualServer)),
-                parameterCmdLets: new System.Management.Automation.CommandInfo[] {
+                new System.Management.Automation.CmdletInfo("Invoke-UpdateLBVirtualServer", typeof(Policy.Api.PolicyLoadBalancerApi.InvokeUpdateLBVirtualServer)),
+                new System.Management.Automation.CommandInfo[] {
                 new System.Management.Automation.CmdletInfo("Initialize-LBVirtualServer", typeof(Policy.Model.InitializeLBVirtualServer)
                 )}));
         }

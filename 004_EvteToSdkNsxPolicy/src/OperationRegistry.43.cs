@@ -7,11 +7,6 @@ namespace EvteTo.Sdk.Nsx.Policy
 {
     public partial class OperationRegistry : IDisposable,  IOperationRegistry
     {
-        /// <summary>
-        /// Holds the registered API operations for this partial class.
-        /// </summary>
-        private System.Collections.Generic.List<ApiOperation> registry;
-
         #region PolicyMulticastApi
         /// <summary>
         /// Factory handed to each multicast entry so a binding client is built only when a command

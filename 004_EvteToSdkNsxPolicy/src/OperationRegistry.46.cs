@@ -4,8 +4,6 @@ using System.Management.Automation;
 
 namespace EvteTo.Sdk.Nsx.Policy {
     public partial class OperationRegistry : IDisposable, IOperationRegistry {
-        private List<ApiOperation> registry;
-
         /// <summary>
         /// Registers the port mirroring profile operations on the registry passed in, not on the
         /// private list field. Each entry ties together the operation name, the URL template, the

@@ -10,6 +10,11 @@ namespace EvteTo.Sdk.Nsx.Policy
 {
     public partial class OperationRegistry
     {
+        private IApiAccessor GetPolicySecurityProfileBindingApiAccessor(HttpClient client, string basePath)
+        {
+            return new EvteTo.Bindings.Nsx.Policy.Api.PolicySecurityProfileBindingApi(client, basePath, null);
+        }
+
         /// <summary>
         /// Registers forty security profile binding operations. Each is one combination of root
         /// (/infra or /global-infra), parent (a segment on its own or under a tier-1), target (the

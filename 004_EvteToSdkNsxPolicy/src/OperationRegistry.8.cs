@@ -8,7 +8,6 @@ namespace EvteTo.Sdk.Nsx.Policy {
    using EvteTo.Sdk.Nsx.Policy.Model;
    using EvteTo.Bindings.Nsx.Policy.Client;
    public partial class OperationRegistry : IDisposable, IOperationRegistry {
-      private List<ApiOperation> registry;
       private IApiAccessor GetPolicyAuthzApiAccessor(HttpClient client, string basePath) {
          return new EvteTo.Bindings.Nsx.Policy.Api.PolicyAuthzApi(client, basePath, null);
       }

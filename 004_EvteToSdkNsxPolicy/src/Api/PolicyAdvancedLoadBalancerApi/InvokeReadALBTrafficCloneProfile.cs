@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi {
     /// Reads one traffic clone profile by Id from each resolved server and writes each result to
     /// the pipeline.
     /// </summary>
-    [Cmdlet(VerbsLifecycle.Invoke, "ReadALBTrafficCloneProfile")]
+    [System.Management.Automation.CmdletAttribute(System.Management.Automation.VerbsLifecycle.Invoke, "ReadALBTrafficCloneProfile")]
     [System.Management.Automation.OutputTypeAttribute(typeof(EvteTo.Bindings.Nsx.Policy.Model.ALBTrafficCloneProfile))]
     public class InvokeReadALBTrafficCloneProfile : System.Management.Automation.PSCmdlet {
 

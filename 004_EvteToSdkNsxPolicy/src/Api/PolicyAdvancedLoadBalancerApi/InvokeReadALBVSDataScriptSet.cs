@@ -7,7 +7,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi {
     /// <summary>
     /// Reads one VS data script set by Id from each resolved server and writes each result.
     /// </summary>
-    [Cmdlet(VerbsLifecycle.Invoke, "ReadALBVSDataScriptSet")]
+    [System.Management.Automation.CmdletAttribute(System.Management.Automation.VerbsLifecycle.Invoke, "ReadALBVSDataScriptSet")]
     [System.Management.Automation.OutputTypeAttribute(typeof(EvteTo.Bindings.Nsx.Policy.Model.ALBVSDataScriptSet))]
     public class InvokeReadALBVSDataScriptSet : System.Management.Automation.PSCmdlet {
 

@@ -7,7 +7,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi {
     /// <summary>
     /// Reads one virtual service by Id from each resolved server and writes each result.
     /// </summary>
-    [Cmdlet(VerbsLifecycle.Invoke, "ReadALBVirtualService")]
+    [System.Management.Automation.CmdletAttribute(System.Management.Automation.VerbsLifecycle.Invoke, "ReadALBVirtualService")]
     [System.Management.Automation.OutputTypeAttribute(typeof(EvteTo.Bindings.Nsx.Policy.Model.ALBVirtualService))]
     public class InvokeReadALBVirtualService : System.Management.Automation.PSCmdlet {
 

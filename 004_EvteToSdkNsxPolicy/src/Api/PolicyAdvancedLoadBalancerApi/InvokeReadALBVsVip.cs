@@ -7,7 +7,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi {
     /// <summary>
     /// Reads one VS VIP by Id from each resolved server and writes each result.
     /// </summary>
-    [Cmdlet(VerbsLifecycle.Invoke, "ReadALBVsVip")]
+    [System.Management.Automation.CmdletAttribute(System.Management.Automation.VerbsLifecycle.Invoke, "ReadALBVsVip")]
     [System.Management.Automation.OutputTypeAttribute(typeof(EvteTo.Bindings.Nsx.Policy.Model.ALBVsVip))]
     public class InvokeReadALBVsVip : System.Management.Automation.PSCmdlet {
 

@@ -7,7 +7,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi {
     /// <summary>
     /// Reads one WAF CRS by Id from each resolved server and writes each result.
     /// </summary>
-    [Cmdlet(VerbsLifecycle.Invoke, "ReadALBWafCRS")]
+    [System.Management.Automation.CmdletAttribute(System.Management.Automation.VerbsLifecycle.Invoke, "ReadALBWafCRS")]
     [System.Management.Automation.OutputTypeAttribute(typeof(EvteTo.Bindings.Nsx.Policy.Model.ALBWafCRS))]
     public class InvokeReadALBWafCRS : System.Management.Automation.PSCmdlet {
 

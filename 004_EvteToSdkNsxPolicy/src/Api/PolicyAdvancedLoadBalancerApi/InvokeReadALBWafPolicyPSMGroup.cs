@@ -7,7 +7,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi {
     /// <summary>
     /// Reads one WAF policy PSM group by Id from each resolved server and writes each result.
     /// </summary>
-    [Cmdlet(VerbsLifecycle.Invoke, "ReadALBWafPolicyPSMGroup")]
+    [System.Management.Automation.CmdletAttribute(System.Management.Automation.VerbsLifecycle.Invoke, "ReadALBWafPolicyPSMGroup")]
     [System.Management.Automation.OutputTypeAttribute(typeof(EvteTo.Bindings.Nsx.Policy.Model.ALBWafPolicyPSMGroup))]
     public class InvokeReadALBWafPolicyPSMGroup : System.Management.Automation.PSCmdlet {
 

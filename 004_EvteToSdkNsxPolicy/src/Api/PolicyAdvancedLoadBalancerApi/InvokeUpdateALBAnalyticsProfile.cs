@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi {
     /// Sends one analytics profile to the given Id on each resolved server and writes what each
     /// server returns.
     /// </summary>
-    [Cmdlet(VerbsLifecycle.Invoke, "UpdateALBAnalyticsProfile")]
+    [System.Management.Automation.CmdletAttribute(System.Management.Automation.VerbsLifecycle.Invoke, "UpdateALBAnalyticsProfile")]
     [System.Management.Automation.OutputTypeAttribute(typeof(EvteTo.Bindings.Nsx.Policy.Model.ALBAnalyticsProfile))]
     public class InvokeUpdateALBAnalyticsProfile : System.Management.Automation.PSCmdlet {
 

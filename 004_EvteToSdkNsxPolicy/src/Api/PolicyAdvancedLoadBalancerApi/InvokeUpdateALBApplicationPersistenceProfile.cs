@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi {
     /// Sends one application persistence profile to the given Id on each resolved server and writes
     /// each server's result.
     /// </summary>
-    [Cmdlet(VerbsLifecycle.Invoke, "UpdateALBApplicationPersistenceProfile")]
+    [System.Management.Automation.CmdletAttribute(System.Management.Automation.VerbsLifecycle.Invoke, "UpdateALBApplicationPersistenceProfile")]
     [System.Management.Automation.OutputTypeAttribute(typeof(EvteTo.Bindings.Nsx.Policy.Model.ALBApplicationPersistenceProfile))]
     public class InvokeUpdateALBApplicationPersistenceProfile : System.Management.Automation.PSCmdlet {
 

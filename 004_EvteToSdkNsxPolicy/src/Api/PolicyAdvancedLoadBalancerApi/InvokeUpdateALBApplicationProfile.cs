@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi {
     /// Sends one application profile to the given Id on each resolved server and writes each
     /// server's result.
     /// </summary>
-    [Cmdlet(VerbsLifecycle.Invoke, "UpdateALBApplicationProfile")]
+    [System.Management.Automation.CmdletAttribute(System.Management.Automation.VerbsLifecycle.Invoke, "UpdateALBApplicationProfile")]
     [System.Management.Automation.OutputTypeAttribute(typeof(EvteTo.Bindings.Nsx.Policy.Model.ALBApplicationProfile))]
     public class InvokeUpdateALBApplicationProfile : System.Management.Automation.PSCmdlet {
 

@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi {
     /// Sends one auth profile to the given Id on each resolved server and writes each server's
     /// result.
     /// </summary>
-    [Cmdlet(VerbsLifecycle.Invoke, "UpdateALBAuthProfile")]
+    [System.Management.Automation.CmdletAttribute(System.Management.Automation.VerbsLifecycle.Invoke, "UpdateALBAuthProfile")]
     [System.Management.Automation.OutputTypeAttribute(typeof(EvteTo.Bindings.Nsx.Policy.Model.ALBAuthProfile))]
     public class InvokeUpdateALBAuthProfile : System.Management.Automation.PSCmdlet {
 

@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi {
     /// Sends one auto scale launch config to the given Id on each resolved server and writes each
     /// server's result.
     /// </summary>
-    [Cmdlet(VerbsLifecycle.Invoke, "UpdateALBAutoScaleLaunchConfig")]
+    [System.Management.Automation.CmdletAttribute(System.Management.Automation.VerbsLifecycle.Invoke, "UpdateALBAutoScaleLaunchConfig")]
     [System.Management.Automation.OutputTypeAttribute(typeof(EvteTo.Bindings.Nsx.Policy.Model.ALBAutoScaleLaunchConfig))]
     public class InvokeUpdateALBAutoScaleLaunchConfig : System.Management.Automation.PSCmdlet {
 

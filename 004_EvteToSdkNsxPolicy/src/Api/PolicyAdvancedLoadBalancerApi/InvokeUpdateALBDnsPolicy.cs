@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi {
     /// Sends one DNS policy to the given Id on each resolved server and writes each server's
     /// result.
     /// </summary>
-    [Cmdlet(VerbsLifecycle.Invoke, "UpdateALBDnsPolicy")]
+    [System.Management.Automation.CmdletAttribute(System.Management.Automation.VerbsLifecycle.Invoke, "UpdateALBDnsPolicy")]
     [System.Management.Automation.OutputTypeAttribute(typeof(EvteTo.Bindings.Nsx.Policy.Model.ALBDnsPolicy))]
     public class InvokeUpdateALBDnsPolicy : System.Management.Automation.PSCmdlet {
 

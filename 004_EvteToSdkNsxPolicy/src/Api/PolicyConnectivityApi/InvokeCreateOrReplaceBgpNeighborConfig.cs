@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
    /// Declares the result type; one BgpNeighborConfig returned by the server is written per server
    /// for each record.
    /// </summary>
-   [Cmdlet(VerbsLifecycle.Invoke, "CreateOrReplaceBgpNeighborConfig")]
+   [System.Management.Automation.CmdletAttribute(System.Management.Automation.VerbsLifecycle.Invoke, "CreateOrReplaceBgpNeighborConfig")]
    [System.Management.Automation.OutputTypeAttribute(new [] { typeof(BgpNeighborConfig) })]
    public class InvokeCreateOrReplaceBgpNeighborConfig : System.Management.Automation.PSCmdlet
    {

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
    /// <summary>
    /// Declares the result type; one BgpRoutingConfig is written per server for each record.
    /// </summary>
-   [Cmdlet(VerbsLifecycle.Invoke, "CreateOrReplaceBgpRoutingConfig")]
+   [System.Management.Automation.CmdletAttribute(System.Management.Automation.VerbsLifecycle.Invoke, "CreateOrReplaceBgpRoutingConfig")]
    [System.Management.Automation.OutputTypeAttribute(new [] { typeof(BgpRoutingConfig) })]
    public class InvokeCreateOrReplaceBgpRoutingConfig : System.Management.Automation.PSCmdlet
    {

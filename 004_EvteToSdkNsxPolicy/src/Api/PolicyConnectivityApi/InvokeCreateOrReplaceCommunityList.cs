@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
    /// <summary>
    /// Declares the result type; one CommunityList is written per server for each record.
    /// </summary>
-   [Cmdlet(VerbsLifecycle.Invoke, "CreateOrReplaceCommunityList")]
+   [System.Management.Automation.CmdletAttribute(System.Management.Automation.VerbsLifecycle.Invoke, "CreateOrReplaceCommunityList")]
    [System.Management.Automation.OutputTypeAttribute(new [] { typeof(CommunityList) })]
    public class InvokeCreateOrReplaceCommunityList : System.Management.Automation.PSCmdlet
    {

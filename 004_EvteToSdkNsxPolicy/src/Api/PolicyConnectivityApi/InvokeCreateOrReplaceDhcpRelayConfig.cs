@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
    /// <summary>
    /// Declares the result type; one DhcpRelayConfig is written per server for each record.
    /// </summary>
-   [Cmdlet(VerbsLifecycle.Invoke, "CreateOrReplaceDhcpRelayConfig")]
+   [System.Management.Automation.CmdletAttribute(System.Management.Automation.VerbsLifecycle.Invoke, "CreateOrReplaceDhcpRelayConfig")]
    [System.Management.Automation.OutputTypeAttribute(new [] { typeof(DhcpRelayConfig) })]
    public class InvokeCreateOrReplaceDhcpRelayConfig : System.Management.Automation.PSCmdlet
    {

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
    /// <summary>
    /// Declares the result type; one DhcpServerConfig is written per server for each record.
    /// </summary>
-   [Cmdlet(VerbsLifecycle.Invoke, "CreateOrReplaceDhcpServerConfig")]
+   [System.Management.Automation.CmdletAttribute(System.Management.Automation.VerbsLifecycle.Invoke, "CreateOrReplaceDhcpServerConfig")]
    [System.Management.Automation.OutputTypeAttribute(new [] { typeof(DhcpServerConfig) })]
    public class InvokeCreateOrReplaceDhcpServerConfig : System.Management.Automation.PSCmdlet
    {

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
    /// <summary>
    /// Declares the result type; one GatewayQosProfile is written per server for each record.
    /// </summary>
-   [Cmdlet(VerbsLifecycle.Invoke, "CreateOrReplaceGatewayQosProfile")]
+   [System.Management.Automation.CmdletAttribute(System.Management.Automation.VerbsLifecycle.Invoke, "CreateOrReplaceGatewayQosProfile")]
    [System.Management.Automation.OutputTypeAttribute(new [] { typeof(GatewayQosProfile) })]
    public class InvokeCreateOrReplaceGatewayQosProfile : System.Management.Automation.PSCmdlet
    {

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
    /// <summary>
    /// Declares the result type; one Segment is written per server for each record.
    /// </summary>
-   [Cmdlet(VerbsLifecycle.Invoke, "CreateOrReplaceInfraSegment")]
+   [System.Management.Automation.CmdletAttribute(System.Management.Automation.VerbsLifecycle.Invoke, "CreateOrReplaceInfraSegment")]
    [System.Management.Automation.OutputTypeAttribute(new [] { typeof(Segment) })]
    public class InvokeCreateOrReplaceInfraSegment : System.Management.Automation.PSCmdlet
    {

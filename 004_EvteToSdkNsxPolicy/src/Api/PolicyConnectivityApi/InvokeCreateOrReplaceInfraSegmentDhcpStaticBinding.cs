@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
    /// <summary>
    /// Declares the result type; one DhcpStaticBindingConfig is written per server for each record.
    /// </summary>
-   [Cmdlet(VerbsLifecycle.Invoke, "CreateOrReplaceInfraSegmentDhcpStaticBinding")]
+   [System.Management.Automation.CmdletAttribute(System.Management.Automation.VerbsLifecycle.Invoke, "CreateOrReplaceInfraSegmentDhcpStaticBinding")]
    [System.Management.Automation.OutputTypeAttribute(new [] { typeof(DhcpStaticBindingConfig) })]
    public class InvokeCreateOrReplaceInfraSegmentDhcpStaticBinding : System.Management.Automation.PSCmdlet
    {

@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// Purges segment DHCP static binding
     /// 
     /// </summary>
-    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraDeleteSegmentDhcpStaticBinding")]
+    [System.Management.Automation.CmdletAttribute(System.Management.Automation.VerbsLifecycle.Invoke, "GlobalInfraDeleteSegmentDhcpStaticBinding")]
     [OutputType(new Type[] { typeof(void) })]
     public class InvokeGlobalInfraDeleteSegmentDhcpStaticBinding : PSCmdlet
     {

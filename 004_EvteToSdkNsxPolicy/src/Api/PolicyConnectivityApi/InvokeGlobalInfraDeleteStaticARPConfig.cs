@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// This API should  be used as a force fix when other mechanisms or even purge at Tier-1 Static Route doesn&apos;t work - or during internal development and testing where fast changes are needed.
     /// 
     /// </summary>
-    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraDeleteStaticARPConfig")]
+    [System.Management.Automation.CmdletAttribute(System.Management.Automation.VerbsLifecycle.Invoke, "GlobalInfraDeleteStaticARPConfig")]
     [OutputType(new Type[] { typeof(void) })]
     public class InvokeGlobalInfraDeleteStaticARPConfig : PSCmdlet
     {

@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// This API should be used as a force fix when other mechanisms or even force delete at Tier-0 level doesn&apos;t work - or during internal development and testing where fast changes are needed.
     /// 
     /// </summary>
-    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraDeleteStaticRouteBfdPeer")]
+    [System.Management.Automation.CmdletAttribute(System.Management.Automation.VerbsLifecycle.Invoke, "GlobalInfraDeleteStaticRouteBfdPeer")]
     [OutputType(new Type[] { typeof(void) })]
     public class InvokeGlobalInfraDeleteStaticRouteBfdPeer : PSCmdlet
     {

@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// This API deletes a tier-0s locale-services interface with all the dependencies - for e.g. any routing configuration associated with the interface. When \&quot;override\&quot; header is set to \&quot;true\&quot;, the uplink interface is deleted even if there are any references to this uplink.  This can be used as a force fix when other mechanisms or even purge at tier0 level doesn&apos;t work - or during internal development and testing where fast changes are needed.
     /// 
     /// </summary>
-    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraDeleteTier0Interface")]
+    [System.Management.Automation.CmdletAttribute(System.Management.Automation.VerbsLifecycle.Invoke, "GlobalInfraDeleteTier0Interface")]
     [OutputType(new Type[] { typeof(void) })]
     public class InvokeGlobalInfraDeleteTier0Interface : PSCmdlet
     {

@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// This API deletes a tier-0 locale-services with all the dependencies - for e.g. any logical router port associated with the tier-0 but has been removed from active config db. This can be used as a force fix when other mechanisms or even puge at tier0 level doesn&apos;t work - or during internal development and testing where fast changes are needed.
     /// 
     /// </summary>
-    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraDeleteTier0LocaleServices")]
+    [System.Management.Automation.CmdletAttribute(System.Management.Automation.VerbsLifecycle.Invoke, "GlobalInfraDeleteTier0LocaleServices")]
     [OutputType(new Type[] { typeof(void) })]
     public class InvokeGlobalInfraDeleteTier0LocaleServices : PSCmdlet
     {

@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// This API deletes a tier-0  static route. This can be used as a force fix when other mechanisms or even purge at tier0 level doesn&apos;t work - or during internal development and testing where fast changes are needed.
     /// 
     /// </summary>
-    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraDeleteTier0StaticRoutes")]
+    [System.Management.Automation.CmdletAttribute(System.Management.Automation.VerbsLifecycle.Invoke, "GlobalInfraDeleteTier0StaticRoutes")]
     [OutputType(new Type[] { typeof(void) })]
     public class InvokeGlobalInfraDeleteTier0StaticRoutes : PSCmdlet
     {

@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// This API should be used as a force fix when the DELETE API of tier-0 doesn’t work - or during internal development and testing where fast changes are needed. It will not wait for 120 second timeout for all the Edge Transport Nodes to respond - unlike the default DELETE API.
     /// 
     /// </summary>
-    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraDeleteTier1")]
+    [System.Management.Automation.CmdletAttribute(System.Management.Automation.VerbsLifecycle.Invoke, "GlobalInfraDeleteTier1")]
     [OutputType(new Type[] { typeof(void) })]
     public class InvokeGlobalInfraDeleteTier1 : PSCmdlet
     {

@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// This API can be used to fix some issues when there are some issues with Local Lanport under Global Manager (i.e. Lanport realization is stuck on Global Manager Side) or Case when the Sites / EnforcementPoints are all removed but Global Manager still has the Local Objects.
     /// 
     /// </summary>
-    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraDeleteTier1SegmentPort")]
+    [System.Management.Automation.CmdletAttribute(System.Management.Automation.VerbsLifecycle.Invoke, "GlobalInfraDeleteTier1SegmentPort")]
     [OutputType(new Type[] { typeof(void) })]
     public class InvokeGlobalInfraDeleteTier1SegmentPort : PSCmdlet
     {

@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// Purges a Traceflow - actively running as well as results.
     /// 
     /// </summary>
-    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraDeleteTraceflowConfig")]
+    [System.Management.Automation.CmdletAttribute(System.Management.Automation.VerbsLifecycle.Invoke, "GlobalInfraDeleteTraceflowConfig")]
     [OutputType(new Type[] { typeof(void) })]
     public class InvokeGlobalInfraDeleteTraceflowConfig : PSCmdlet
     {

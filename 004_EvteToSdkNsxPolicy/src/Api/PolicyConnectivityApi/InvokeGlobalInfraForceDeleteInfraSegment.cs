@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
     /// Cmdlet that force-deletes one infra segment on every resolved server and writes nothing to
     /// the pipeline.
     /// </summary>
-    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraForceDeleteInfraSegment")]
+    [System.Management.Automation.CmdletAttribute(System.Management.Automation.VerbsLifecycle.Invoke, "GlobalInfraForceDeleteInfraSegment")]
     [System.Management.Automation.OutputType(typeof(void))]
     public class InvokeGlobalInfraForceDeleteInfraSegment : System.Management.Automation.PSCmdlet {
         private IServerConnection[] _resolvedServers;

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
     /// Cmdlet that force-deletes a segment under a Tier-1 on every resolved server; it produces no
     /// output.
     /// </summary>
-    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraForceDeleteSegment")]
+    [System.Management.Automation.CmdletAttribute(System.Management.Automation.VerbsLifecycle.Invoke, "GlobalInfraForceDeleteSegment")]
     [System.Management.Automation.OutputType(typeof(void))]
     public class InvokeGlobalInfraForceDeleteSegment : System.Management.Automation.PSCmdlet {
         private IServerConnection[] _resolvedServers;

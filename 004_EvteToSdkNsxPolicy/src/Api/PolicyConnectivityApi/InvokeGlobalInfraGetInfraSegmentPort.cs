@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
     /// <summary>
     /// Cmdlet that reads one segment port of an infra segment from each resolved server.
     /// </summary>
-    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraGetInfraSegmentPort")]
+    [System.Management.Automation.CmdletAttribute(System.Management.Automation.VerbsLifecycle.Invoke, "GlobalInfraGetInfraSegmentPort")]
     [System.Management.Automation.OutputType(typeof(Bindings.Nsx.Policy.Model.SegmentPort))]
     public class InvokeGlobalInfraGetInfraSegmentPort : System.Management.Automation.PSCmdlet {
         private IServerConnection[] _resolvedServers;

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
     /// <summary>
     /// Cmdlet that reads one route map of a Tier-0 from each resolved server.
     /// </summary>
-    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraGetRouteMap")]
+    [System.Management.Automation.CmdletAttribute(System.Management.Automation.VerbsLifecycle.Invoke, "GlobalInfraGetRouteMap")]
     [System.Management.Automation.OutputType(typeof(Bindings.Nsx.Policy.Model.Tier0RouteMap))]
     public class InvokeGlobalInfraGetRouteMap : System.Management.Automation.PSCmdlet {
         private IServerConnection[] _resolvedServers;

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
     /// <summary>
     /// Cmdlet that reads one port of a segment under a Tier-1 from each resolved server.
     /// </summary>
-    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraGetTier1SegmentPort")]
+    [System.Management.Automation.CmdletAttribute(System.Management.Automation.VerbsLifecycle.Invoke, "GlobalInfraGetTier1SegmentPort")]
     [System.Management.Automation.OutputType(typeof(Bindings.Nsx.Policy.Model.SegmentPort))]
     public class InvokeGlobalInfraGetTier1SegmentPort : System.Management.Automation.PSCmdlet {
         private IServerConnection[] _resolvedServers;

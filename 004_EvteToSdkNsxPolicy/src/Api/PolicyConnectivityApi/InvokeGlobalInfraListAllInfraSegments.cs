@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
     /// Cmdlet that lists infra segments on each resolved server, returning one list result per
     /// server rather than individual segments.
     /// </summary>
-    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraListAllInfraSegments")]
+    [System.Management.Automation.CmdletAttribute(System.Management.Automation.VerbsLifecycle.Invoke, "GlobalInfraListAllInfraSegments")]
     [System.Management.Automation.OutputType(typeof(Bindings.Nsx.Policy.Model.SegmentListResult))]
     public class InvokeGlobalInfraListAllInfraSegments : System.Management.Automation.PSCmdlet {
         private IServerConnection[] _resolvedServers;

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
     /// Cmdlet that lists route maps of a Tier-0 on each resolved server, one list result per
     /// server.
     /// </summary>
-    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraListAllRouteMaps")]
+    [System.Management.Automation.CmdletAttribute(System.Management.Automation.VerbsLifecycle.Invoke, "GlobalInfraListAllRouteMaps")]
     [System.Management.Automation.OutputType(typeof(Bindings.Nsx.Policy.Model.Tier0RouteMapListResult))]
     public class InvokeGlobalInfraListAllRouteMaps : System.Management.Automation.PSCmdlet {
         private IServerConnection[] _resolvedServers;

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
     /// <summary>
     /// Cmdlet that lists BFD profiles on each resolved server, writing one list result per server.
     /// </summary>
-    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraListBfdProfile")]
+    [System.Management.Automation.CmdletAttribute(System.Management.Automation.VerbsLifecycle.Invoke, "GlobalInfraListBfdProfile")]
     [System.Management.Automation.OutputType(typeof(Bindings.Nsx.Policy.Model.BfdProfileListResult))]
     public class InvokeGlobalInfraListBfdProfile : System.Management.Automation.PSCmdlet {
         private IServerConnection[] _resolvedServers;

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
     /// Cmdlet that lists BGP neighbour configurations under a Tier-0 locale service on each
     /// resolved server.
     /// </summary>
-    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraListBgpNeighborConfigs")]
+    [System.Management.Automation.CmdletAttribute(System.Management.Automation.VerbsLifecycle.Invoke, "GlobalInfraListBgpNeighborConfigs")]
     [System.Management.Automation.OutputType(typeof(Bindings.Nsx.Policy.Model.BgpNeighborConfigListResult))]
     public class InvokeGlobalInfraListBgpNeighborConfigs : System.Management.Automation.PSCmdlet {
         private IServerConnection[] _resolvedServers;

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
     /// Cmdlet that lists community lists of a Tier-0 on each resolved server, one list result per
     /// server.
     /// </summary>
-    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraListCommunityList")]
+    [System.Management.Automation.CmdletAttribute(System.Management.Automation.VerbsLifecycle.Invoke, "GlobalInfraListCommunityList")]
     [System.Management.Automation.OutputType(typeof(Bindings.Nsx.Policy.Model.CommunityListListResult))]
     public class InvokeGlobalInfraListCommunityList : System.Management.Automation.PSCmdlet {
         private IServerConnection[] _resolvedServers;

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
     /// Cmdlet that lists DHCP relay configurations on each resolved server, writing one list result
     /// per server.
     /// </summary>
-    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraListDhcpRelayConfig")]
+    [System.Management.Automation.CmdletAttribute(System.Management.Automation.VerbsLifecycle.Invoke, "GlobalInfraListDhcpRelayConfig")]
     [System.Management.Automation.OutputType(typeof(Bindings.Nsx.Policy.Model.DhcpRelayConfigListResult))]
     public class InvokeGlobalInfraListDhcpRelayConfig : System.Management.Automation.PSCmdlet {
         private IServerConnection[] _resolvedServers;

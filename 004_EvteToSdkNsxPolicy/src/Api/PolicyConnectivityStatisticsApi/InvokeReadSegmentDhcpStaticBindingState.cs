@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
    /// Declares the result type for tooling; at run time one DhcpStaticBindingState is written per
    /// server per input record.
    /// </summary>
-   [Cmdlet(VerbsLifecycle.Invoke, "ReadSegmentDhcpStaticBindingState")]
+   [System.Management.Automation.CmdletAttribute(System.Management.Automation.VerbsLifecycle.Invoke, "ReadSegmentDhcpStaticBindingState")]
    [System.Management.Automation.OutputTypeAttribute(new [] { typeof(DhcpStaticBindingState) })]
    public class InvokeReadSegmentDhcpStaticBindingState : System.Management.Automation.PSCmdlet
    {

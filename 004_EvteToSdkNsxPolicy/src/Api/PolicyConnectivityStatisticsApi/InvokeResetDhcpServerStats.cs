@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
    /// Declares no output; the reset call's return is discarded and nothing is written to the
    /// pipeline.
    /// </summary>
-   [Cmdlet(VerbsLifecycle.Invoke, "ResetDhcpServerStats")]
+   [System.Management.Automation.CmdletAttribute(System.Management.Automation.VerbsLifecycle.Invoke, "ResetDhcpServerStats")]
    [System.Management.Automation.OutputTypeAttribute(new [] { typeof(void) })]
    public class InvokeResetDhcpServerStats : System.Management.Automation.PSCmdlet
    {

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
    /// Declares the result type; one BridgeEndpointStatistics object is written per server for each
    /// input record.
    /// </summary>
-   [Cmdlet(VerbsLifecycle.Invoke, "Tier1SegmentBridgeEndpointStatistics")]
+   [System.Management.Automation.CmdletAttribute(System.Management.Automation.VerbsLifecycle.Invoke, "Tier1SegmentBridgeEndpointStatistics")]
    [System.Management.Automation.OutputTypeAttribute(new [] { typeof(BridgeEndpointStatistics) })]
    public class InvokeTier1SegmentBridgeEndpointStatistics : System.Management.Automation.PSCmdlet
    {

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
    /// Declares the result type; one BridgeEndpointStatus object is written per server for each
    /// record.
    /// </summary>
-   [Cmdlet(VerbsLifecycle.Invoke, "Tier1SegmentBridgeEndpointStatus")]
+   [System.Management.Automation.CmdletAttribute(System.Management.Automation.VerbsLifecycle.Invoke, "Tier1SegmentBridgeEndpointStatus")]
    [System.Management.Automation.OutputTypeAttribute(new [] { typeof(BridgeEndpointStatus) })]
    public class InvokeTier1SegmentBridgeEndpointStatus : System.Management.Automation.PSCmdlet
    {

@@ -7,7 +7,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallCPUMemThresholdsProfileBinding
     /// <summary>
     /// Delete returns nothing, so this cmdlet produces no pipeline output.
     /// </summary>
-    [Cmdlet(VerbsLifecycle.Invoke, "DeletePolicyFirewallCPUMemThresholdsProfileBindingMap")]
+    [System.Management.Automation.CmdletAttribute(System.Management.Automation.VerbsLifecycle.Invoke, "DeletePolicyFirewallCPUMemThresholdsProfileBindingMap")]
     [System.Management.Automation.OutputTypeAttribute(new System.Type[]{typeof(void)})]
     public class InvokeDeletePolicyFirewallCPUMemThresholdsProfileBindingMap : System.Management.Automation.PSCmdlet
     {

@@ -7,7 +7,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallCPUMemThresholdsProfileBinding
     /// <summary>
     /// Writes one map per server, so multiple connections give multiple objects for one id.
     /// </summary>
-    [Cmdlet(VerbsLifecycle.Invoke, "GetPolicyFirewallCPUMemThresholdsProfileBindingMap")]
+    [System.Management.Automation.CmdletAttribute(System.Management.Automation.VerbsLifecycle.Invoke, "GetPolicyFirewallCPUMemThresholdsProfileBindingMap")]
     [System.Management.Automation.OutputTypeAttribute(new System.Type[]{typeof(EvteTo.Bindings.Nsx.Policy.Model.PolicyFirewallCPUMemThresholdsProfileBindingMap)})]
     public class InvokeGetPolicyFirewallCPUMemThresholdsProfileBindingMap : System.Management.Automation.PSCmdlet
     {

@@ -7,7 +7,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallCPUMemThresholdsProfileBinding
     /// <summary>
     /// The global infra delete returns nothing, so nothing is written to the pipeline.
     /// </summary>
-    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraDeletePolicyFirewallCPUMemThresholdsProfileBindingMap")]
+    [System.Management.Automation.CmdletAttribute(System.Management.Automation.VerbsLifecycle.Invoke, "GlobalInfraDeletePolicyFirewallCPUMemThresholdsProfileBindingMap")]
     [System.Management.Automation.OutputTypeAttribute(new System.Type[]{typeof(void)})]
     public class InvokeGlobalInfraDeletePolicyFirewallCPUMemThresholdsProfileBindingMap : System.Management.Automation.PSCmdlet
     {

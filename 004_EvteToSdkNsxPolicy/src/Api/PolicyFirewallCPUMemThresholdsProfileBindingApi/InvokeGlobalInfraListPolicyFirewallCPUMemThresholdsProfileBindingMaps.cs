@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallCPUMemThresholdsProfileBinding
     /// Returns a list result per server; with several connections the caller gets several list
     /// objects.
     /// </summary>
-    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraListPolicyFirewallCPUMemThresholdsProfileBindingMaps")]
+    [System.Management.Automation.CmdletAttribute(System.Management.Automation.VerbsLifecycle.Invoke, "GlobalInfraListPolicyFirewallCPUMemThresholdsProfileBindingMaps")]
     [System.Management.Automation.OutputTypeAttribute(new System.Type[]{typeof(EvteTo.Bindings.Nsx.Policy.Model.PolicyFirewallCPUMemThresholdsProfileBindingMapListResult)})]
     public class InvokeGlobalInfraListPolicyFirewallCPUMemThresholdsProfileBindingMaps : System.Management.Automation.PSCmdlet
     {

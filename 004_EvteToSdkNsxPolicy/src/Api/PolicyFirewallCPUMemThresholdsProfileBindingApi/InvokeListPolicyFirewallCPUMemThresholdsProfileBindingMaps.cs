@@ -7,7 +7,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallCPUMemThresholdsProfileBinding
     /// <summary>
     /// One list result is written per server, not merged into a single list.
     /// </summary>
-    [Cmdlet(VerbsLifecycle.Invoke, "ListPolicyFirewallCPUMemThresholdsProfileBindingMaps")]
+    [System.Management.Automation.CmdletAttribute(System.Management.Automation.VerbsLifecycle.Invoke, "ListPolicyFirewallCPUMemThresholdsProfileBindingMaps")]
     [System.Management.Automation.OutputTypeAttribute(new System.Type[]{typeof(EvteTo.Bindings.Nsx.Policy.Model.PolicyFirewallCPUMemThresholdsProfileBindingMapListResult)})]
     public class InvokeListPolicyFirewallCPUMemThresholdsProfileBindingMaps : System.Management.Automation.PSCmdlet
     {

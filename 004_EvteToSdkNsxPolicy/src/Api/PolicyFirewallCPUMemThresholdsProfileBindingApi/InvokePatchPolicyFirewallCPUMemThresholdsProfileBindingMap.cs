@@ -7,7 +7,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallCPUMemThresholdsProfileBinding
     /// <summary>
     /// Patch returns nothing, so this cmdlet writes no output.
     /// </summary>
-    [Cmdlet(VerbsLifecycle.Invoke, "PatchPolicyFirewallCPUMemThresholdsProfileBindingMap")]
+    [System.Management.Automation.CmdletAttribute(System.Management.Automation.VerbsLifecycle.Invoke, "PatchPolicyFirewallCPUMemThresholdsProfileBindingMap")]
     [System.Management.Automation.OutputTypeAttribute(new System.Type[]{typeof(void)})]
     public class InvokePatchPolicyFirewallCPUMemThresholdsProfileBindingMap : System.Management.Automation.PSCmdlet
     {

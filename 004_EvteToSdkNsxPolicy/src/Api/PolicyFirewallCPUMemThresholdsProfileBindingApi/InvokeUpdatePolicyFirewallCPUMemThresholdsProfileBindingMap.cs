@@ -7,7 +7,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallCPUMemThresholdsProfileBinding
     /// <summary>
     /// Writes one updated map per server in server order.
     /// </summary>
-    [Cmdlet(VerbsLifecycle.Invoke, "UpdatePolicyFirewallCPUMemThresholdsProfileBindingMap")]
+    [System.Management.Automation.CmdletAttribute(System.Management.Automation.VerbsLifecycle.Invoke, "UpdatePolicyFirewallCPUMemThresholdsProfileBindingMap")]
     [System.Management.Automation.OutputTypeAttribute(new System.Type[]{typeof(EvteTo.Bindings.Nsx.Policy.Model.PolicyFirewallCPUMemThresholdsProfileBindingMap)})]
     public class InvokeUpdatePolicyFirewallCPUMemThresholdsProfileBindingMap : System.Management.Automation.PSCmdlet
     {

@@ -7,7 +7,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallConfigurationApi
     /// <summary>
     /// Delete returns nothing, so no objects are written.
     /// </summary>
-    [Cmdlet(VerbsLifecycle.Invoke, "DeleteComputeClusterIdfwConfiguration")]
+    [System.Management.Automation.CmdletAttribute(System.Management.Automation.VerbsLifecycle.Invoke, "DeleteComputeClusterIdfwConfiguration")]
     [System.Management.Automation.OutputTypeAttribute(new System.Type[]{typeof(void)})]
     public class InvokeDeleteComputeClusterIdfwConfiguration : System.Management.Automation.PSCmdlet
     {

@@ -7,7 +7,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallConfigurationApi
     /// <summary>
     /// Writes one reference per server for each piped intent path.
     /// </summary>
-    [Cmdlet(VerbsLifecycle.Invoke, "FilterFirewallExcludeList")]
+    [System.Management.Automation.CmdletAttribute(System.Management.Automation.VerbsLifecycle.Invoke, "FilterFirewallExcludeList")]
     [System.Management.Automation.OutputTypeAttribute(new System.Type[]{typeof(EvteTo.Bindings.Nsx.Policy.Model.PolicyResourceReference)})]
     public class InvokeFilterFirewallExcludeList : System.Management.Automation.PSCmdlet
     {

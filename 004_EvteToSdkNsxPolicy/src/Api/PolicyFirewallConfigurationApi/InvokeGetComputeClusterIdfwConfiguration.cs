@@ -7,7 +7,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallConfigurationApi
     /// <summary>
     /// One configuration object is written per server.
     /// </summary>
-    [Cmdlet(VerbsLifecycle.Invoke, "GetComputeClusterIdfwConfiguration")]
+    [System.Management.Automation.CmdletAttribute(System.Management.Automation.VerbsLifecycle.Invoke, "GetComputeClusterIdfwConfiguration")]
     [System.Management.Automation.OutputTypeAttribute(new System.Type[]{typeof(EvteTo.Bindings.Nsx.Policy.Model.ComputeClusterIdfwConfiguration)})]
     public class InvokeGetComputeClusterIdfwConfiguration : System.Management.Automation.PSCmdlet
     {

@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallConfigurationApi
     /// Takes no input besides Server, so one configuration per server is written for each
     /// ProcessRecord call.
     /// </summary>
-    [Cmdlet(VerbsLifecycle.Invoke, "GetDfwFirewallConfiguration")]
+    [System.Management.Automation.CmdletAttribute(System.Management.Automation.VerbsLifecycle.Invoke, "GetDfwFirewallConfiguration")]
     [System.Management.Automation.OutputTypeAttribute(new System.Type[]{typeof(EvteTo.Bindings.Nsx.Policy.Model.DfwFirewallConfiguration)})]
     public class InvokeGetDfwFirewallConfiguration : System.Management.Automation.PSCmdlet
     {

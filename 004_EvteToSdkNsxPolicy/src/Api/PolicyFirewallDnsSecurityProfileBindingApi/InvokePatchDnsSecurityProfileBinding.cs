@@ -7,7 +7,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallDnsSecurityProfileBindingApi
     /// <summary>
     /// Patch call returns nothing, so this cmdlet writes no objects to the pipeline.
     /// </summary>
-    [Cmdlet(VerbsLifecycle.Invoke, "PatchDnsSecurityProfileBinding")]
+    [System.Management.Automation.CmdletAttribute(System.Management.Automation.VerbsLifecycle.Invoke, "PatchDnsSecurityProfileBinding")]
     [System.Management.Automation.OutputTypeAttribute(new System.Type[]{typeof(void)})]
     public class InvokePatchDnsSecurityProfileBinding : System.Management.Automation.PSCmdlet
     {

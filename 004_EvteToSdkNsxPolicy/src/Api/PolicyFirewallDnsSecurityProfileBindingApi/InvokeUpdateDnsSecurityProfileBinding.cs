@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallDnsSecurityProfileBindingApi
     /// One object is written per server, so several connections yield several results for a single
     /// record.
     /// </summary>
-    [Cmdlet(VerbsLifecycle.Invoke, "UpdateDnsSecurityProfileBinding")]
+    [System.Management.Automation.CmdletAttribute(System.Management.Automation.VerbsLifecycle.Invoke, "UpdateDnsSecurityProfileBinding")]
     [System.Management.Automation.OutputTypeAttribute(new System.Type[]{typeof(EvteTo.Bindings.Nsx.Policy.Model.DnsSecurityProfileBindingMap)})]
     public class InvokeUpdateDnsSecurityProfileBinding : System.Management.Automation.PSCmdlet
     {
