@@ -48,7 +48,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.HostTransportNodeCollectionApi {
             Position = 3,
             ValueFromPipelineByPropertyName = true
             )]
-        public Bindings.Model.HostTransportNodeCollection HostTransportNodeCollection {get; set;}
+        public EvteTo.Bindings.Nsx.Policy.Model.HostTransportNodeCollection HostTransportNodeCollection {get; set;}
 
         [Parameter]
         [ValidateNotNullOrEmpty]
@@ -83,7 +83,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.HostTransportNodeCollectionApi {
         /// an exception.
         /// </summary>
         private void ProcessSingleServer(IServerConnection server) {
-            var apiClientInstance = new Bindings.Api.HostTransportNodeCollectionApi(
+            var apiClientInstance = new EvteTo.Bindings.Nsx.Policy.Api.HostTransportNodeCollectionApi(
                 server.GetClient(),
                 server.GetConfigucation()
             );
@@ -97,7 +97,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.HostTransportNodeCollectionApi {
     /// Create or update a HostTransportNodeCollection.
     /// </remarks>
     [Cmdlet(VerbsLifecycle.Invoke, "CreateOrUpdateHostTransportNodeCollection")]
-    [OutputType(typeof(Bindings.Model.HostTransportNodeCollection))]
+    [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.HostTransportNodeCollection))]
     public class InvokeCreateOrUpdateHostTransportNodeCollection : PSCmdlet {
         
         [Parameter(
@@ -130,7 +130,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.HostTransportNodeCollectionApi {
             Position = 3,
             ValueFromPipelineByPropertyName = true
             )]
-        public Bindings.Model.HostTransportNodeCollection HostTransportNodeCollection {get; set;}
+        public EvteTo.Bindings.Nsx.Policy.Model.HostTransportNodeCollection HostTransportNodeCollection {get; set;}
         
         [Parameter(
             Mandatory = false,
@@ -172,7 +172,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.HostTransportNodeCollectionApi {
         /// one server stops the remaining servers for that record.
         /// </summary>
         private void ProcessSingleServer(IServerConnection server) {
-            var apiClientInstance = new Bindings.Api.HostTransportNodeCollectionApi(
+            var apiClientInstance = new EvteTo.Bindings.Nsx.Policy.Api.HostTransportNodeCollectionApi(
                 server.GetClient(),
                 server.GetConfigucation()
             );
@@ -241,7 +241,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.HostTransportNodeCollectionApi {
         /// output.
         /// </summary>
         private void ProcessSingleServer(IServerConnection server) {
-            var apiClientInstance = new Bindings.Api.HostTransportNodeCollectionApi(
+            var apiClientInstance = new EvteTo.Bindings.Nsx.Policy.Api.HostTransportNodeCollectionApi(
                 server.GetClient(),
                 server.GetConfigucation()
             );
@@ -255,7 +255,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.HostTransportNodeCollectionApi {
     /// Get HostTransportNodeCollection
     /// </remarks>
     [Cmdlet(VerbsLifecycle.Invoke, "GetHostTransportNodeCollection")]
-    [OutputType(typeof(Bindings.Model.HostTransportNodeCollection))]
+    [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.HostTransportNodeCollection))]
     public class InvokeGetHostTransportNodeCollection : PSCmdlet {
         
         [Parameter(
@@ -309,7 +309,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.HostTransportNodeCollectionApi {
         /// results for one id.
         /// </summary>
         private void ProcessSingleServer(IServerConnection server) {
-            var apiClientInstance = new Bindings.Api.HostTransportNodeCollectionApi(
+            var apiClientInstance = new EvteTo.Bindings.Nsx.Policy.Api.HostTransportNodeCollectionApi(
                 server.GetClient(),
                 server.GetConfigucation()
             );
@@ -322,7 +322,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.HostTransportNodeCollectionApi {
     /// Get the state of TNC
     /// </remarks>
     [Cmdlet(VerbsLifecycle.Invoke, "GetHostTransportNodeCollectionState")]
-    [OutputType(typeof(Bindings.Model.TransportNodeCollectionState))]
+    [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.TransportNodeCollectionState))]
     public class InvokeGetHostTransportNodeCollectionState : PSCmdlet {
         
         [Parameter(
@@ -376,7 +376,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.HostTransportNodeCollectionApi {
         /// were resolved.
         /// </summary>
         private void ProcessSingleServer(IServerConnection server) {
-            var apiClientInstance = new Bindings.Api.HostTransportNodeCollectionApi(
+            var apiClientInstance = new EvteTo.Bindings.Nsx.Policy.Api.HostTransportNodeCollectionApi(
                 server.GetClient(),
                 server.GetConfigucation()
             );
@@ -389,7 +389,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.HostTransportNodeCollectionApi {
     /// If enforcement point is not passed, default enforcementpoint(nsx) is considered. If transport node collection id is not passed, all transport node collections with the compute collection id are returned. If both compute collection id and transport node collection id are passed, compute collection id is ignored. In case enforcement point resource is not found, empty list is returned.
     /// </remarks>
     [Cmdlet(VerbsLifecycle.Invoke, "ListHostTransportNodeCollections")]
-    [OutputType(typeof(Bindings.Model.HostTransportNodeCollectionListResult))]
+    [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.HostTransportNodeCollectionListResult))]
     public class InvokeListHostTransportNodeCollections : PSCmdlet {
         
         /// <summary>
@@ -461,7 +461,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.HostTransportNodeCollectionApi {
         }
 
         private void ProcessSingleServer(IServerConnection server) {
-            var apiClientInstance = new Bindings.Api.HostTransportNodeCollectionApi(
+            var apiClientInstance = new EvteTo.Bindings.Nsx.Policy.Api.HostTransportNodeCollectionApi(
                 server.GetClient(),
                 server.GetConfigucation()
             );
@@ -506,7 +506,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.HostTransportNodeCollectionApi {
             Position = 3,
             ValueFromPipelineByPropertyName = true
             )]
-        public Bindings.Model.HostTransportNodeCollection HostTransportNodeCollection {get; set;}
+        public EvteTo.Bindings.Nsx.Policy.Model.HostTransportNodeCollection HostTransportNodeCollection {get; set;}
 
         [Parameter]
         [ValidateNotNullOrEmpty]
@@ -537,7 +537,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.HostTransportNodeCollectionApi {
         /// when the server returns data.
         /// </summary>
         private void ProcessSingleServer(IServerConnection server) {
-            var apiClientInstance = new Bindings.Api.HostTransportNodeCollectionApi(
+            var apiClientInstance = new EvteTo.Bindings.Nsx.Policy.Api.HostTransportNodeCollectionApi(
                 server.GetClient(),
                 server.GetConfigucation()
             );
@@ -605,7 +605,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.HostTransportNodeCollectionApi {
         /// removed through each of them.
         /// </summary>
         private void ProcessSingleServer(IServerConnection server) {
-            var apiClientInstance = new Bindings.Api.HostTransportNodeCollectionApi(
+            var apiClientInstance = new EvteTo.Bindings.Nsx.Policy.Api.HostTransportNodeCollectionApi(
                 server.GetClient(),
                 server.GetConfigucation()
             );

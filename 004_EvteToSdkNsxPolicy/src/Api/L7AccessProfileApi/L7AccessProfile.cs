@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.L7AccessProfileApi {
     /// Get Layer7 AccessProfiles
     /// </remarks>
     [Cmdlet(VerbsLifecycle.Invoke, "ListL7AccessProfiles")]
-    [OutputType(typeof(Bindings.Model.L7AccessProfileListResult))]
+    [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.L7AccessProfileListResult))]
     public class InvokeListL7AccessProfiles : PSCmdlet {
         
         /// <summary>
@@ -114,7 +114,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.L7AccessProfileApi {
         private void ProcessSingleServer(IServerConnection server) {
             // A new API client is built per server and per record, so no client state carries over
             // between servers.
-            var apiClientInstance = new Bindings.Api.L7AccessProfileApi(
+            var apiClientInstance = new EvteTo.Bindings.Nsx.Policy.Api.L7AccessProfileApi(
                 server.GetClient(),
                 server.GetConfigucation()
             );
@@ -130,7 +130,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.L7AccessProfileApi {
     /// Patch Layer7 AccessEntry
     /// </remarks>
     [Cmdlet(VerbsLifecycle.Invoke, "PatchL7AccessEntry")]
-    [OutputType(typeof(Bindings.Model.L7AccessEntry))]
+    [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.L7AccessEntry))]
     public class InvokePatchL7AccessEntry : PSCmdlet {
         
         [Parameter(
@@ -153,7 +153,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.L7AccessProfileApi {
             Position = 2,
             ValueFromPipelineByPropertyName = true
             )]
-        public Bindings.Model.L7AccessEntry L7AccessEntry {get; set;}
+        public EvteTo.Bindings.Nsx.Policy.Model.L7AccessEntry L7AccessEntry {get; set;}
 
         [Parameter]
         [ValidateNotNullOrEmpty]
@@ -188,7 +188,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.L7AccessProfileApi {
         /// on each of them.
         /// </summary>
         private void ProcessSingleServer(IServerConnection server) {
-            var apiClientInstance = new Bindings.Api.L7AccessProfileApi(
+            var apiClientInstance = new EvteTo.Bindings.Nsx.Policy.Api.L7AccessProfileApi(
                 server.GetClient(),
                 server.GetConfigucation()
             );
@@ -203,7 +203,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.L7AccessProfileApi {
     /// Update custom Layer7 AccessProfile
     /// </remarks>
     [Cmdlet(VerbsLifecycle.Invoke, "PatchL7AccessProfile")]
-    [OutputType(typeof(Bindings.Model.L7AccessProfile))]
+    [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.L7AccessProfile))]
     public class InvokePatchL7AccessProfile : PSCmdlet {
         
         [Parameter(
@@ -219,7 +219,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.L7AccessProfileApi {
             Position = 1,
             ValueFromPipelineByPropertyName = true
             )]
-        public Bindings.Model.L7AccessProfile L7AccessProfile {get; set;}
+        public EvteTo.Bindings.Nsx.Policy.Model.L7AccessProfile L7AccessProfile {get; set;}
         
         /// <summary>
         /// The leading underscore keeps this name apart from the C# keyword override; PowerShell
@@ -260,7 +260,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.L7AccessProfileApi {
         /// Sends the same profile body and override flag to every resolved server.
         /// </summary>
         private void ProcessSingleServer(IServerConnection server) {
-            var apiClientInstance = new Bindings.Api.L7AccessProfileApi(
+            var apiClientInstance = new EvteTo.Bindings.Nsx.Policy.Api.L7AccessProfileApi(
                 server.GetClient(),
                 server.GetConfigucation()
             );
@@ -274,7 +274,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.L7AccessProfileApi {
     /// Get Layer7 AccessEntry
     /// </remarks>
     [Cmdlet(VerbsLifecycle.Invoke, "ReadL7AccessEntry")]
-    [OutputType(typeof(Bindings.Model.L7AccessEntry))]
+    [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.L7AccessEntry))]
     public class InvokeReadL7AccessEntry : PSCmdlet {
         
         [Parameter(
@@ -321,7 +321,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.L7AccessProfileApi {
         /// order.
         /// </summary>
         private void ProcessSingleServer(IServerConnection server) {
-            var apiClientInstance = new Bindings.Api.L7AccessProfileApi(
+            var apiClientInstance = new EvteTo.Bindings.Nsx.Policy.Api.L7AccessProfileApi(
                 server.GetClient(),
                 server.GetConfigucation()
             );

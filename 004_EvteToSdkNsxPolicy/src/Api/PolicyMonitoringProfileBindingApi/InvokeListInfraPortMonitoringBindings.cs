@@ -16,7 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyMonitoringProfileBindingApi
         VerbsLifecycle.Invoke,"ListInfraPortMonitoringBindings",
         ConfirmImpact=ConfirmImpact.High
     )]
-    [OutputType(typeof(Bindings.Model.PortMonitoringProfileBindingMapListResult))]
+    [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.PortMonitoringProfileBindingMapListResult))]
     public class InvokeListInfraPortMonitoringBindings : PSCmdlet
     {
         //
@@ -155,7 +155,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyMonitoringProfileBindingApi
         {
             var apiClient = server.GetClient();
             var apiConfig = server.GetConfigucation();
-            var resource = new Bindings.Api.PolicyMonitoringProfileBindingApi(apiClient, apiConfig);
+            var resource = new EvteTo.Bindings.Nsx.Policy.Api.PolicyMonitoringProfileBindingApi(apiClient, apiConfig);
             // The result is written as it arrives, so output is in server order, with one list
             // result per server.
             var result = resource.ListInfraPortMonitoringBindings(InfraSegmentId, InfraPortId, Cursor, IncludeMarkForDeleteObjects, IncludedFields, PageSize, SortAscending, SortBy);WriteObject(result);

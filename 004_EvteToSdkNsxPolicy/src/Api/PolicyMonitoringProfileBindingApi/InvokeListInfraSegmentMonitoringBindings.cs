@@ -16,7 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyMonitoringProfileBindingApi
         VerbsLifecycle.Invoke,"ListInfraSegmentMonitoringBindings",
         ConfirmImpact=ConfirmImpact.High
     )]
-    [OutputType(typeof(Bindings.Model.SegmentMonitoringProfileBindingMapListResult))]
+    [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.SegmentMonitoringProfileBindingMapListResult))]
     public class InvokeListInfraSegmentMonitoringBindings : PSCmdlet
     {
         //
@@ -141,7 +141,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyMonitoringProfileBindingApi
         {
             var apiClient = server.GetClient();
             var apiConfig = server.GetConfigucation();
-            var resource = new Bindings.Api.PolicyMonitoringProfileBindingApi(apiClient, apiConfig);
+            var resource = new EvteTo.Bindings.Nsx.Policy.Api.PolicyMonitoringProfileBindingApi(apiClient, apiConfig);
             // One list result is written per server, in the order of the server array.
             var result = resource.ListInfraSegmentMonitoringBindings(InfraSegmentId, Cursor, IncludeMarkForDeleteObjects, IncludedFields, PageSize, SortAscending, SortBy);WriteObject(result);
         }

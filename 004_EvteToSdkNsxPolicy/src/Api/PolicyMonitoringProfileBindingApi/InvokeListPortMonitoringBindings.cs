@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyMonitoringProfileBindingApi
         VerbsLifecycle.Invoke,"ListPortMonitoringBindings",
         ConfirmImpact=ConfirmImpact.High
     )]
-    [OutputType(typeof(Bindings.Model.PortMonitoringProfileBindingMapListResult))]
+    [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.PortMonitoringProfileBindingMapListResult))]
     public class InvokeListPortMonitoringBindings : PSCmdlet
     {
         //
@@ -158,7 +158,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyMonitoringProfileBindingApi
         {
             var apiClient = server.GetClient();
             var apiConfig = server.GetConfigucation();
-            var resource = new Bindings.Api.PolicyMonitoringProfileBindingApi(apiClient, apiConfig);
+            var resource = new EvteTo.Bindings.Nsx.Policy.Api.PolicyMonitoringProfileBindingApi(apiClient, apiConfig);
             // The three path identifiers must keep the order Tier1, segment, port, matching the
             // parameter list of the call.
             var result = resource.ListPortMonitoringBindings(Tier1Id, SegmentId, PortId, Cursor, IncludeMarkForDeleteObjects, IncludedFields, PageSize, SortAscending, SortBy);WriteObject(result);

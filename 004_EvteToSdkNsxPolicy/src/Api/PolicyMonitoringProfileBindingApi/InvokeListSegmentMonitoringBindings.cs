@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyMonitoringProfileBindingApi
         VerbsLifecycle.Invoke,"ListSegmentMonitoringBindings",
         ConfirmImpact=ConfirmImpact.High
     )]
-    [OutputType(typeof(Bindings.Model.SegmentMonitoringProfileBindingMapListResult))]
+    [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.SegmentMonitoringProfileBindingMapListResult))]
     public class InvokeListSegmentMonitoringBindings : PSCmdlet
     {
         //
@@ -146,7 +146,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyMonitoringProfileBindingApi
         {
             var apiClient = server.GetClient();
             var apiConfig = server.GetConfigucation();
-            var resource = new Bindings.Api.PolicyMonitoringProfileBindingApi(apiClient, apiConfig);
+            var resource = new EvteTo.Bindings.Nsx.Policy.Api.PolicyMonitoringProfileBindingApi(apiClient, apiConfig);
             // One result is written per server, in the order of the server array.
             var result = resource.ListSegmentMonitoringBindings(Tier1Id, SegmentId, Cursor, IncludeMarkForDeleteObjects, IncludedFields, PageSize, SortAscending, SortBy);WriteObject(result);
         }

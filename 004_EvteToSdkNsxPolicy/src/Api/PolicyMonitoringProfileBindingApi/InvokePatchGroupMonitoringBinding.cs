@@ -59,7 +59,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyMonitoringProfileBindingApi
             Position=3,
             
             ValueFromPipelineByPropertyName=true)]
-        public Bindings.Model.GroupMonitoringProfileBindingMap GroupMonitoringProfileBindingMap { get; set; }
+        public EvteTo.Bindings.Nsx.Policy.Model.GroupMonitoringProfileBindingMap GroupMonitoringProfileBindingMap { get; set; }
 
         /// <summary>
         /// ValidateNotNullOrEmpty rejects an explicit null or empty array; an empty list can only
@@ -119,7 +119,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyMonitoringProfileBindingApi
         {
             var apiClient = server.GetClient();
             var apiConfig = server.GetConfigucation();
-            var resource = new Bindings.Api.PolicyMonitoringProfileBindingApi(apiClient, apiConfig);
+            var resource = new EvteTo.Bindings.Nsx.Policy.Api.PolicyMonitoringProfileBindingApi(apiClient, apiConfig);
             // The call's return value is not used, so success shows only as the absence of an
             // exception.
             resource.PatchGroupMonitoringBinding(DomainId, GroupId, GroupMonitoringProfileBindingMapId, GroupMonitoringProfileBindingMap);

@@ -60,7 +60,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyMonitoringProfileBindingApi
             Position=3,
             
             ValueFromPipelineByPropertyName=true)]
-        public Bindings.Model.PortMonitoringProfileBindingMap PortMonitoringProfileBindingMap { get; set; }
+        public EvteTo.Bindings.Nsx.Policy.Model.PortMonitoringProfileBindingMap PortMonitoringProfileBindingMap { get; set; }
 
         /// <summary>
         /// ValidateNotNullOrEmpty rejects an explicit null or empty array; an empty list can only
@@ -119,7 +119,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyMonitoringProfileBindingApi
         {
             var apiClient = server.GetClient();
             var apiConfig = server.GetConfigucation();
-            var resource = new Bindings.Api.PolicyMonitoringProfileBindingApi(apiClient, apiConfig);
+            var resource = new EvteTo.Bindings.Nsx.Policy.Api.PolicyMonitoringProfileBindingApi(apiClient, apiConfig);
             // No output is written; an exception is the only sign of failure.
             resource.PatchInfraPortMonitoringBinding(InfraSegmentId, InfraPortId, PortMonitoringProfileBindingMapId, PortMonitoringProfileBindingMap);
         }

@@ -52,7 +52,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyMonitoringProfileBindingApi
             Position=2,
             
             ValueFromPipelineByPropertyName=true)]
-        public Bindings.Model.SegmentMonitoringProfileBindingMap SegmentMonitoringProfileBindingMap { get; set; }
+        public EvteTo.Bindings.Nsx.Policy.Model.SegmentMonitoringProfileBindingMap SegmentMonitoringProfileBindingMap { get; set; }
 
         /// <summary>
         /// ValidateNotNullOrEmpty rejects an explicit null or empty array; an empty list can only
@@ -110,7 +110,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyMonitoringProfileBindingApi
         {
             var apiClient = server.GetClient();
             var apiConfig = server.GetConfigucation();
-            var resource = new Bindings.Api.PolicyMonitoringProfileBindingApi(apiClient, apiConfig);
+            var resource = new EvteTo.Bindings.Nsx.Policy.Api.PolicyMonitoringProfileBindingApi(apiClient, apiConfig);
             // No output is written; an exception is the only sign of failure.
             resource.PatchInfraSegmentMonitoringBinding(InfraSegmentId, SegmentMonitoringProfileBindingMapId, SegmentMonitoringProfileBindingMap);
         }

@@ -67,7 +67,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyMonitoringProfileBindingApi
             Position=4,
             
             ValueFromPipelineByPropertyName=true)]
-        public Bindings.Model.PortMonitoringProfileBindingMap PortMonitoringProfileBindingMap { get; set; }
+        public EvteTo.Bindings.Nsx.Policy.Model.PortMonitoringProfileBindingMap PortMonitoringProfileBindingMap { get; set; }
 
         /// <summary>
         /// ValidateNotNullOrEmpty rejects an explicit null or empty array; an empty list can only
@@ -126,7 +126,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyMonitoringProfileBindingApi
         {
             var apiClient = server.GetClient();
             var apiConfig = server.GetConfigucation();
-            var resource = new Bindings.Api.PolicyMonitoringProfileBindingApi(apiClient, apiConfig);
+            var resource = new EvteTo.Bindings.Nsx.Policy.Api.PolicyMonitoringProfileBindingApi(apiClient, apiConfig);
             // The argument order Tier1, segment, port, binding id, body must match the parameter
             // list of the call.
             resource.PatchPortMonitoringBinding(Tier1Id, SegmentId, PortId, PortMonitoringProfileBindingMapId, PortMonitoringProfileBindingMap);
