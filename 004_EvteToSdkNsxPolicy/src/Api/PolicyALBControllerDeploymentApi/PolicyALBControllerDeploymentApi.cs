@@ -53,7 +53,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyALBControllerDeploymentApi
     /// Deploy an NSX Advanced Load Balancer controller node VM.
     /// </summary>
     [Cmdlet(VerbsLifecycle.Invoke, "AddALBControllerNodeVM", ConfirmImpact = ConfirmImpact.High)]
-    [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ALBControllerNodeVMDeploymentRequest))]
+    [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ALBControllerNodeVMDeploymentRequestList))]
     public class InvokeAddALBControllerNodeVM : PSCmdlet
     {
         [Parameter(Mandatory = true, Position = 0, ValueFromPipeline = true, ValueFromPipelineByPropertyName = true)]
@@ -392,7 +392,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyALBControllerDeploymentApi
     /// Trigger the clustering of the NSX Advanced Load Balancer controller nodes again.
     /// </summary>
     [Cmdlet(VerbsLifecycle.Invoke, "RetriggerClustering", ConfirmImpact = ConfirmImpact.High)]
-    [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ALBControllerClusterTrigger))]
+    [OutputType(typeof(void))]
     public class InvokeRetriggerClustering : PSCmdlet
     {
         /// <summary>
@@ -425,8 +425,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyALBControllerDeploymentApi
 
         private void ProcessSingleServer(IServerConnection server)
         {
-            var result = new EvteTo.Bindings.Nsx.Policy.Api.PolicyALBControllerDeploymentApi(server.GetClient(), server.GetConfigucation()).RetriggerClustering();
-            this.WriteObject(result);
+            new EvteTo.Bindings.Nsx.Policy.Api.PolicyALBControllerDeploymentApi(server.GetClient(), server.GetConfigucation()).RetriggerClustering();
         }
     }
     /// <summary>

@@ -56,7 +56,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAntreaMonitoringApi
     /// List the status of the Antrea clusters under an enforcement point.
     /// </summary>
     [Cmdlet(VerbsLifecycle.Invoke, "ListAntreaStatus", ConfirmImpact = ConfirmImpact.High)]
-    [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.AntreaClusterListResult))]
+    [OutputType(typeof(System.Object))]
     public class InvokeListAntreaStatus : PSCmdlet
     {
         [Parameter(Mandatory = true, Position = 0, ValueFromPipeline = true, ValueFromPipelineByPropertyName = true)]
@@ -205,7 +205,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAntreaMonitoringApi
     /// Read the status of an Antrea cluster.
     /// </summary>
     [Cmdlet(VerbsLifecycle.Invoke, "ReadAntreaStatus", ConfirmImpact = ConfirmImpact.High)]
-    [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.AntreaClusterInfo))]
+    [OutputType(typeof(System.Object))]
     public class InvokeReadAntreaStatus : PSCmdlet
     {
         [Parameter(Mandatory = true, Position = 0, ValueFromPipeline = true, ValueFromPipelineByPropertyName = true)]
