@@ -2,17 +2,11 @@ using System;
 using System.Collections.Generic;
 using System.Net.Http;
 using System.Management.Automation;
-using EvteTo.Sdk.Util10Ps.InternalUtil;
 
 namespace EvteTo.Sdk.Nsx.Policy
 {
     public partial class OperationRegistry : IDisposable,  IOperationRegistry
     {
-        /// <summary>
-        /// Holds the registered API operations for this partial class.
-        /// </summary>
-        private System.Collections.Generic.List<ApiOperation> registry;
-
         #region PolicyMulticastApi
         /// <summary>
         /// Factory handed to each multicast entry so a binding client is built only when a command

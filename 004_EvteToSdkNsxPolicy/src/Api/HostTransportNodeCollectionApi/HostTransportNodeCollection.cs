@@ -13,6 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.HostTransportNodeCollectionApi {
     /// <remarks>
     /// Configure the TransportNodeCollection to enforce realtime for querying active flows and packet capture
     /// </remarks>
+    [Cmdlet(VerbsLifecycle.Invoke, "ConfigureTransportNodeCollectionForSecurity")]
     [OutputType(typeof(void))]
     public class InvokeConfigureTransportNodeCollectionForSecurity : PSCmdlet {
         
@@ -47,7 +48,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.HostTransportNodeCollectionApi {
             Position = 3,
             ValueFromPipelineByPropertyName = true
             )]
-        public Bindings.Model.HostTransportNodeCollection HostTransportNodeCollection {get; set;}
+        public EvteTo.Bindings.Nsx.Policy.Model.HostTransportNodeCollection HostTransportNodeCollection {get; set;}
 
         [Parameter]
         [ValidateNotNullOrEmpty]
@@ -82,7 +83,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.HostTransportNodeCollectionApi {
         /// an exception.
         /// </summary>
         private void ProcessSingleServer(IServerConnection server) {
-            var apiClientInstance = new Bindings.Api.HostTransportNodeCollectionApi(
+            var apiClientInstance = new EvteTo.Bindings.Nsx.Policy.Api.HostTransportNodeCollectionApi(
                 server.GetClient(),
                 server.GetConfigucation()
             );
@@ -95,7 +96,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.HostTransportNodeCollectionApi {
     /// <remarks>
     /// Create or update a HostTransportNodeCollection.
     /// </remarks>
-    [OutputType(typeof(Bindings.Model.HostTransportNodeCollection))]
+    [Cmdlet(VerbsLifecycle.Invoke, "CreateOrUpdateHostTransportNodeCollection")]
+    [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.HostTransportNodeCollection))]
     public class InvokeCreateOrUpdateHostTransportNodeCollection : PSCmdlet {
         
         [Parameter(
@@ -128,7 +130,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.HostTransportNodeCollectionApi {
             Position = 3,
             ValueFromPipelineByPropertyName = true
             )]
-        public Bindings.Model.HostTransportNodeCollection HostTransportNodeCollection {get; set;}
+        public EvteTo.Bindings.Nsx.Policy.Model.HostTransportNodeCollection HostTransportNodeCollection {get; set;}
         
         [Parameter(
             Mandatory = false,
@@ -170,7 +172,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.HostTransportNodeCollectionApi {
         /// one server stops the remaining servers for that record.
         /// </summary>
         private void ProcessSingleServer(IServerConnection server) {
-            var apiClientInstance = new Bindings.Api.HostTransportNodeCollectionApi(
+            var apiClientInstance = new EvteTo.Bindings.Nsx.Policy.Api.HostTransportNodeCollectionApi(
                 server.GetClient(),
                 server.GetConfigucation()
             );
@@ -184,6 +186,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.HostTransportNodeCollectionApi {
     /// <remarks>
     /// Delete HostTransportNodeCollection
     /// </remarks>
+    [Cmdlet(VerbsLifecycle.Invoke, "DeleteHostTransportNodeCollection")]
     [OutputType(typeof(void))]
     public class InvokeDeleteHostTransportNodeCollection : PSCmdlet {
         
@@ -238,7 +241,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.HostTransportNodeCollectionApi {
         /// output.
         /// </summary>
         private void ProcessSingleServer(IServerConnection server) {
-            var apiClientInstance = new Bindings.Api.HostTransportNodeCollectionApi(
+            var apiClientInstance = new EvteTo.Bindings.Nsx.Policy.Api.HostTransportNodeCollectionApi(
                 server.GetClient(),
                 server.GetConfigucation()
             );
@@ -251,7 +254,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.HostTransportNodeCollectionApi {
     /// <remarks>
     /// Get HostTransportNodeCollection
     /// </remarks>
-    [OutputType(typeof(Bindings.Model.HostTransportNodeCollection))]
+    [Cmdlet(VerbsLifecycle.Invoke, "GetHostTransportNodeCollection")]
+    [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.HostTransportNodeCollection))]
     public class InvokeGetHostTransportNodeCollection : PSCmdlet {
         
         [Parameter(
@@ -305,7 +309,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.HostTransportNodeCollectionApi {
         /// results for one id.
         /// </summary>
         private void ProcessSingleServer(IServerConnection server) {
-            var apiClientInstance = new Bindings.Api.HostTransportNodeCollectionApi(
+            var apiClientInstance = new EvteTo.Bindings.Nsx.Policy.Api.HostTransportNodeCollectionApi(
                 server.GetClient(),
                 server.GetConfigucation()
             );
@@ -317,7 +321,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.HostTransportNodeCollectionApi {
     /// <remarks>
     /// Get the state of TNC
     /// </remarks>
-    [OutputType(typeof(Bindings.Model.TransportNodeCollectionState))]
+    [Cmdlet(VerbsLifecycle.Invoke, "GetHostTransportNodeCollectionState")]
+    [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.TransportNodeCollectionState))]
     public class InvokeGetHostTransportNodeCollectionState : PSCmdlet {
         
         [Parameter(
@@ -371,7 +376,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.HostTransportNodeCollectionApi {
         /// were resolved.
         /// </summary>
         private void ProcessSingleServer(IServerConnection server) {
-            var apiClientInstance = new Bindings.Api.HostTransportNodeCollectionApi(
+            var apiClientInstance = new EvteTo.Bindings.Nsx.Policy.Api.HostTransportNodeCollectionApi(
                 server.GetClient(),
                 server.GetConfigucation()
             );
@@ -383,7 +388,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.HostTransportNodeCollectionApi {
     /// <remarks>
     /// If enforcement point is not passed, default enforcementpoint(nsx) is considered. If transport node collection id is not passed, all transport node collections with the compute collection id are returned. If both compute collection id and transport node collection id are passed, compute collection id is ignored. In case enforcement point resource is not found, empty list is returned.
     /// </remarks>
-    [OutputType(typeof(Bindings.Model.HostTransportNodeCollectionListResult))]
+    [Cmdlet(VerbsLifecycle.Invoke, "ListHostTransportNodeCollections")]
+    [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.HostTransportNodeCollectionListResult))]
     public class InvokeListHostTransportNodeCollections : PSCmdlet {
         
         /// <summary>
@@ -455,7 +461,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.HostTransportNodeCollectionApi {
         }
 
         private void ProcessSingleServer(IServerConnection server) {
-            var apiClientInstance = new Bindings.Api.HostTransportNodeCollectionApi(
+            var apiClientInstance = new EvteTo.Bindings.Nsx.Policy.Api.HostTransportNodeCollectionApi(
                 server.GetClient(),
                 server.GetConfigucation()
             );
@@ -469,6 +475,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.HostTransportNodeCollectionApi {
     /// <remarks>
     /// Patch the HostTransportNodeCollection.
     /// </remarks>
+    [Cmdlet(VerbsLifecycle.Invoke, "PatchHostTransportNodeCollection")]
     [OutputType(typeof(void))]
     public class InvokePatchHostTransportNodeCollection : PSCmdlet {
         
@@ -499,7 +506,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.HostTransportNodeCollectionApi {
             Position = 3,
             ValueFromPipelineByPropertyName = true
             )]
-        public Bindings.Model.HostTransportNodeCollection HostTransportNodeCollection {get; set;}
+        public EvteTo.Bindings.Nsx.Policy.Model.HostTransportNodeCollection HostTransportNodeCollection {get; set;}
 
         [Parameter]
         [ValidateNotNullOrEmpty]
@@ -530,7 +537,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.HostTransportNodeCollectionApi {
         /// when the server returns data.
         /// </summary>
         private void ProcessSingleServer(IServerConnection server) {
-            var apiClientInstance = new Bindings.Api.HostTransportNodeCollectionApi(
+            var apiClientInstance = new EvteTo.Bindings.Nsx.Policy.Api.HostTransportNodeCollectionApi(
                 server.GetClient(),
                 server.GetConfigucation()
             );
@@ -543,6 +550,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.HostTransportNodeCollectionApi {
     /// <remarks>
     /// Remove NSX software from the transport nodes in the HostTransportNodeCollection. This operation will detach all NSX logical switches in this cluster and remove NSX software from all components (hostswitches) on host and the host transport node will be moved from &#39;orphaned&#39; state to &#39;unconfigured&#39; state. Please remove any routers that may be present before proceeding with this operation.<br>Note: If the clusters that have undergone manager-to-policy migration still have the manager based host transport node collections, then it is sufficient to include those collections in this API to remove NSX from such hosts.
     /// </remarks>
+    [Cmdlet(VerbsLifecycle.Invoke, "RemoveNSXOnTransportNodeCollection")]
     [OutputType(typeof(void))]
     public class InvokeRemoveNSXOnTransportNodeCollection : PSCmdlet {
         
@@ -597,7 +605,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.HostTransportNodeCollectionApi {
         /// removed through each of them.
         /// </summary>
         private void ProcessSingleServer(IServerConnection server) {
-            var apiClientInstance = new Bindings.Api.HostTransportNodeCollectionApi(
+            var apiClientInstance = new EvteTo.Bindings.Nsx.Policy.Api.HostTransportNodeCollectionApi(
                 server.GetClient(),
                 server.GetConfigucation()
             );

@@ -2,8 +2,6 @@ using System;
 using System.Linq;
 using System.Collections.Generic;
 using System.Management.Automation;
-using EvteTo.VimAutomation.Sdk.Types.V1;
-using EvteTo.VimAutomation.Sdk.Util10Ps;
 using Bindings = EvteTo.Bindings.Nsx.Policy;
 
 
@@ -18,7 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyMonitoringProfileBindingApi
         VerbsLifecycle.Invoke,"ListInfraSegmentMonitoringBindings",
         ConfirmImpact=ConfirmImpact.High
     )]
-    [OutputType(typeof(Bindings.Model.SegmentMonitoringProfileBindingMapListResult))]
+    [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.SegmentMonitoringProfileBindingMapListResult))]
     public class InvokeListInfraSegmentMonitoringBindings : PSCmdlet
     {
         //
@@ -143,7 +141,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyMonitoringProfileBindingApi
         {
             var apiClient = server.GetClient();
             var apiConfig = server.GetConfigucation();
-            var resource = new Bindings.Api.PolicyMonitoringProfileBindingApi(apiClient, apiConfig);
+            var resource = new EvteTo.Bindings.Nsx.Policy.Api.PolicyMonitoringProfileBindingApi(apiClient, apiConfig);
             // One list result is written per server, in the order of the server array.
             var result = resource.ListInfraSegmentMonitoringBindings(InfraSegmentId, Cursor, IncludeMarkForDeleteObjects, IncludedFields, PageSize, SortAscending, SortBy);WriteObject(result);
         }
