@@ -1,18 +1,20 @@
 using System.Net.Http;
 using System.Collections.Concurrent;
-using EvteTo.VimAutomation.Sdk.Interop.V1.Binding;
 using System.Management.Automation;
 using Newtonsoft.Json;
 using EvteTo.Bindings.Nsx.Policy.Client;
 using EvteTo.Bindings.Nsx.Policy.Api;
-using EvteTo.VimAutomation.Sdk.Util10;
-using EvteTo.VimAutomation.Sdk.Util10Ps;
 using EvteTo.Sdk.Nsx.Policy;
 
 namespace EvteTo.Sdk.Nsx.Policy
 {
     public partial class OperationRegistry
     {
+        private IApiAccessor GetPolicySecurityProfileBindingApiAccessor(HttpClient client, string basePath)
+        {
+            return new EvteTo.Bindings.Nsx.Policy.Api.PolicySecurityProfileBindingApi(client, basePath, null);
+        }
+
         /// <summary>
         /// Registers forty security profile binding operations. Each is one combination of root
         /// (/infra or /global-infra), parent (a segment on its own or under a tier-1), target (the

@@ -2,8 +2,6 @@ using System;
 using System.Linq;
 using System.Collections.Generic;
 using System.Management.Automation;
-using EvteTo.VimAutomation.Sdk.Types.V1;
-using EvteTo.VimAutomation.Sdk.Util10Ps;
 using Bindings = EvteTo.Bindings.Nsx.Policy;
 
 
@@ -61,7 +59,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyMonitoringProfileBindingApi
             Position=3,
             
             ValueFromPipelineByPropertyName=true)]
-        public Bindings.Model.SegmentMonitoringProfileBindingMap SegmentMonitoringProfileBindingMap { get; set; }
+        public EvteTo.Bindings.Nsx.Policy.Model.SegmentMonitoringProfileBindingMap SegmentMonitoringProfileBindingMap { get; set; }
 
         /// <summary>
         /// ValidateNotNullOrEmpty rejects an explicit null or empty array; an empty list can only
@@ -119,7 +117,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyMonitoringProfileBindingApi
         {
             var apiClient = server.GetClient();
             var apiConfig = server.GetConfigucation();
-            var resource = new Bindings.Api.PolicyMonitoringProfileBindingApi(apiClient, apiConfig);
+            var resource = new EvteTo.Bindings.Nsx.Policy.Api.PolicyMonitoringProfileBindingApi(apiClient, apiConfig);
             // No output is written; an exception is the only sign of failure.
             resource.PatchSegmentMonitoringBinding(Tier1Id, SegmentId, SegmentMonitoringProfileBindingMapId, SegmentMonitoringProfileBindingMap);
         }
