@@ -23,7 +23,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Avi vCenter specific properties of the ALB Controller node VM.
     /// </summary>
     [DataContract(Name = "ALBControllerNodeVMDeploymentConfig")]
-    [JsonConverter(typeof(JsonSubtypes), "PlacementType")]
+    [JsonConverter(typeof(JsonSubtypes), "placement_type")]
             [JsonSubtypes.KnownSubType(typeof(AlbControllerVsphereClusterNodeVmDeploymentConfig), @"AlbControllerVsphereClusterNodeVmDeploymentConfig")]
            public class ALBControllerNodeVMDeploymentConfig : IEquatable<ALBControllerNodeVMDeploymentConfig>, IValidatableObject
     {

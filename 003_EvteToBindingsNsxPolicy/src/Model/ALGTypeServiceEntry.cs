@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// An ALGTypeServiceEntry is a service entry that represents a particular Application Level Gateway (ALG) instance
     /// </summary>
     [DataContract(Name = "ALGTypeServiceEntry")]
-    [JsonConverter(typeof(JsonSubTypes.JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubTypes.JsonSubtypes), "resource_type")]
     public class ALGTypeServiceEntry : ServiceEntry, IEquatable<ALGTypeServiceEntry>, IValidatableObject
     {
         /// <summary>

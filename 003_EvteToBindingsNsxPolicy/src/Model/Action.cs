@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Action
     /// </summary>
     [DataContract(Name="Action")]
-    [JsonConverter(typeof(JsonSubTypes.JsonSubtypes), "ResourceType" )]
+    [JsonConverter(typeof(JsonSubTypes.JsonSubtypes), "resource_type" )]
     [JsonSubTypes.JsonSubtypes.KnownSubType(typeof(PatchResources), "PatchResources")]
     [JsonSubTypes.JsonSubtypes.KnownSubType(typeof(SetFields), "SetFields")]
     public class Action : IEquatable<Action>, IValidatableObject

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Active directory (AD) identity source used by EvteTo Identity Manager(vIDM). User/Group information is fetched from the active directory server and synced with user management.
     /// </summary>
     [DataContract(Name="ActiveDirectoryIdentitySource")]
-    [JsonConverter(typeof(JsonSubTypes.JsonSubtypes), "ResourceType" )]
+    [JsonConverter(typeof(JsonSubTypes.JsonSubtypes), "resource_type" )]
     public class ActiveDirectoryIdentitySource : LdapIdentitySource, IEquatable<ActiveDirectoryIdentitySource>, IValidatableObject
     {
         /// <summary>

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Avi Vantage Controller deployment configuration on vSphere using vSphere Cluster 
     /// </summary>
         [DataContract(Name = "AlbControllerVsphereClusterNodeVmDeploymentConfig")]
-            [JsonConverter(typeof(JsonSubtypes), "PlacementType")]
+            [JsonConverter(typeof(JsonSubtypes), "placement_type")]
             public class AlbControllerVsphereClusterNodeVmDeploymentConfig : ALBControllerNodeVMDeploymentConfig, IEquatable<AlbControllerVsphereClusterNodeVmDeploymentConfig>, IValidatableObject
     {
         /// <summary>

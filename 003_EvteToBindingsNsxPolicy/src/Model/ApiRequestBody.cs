@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// ApiRequestBody
     /// </summary>
     [DataContract(Name = "ApiRequestBody")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public class ApiRequestBody : Source, IEquatable<ApiRequestBody>, IValidatableObject
     { 
         /// <summary>

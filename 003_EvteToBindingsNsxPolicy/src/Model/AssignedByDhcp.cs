@@ -9,7 +9,7 @@ using System.Runtime.Serialization;
 namespace EvteTo.Bindings.Nsx.Policy.Model
 {
     [DataContract(Name = "AssignedByDhcp")]
-    [JsonConverter(typeof(JsonSubTypes.JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubTypes.JsonSubtypes), "resource_type")]
     
     public partial class AssignedByDhcp :  IpAssignmentSpec, IEquatable<AssignedByDhcp>, IValidatableObject
     { 

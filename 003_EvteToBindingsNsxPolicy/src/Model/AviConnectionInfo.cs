@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Avi controller connection information
     /// </summary>
     [DataContract(Name = "AviConnectionInfo")]
-        [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+        [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     
     public class AviConnectionInfo : EnforcementPointConnectionInfo, IEquatable<AviConnectionInfo>, IValidatableObject
     {

@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Schedule of backup
     /// </summary>
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     [JsonSubtypes.KnownSubType(typeof(IntervalBackupSchedule), "IntervalBackupSchedule")]
     [JsonSubtypes.KnownSubType(typeof(WeeklyBackupSchedule), "WeeklyBackupSchedule")]
     [DataContract(Name = "BackupSchedule")]

@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Base type for all per enforcement point statuses.
     /// </summary>
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     [JsonSubtypes.KnownSubType(typeof(ConsolidatedStatusNsxT), "ConsolidatedStatusNsxT")]
     [JsonSubtypes.KnownSubType(typeof(ConsolidatedStatusPerEnforcementPoint), "ConsolidatedStatusPerEnforcementPoint")]
     [DataContract(Name = "BaseConsolidatedStatusPerEnforcementPoint")]

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Allows to specify endpoint name, endpoint service type.
     /// </summary>
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     [JsonSubtypes.KnownSubType(typeof(ServiceInstanceEndpoint), "ServiceInstanceEndpoint")]
     [JsonSubtypes.KnownSubType(typeof(VirtualEndpoint), "VirtualEndpoint")]
     [DataContract(Name = "BaseEndpoint")]

@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Base class for the packet capture 
     /// </summary>
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     [JsonSubtypes.KnownSubType(typeof(PktCapResource), "PktCapResource")]
     [JsonSubtypes.KnownSubType(typeof(PolicyPktCapResource), "PolicyPktCapResource")]
     [DataContract(Name = "BasePktCapResource")]

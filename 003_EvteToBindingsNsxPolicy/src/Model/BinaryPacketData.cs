@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Base packet data consisting of raw hex bytes.
     /// </summary>
     [DataContract(Name = "BinaryPacketData")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public class BinaryPacketData : PacketData, IEquatable<BinaryPacketData>, IValidatableObject
     {
         /// <summary>

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
   /// Child wrapper for an ALB alert script configuration
   /// </summary>
   [DataContract(Name = "ChildALBAlertScriptConfig")]
-  [JsonConverter(typeof(JsonSubTypes.JsonSubtypes), "ResourceType")]
+  [JsonConverter(typeof(JsonSubTypes.JsonSubtypes), "resource_type")]
   public class ChildALBAlertScriptConfig :  ChildPolicyConfigResource,  IEquatable<ChildALBAlertScriptConfig>, IValidatableObject
   {
 

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// ChildALBAnalyticsProfile
     /// </summary>
     [DataContract(Name = "ChildALBAnalyticsProfile")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public partial class ChildALBAnalyticsProfile : ChildPolicyConfigResource, IEquatable<ChildALBAnalyticsProfile>, IValidatableObject
     {
         /// <summary>

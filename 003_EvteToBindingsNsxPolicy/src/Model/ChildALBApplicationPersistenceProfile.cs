@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// ChildALBApplicationPersistenceProfile
     /// </summary>
     [DataContract(Name = "ChildALBApplicationPersistenceProfile")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public partial class ChildALBApplicationPersistenceProfile : ChildPolicyConfigResource, IEquatable<ChildALBApplicationPersistenceProfile>, IValidatableObject
     {
         /// <summary>

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// ChildALBApplicationProfile
     /// </summary>
     [DataContract(Name = "ChildALBApplicationProfile")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public partial class ChildALBApplicationProfile : ChildPolicyConfigResource, IEquatable<ChildALBApplicationProfile>, IValidatableObject
     {
         /// <summary>

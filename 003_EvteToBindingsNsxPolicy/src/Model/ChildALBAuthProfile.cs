@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// ChildALBAuthProfile
     /// </summary>
     [DataContract(Name = "ChildALBAuthProfile")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public partial class ChildALBAuthProfile : ChildPolicyConfigResource, IEquatable<ChildALBAuthProfile>, IValidatableObject
     {
         /// <summary>

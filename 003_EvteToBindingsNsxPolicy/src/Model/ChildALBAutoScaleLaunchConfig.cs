@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// ChildALBAutoScaleLaunchConfig
     /// </summary>
     [DataContract(Name = "ChildALBAutoScaleLaunchConfig")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public partial class ChildALBAutoScaleLaunchConfig : ChildPolicyConfigResource, IEquatable<ChildALBAutoScaleLaunchConfig>, IValidatableObject
     {
         /// <summary>

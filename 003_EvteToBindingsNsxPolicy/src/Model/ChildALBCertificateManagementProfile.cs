@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// ChildALBCertificateManagementProfile
     /// </summary>
     [DataContract(Name = "ChildALBCertificateManagementProfile")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public partial class ChildALBCertificateManagementProfile : ChildPolicyConfigResource, IEquatable<ChildALBCertificateManagementProfile>, IValidatableObject
     {
         /// <summary>

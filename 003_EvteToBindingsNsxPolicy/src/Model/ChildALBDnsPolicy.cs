@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// ChildALBDnsPolicy
     /// </summary>
     [DataContract(Name = "ChildALBDnsPolicy")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public partial class ChildALBDnsPolicy : ChildPolicyConfigResource, IEquatable<ChildALBDnsPolicy>, IValidatableObject
     {
         /// <summary>

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// ChildALBErrorPageBody
     /// </summary>
     [DataContract(Name = "ChildALBErrorPageBody")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public partial class ChildALBErrorPageBody : ChildPolicyConfigResource, IEquatable<ChildALBErrorPageBody>, IValidatableObject
     {
         /// <summary>

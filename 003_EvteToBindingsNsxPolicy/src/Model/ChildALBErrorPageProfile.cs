@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// ChildALBErrorPageProfile
     /// </summary>
     [DataContract(Name = "ChildALBErrorPageProfile")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public partial class ChildALBErrorPageProfile : ChildPolicyConfigResource, IEquatable<ChildALBErrorPageProfile>, IValidatableObject
     {
         /// <summary>

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// ChildALBHTTPPolicySet
     /// </summary>
     [DataContract(Name = "ChildALBHTTPPolicySet")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public partial class ChildALBHTTPPolicySet : ChildPolicyConfigResource, IEquatable<ChildALBHTTPPolicySet>, IValidatableObject
     {
         /// <summary>

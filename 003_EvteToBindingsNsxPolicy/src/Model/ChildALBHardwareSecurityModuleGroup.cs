@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// ChildALBHardwareSecurityModuleGroup
     /// </summary>
     [DataContract(Name = "ChildALBHardwareSecurityModuleGroup")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public partial class ChildALBHardwareSecurityModuleGroup : ChildPolicyConfigResource, IEquatable<ChildALBHardwareSecurityModuleGroup>, IValidatableObject
     {
         /// <summary>

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// ChildALBHealthMonitor
     /// </summary>
     [DataContract(Name = "ChildALBHealthMonitor")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public partial class ChildALBHealthMonitor : ChildPolicyConfigResource, IEquatable<ChildALBHealthMonitor>, IValidatableObject
     {
         /// <summary>

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// ChildALBIpAddrGroup
     /// </summary>
     [DataContract(Name = "ChildALBIpAddrGroup")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public partial class ChildALBIpAddrGroup : ChildPolicyConfigResource, IEquatable<ChildALBIpAddrGroup>, IValidatableObject
     {
         /// <summary>

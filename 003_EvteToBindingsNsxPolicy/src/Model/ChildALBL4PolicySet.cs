@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// ChildALBL4PolicySet
     /// </summary>
     [DataContract(Name = "ChildALBL4PolicySet")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public partial class ChildALBL4PolicySet : ChildPolicyConfigResource, IEquatable<ChildALBL4PolicySet>, IValidatableObject
     {
         /// <summary>

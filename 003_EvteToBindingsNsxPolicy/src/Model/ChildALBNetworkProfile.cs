@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// ChildALBNetworkProfile
     /// </summary>
     [DataContract(Name = "ChildALBNetworkProfile")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public partial class ChildALBNetworkProfile : ChildPolicyConfigResource, IEquatable<ChildALBNetworkProfile>, IValidatableObject
     {
         /// <summary>

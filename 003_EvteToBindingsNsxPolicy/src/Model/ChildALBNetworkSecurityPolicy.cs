@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// ChildALBNetworkSecurityPolicy
     /// </summary>
     [DataContract(Name = "ChildALBNetworkSecurityPolicy")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public partial class ChildALBNetworkSecurityPolicy : ChildPolicyConfigResource, IEquatable<ChildALBNetworkSecurityPolicy>, IValidatableObject
     {
         /// <summary>

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// ChildALBPKIProfile
     /// </summary>
     [DataContract(Name = "ChildALBPKIProfile")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public partial class ChildALBPKIProfile : ChildPolicyConfigResource, IEquatable<ChildALBPKIProfile>, IValidatableObject
     {
         /// <summary>

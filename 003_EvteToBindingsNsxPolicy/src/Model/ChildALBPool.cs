@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// ChildALBPool
     /// </summary>
     [DataContract(Name = "ChildALBPool")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public partial class ChildALBPool : ChildPolicyConfigResource, IEquatable<ChildALBPool>, IValidatableObject
     {
         /// <summary>

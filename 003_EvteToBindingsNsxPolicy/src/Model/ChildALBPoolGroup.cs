@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// ChildALBPoolGroup
     /// </summary>
     [DataContract(Name = "ChildALBPoolGroup")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public partial class ChildALBPoolGroup : ChildPolicyConfigResource, IEquatable<ChildALBPoolGroup>, IValidatableObject
     {
         /// <summary>

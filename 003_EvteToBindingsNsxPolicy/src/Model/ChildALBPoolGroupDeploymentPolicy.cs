@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// ChildALBPoolGroupDeploymentPolicy
     /// </summary>
     [DataContract(Name = "ChildALBPoolGroupDeploymentPolicy")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public partial class ChildALBPoolGroupDeploymentPolicy : ChildPolicyConfigResource, IEquatable<ChildALBPoolGroupDeploymentPolicy>, IValidatableObject
     {
         /// <summary>

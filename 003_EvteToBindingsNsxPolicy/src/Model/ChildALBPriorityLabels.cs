@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// ChildALBPriorityLabels
     /// </summary>
     [DataContract(Name = "ChildALBPriorityLabels")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public partial class ChildALBPriorityLabels : ChildPolicyConfigResource, IEquatable<ChildALBPriorityLabels>, IValidatableObject
     {
         /// <summary>

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// ChildALBProtocolParser
     /// </summary>
     [DataContract(Name = "ChildALBProtocolParser")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public partial class ChildALBProtocolParser : ChildPolicyConfigResource, IEquatable<ChildALBProtocolParser>, IValidatableObject
     {
         /// <summary>

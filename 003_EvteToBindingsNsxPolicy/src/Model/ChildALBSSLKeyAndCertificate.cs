@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// ChildALBSSLKeyAndCertificate
     /// </summary>
     [DataContract(Name = "ChildALBSSLKeyAndCertificate")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public partial class ChildALBSSLKeyAndCertificate : ChildPolicyConfigResource, IEquatable<ChildALBSSLKeyAndCertificate>, IValidatableObject
     {
         /// <summary>

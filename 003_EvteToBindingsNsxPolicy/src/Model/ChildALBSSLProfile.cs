@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// ChildALBSSLProfile
     /// </summary>
     [DataContract(Name = "ChildALBSSLProfile")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public partial class ChildALBSSLProfile : ChildPolicyConfigResource, IEquatable<ChildALBSSLProfile>, IValidatableObject
     {
         /// <summary>

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// ChildALBSSOPolicy
     /// </summary>
     [DataContract(Name = "ChildALBSSOPolicy")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public partial class ChildALBSSOPolicy : ChildPolicyConfigResource, IEquatable<ChildALBSSOPolicy>, IValidatableObject
     {
         /// <summary>

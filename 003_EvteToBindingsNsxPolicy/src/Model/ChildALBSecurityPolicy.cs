@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// ChildALBSecurityPolicy
     /// </summary>
     [DataContract(Name = "ChildALBSecurityPolicy")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public partial class ChildALBSecurityPolicy : ChildPolicyConfigResource, IEquatable<ChildALBSecurityPolicy>, IValidatableObject
     {
         /// <summary>

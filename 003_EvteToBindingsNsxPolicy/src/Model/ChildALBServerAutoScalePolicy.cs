@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// ChildALBServerAutoScalePolicy
     /// </summary>
     [DataContract(Name = "ChildALBServerAutoScalePolicy")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public partial class ChildALBServerAutoScalePolicy : ChildPolicyConfigResource, IEquatable<ChildALBServerAutoScalePolicy>, IValidatableObject
     {
         /// <summary>

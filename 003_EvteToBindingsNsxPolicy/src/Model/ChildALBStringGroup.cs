@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// ChildALBStringGroup
     /// </summary>
     [DataContract(Name = "ChildALBStringGroup")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public partial class ChildALBStringGroup : ChildPolicyConfigResource, IEquatable<ChildALBStringGroup>, IValidatableObject
     {
         /// <summary>

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// ChildALBTrafficCloneProfile
     /// </summary>
     [DataContract(Name = "ChildALBTrafficCloneProfile")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public partial class ChildALBTrafficCloneProfile : ChildPolicyConfigResource, IEquatable<ChildALBTrafficCloneProfile>, IValidatableObject
     {
         /// <summary>

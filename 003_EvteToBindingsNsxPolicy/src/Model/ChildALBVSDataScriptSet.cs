@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// ChildALBVSDataScriptSet
     /// </summary>
     [DataContract(Name = "ChildALBVSDataScriptSet")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public partial class ChildALBVSDataScriptSet : ChildPolicyConfigResource, IEquatable<ChildALBVSDataScriptSet>, IValidatableObject
     {
         /// <summary>

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// ChildALBVirtualService
     /// </summary>
     [DataContract(Name = "ChildALBVirtualService")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public partial class ChildALBVirtualService : ChildPolicyConfigResource, IEquatable<ChildALBVirtualService>, IValidatableObject
     {
         /// <summary>

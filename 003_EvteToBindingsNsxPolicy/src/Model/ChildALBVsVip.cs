@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// ChildALBVsVip
     /// </summary>
     [DataContract(Name = "ChildALBVsVip")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public partial class ChildALBVsVip : ChildPolicyConfigResource, IEquatable<ChildALBVsVip>, IValidatableObject
     {
         /// <summary>

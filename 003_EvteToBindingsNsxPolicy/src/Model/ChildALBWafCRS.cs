@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// ChildALBWafCRS
     /// </summary>
     [DataContract(Name = "ChildALBWafCRS")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public partial class ChildALBWafCRS : ChildPolicyConfigResource, IEquatable<ChildALBWafCRS>, IValidatableObject
     {
         /// <summary>

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// ChildALBWafPolicy
     /// </summary>
     [DataContract(Name = "ChildALBWafPolicy")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public partial class ChildALBWafPolicy : ChildPolicyConfigResource, IEquatable<ChildALBWafPolicy>, IValidatableObject
     {
         /// <summary>

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// ChildALBWafPolicyPSMGroup
     /// </summary>
     [DataContract(Name = "ChildALBWafPolicyPSMGroup")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public partial class ChildALBWafPolicyPSMGroup : ChildPolicyConfigResource, IEquatable<ChildALBWafPolicyPSMGroup>, IValidatableObject
     {
         /// <summary>

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// ChildALBWafProfile
     /// </summary>
     [DataContract(Name = "ChildALBWafProfile")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public partial class ChildALBWafProfile : ChildPolicyConfigResource, IEquatable<ChildALBWafProfile>, IValidatableObject
     {
         /// <summary>

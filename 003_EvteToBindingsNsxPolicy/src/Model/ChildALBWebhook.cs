@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// ChildALBWebhook
     /// </summary>
     [DataContract(Name = "ChildALBWebhook")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public partial class ChildALBWebhook : ChildPolicyConfigResource, IEquatable<ChildALBWebhook>, IValidatableObject
     {
         /// <summary>

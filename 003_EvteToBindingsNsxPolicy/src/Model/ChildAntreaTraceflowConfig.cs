@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// ChildAntreaTraceflowConfig
     /// </summary>
     [DataContract(Name = "ChildAntreaTraceflowConfig")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public partial class ChildAntreaTraceflowConfig : ChildPolicyConfigResource, IEquatable<ChildAntreaTraceflowConfig>, IValidatableObject
     {
         /// <summary>

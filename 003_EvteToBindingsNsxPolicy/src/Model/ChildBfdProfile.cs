@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// ChildBfdProfile
     /// </summary>
     [DataContract(Name = "ChildBfdProfile")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public partial class ChildBfdProfile : ChildPolicyConfigResource, IEquatable<ChildBfdProfile>, IValidatableObject
     {
         /// <summary>

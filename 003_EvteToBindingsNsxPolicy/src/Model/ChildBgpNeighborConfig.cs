@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// ChildBgpNeighborConfig
     /// </summary>
     [DataContract(Name = "ChildBgpNeighborConfig")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public partial class ChildBgpNeighborConfig : ChildPolicyConfigResource, IEquatable<ChildBgpNeighborConfig>, IValidatableObject
     {
         /// <summary>

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// ChildBgpRoutingConfig
     /// </summary>
     [DataContract(Name = "ChildBgpRoutingConfig")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public partial class ChildBgpRoutingConfig : ChildPolicyConfigResource, IEquatable<ChildBgpRoutingConfig>, IValidatableObject
     {
         /// <summary>

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// ChildByodPolicyServiceInstance
     /// </summary>
     [DataContract(Name = "ChildByodPolicyServiceInstance")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public partial class ChildByodPolicyServiceInstance : ChildPolicyConfigResource, IEquatable<ChildByodPolicyServiceInstance>, IValidatableObject
     {
         /// <summary>

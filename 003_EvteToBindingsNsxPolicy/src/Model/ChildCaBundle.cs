@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// ChildCaBundle
     /// </summary>
     [DataContract(Name = "ChildCaBundle")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public partial class ChildCaBundle : ChildPolicyConfigResource, IEquatable<ChildCaBundle>, IValidatableObject
     {
         /// <summary>

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// ChildCommunicationEntry
     /// </summary>
     [DataContract(Name = "ChildCommunicationEntry")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public partial class ChildCommunicationEntry : ChildPolicyConfigResource, IEquatable<ChildCommunicationEntry>, IValidatableObject
     {
         /// <summary>

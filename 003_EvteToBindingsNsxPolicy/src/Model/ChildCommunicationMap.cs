@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// ChildCommunicationMap
     /// </summary>
     [DataContract(Name = "ChildCommunicationMap")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public partial class ChildCommunicationMap : ChildPolicyConfigResource, IEquatable<ChildCommunicationMap>, IValidatableObject
     {
         /// <summary>

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// ChildCommunityList
     /// </summary>
     [DataContract(Name = "ChildCommunityList")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public partial class ChildCommunityList : ChildPolicyConfigResource, IEquatable<ChildCommunityList>, IValidatableObject
     {
         /// <summary>

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// ChildComputeClusterIdfwConfiguration
     /// </summary>
     [DataContract(Name = "ChildComputeClusterIdfwConfiguration")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public partial class ChildComputeClusterIdfwConfiguration : ChildPolicyConfigResource, IEquatable<ChildComputeClusterIdfwConfiguration>, IValidatableObject
     {
         /// <summary>

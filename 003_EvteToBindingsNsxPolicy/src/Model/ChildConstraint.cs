@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// ChildConstraint
     /// </summary>
     [DataContract(Name = "ChildConstraint")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public partial class ChildConstraint : ChildPolicyConfigResource, IEquatable<ChildConstraint>, IValidatableObject
     {
         /// <summary>

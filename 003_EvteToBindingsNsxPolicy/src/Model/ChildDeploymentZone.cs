@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// ChildDeploymentZone
     /// </summary>
     [DataContract(Name = "ChildDeploymentZone")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public partial class ChildDeploymentZone : ChildPolicyConfigResource, IEquatable<ChildDeploymentZone>, IValidatableObject
     {
         /// <summary>

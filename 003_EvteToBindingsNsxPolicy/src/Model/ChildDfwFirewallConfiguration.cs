@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// ChildDfwFirewallConfiguration
     /// </summary>
     [DataContract(Name = "ChildDfwFirewallConfiguration")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public partial class ChildDfwFirewallConfiguration : ChildPolicyConfigResource, IEquatable<ChildDfwFirewallConfiguration>, IValidatableObject
     {
         /// <summary>

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// ChildDhcpRelayConfig
     /// </summary>
     [DataContract(Name = "ChildDhcpRelayConfig")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public partial class ChildDhcpRelayConfig : ChildPolicyConfigResource, IEquatable<ChildDhcpRelayConfig>, IValidatableObject
     {
         /// <summary>

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// ChildDhcpServerConfig
     /// </summary>
     [DataContract(Name = "ChildDhcpServerConfig")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public partial class ChildDhcpServerConfig : ChildPolicyConfigResource, IEquatable<ChildDhcpServerConfig>, IValidatableObject
     {
         /// <summary>

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// ChildDhcpStaticBindingConfig
     /// </summary>
     [DataContract(Name = "ChildDhcpStaticBindingConfig")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public partial class ChildDhcpStaticBindingConfig : ChildPolicyConfigResource, IEquatable<ChildDhcpStaticBindingConfig>, IValidatableObject
     {
         /// <summary>

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// ChildDnsSecurityProfile
     /// </summary>
     [DataContract(Name = "ChildDnsSecurityProfile")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public partial class ChildDnsSecurityProfile : ChildPolicyConfigResource, IEquatable<ChildDnsSecurityProfile>, IValidatableObject
     {
         /// <summary>

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// ChildDnsSecurityProfileBindingMap
     /// </summary>
     [DataContract(Name = "ChildDnsSecurityProfileBindingMap")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public partial class ChildDnsSecurityProfileBindingMap : ChildPolicyConfigResource, IEquatable<ChildDnsSecurityProfileBindingMap>, IValidatableObject
     {
         /// <summary>

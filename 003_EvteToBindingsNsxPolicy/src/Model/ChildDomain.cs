@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// ChildDomain
     /// </summary>
     [DataContract(Name = "ChildDomain")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public partial class ChildDomain : ChildPolicyConfigResource, IEquatable<ChildDomain>, IValidatableObject
     {
         /// <summary>

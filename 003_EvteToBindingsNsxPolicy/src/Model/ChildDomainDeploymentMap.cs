@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// ChildDomainDeploymentMap
     /// </summary>
     [DataContract(Name = "ChildDomainDeploymentMap")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public partial class ChildDomainDeploymentMap : ChildPolicyConfigResource, IEquatable<ChildDomainDeploymentMap>, IValidatableObject
     {
         /// <summary>

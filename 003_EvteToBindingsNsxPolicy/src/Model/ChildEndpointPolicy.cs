@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// ChildEndpointPolicy
     /// </summary>
     [DataContract(Name = "ChildEndpointPolicy")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public partial class ChildEndpointPolicy : ChildPolicyConfigResource, IEquatable<ChildEndpointPolicy>, IValidatableObject
     {
         /// <summary>

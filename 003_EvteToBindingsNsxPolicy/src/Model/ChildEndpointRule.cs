@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// ChildEndpointRule
     /// </summary>
     [DataContract(Name = "ChildEndpointRule")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public partial class ChildEndpointRule : ChildPolicyConfigResource, IEquatable<ChildEndpointRule>, IValidatableObject
     {
         /// <summary>

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// ChildEnforcementPoint
     /// </summary>
     [DataContract(Name = "ChildEnforcementPoint")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public partial class ChildEnforcementPoint : ChildPolicyConfigResource, IEquatable<ChildEnforcementPoint>, IValidatableObject
     {
         /// <summary>

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// ChildEvpnConfig
     /// </summary>
     [DataContract(Name = "ChildEvpnConfig")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public partial class ChildEvpnConfig : ChildPolicyConfigResource, IEquatable<ChildEvpnConfig>, IValidatableObject
     {
         /// <summary>

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// ChildEvpnTunnelEndpointConfig
     /// </summary>
     [DataContract(Name = "ChildEvpnTunnelEndpointConfig")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public partial class ChildEvpnTunnelEndpointConfig : ChildPolicyConfigResource, IEquatable<ChildEvpnTunnelEndpointConfig>, IValidatableObject
     {
         /// <summary>

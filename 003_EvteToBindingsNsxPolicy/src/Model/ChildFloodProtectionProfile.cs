@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// ChildFloodProtectionProfile
     /// </summary>
     [DataContract(Name = "ChildFloodProtectionProfile")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public partial class ChildFloodProtectionProfile : ChildPolicyConfigResource, IEquatable<ChildFloodProtectionProfile>, IValidatableObject
     {
         /// <summary>

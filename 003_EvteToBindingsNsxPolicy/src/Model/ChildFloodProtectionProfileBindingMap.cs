@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// ChildFloodProtectionProfileBindingMap
     /// </summary>
     [DataContract(Name = "ChildFloodProtectionProfileBindingMap")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public partial class ChildFloodProtectionProfileBindingMap : ChildPolicyConfigResource, IEquatable<ChildFloodProtectionProfileBindingMap>, IValidatableObject
     {
         /// <summary>

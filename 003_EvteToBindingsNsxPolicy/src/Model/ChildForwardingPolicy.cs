@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// ChildForwardingPolicy
     /// </summary>
     [DataContract(Name = "ChildForwardingPolicy")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public partial class ChildForwardingPolicy : ChildPolicyConfigResource, IEquatable<ChildForwardingPolicy>, IValidatableObject
     {
         /// <summary>

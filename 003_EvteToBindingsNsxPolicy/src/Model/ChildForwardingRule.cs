@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// ChildForwardingRule
     /// </summary>
     [DataContract(Name = "ChildForwardingRule")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public partial class ChildForwardingRule : ChildPolicyConfigResource, IEquatable<ChildForwardingRule>, IValidatableObject
     {
         /// <summary>

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// ChildFqdnAnalysisConfig
     /// </summary>
     [DataContract(Name = "ChildFqdnAnalysisConfig")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public partial class ChildFqdnAnalysisConfig : ChildPolicyConfigResource, IEquatable<ChildFqdnAnalysisConfig>, IValidatableObject
     {
         /// <summary>

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// ChildGatewayPolicy
     /// </summary>
     [DataContract(Name = "ChildGatewayPolicy")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public partial class ChildGatewayPolicy : ChildPolicyConfigResource, IEquatable<ChildGatewayPolicy>, IValidatableObject
     {
         /// <summary>

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// ChildGlobalDfwConfiguration
     /// </summary>
     [DataContract(Name = "ChildGlobalDfwConfiguration")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public partial class ChildGlobalDfwConfiguration : ChildPolicyConfigResource, IEquatable<ChildGlobalDfwConfiguration>, IValidatableObject
     {
         /// <summary>

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// ChildGlobalIdsSignature
     /// </summary>
     [DataContract(Name = "ChildGlobalIdsSignature")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public partial class ChildGlobalIdsSignature : ChildPolicyConfigResource, IEquatable<ChildGlobalIdsSignature>, IValidatableObject
     {
         /// <summary>

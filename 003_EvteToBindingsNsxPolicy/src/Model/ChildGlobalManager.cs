@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// ChildGlobalManager
     /// </summary>
     [DataContract(Name = "ChildGlobalManager")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public partial class ChildGlobalManager : ChildPolicyConfigResource, IEquatable<ChildGlobalManager>, IValidatableObject
     {
         /// <summary>

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// ChildGroup
     /// </summary>
     [DataContract(Name = "ChildGroup")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public partial class ChildGroup : ChildPolicyConfigResource, IEquatable<ChildGroup>, IValidatableObject
     {
         /// <summary>

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// ChildGroupDiscoveryProfileBindingMap
     /// </summary>
     [DataContract(Name = "ChildGroupDiscoveryProfileBindingMap")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public partial class ChildGroupDiscoveryProfileBindingMap : ChildPolicyConfigResource, IEquatable<ChildGroupDiscoveryProfileBindingMap>, IValidatableObject
     {
         /// <summary>

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// ChildGroupMonitoringProfileBindingMap
     /// </summary>
     [DataContract(Name = "ChildGroupMonitoringProfileBindingMap")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public partial class ChildGroupMonitoringProfileBindingMap : ChildPolicyConfigResource, IEquatable<ChildGroupMonitoringProfileBindingMap>, IValidatableObject
     {
         /// <summary>

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// ChildHostTransportNode
     /// </summary>
     [DataContract(Name = "ChildHostTransportNode")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public partial class ChildHostTransportNode : ChildPolicyConfigResource, IEquatable<ChildHostTransportNode>, IValidatableObject
     {
         /// <summary>

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// ChildHostTransportNodeCollection
     /// </summary>
     [DataContract(Name = "ChildHostTransportNodeCollection")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public partial class ChildHostTransportNodeCollection : ChildPolicyConfigResource, IEquatable<ChildHostTransportNodeCollection>, IValidatableObject
     {
         /// <summary>

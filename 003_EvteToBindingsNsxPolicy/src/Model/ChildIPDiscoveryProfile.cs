@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// ChildIPDiscoveryProfile
     /// </summary>
     [DataContract(Name = "ChildIPDiscoveryProfile")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public partial class ChildIPDiscoveryProfile : ChildPolicyConfigResource, IEquatable<ChildIPDiscoveryProfile>, IValidatableObject
     {
         /// <summary>

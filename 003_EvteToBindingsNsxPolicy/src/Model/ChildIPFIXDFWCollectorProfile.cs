@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// ChildIPFIXDFWCollectorProfile
     /// </summary>
     [DataContract(Name = "ChildIPFIXDFWCollectorProfile")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public partial class ChildIPFIXDFWCollectorProfile : ChildPolicyConfigResource, IEquatable<ChildIPFIXDFWCollectorProfile>, IValidatableObject
     {
         /// <summary>

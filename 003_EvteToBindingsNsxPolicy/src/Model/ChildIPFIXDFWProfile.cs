@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// ChildIPFIXDFWProfile
     /// </summary>
     [DataContract(Name = "ChildIPFIXDFWProfile")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public partial class ChildIPFIXDFWProfile : ChildPolicyConfigResource, IEquatable<ChildIPFIXDFWProfile>, IValidatableObject
     {
         /// <summary>

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// ChildIPFIXL2CollectorProfile
     /// </summary>
     [DataContract(Name = "ChildIPFIXL2CollectorProfile")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public partial class ChildIPFIXL2CollectorProfile : ChildPolicyConfigResource, IEquatable<ChildIPFIXL2CollectorProfile>, IValidatableObject
     {
         /// <summary>

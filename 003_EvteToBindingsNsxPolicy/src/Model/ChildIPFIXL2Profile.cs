@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// ChildIPFIXL2Profile
     /// </summary>
     [DataContract(Name = "ChildIPFIXL2Profile")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public partial class ChildIPFIXL2Profile : ChildPolicyConfigResource, IEquatable<ChildIPFIXL2Profile>, IValidatableObject
     {
         /// <summary>

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// ChildIPSecVpnDpdProfile
     /// </summary>
     [DataContract(Name = "ChildIPSecVpnDpdProfile")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public partial class ChildIPSecVpnDpdProfile : ChildPolicyConfigResource, IEquatable<ChildIPSecVpnDpdProfile>, IValidatableObject
     {
         /// <summary>

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// ChildIPSecVpnIkeProfile
     /// </summary>
     [DataContract(Name = "ChildIPSecVpnIkeProfile")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public partial class ChildIPSecVpnIkeProfile : ChildPolicyConfigResource, IEquatable<ChildIPSecVpnIkeProfile>, IValidatableObject
     {
         /// <summary>

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// ChildIPSecVpnLocalEndpoint
     /// </summary>
     [DataContract(Name = "ChildIPSecVpnLocalEndpoint")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public partial class ChildIPSecVpnLocalEndpoint : ChildPolicyConfigResource, IEquatable<ChildIPSecVpnLocalEndpoint>, IValidatableObject
     {
         /// <summary>

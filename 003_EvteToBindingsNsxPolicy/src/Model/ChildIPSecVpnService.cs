@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// ChildIPSecVpnService
     /// </summary>
     [DataContract(Name = "ChildIPSecVpnService")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public partial class ChildIPSecVpnService : ChildPolicyConfigResource, IEquatable<ChildIPSecVpnService>, IValidatableObject
     {
         /// <summary>

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// ChildIPSecVpnSession
     /// </summary>
     [DataContract(Name = "ChildIPSecVpnSession")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public partial class ChildIPSecVpnSession : ChildPolicyConfigResource, IEquatable<ChildIPSecVpnSession>, IValidatableObject
     {
         /// <summary>

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// ChildIPSecVpnTunnelProfile
     /// </summary>
     [DataContract(Name = "ChildIPSecVpnTunnelProfile")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public partial class ChildIPSecVpnTunnelProfile : ChildPolicyConfigResource, IEquatable<ChildIPSecVpnTunnelProfile>, IValidatableObject
     {
         /// <summary>

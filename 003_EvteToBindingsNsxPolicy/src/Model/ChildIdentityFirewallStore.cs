@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// ChildIdentityFirewallStore
     /// </summary>
     [DataContract(Name = "ChildIdentityFirewallStore")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public partial class ChildIdentityFirewallStore : ChildPolicyConfigResource, IEquatable<ChildIdentityFirewallStore>, IValidatableObject
     {
         /// <summary>

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// ChildIdsClusterConfig
     /// </summary>
     [DataContract(Name = "ChildIdsClusterConfig")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public partial class ChildIdsClusterConfig : ChildPolicyConfigResource, IEquatable<ChildIdsClusterConfig>, IValidatableObject
     {
         /// <summary>

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// ChildIdsGatewayPolicy
     /// </summary>
     [DataContract(Name = "ChildIdsGatewayPolicy")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public partial class ChildIdsGatewayPolicy : ChildPolicyConfigResource, IEquatable<ChildIdsGatewayPolicy>, IValidatableObject
     {
         /// <summary>

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// ChildIdsGlobalEventConfig
     /// </summary>
     [DataContract(Name = "ChildIdsGlobalEventConfig")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public partial class ChildIdsGlobalEventConfig : ChildPolicyConfigResource, IEquatable<ChildIdsGlobalEventConfig>, IValidatableObject
     {
         /// <summary>

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// ChildIdsProfile
     /// </summary>
     [DataContract(Name = "ChildIdsProfile")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public partial class ChildIdsProfile : ChildPolicyConfigResource, IEquatable<ChildIdsProfile>, IValidatableObject
     {
         /// <summary>

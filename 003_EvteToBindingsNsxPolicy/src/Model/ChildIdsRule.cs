@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// ChildIdsRule
     /// </summary>
     [DataContract(Name = "ChildIdsRule")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public partial class ChildIdsRule : ChildPolicyConfigResource, IEquatable<ChildIdsRule>, IValidatableObject
     {
         /// <summary>

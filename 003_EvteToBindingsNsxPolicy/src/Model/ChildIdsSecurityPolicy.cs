@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// ChildIdsSecurityPolicy
     /// </summary>
     [DataContract(Name = "ChildIdsSecurityPolicy")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public partial class ChildIdsSecurityPolicy : ChildPolicyConfigResource, IEquatable<ChildIdsSecurityPolicy>, IValidatableObject
     {
         /// <summary>

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// ChildIdsSettings
     /// </summary>
     [DataContract(Name = "ChildIdsSettings")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public partial class ChildIdsSettings : ChildPolicyConfigResource, IEquatable<ChildIdsSettings>, IValidatableObject
     {
         /// <summary>

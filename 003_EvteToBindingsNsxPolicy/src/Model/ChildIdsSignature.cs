@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// ChildIdsSignature
     /// </summary>
     [DataContract(Name = "ChildIdsSignature")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public partial class ChildIdsSignature : ChildPolicyConfigResource, IEquatable<ChildIdsSignature>, IValidatableObject
     {
         /// <summary>

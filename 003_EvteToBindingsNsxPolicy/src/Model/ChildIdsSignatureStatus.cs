@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// ChildIdsSignatureStatus
     /// </summary>
     [DataContract(Name = "ChildIdsSignatureStatus")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public partial class ChildIdsSignatureStatus : ChildPolicyConfigResource, IEquatable<ChildIdsSignatureStatus>, IValidatableObject
     {
         /// <summary>

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// ChildIdsStandaloneHostConfig
     /// </summary>
     [DataContract(Name = "ChildIdsStandaloneHostConfig")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public partial class ChildIdsStandaloneHostConfig : ChildPolicyConfigResource, IEquatable<ChildIdsStandaloneHostConfig>, IValidatableObject
     {
         /// <summary>

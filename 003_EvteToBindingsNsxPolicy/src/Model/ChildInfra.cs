@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// ChildInfra
     /// </summary>
     [DataContract(Name = "ChildInfra")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public partial class ChildInfra : ChildPolicyConfigResource, IEquatable<ChildInfra>, IValidatableObject
     {
         /// <summary>

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// ChildIpAddressAllocation
     /// </summary>
     [DataContract(Name = "ChildIpAddressAllocation")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public partial class ChildIpAddressAllocation : ChildPolicyConfigResource, IEquatable<ChildIpAddressAllocation>, IValidatableObject
     {
         /// <summary>

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// ChildIpAddressBlock
     /// </summary>
     [DataContract(Name = "ChildIpAddressBlock")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public partial class ChildIpAddressBlock : ChildPolicyConfigResource, IEquatable<ChildIpAddressBlock>, IValidatableObject
     {
         /// <summary>

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// ChildIpAddressPool
     /// </summary>
     [DataContract(Name = "ChildIpAddressPool")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public partial class ChildIpAddressPool : ChildPolicyConfigResource, IEquatable<ChildIpAddressPool>, IValidatableObject
     {
         /// <summary>

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// ChildIpAddressPoolSubnet
     /// </summary>
     [DataContract(Name = "ChildIpAddressPoolSubnet")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public partial class ChildIpAddressPoolSubnet : ChildPolicyConfigResource, IEquatable<ChildIpAddressPoolSubnet>, IValidatableObject
     {
         /// <summary>

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// ChildIpv6DadProfile
     /// </summary>
     [DataContract(Name = "ChildIpv6DadProfile")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public partial class ChildIpv6DadProfile : ChildPolicyConfigResource, IEquatable<ChildIpv6DadProfile>, IValidatableObject
     {
         /// <summary>

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// ChildIpv6NdraProfile
     /// </summary>
     [DataContract(Name = "ChildIpv6NdraProfile")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public partial class ChildIpv6NdraProfile : ChildPolicyConfigResource, IEquatable<ChildIpv6NdraProfile>, IValidatableObject
     {
         /// <summary>

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// ChildL2BridgeEndpointProfile
     /// </summary>
     [DataContract(Name = "ChildL2BridgeEndpointProfile")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public partial class ChildL2BridgeEndpointProfile : ChildPolicyConfigResource, IEquatable<ChildL2BridgeEndpointProfile>, IValidatableObject
     {
         /// <summary>

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// ChildL2VPNService
     /// </summary>
     [DataContract(Name = "ChildL2VPNService")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public partial class ChildL2VPNService : ChildPolicyConfigResource, IEquatable<ChildL2VPNService>, IValidatableObject
     {
         /// <summary>

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// ChildL2VPNSession
     /// </summary>
     [DataContract(Name = "ChildL2VPNSession")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public partial class ChildL2VPNSession : ChildPolicyConfigResource, IEquatable<ChildL2VPNSession>, IValidatableObject
     {
         /// <summary>

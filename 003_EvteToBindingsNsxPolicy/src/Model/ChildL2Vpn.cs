@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// ChildL2Vpn
     /// </summary>
     [DataContract(Name = "ChildL2Vpn")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public partial class ChildL2Vpn : ChildPolicyConfigResource, IEquatable<ChildL2Vpn>, IValidatableObject
     {
         /// <summary>

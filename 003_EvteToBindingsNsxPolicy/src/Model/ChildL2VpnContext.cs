@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// ChildL2VpnContext
     /// </summary>
     [DataContract(Name = "ChildL2VpnContext")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public partial class ChildL2VpnContext : ChildPolicyConfigResource, IEquatable<ChildL2VpnContext>, IValidatableObject
     {
         /// <summary>

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// ChildL3Vpn
     /// </summary>
     [DataContract(Name = "ChildL3Vpn")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public partial class ChildL3Vpn : ChildPolicyConfigResource, IEquatable<ChildL3Vpn>, IValidatableObject
     {
         /// <summary>

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// ChildL3VpnContext
     /// </summary>
     [DataContract(Name = "ChildL3VpnContext")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public partial class ChildL3VpnContext : ChildPolicyConfigResource, IEquatable<ChildL3VpnContext>, IValidatableObject
     {
         /// <summary>

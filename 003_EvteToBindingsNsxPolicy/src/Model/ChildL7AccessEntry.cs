@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// ChildL7AccessEntry
     /// </summary>
     [DataContract(Name = "ChildL7AccessEntry")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public partial class ChildL7AccessEntry : ChildPolicyConfigResource, IEquatable<ChildL7AccessEntry>, IValidatableObject
     {
         /// <summary>

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// ChildL7AccessProfile
     /// </summary>
     [DataContract(Name = "ChildL7AccessProfile")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public partial class ChildL7AccessProfile : ChildPolicyConfigResource, IEquatable<ChildL7AccessProfile>, IValidatableObject
     {
         /// <summary>

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// ChildLBAppProfile
     /// </summary>
     [DataContract(Name = "ChildLBAppProfile")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public partial class ChildLBAppProfile : ChildPolicyConfigResource, IEquatable<ChildLBAppProfile>, IValidatableObject
     {
         /// <summary>

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// ChildLBClientSslProfile
     /// </summary>
     [DataContract(Name = "ChildLBClientSslProfile")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public partial class ChildLBClientSslProfile : ChildPolicyConfigResource, IEquatable<ChildLBClientSslProfile>, IValidatableObject
     {
         /// <summary>

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// ChildLBMonitorProfile
     /// </summary>
     [DataContract(Name = "ChildLBMonitorProfile")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public partial class ChildLBMonitorProfile : ChildPolicyConfigResource, IEquatable<ChildLBMonitorProfile>, IValidatableObject
     {
         /// <summary>

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// ChildLBPersistenceProfile
     /// </summary>
     [DataContract(Name = "ChildLBPersistenceProfile")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public partial class ChildLBPersistenceProfile : ChildPolicyConfigResource, IEquatable<ChildLBPersistenceProfile>, IValidatableObject
     {
         /// <summary>

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// ChildLBPool
     /// </summary>
     [DataContract(Name = "ChildLBPool")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public partial class ChildLBPool : ChildPolicyConfigResource, IEquatable<ChildLBPool>, IValidatableObject
     {
         /// <summary>

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// ChildLBServerSslProfile
     /// </summary>
     [DataContract(Name = "ChildLBServerSslProfile")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public partial class ChildLBServerSslProfile : ChildPolicyConfigResource, IEquatable<ChildLBServerSslProfile>, IValidatableObject
     {
         /// <summary>

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// ChildLBService
     /// </summary>
     [DataContract(Name = "ChildLBService")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public partial class ChildLBService : ChildPolicyConfigResource, IEquatable<ChildLBService>, IValidatableObject
     {
         /// <summary>

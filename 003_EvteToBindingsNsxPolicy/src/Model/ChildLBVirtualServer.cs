@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// ChildLBVirtualServer
     /// </summary>
     [DataContract(Name = "ChildLBVirtualServer")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public partial class ChildLBVirtualServer : ChildPolicyConfigResource, IEquatable<ChildLBVirtualServer>, IValidatableObject
     {
         /// <summary>

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// ChildLiveTraceConfig
     /// </summary>
     [DataContract(Name = "ChildLiveTraceConfig")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public partial class ChildLiveTraceConfig : ChildPolicyConfigResource, IEquatable<ChildLiveTraceConfig>, IValidatableObject
     {
         /// <summary>

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// ChildLocaleServices
     /// </summary>
     [DataContract(Name = "ChildLocaleServices")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public partial class ChildLocaleServices : ChildPolicyConfigResource, IEquatable<ChildLocaleServices>, IValidatableObject
     {
         /// <summary>

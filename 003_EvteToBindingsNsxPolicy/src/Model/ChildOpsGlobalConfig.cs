@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// ChildOpsGlobalConfig
     /// </summary>
     [DataContract(Name = "ChildOpsGlobalConfig")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public partial class ChildOpsGlobalConfig : ChildPolicyConfigResource, IEquatable<ChildOpsGlobalConfig>, IValidatableObject
     {
         /// <summary>

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// ChildOspfAreaConfig
     /// </summary>
     [DataContract(Name = "ChildOspfAreaConfig")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public partial class ChildOspfAreaConfig : ChildPolicyConfigResource, IEquatable<ChildOspfAreaConfig>, IValidatableObject
     {
         /// <summary>

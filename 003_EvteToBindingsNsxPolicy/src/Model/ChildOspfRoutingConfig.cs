@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// ChildOspfRoutingConfig
     /// </summary>
     [DataContract(Name = "ChildOspfRoutingConfig")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public partial class ChildOspfRoutingConfig : ChildPolicyConfigResource, IEquatable<ChildOspfRoutingConfig>, IValidatableObject
     {
         /// <summary>

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// ChildPolicyContextProfile
     /// </summary>
     [DataContract(Name = "ChildPolicyContextProfile")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public partial class ChildPolicyContextProfile : ChildPolicyConfigResource, IEquatable<ChildPolicyContextProfile>, IValidatableObject
     {
         /// <summary>

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// ChildPolicyCustomAttributes
     /// </summary>
     [DataContract(Name = "ChildPolicyCustomAttributes")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public partial class ChildPolicyCustomAttributes : ChildPolicyConfigResource, IEquatable<ChildPolicyCustomAttributes>, IValidatableObject
     {
         /// <summary>

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// ChildPolicyDnsForwarder
     /// </summary>
     [DataContract(Name = "ChildPolicyDnsForwarder")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public partial class ChildPolicyDnsForwarder : ChildPolicyConfigResource, IEquatable<ChildPolicyDnsForwarder>, IValidatableObject
     {
         /// <summary>

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// ChildPolicyDnsForwarderZone
     /// </summary>
     [DataContract(Name = "ChildPolicyDnsForwarderZone")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public partial class ChildPolicyDnsForwarderZone : ChildPolicyConfigResource, IEquatable<ChildPolicyDnsForwarderZone>, IValidatableObject
     {
         /// <summary>

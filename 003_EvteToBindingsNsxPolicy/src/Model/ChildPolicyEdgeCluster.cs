@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// ChildPolicyEdgeCluster
     /// </summary>
     [DataContract(Name = "ChildPolicyEdgeCluster")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public partial class ChildPolicyEdgeCluster : ChildPolicyConfigResource, IEquatable<ChildPolicyEdgeCluster>, IValidatableObject
     {
         /// <summary>

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// ChildPolicyEdgeNode
     /// </summary>
     [DataContract(Name = "ChildPolicyEdgeNode")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public partial class ChildPolicyEdgeNode : ChildPolicyConfigResource, IEquatable<ChildPolicyEdgeNode>, IValidatableObject
     {
         /// <summary>

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// ChildPolicyExcludeList
     /// </summary>
     [DataContract(Name = "ChildPolicyExcludeList")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public partial class ChildPolicyExcludeList : ChildPolicyConfigResource, IEquatable<ChildPolicyExcludeList>, IValidatableObject
     {
         /// <summary>

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// ChildPolicyFirewallCPUMemThresholdsProfileBindingMap
     /// </summary>
     [DataContract(Name = "ChildPolicyFirewallCPUMemThresholdsProfileBindingMap")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public partial class ChildPolicyFirewallCPUMemThresholdsProfileBindingMap : ChildPolicyConfigResource, IEquatable<ChildPolicyFirewallCPUMemThresholdsProfileBindingMap>, IValidatableObject
     {
         /// <summary>

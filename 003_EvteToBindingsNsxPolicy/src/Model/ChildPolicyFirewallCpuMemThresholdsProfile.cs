@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// ChildPolicyFirewallCpuMemThresholdsProfile
     /// </summary>
     [DataContract(Name = "ChildPolicyFirewallCpuMemThresholdsProfile")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public partial class ChildPolicyFirewallCpuMemThresholdsProfile : ChildPolicyConfigResource, IEquatable<ChildPolicyFirewallCpuMemThresholdsProfile>, IValidatableObject
     {
         /// <summary>

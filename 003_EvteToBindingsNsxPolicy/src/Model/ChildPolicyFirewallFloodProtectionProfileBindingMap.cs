@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// ChildPolicyFirewallFloodProtectionProfileBindingMap
     /// </summary>
     [DataContract(Name = "ChildPolicyFirewallFloodProtectionProfileBindingMap")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public partial class ChildPolicyFirewallFloodProtectionProfileBindingMap : ChildPolicyConfigResource, IEquatable<ChildPolicyFirewallFloodProtectionProfileBindingMap>, IValidatableObject
     {
         /// <summary>

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// ChildPolicyFirewallIpReputationConfig
     /// </summary>
     [DataContract(Name = "ChildPolicyFirewallIpReputationConfig")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public partial class ChildPolicyFirewallIpReputationConfig : ChildPolicyConfigResource, IEquatable<ChildPolicyFirewallIpReputationConfig>, IValidatableObject
     {
         /// <summary>

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// ChildPolicyFirewallScheduler
     /// </summary>
     [DataContract(Name = "ChildPolicyFirewallScheduler")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public partial class ChildPolicyFirewallScheduler : ChildPolicyConfigResource, IEquatable<ChildPolicyFirewallScheduler>, IValidatableObject
     {
         /// <summary>

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// ChildPolicyFirewallSessionTimerProfile
     /// </summary>
     [DataContract(Name = "ChildPolicyFirewallSessionTimerProfile")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public partial class ChildPolicyFirewallSessionTimerProfile : ChildPolicyConfigResource, IEquatable<ChildPolicyFirewallSessionTimerProfile>, IValidatableObject
     {
         /// <summary>

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// ChildPolicyFirewallSessionTimerProfileBindingMap
     /// </summary>
     [DataContract(Name = "ChildPolicyFirewallSessionTimerProfileBindingMap")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public partial class ChildPolicyFirewallSessionTimerProfileBindingMap : ChildPolicyConfigResource, IEquatable<ChildPolicyFirewallSessionTimerProfileBindingMap>, IValidatableObject
     {
         /// <summary>

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// ChildPolicyIgmpProfile
     /// </summary>
     [DataContract(Name = "ChildPolicyIgmpProfile")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public partial class ChildPolicyIgmpProfile : ChildPolicyConfigResource, IEquatable<ChildPolicyIgmpProfile>, IValidatableObject
     {
         /// <summary>

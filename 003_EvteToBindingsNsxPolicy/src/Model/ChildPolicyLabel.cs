@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// ChildPolicyLabel
     /// </summary>
     [DataContract(Name = "ChildPolicyLabel")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public partial class ChildPolicyLabel : ChildPolicyConfigResource, IEquatable<ChildPolicyLabel>, IValidatableObject
     {
         /// <summary>

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// ChildPolicyLatencyStatProfile
     /// </summary>
     [DataContract(Name = "ChildPolicyLatencyStatProfile")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public partial class ChildPolicyLatencyStatProfile : ChildPolicyConfigResource, IEquatable<ChildPolicyLatencyStatProfile>, IValidatableObject
     {
         /// <summary>

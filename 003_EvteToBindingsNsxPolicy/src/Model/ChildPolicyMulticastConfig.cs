@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// ChildPolicyMulticastConfig
     /// </summary>
     [DataContract(Name = "ChildPolicyMulticastConfig")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public partial class ChildPolicyMulticastConfig : ChildPolicyConfigResource, IEquatable<ChildPolicyMulticastConfig>, IValidatableObject
     {
         /// <summary>

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// ChildPolicyNat
     /// </summary>
     [DataContract(Name = "ChildPolicyNat")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public partial class ChildPolicyNat : ChildPolicyConfigResource, IEquatable<ChildPolicyNat>, IValidatableObject
     {
         /// <summary>

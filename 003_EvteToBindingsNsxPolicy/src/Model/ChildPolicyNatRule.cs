@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// ChildPolicyNatRule
     /// </summary>
     [DataContract(Name = "ChildPolicyNatRule")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public partial class ChildPolicyNatRule : ChildPolicyConfigResource, IEquatable<ChildPolicyNatRule>, IValidatableObject
     {
         /// <summary>

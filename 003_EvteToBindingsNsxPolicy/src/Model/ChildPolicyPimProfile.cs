@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// ChildPolicyPimProfile
     /// </summary>
     [DataContract(Name = "ChildPolicyPimProfile")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public partial class ChildPolicyPimProfile : ChildPolicyConfigResource, IEquatable<ChildPolicyPimProfile>, IValidatableObject
     {
         /// <summary>

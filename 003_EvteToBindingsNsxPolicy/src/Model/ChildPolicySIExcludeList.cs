@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// ChildPolicySIExcludeList
     /// </summary>
     [DataContract(Name = "ChildPolicySIExcludeList")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public partial class ChildPolicySIExcludeList : ChildPolicyConfigResource, IEquatable<ChildPolicySIExcludeList>, IValidatableObject
     {
         /// <summary>

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// ChildPolicyServiceChain
     /// </summary>
     [DataContract(Name = "ChildPolicyServiceChain")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public partial class ChildPolicyServiceChain : ChildPolicyConfigResource, IEquatable<ChildPolicyServiceChain>, IValidatableObject
     {
         /// <summary>

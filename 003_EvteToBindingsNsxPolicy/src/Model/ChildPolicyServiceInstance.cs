@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// ChildPolicyServiceInstance
     /// </summary>
     [DataContract(Name = "ChildPolicyServiceInstance")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public partial class ChildPolicyServiceInstance : ChildPolicyConfigResource, IEquatable<ChildPolicyServiceInstance>, IValidatableObject
     {
         /// <summary>

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// ChildPolicyServiceProfile
     /// </summary>
     [DataContract(Name = "ChildPolicyServiceProfile")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public partial class ChildPolicyServiceProfile : ChildPolicyConfigResource, IEquatable<ChildPolicyServiceProfile>, IValidatableObject
     {
         /// <summary>

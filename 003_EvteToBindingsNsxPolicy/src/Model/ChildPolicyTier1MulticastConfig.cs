@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// ChildPolicyTier1MulticastConfig
     /// </summary>
     [DataContract(Name = "ChildPolicyTier1MulticastConfig")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public partial class ChildPolicyTier1MulticastConfig : ChildPolicyConfigResource, IEquatable<ChildPolicyTier1MulticastConfig>, IValidatableObject
     {
         /// <summary>

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// ChildPolicyTlsConfigProfile
     /// </summary>
     [DataContract(Name = "ChildPolicyTlsConfigProfile")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public partial class ChildPolicyTlsConfigProfile : ChildPolicyConfigResource, IEquatable<ChildPolicyTlsConfigProfile>, IValidatableObject
     {
         /// <summary>

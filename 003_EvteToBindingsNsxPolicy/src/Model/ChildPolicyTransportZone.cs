@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// ChildPolicyTransportZone
     /// </summary>
     [DataContract(Name = "ChildPolicyTransportZone")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public partial class ChildPolicyTransportZone : ChildPolicyConfigResource, IEquatable<ChildPolicyTransportZone>, IValidatableObject
     {
         /// <summary>

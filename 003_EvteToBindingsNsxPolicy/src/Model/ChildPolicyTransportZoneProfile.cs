@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// picks the concrete child class from the ResourceType value when reading JSON.
     /// </summary>
     [DataContract(Name = "ChildPolicyTransportZoneProfile")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public class ChildPolicyTransportZoneProfile : ChildPolicyConfigResource, IEquatable<ChildPolicyTransportZoneProfile>, IValidatableObject {
         private PolicyTransportZoneProfile _PolicyTransportZoneProfile;
         /// <summary>

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// the concrete child class from ResourceType when deserializing.
     /// </summary>
     [DataContract(Name = "ChildPolicyUrlCategorizationConfig")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public class ChildPolicyUrlCategorizationConfig : ChildPolicyConfigResource, IEquatable<ChildPolicyUrlCategorizationConfig>, IValidatableObject {
         private PolicyUrlCategorizationConfig _PolicyUrlCategorizationConfig;
         /// <summary>

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// resolves the concrete child class through ResourceType.
     /// </summary>
     [DataContract(Name = "ChildPortDiscoveryProfileBindingMap")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public class ChildPortDiscoveryProfileBindingMap : ChildPolicyConfigResource, IEquatable<ChildPortDiscoveryProfileBindingMap>, IValidatableObject {
         private PortDiscoveryProfileBindingMap _PortDiscoveryProfileBindingMap;
         /// <summary>

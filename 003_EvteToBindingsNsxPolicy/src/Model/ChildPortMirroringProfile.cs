@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// to choose the concrete child class.
     /// </summary>
     [DataContract(Name = "ChildPortMirroringProfile")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public class ChildPortMirroringProfile : ChildPolicyConfigResource, IEquatable<ChildPortMirroringProfile>, IValidatableObject {
         private PortMirroringProfile _PortMirroringProfile;
         /// <summary>

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// the concrete child class from ResourceType.
     /// </summary>
     [DataContract(Name = "ChildPortMonitoringProfileBindingMap")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public class ChildPortMonitoringProfileBindingMap : ChildPolicyConfigResource, IEquatable<ChildPortMonitoringProfileBindingMap>, IValidatableObject {
         private PortMonitoringProfileBindingMap _PortMonitoringProfileBindingMap;
         /// <summary>

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// concrete child class through ResourceType.
     /// </summary>
     [DataContract(Name = "ChildPortQoSProfileBindingMap")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public class ChildPortQoSProfileBindingMap : ChildPolicyConfigResource, IEquatable<ChildPortQoSProfileBindingMap>, IValidatableObject {
         private PortQoSProfileBindingMap _PortQoSProfileBindingMap;
         /// <summary>

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// ResourceType to select the concrete child class.
     /// </summary>
     [DataContract(Name = "ChildPortSecurityProfileBindingMap")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public class ChildPortSecurityProfileBindingMap : ChildPolicyConfigResource, IEquatable<ChildPortSecurityProfileBindingMap>, IValidatableObject {
         private PortSecurityProfileBindingMap _PortSecurityProfileBindingMap;
         /// <summary>

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// class from ResourceType.
     /// </summary>
     [DataContract(Name = "ChildPrefixList")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public class ChildPrefixList : ChildPolicyConfigResource, IEquatable<ChildPrefixList>, IValidatableObject {
         private PrefixList _PrefixList;
         /// <summary>

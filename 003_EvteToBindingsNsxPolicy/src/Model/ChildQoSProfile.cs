@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// class from ResourceType.
     /// </summary>
     [DataContract(Name = "ChildQoSProfile")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public class ChildQoSProfile : ChildPolicyConfigResource, IEquatable<ChildQoSProfile>, IValidatableObject {
         private QoSProfile _QoSProfile;
         /// <summary>

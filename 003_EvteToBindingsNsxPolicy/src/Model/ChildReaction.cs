@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// class through ResourceType.
     /// </summary>
     [DataContract(Name = "ChildReaction")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public class ChildReaction : ChildPolicyConfigResource, IEquatable<ChildReaction>, IValidatableObject {
         private Reaction _Reaction;
         /// <summary>

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// child class from ResourceType.
     /// </summary>
     [DataContract(Name = "ChildRedirectionPolicy")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public class ChildRedirectionPolicy : ChildPolicyConfigResource, IEquatable<ChildRedirectionPolicy>, IValidatableObject {
         private RedirectionPolicy _RedirectionPolicy;
         /// <summary>

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// child class from ResourceType.
     /// </summary>
     [DataContract(Name = "ChildRedirectionRule")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public class ChildRedirectionRule : ChildPolicyConfigResource, IEquatable<ChildRedirectionRule>, IValidatableObject {
         private RedirectionRule _RedirectionRule;
         /// <summary>

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// lets references nest to any depth.
     /// </summary>
     [DataContract(Name = "ChildResourceReference")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public class ChildResourceReference : ChildPolicyConfigResource, IEquatable<ChildResourceReference>, IValidatableObject {
         private List<ChildPolicyConfigResource> _Children;
         /// <summary>

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// Represents list of rules in a forwarding policy. A rule can refer to (zero or more) services and their ports, forwards the traffic to Partner Service Instances.  These Partner Service Instances may be from the same or different services in the list.
     /// </summary>
     [DataContract(Name = "ChildRule")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public class ChildRule : ChildPolicyConfigResource, IEquatable<ChildRule>, IValidatableObject {
         /// <summary>
         /// Gets or Sets Rule

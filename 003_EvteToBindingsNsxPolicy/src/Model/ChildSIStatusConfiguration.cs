@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// ChildSIStatusConfiguration
     /// </summary>
     [DataContract(Name = "ChildSIStatusConfiguration")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public partial class ChildSIStatusConfiguration : ChildPolicyConfigResource, IEquatable<ChildSIStatusConfiguration>, IValidatableObject
     {
         /// <summary>

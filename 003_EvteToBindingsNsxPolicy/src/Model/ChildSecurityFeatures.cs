@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// SystemSecurityFeatures enables list of features as per enabled boolean.
     /// </summary>
     [DataContract(Name = "ChildSecurityFeatures")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public class ChildSecurityFeatures : ChildPolicyConfigResource, IEquatable<ChildSecurityFeatures>, IValidatableObject {
         /// <summary>
         /// Gets or Sets SecurityFeatures

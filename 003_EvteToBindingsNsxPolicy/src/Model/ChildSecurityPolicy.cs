@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// Use SecurityPolicy to create custom East-West security policies. A security policy is a container for a collection of stateful (allow) and stateless (drop/reject) rules that are enforced on a given ToR, service interface or a set of VMs.
     /// </summary>
     [DataContract(Name = "ChildSecurityPolicy")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public class ChildSecurityPolicy : ChildPolicyConfigResource, IEquatable<ChildSecurityPolicy>, IValidatableObject {
         /// <summary>
         /// Gets or Sets SecurityPolicy

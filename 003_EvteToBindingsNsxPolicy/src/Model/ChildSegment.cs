@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// Layer 2 network segment with a single default uplink 
     /// </summary>
     [DataContract(Name = "ChildSegment")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public class ChildSegment : ChildPolicyConfigResource, IEquatable<ChildSegment>, IValidatableObject {
         /// <summary>
         /// Gets or Sets Segment

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// Segment DiscoveryProfile Binding Map
     /// </summary>
     [DataContract(Name = "ChildSegmentDiscoveryProfileBindingMap")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public class ChildSegmentDiscoveryProfileBindingMap : ChildPolicyConfigResource, IEquatable<ChildSegmentDiscoveryProfileBindingMap>, IValidatableObject {
         /// <summary>
         /// Gets or Sets SegmentDiscoveryProfileBindingMap

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// Segment MonitoringProfile Binding Map
     /// </summary>
     [DataContract(Name = "ChildSegmentMonitoringProfileBindingMap")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public class ChildSegmentMonitoringProfileBindingMap : ChildPolicyConfigResource, IEquatable<ChildSegmentMonitoringProfileBindingMap>, IValidatableObject {
         /// <summary>
         /// Gets or Sets SegmentMonitoringProfileBindingMap

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// Segment Port
     /// </summary>
     [DataContract(Name = "ChildSegmentPort")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public class ChildSegmentPort : ChildPolicyConfigResource, IEquatable<ChildSegmentPort>, IValidatableObject {
         /// <summary>
         /// Gets or Sets SegmentPort

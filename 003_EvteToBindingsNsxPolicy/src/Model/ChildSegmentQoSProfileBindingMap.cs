@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// Segment QoSProfile Binding Map
     /// </summary>
     [DataContract(Name = "ChildSegmentQoSProfileBindingMap")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public class ChildSegmentQoSProfileBindingMap : ChildPolicyConfigResource, IEquatable<ChildSegmentQoSProfileBindingMap>, IValidatableObject {
         /// <summary>
         /// Gets or Sets SegmentQoSProfileBindingMap

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// Use SegmentSecurityProfiles to enforce uniform L2 bridge security profile for all ports/stations attached to this segment. 
     /// </summary>
     [DataContract(Name = "ChildSegmentSecurityProfile")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public class ChildSegmentSecurityProfile : ChildPolicyConfigResource, IEquatable<ChildSegmentSecurityProfile>, IValidatableObject {
         /// <summary>
         /// Gets or Sets SegmentSecurityProfile

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// Segment SecurityProfile Binding Map
     /// </summary>
     [DataContract(Name = "ChildSegmentSecurityProfileBindingMap")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public class ChildSegmentSecurityProfileBindingMap : ChildPolicyConfigResource, IEquatable<ChildSegmentSecurityProfileBindingMap>, IValidatableObject {
         /// <summary>
         /// Gets or Sets SegmentSecurityProfileBindingMap

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// Service object - essentially information conduit towards a Service Node
     /// </summary>
     [DataContract(Name = "ChildService")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public class ChildService : ChildPolicyConfigResource, IEquatable<ChildService>, IValidatableObject {
         /// <summary>
         /// Gets or Sets Service

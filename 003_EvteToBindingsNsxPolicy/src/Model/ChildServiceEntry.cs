@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// Service at Service Router (SR) Tier0 or Tier1 for east-west firewall rules.  Use this for firewall east-west rules if certain services like ALG helpers are running at the Edge.
     /// </summary>
     [DataContract(Name = "ChildServiceEntry")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public class ChildServiceEntry : ChildPolicyConfigResource, IEquatable<ChildServiceEntry>, IValidatableObject {
         /// <summary>
         /// Gets or Sets Service

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// Partner Service Instance Endpoint represents a mapping of a service instance to SE present on a host.  
     /// </summary>
     [DataContract(Name = "ChildServiceInstanceEndpoint")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public class ChildServiceInstanceEndpoint : ChildPolicyConfigResource, IEquatable<ChildServiceInstanceEndpoint>, IValidatableObject {
         /// <summary>
         /// Gets or Sets ServiceInstanceEndpoint

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// Service interface in SNSG
     /// </summary>
     [DataContract(Name = "ChildServiceInterface")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public class ChildServiceInterface : ChildPolicyConfigResource, IEquatable<ChildServiceInterface>, IValidatableObject {
         /// <summary>
         /// Gets or Sets ServiceInterface

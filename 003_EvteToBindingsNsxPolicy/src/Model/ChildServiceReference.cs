@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// ChildServiceReference
     /// </summary>
     [DataContract(Name = "ChildServiceReference")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public partial class ChildServiceReference : ChildPolicyConfigResource, IEquatable<ChildServiceReference>, IValidatableObject
     {
         /// <summary>

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// ChildServiceSegment
     /// </summary>
     [DataContract(Name = "ChildServiceSegment")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public partial class ChildServiceSegment : ChildPolicyConfigResource, IEquatable<ChildServiceSegment>, IValidatableObject
     {
         /// <summary>

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// ChildSessionTimerProfileBindingMap
     /// </summary>
     [DataContract(Name = "ChildSessionTimerProfileBindingMap")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public partial class ChildSessionTimerProfileBindingMap : ChildPolicyConfigResource, IEquatable<ChildSessionTimerProfileBindingMap>, IValidatableObject
     {
         /// <summary>

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// ChildShaDynamicPlugin
     /// </summary>
     [DataContract(Name = "ChildShaDynamicPlugin")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public partial class ChildShaDynamicPlugin : ChildPolicyConfigResource, IEquatable<ChildShaDynamicPlugin>, IValidatableObject
     {
         /// <summary>

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// ChildShaPluginProfile
     /// </summary>
     [DataContract(Name = "ChildShaPluginProfile")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public partial class ChildShaPluginProfile : ChildPolicyConfigResource, IEquatable<ChildShaPluginProfile>, IValidatableObject
     {
         /// <summary>

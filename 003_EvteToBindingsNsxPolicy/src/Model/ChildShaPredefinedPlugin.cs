@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// ChildShaPredefinedPlugin
     /// </summary>
     [DataContract(Name = "ChildShaPredefinedPlugin")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public partial class ChildShaPredefinedPlugin : ChildPolicyConfigResource, IEquatable<ChildShaPredefinedPlugin>, IValidatableObject
     {
         /// <summary>

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// ChildSite
     /// </summary>
     [DataContract(Name = "ChildSite")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public partial class ChildSite : ChildPolicyConfigResource, IEquatable<ChildSite>, IValidatableObject
     {
         /// <summary>

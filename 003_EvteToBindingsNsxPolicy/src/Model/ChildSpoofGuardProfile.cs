@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// ChildSpoofGuardProfile
     /// </summary>
     [DataContract(Name = "ChildSpoofGuardProfile")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public partial class ChildSpoofGuardProfile : ChildPolicyConfigResource, IEquatable<ChildSpoofGuardProfile>, IValidatableObject
     {
         /// <summary>

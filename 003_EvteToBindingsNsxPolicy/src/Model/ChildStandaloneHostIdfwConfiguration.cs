@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// ChildStandaloneHostIdfwConfiguration
     /// </summary>
     [DataContract(Name = "ChildStandaloneHostIdfwConfiguration")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public partial class ChildStandaloneHostIdfwConfiguration : ChildPolicyConfigResource, IEquatable<ChildStandaloneHostIdfwConfiguration>, IValidatableObject
     {
         /// <summary>

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// ChildStaticARPConfig
     /// </summary>
     [DataContract(Name = "ChildStaticARPConfig")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public partial class ChildStaticARPConfig : ChildPolicyConfigResource, IEquatable<ChildStaticARPConfig>, IValidatableObject
     {
         /// <summary>

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// ChildStaticMimeContent
     /// </summary>
     [DataContract(Name = "ChildStaticMimeContent")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public partial class ChildStaticMimeContent : ChildPolicyConfigResource, IEquatable<ChildStaticMimeContent>, IValidatableObject
     {
         /// <summary>

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// ChildStaticRouteBfdPeer
     /// </summary>
     [DataContract(Name = "ChildStaticRouteBfdPeer")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public partial class ChildStaticRouteBfdPeer : ChildPolicyConfigResource, IEquatable<ChildStaticRouteBfdPeer>, IValidatableObject
     {
         /// <summary>

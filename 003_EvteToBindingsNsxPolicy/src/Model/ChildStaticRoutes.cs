@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// ChildStaticRoutes
     /// </summary>
     [DataContract(Name = "ChildStaticRoutes")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public partial class ChildStaticRoutes : ChildPolicyConfigResource, IEquatable<ChildStaticRoutes>, IValidatableObject
     {
         /// <summary>

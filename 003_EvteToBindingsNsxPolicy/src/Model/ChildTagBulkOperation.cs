@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// ChildTagBulkOperation
     /// </summary>
     [DataContract(Name = "ChildTagBulkOperation")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public partial class ChildTagBulkOperation : ChildPolicyConfigResource, IEquatable<ChildTagBulkOperation>, IValidatableObject
     {
         /// <summary>

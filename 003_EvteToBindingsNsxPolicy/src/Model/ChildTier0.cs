@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// ChildTier0
     /// </summary>
     [DataContract(Name = "ChildTier0")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public partial class ChildTier0 : ChildPolicyConfigResource, IEquatable<ChildTier0>, IValidatableObject
     {
         /// <summary>

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// ChildTier0DeploymentMap
     /// </summary>
     [DataContract(Name = "ChildTier0DeploymentMap")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public partial class ChildTier0DeploymentMap : ChildPolicyConfigResource, IEquatable<ChildTier0DeploymentMap>, IValidatableObject
     {
         /// <summary>

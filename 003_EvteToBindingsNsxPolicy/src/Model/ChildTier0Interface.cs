@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// ChildTier0Interface
     /// </summary>
     [DataContract(Name = "ChildTier0Interface")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public partial class ChildTier0Interface : ChildPolicyConfigResource, IEquatable<ChildTier0Interface>, IValidatableObject
     {
         /// <summary>

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// ChildTier0RouteMap
     /// </summary>
     [DataContract(Name = "ChildTier0RouteMap")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public partial class ChildTier0RouteMap : ChildPolicyConfigResource, IEquatable<ChildTier0RouteMap>, IValidatableObject
     {
         /// <summary>

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// ChildTier0SecurityFeatures
     /// </summary>
     [DataContract(Name = "ChildTier0SecurityFeatures")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public partial class ChildTier0SecurityFeatures : ChildPolicyConfigResource, IEquatable<ChildTier0SecurityFeatures>, IValidatableObject
     {
         /// <summary>

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// ChildTier1
     /// </summary>
     [DataContract(Name = "ChildTier1")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public partial class ChildTier1 : ChildPolicyConfigResource, IEquatable<ChildTier1>, IValidatableObject
     {
         /// <summary>

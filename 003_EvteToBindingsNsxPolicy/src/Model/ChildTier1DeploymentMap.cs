@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// ChildTier1DeploymentMap
     /// </summary>
     [DataContract(Name = "ChildTier1DeploymentMap")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public partial class ChildTier1DeploymentMap : ChildPolicyConfigResource, IEquatable<ChildTier1DeploymentMap>, IValidatableObject
     {
         /// <summary>

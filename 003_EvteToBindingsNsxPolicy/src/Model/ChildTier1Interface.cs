@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// ChildTier1Interface
     /// </summary>
     [DataContract(Name = "ChildTier1Interface")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public partial class ChildTier1Interface : ChildPolicyConfigResource, IEquatable<ChildTier1Interface>, IValidatableObject
     {
         /// <summary>

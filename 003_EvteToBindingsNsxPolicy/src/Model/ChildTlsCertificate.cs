@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// ChildTlsCertificate
     /// </summary>
     [DataContract(Name = "ChildTlsCertificate")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public partial class ChildTlsCertificate : ChildPolicyConfigResource, IEquatable<ChildTlsCertificate>, IValidatableObject
     {
         /// <summary>

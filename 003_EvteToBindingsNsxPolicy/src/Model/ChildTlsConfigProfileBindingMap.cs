@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// ChildTlsConfigProfileBindingMap
     /// </summary>
     [DataContract(Name = "ChildTlsConfigProfileBindingMap")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public partial class ChildTlsConfigProfileBindingMap : ChildPolicyConfigResource, IEquatable<ChildTlsConfigProfileBindingMap>, IValidatableObject
     {
         /// <summary>

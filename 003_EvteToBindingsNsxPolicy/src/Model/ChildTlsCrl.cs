@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// ChildTlsCrl
     /// </summary>
     [DataContract(Name = "ChildTlsCrl")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public partial class ChildTlsCrl : ChildPolicyConfigResource, IEquatable<ChildTlsCrl>, IValidatableObject
     {
         /// <summary>

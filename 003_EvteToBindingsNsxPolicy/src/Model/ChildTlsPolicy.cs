@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// ChildTlsPolicy
     /// </summary>
     [DataContract(Name = "ChildTlsPolicy")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public partial class ChildTlsPolicy : ChildPolicyConfigResource, IEquatable<ChildTlsPolicy>, IValidatableObject
     {
         /// <summary>

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// ChildTlsProfile
     /// </summary>
     [DataContract(Name = "ChildTlsProfile")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public partial class ChildTlsProfile : ChildPolicyConfigResource, IEquatable<ChildTlsProfile>, IValidatableObject
     {
         /// <summary>

@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// converter picks the concrete type from the ResourceType property when reading JSON.
     /// </summary>
     [DataContract(Name = "ChildTlsRule")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public class ChildTlsRule : ChildPolicyConfigResource, IEquatable<ChildTlsRule>, IValidatableObject
     {
         private TlsRule _TlsRule;

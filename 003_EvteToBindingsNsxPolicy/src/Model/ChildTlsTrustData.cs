@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// is chosen from ResourceType when the JSON is read.
     /// </summary>
     [DataContract(Name = "ChildTlsTrustData")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public class ChildTlsTrustData : ChildPolicyConfigResource, IEquatable<ChildTlsTrustData>, IValidatableObject
     {
         private TlsTrustData _TlsTrustData;

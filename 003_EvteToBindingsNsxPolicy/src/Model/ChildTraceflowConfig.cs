@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// A NSX Traceflow operation is the traffic monitoring tool which injects a packet into the network and observes how the packet would be forwarded/routed/switched to its destination by the NSX logical routers and switches. Additionally, traceflow shows the firewall action (DROPPED or FORWARDED based) on the packet. When the packet reaches the destination (or is forwarded out of the network or is dropped), packet information is sent back and the information is displayed in a graphical representation. By visualizing packet movement, administrator can conclude network misconfiguration or security policy violation.    
     /// </summary>
     [DataContract(Name = "ChildTraceflowConfig")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public class ChildTraceflowConfig : ChildPolicyConfigResource, IEquatable<ChildTraceflowConfig>, IValidatableObject
     {
         /// <summary>

@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// runtime type is chosen from ResourceType when the JSON is read.
     /// </summary>
     [DataContract(Name = "ChildVMTagReplicationPolicy")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public class ChildVMTagReplicationPolicy : ChildPolicyConfigResource, IEquatable<ChildVMTagReplicationPolicy>, IValidatableObject
     {
         private VMTagReplicationPolicy _VMTagReplicationPolicy;

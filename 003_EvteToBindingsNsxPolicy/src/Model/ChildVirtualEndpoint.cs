@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// JsonSubtypes converter dispatches on ResourceType.
     /// </summary>
     [DataContract(Name = "ChildVirtualEndpoint")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public class ChildVirtualEndpoint : ChildPolicyConfigResource, IEquatable<ChildVirtualEndpoint>, IValidatableObject
     {
         private VirtualEndpoint _VirtualEndpoint;

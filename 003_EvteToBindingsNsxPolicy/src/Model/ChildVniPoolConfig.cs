@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// comes from ResourceType through JsonSubtypes.
     /// </summary>
     [DataContract(Name = "ChildVniPoolConfig")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public class ChildVniPoolConfig : ChildPolicyConfigResource, IEquatable<ChildVniPoolConfig>, IValidatableObject
     {
         private VniPoolConfig _VniPoolConfig;

@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// ResourceType when the JSON is read.
     /// </summary>
     [DataContract(Name = "CidrArrayConstraintValue")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public class CidrArrayConstraintValue : ConstraintValue, IEquatable<CidrArrayConstraintValue>, IValidatableObject
     {
         private List<string> _Values;

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// concrete class from the ResourceType property when reading.
     /// </summary>
     [DataContract(Name = "ConjunctionOperator")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public class ConjunctionOperator : Expression, IEquatable<ConjunctionOperator>, IValidatableObject
     {
         /// <summary>

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// known subtype under "ConsolidatedStatusNsxT".
     /// </summary>
     [DataContract(Name = "ConsolidatedStatusNsxT")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public class ConsolidatedStatusNsxT : ConsolidatedStatusPerEnforcementPoint, IEquatable<ConsolidatedStatusNsxT>, IValidatableObject
     {
 

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// ConsolidatedStatusNsxT; other values fall back to this class.
     /// </summary>
     [DataContract(Name = "ConsolidatedStatusPerEnforcementPoint")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     [JsonSubtypes.KnownSubType(typeof(ConsolidatedStatusNsxT), "ConsolidatedStatusNsxT")]
     public class ConsolidatedStatusPerEnforcementPoint : BaseConsolidatedStatusPerEnforcementPoint, IEquatable<ConsolidatedStatusPerEnforcementPoint>, IValidatableObject
     {

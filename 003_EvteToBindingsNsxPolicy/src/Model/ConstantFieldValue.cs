@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Value specified for the field
     /// </summary>
     [DataContract(Name = "ConstantFieldValue")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public class ConstantFieldValue : FieldSettingValue, IEquatable<ConstantFieldValue>, IValidatableObject
     {
 

@@ -9,7 +9,7 @@ using JsonSubTypes;
 namespace EvteTo.Bindings.Nsx.Policy.Model
 {
     [DataContract(Name = "ControlClusteringConfig")]
-    [JsonConverter(typeof(JsonSubtypes), "ClusteringType")]
+    [JsonConverter(typeof(JsonSubtypes), "clustering_type")]
     public partial class ControlClusteringConfig : ClusteringConfig, IEquatable<ControlClusteringConfig>, IValidatableObject
     {
         /// <summary>

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// CustomFilterWidgetConfiguration
     /// </summary>
     [DataContract(Name = "CustomFilterWidgetConfiguration")]
-    public partial class CustomFilterWidgetConfiguration : WidgetConfiguration, IEquatable<CustomFilterWidgetConfiguration>, IValidatableObject
+    public partial class CustomFilterWidgetConfiguration : FilterWidgetConfiguration, IEquatable<CustomFilterWidgetConfiguration>, IValidatableObject
     {
         /// <summary>
         /// Initializes a new instance of the <see cref="CustomFilterWidgetConfiguration" /> class.

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// value with no known subtype falls back to this base class.
     /// </summary>
     [DataContract(Name = "DhcpStaticBindingConfig")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     [JsonSubtypes.KnownSubType(typeof(DhcpV4StaticBindingConfig), "DhcpV4StaticBindingConfig")]
     [JsonSubtypes.KnownSubType(typeof(DhcpV6StaticBindingConfig), "DhcpV6StaticBindingConfig")]
     public class DhcpStaticBindingConfig : PolicyConfigResource, IEquatable<DhcpStaticBindingConfig>, IValidatableObject

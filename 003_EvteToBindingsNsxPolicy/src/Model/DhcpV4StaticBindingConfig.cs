@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// gateway, host name, lease time and options.
     /// </summary>
     [DataContract(Name = "DhcpV4StaticBindingConfig")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public class DhcpV4StaticBindingConfig : DhcpStaticBindingConfig, IEquatable<DhcpV4StaticBindingConfig>, IValidatableObject
     {
         /// <summary>

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Dhcpv6StaticBindingConfig
     /// </summary>
     [DataContract(Name = "DhcpV6StaticBindingConfig")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
 
     public class DhcpV6StaticBindingConfig : DhcpStaticBindingConfig, IEquatable<DhcpV6StaticBindingConfig>, IValidatableObject
     {

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// This type represents Active Directory domain.
     /// </summary>
     [DataContract(Name = "DirectoryAdDomain")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
 
     public class DirectoryAdDomain : DirectoryDomain, IEquatable<DirectoryAdDomain>, IValidatableObject
     {

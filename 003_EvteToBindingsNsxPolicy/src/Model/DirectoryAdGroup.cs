@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// This type represents Active Directory Group object
     /// </summary>
     [DataContract(Name = "DirectoryAdGroup")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
 
     public class DirectoryAdGroup : DirectoryGroup, IEquatable<DirectoryAdGroup>, IValidatableObject
     {

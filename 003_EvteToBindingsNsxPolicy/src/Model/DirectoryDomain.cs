@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// This type represents directory domain.
     /// </summary>
     [DataContract(Name = "DirectoryDomain")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     [JsonSubtypes.KnownSubType(typeof(DirectoryAdDomain), "DirectoryAdDomain")]
     public class DirectoryDomain : ManagedResource, IEquatable<DirectoryDomain>, IValidatableObject
     {

@@ -21,7 +21,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// Directory Group
     /// </summary>
     [DataContract(Name = "DirectoryGroup")]
-    [JsonConverter(typeof(JsonSubTypes.JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubTypes.JsonSubtypes), "resource_type")]
     [JsonSubTypes.JsonSubtypes.KnownSubType(typeof(DirectoryAdGroup), "DirectoryAdGroup" )]
     public class DirectoryGroup : ManagedResource, IEquatable<DirectoryGroup>, IValidatableObject
     {

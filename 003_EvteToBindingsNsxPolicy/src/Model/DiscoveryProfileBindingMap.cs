@@ -95,7 +95,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Distributed Flood Protection Profile used to set flag for the SYN-cache Proxy
     /// </summary>
     [DataContract(Name = "DistributedFloodProtectionProfile")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public class DistributedFloodProtectionProfile 
         : FloodProtectionProfile, IEquatable<DistributedFloodProtectionProfile>,  IValidatableObject
     {
@@ -248,7 +248,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Status Statistics per-enforcement point.
     /// </summary>
     [DataContract(Name = "DNSForwarderStatisticsPerEnforcementPoint")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     [JsonSubtypes.KnownSubType(typeof(NsxTDNSForwarderStatistics), "NsxTDNSForwarderStatistics")]
     public class DNSForwarderStatisticsPerEnforcementPoint 
         : IEquatable<DNSForwarderStatisticsPerEnforcementPoint>,  IValidatableObject
@@ -398,7 +398,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Status rollup per-enforcement point.
     /// </summary>
     [DataContract(Name = "DNSForwarderStatusPerEnforcementPoint")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     [JsonSubtypes.KnownSubType(typeof(NsxTDNSForwarderStatus), "NsxTDNSForwarderStatus")]
     public class DNSForwarderStatusPerEnforcementPoint 
         : IEquatable<DNSForwarderStatusPerEnforcementPoint>,  IValidatableObject

@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Donut widget to compare two quantities
     /// </summary>
     [DataContract(Name = "DonutConfiguration")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public class DonutConfiguration : WidgetConfiguration, IEquatable<DonutConfiguration>, IValidatableObject
     {
         /// <summary>

@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Dropdown widget configuration.
     /// </summary>
     [DataContract(Name = "DropdownFilterWidgetConfiguration")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     [JsonSubtypes.KnownSubType(typeof(TimeRangeDropdownFilterWidgetConfiguration), "TimeRangeDropdownFilterWidgetConfiguration")]
     public class DropdownFilterWidgetConfiguration : FilterWidgetConfiguration, IEquatable<DropdownFilterWidgetConfiguration>, IValidatableObject
     {

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// position, where DscpValue carries a whole DSCP value.
     /// </summary>
     [DataContract(Name = "DscpBit")]
-    [JsonConverter(typeof(JsonSubTypes.JsonSubtypes), "IndicatorType")]
+    [JsonConverter(typeof(JsonSubTypes.JsonSubtypes), "indicator_type")]
     public class DscpBit : DscpIndicator, IEquatable<DscpBit>, IValidatableObject {
 
         /// <summary>

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// DscpValue when deserializing.
     /// </summary>
     [DataContract(Name = "DscpIndicator")]
-    [JsonConverter(typeof(JsonSubTypes.JsonSubtypes), "IndicatorType")]
+    [JsonConverter(typeof(JsonSubTypes.JsonSubtypes), "indicator_type")]
     [JsonSubTypes.JsonSubtypes.KnownSubType(typeof(DscpBit), "DscpBit")]
     [JsonSubTypes.JsonSubtypes.KnownSubType(typeof(DscpValue), "DscpValue")]
     public class DscpIndicator : IEquatable<DscpIndicator>, IValidatableObject {

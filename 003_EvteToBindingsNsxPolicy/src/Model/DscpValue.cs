@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// The whole-value DSCP form, chosen when indicator_type is "DSCP_VALUE".
     /// </summary>
     [DataContract(Name = "DscpValue")]
-    [JsonConverter(typeof(JsonSubTypes.JsonSubtypes), "IndicatorType")]
+    [JsonConverter(typeof(JsonSubTypes.JsonSubtypes), "indicator_type")]
     public class DscpValue : DscpIndicator, IEquatable<DscpValue>, IValidatableObject {
 
         /// <summary>

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Configuration of Egress Rate Limiter on gateway firewall
     /// </summary
     [DataContract(Name = "EgressRateLimiter")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     
     public class EgressRateLimiter : QoSBaseRateLimiter, IEquatable<EgressRateLimiter>, IValidatableObject
     {

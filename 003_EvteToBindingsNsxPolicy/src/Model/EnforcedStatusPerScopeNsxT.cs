@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model{
   /// EnforcedStatusPerScope provides resource enforced status in each specfied scope.
   /// </summary>
   [DataContract(Name = "EnforcedStatusPerScopeNsxT")]
-  [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+  [JsonConverter(typeof(JsonSubtypes), "resource_type")]
   [JsonSubtypes.KnownSubType(typeof(TransportNodeSpanEnforcedStatus), "TransportNodeSpanEnforcedStatus")]
   public class EnforcedStatusPerScopeNsxT :  IEquatable<EnforcedStatusPerScopeNsxT>, IValidatableObject
   {

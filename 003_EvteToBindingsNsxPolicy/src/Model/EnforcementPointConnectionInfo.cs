@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model{
   /// Connection info of an enforcement point
   /// </summary>
   [DataContract(Name = "EnforcementPointConnectionInfo")]
-  [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+  [JsonConverter(typeof(JsonSubtypes), "resource_type")]
   [JsonSubtypes.KnownSubType(typeof(AviConnectionInfo), "AviConnectionInfo")]
   [JsonSubtypes.KnownSubType(typeof(CvxConnectionInfo), "CvxConnectionInfo")]
   [JsonSubtypes.KnownSubType(typeof(NSXTConnectionInfo), "NSXTConnectionInfo")]

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model{
   /// Specify the maximum or minimum number of instances allowed for this entity.
   /// </summary>
   [DataContract(Name = "EntityInstanceCountConstraintExpression")]
-  [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+  [JsonConverter(typeof(JsonSubtypes), "resource_type")]
   public class EntityInstanceCountConstraintExpression : ConstraintExpression,  IEquatable<EntityInstanceCountConstraintExpression>, IValidatableObject
   {
     /// <summary>

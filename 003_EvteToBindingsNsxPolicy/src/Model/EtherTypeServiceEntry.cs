@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// ResourceType.
     /// </summary>
     [DataContract(Name = "EtherTypeServiceEntry")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public class EtherTypeServiceEntry : ServiceEntry, IEquatable<EtherTypeServiceEntry>, IValidatableObject
     {
         private long _EtherType;

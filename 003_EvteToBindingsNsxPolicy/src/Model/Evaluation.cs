@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// SourceFieldEvaluation when it is named there.
     /// </summary>
     [DataContract(Name = "Evaluation")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
         [JsonSubtypes.KnownSubType(typeof(SourceFieldEvaluation), "SourceFieldEvaluation")]
     public class Evaluation : IEquatable<Evaluation>, IValidatableObject
     {

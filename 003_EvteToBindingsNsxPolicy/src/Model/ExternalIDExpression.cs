@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// resource_type discriminator from Expression.
     /// </summary>
     [DataContract(Name = "ExternalIDExpression")]
-    [JsonConverter(typeof(PolymorphicTypes.JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(PolymorphicTypes.JsonSubtypes), "resource_type")]
     public class ExternalIDExpression : Expression, IEquatable<ExternalIDExpression>, IValidatableObject
     {
 

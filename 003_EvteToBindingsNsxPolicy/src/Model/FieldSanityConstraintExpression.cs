@@ -23,7 +23,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Indicates that a field points to either IPCidr or IPAddress. FieldSanityConstraintExpression indicates that the pointee of a field must be an ipv4/6 address/prefix.
     /// </summary>
     [DataContract(Name = "FieldSanityConstraintExpression")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public class FieldSanityConstraintExpression : ConstraintExpression, IEquatable<FieldSanityConstraintExpression>, IValidatableObject
     {
         /// <summary>

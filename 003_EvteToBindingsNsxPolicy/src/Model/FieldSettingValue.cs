@@ -22,7 +22,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Structure that holds type of field setting value.
     /// </summary>
     [DataContract(Name = "FieldSettingValue")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
         [JsonSubtypes.KnownSubType(typeof(ConstantFieldValue), "ConstantFieldValue")]
     public class FieldSettingValue : IEquatable<FieldSettingValue>, IValidatableObject
     {

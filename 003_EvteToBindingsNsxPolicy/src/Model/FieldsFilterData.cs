@@ -22,7 +22,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Packet header based filter criteria for live traffic. Fields which are set to specific values by user define the filter criteria. The header fields that are not set by the user, are ignored while performing packet matching. If multiple non-null fields are set, they are combined using logical AND operator while comparing the live traffic packet headers. For example, if IP address and port number are set, the live packet should have the same IP address and port. Please note that a few read-only fields may also get set by the server in the response, but they are ignored while comparing the live packet header with the user-provided values. 
     /// </summary>
     [DataContract(Name = "FieldsFilterData")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public class FieldsFilterData : LiveTraceFilterData, IEquatable<FieldsFilterData>, IValidatableObject
     {
         /// <summary>

@@ -22,7 +22,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Provides an easier way to specify the various packet header fields.
     /// </summary>
     [DataContract(Name = "FieldsPacketData")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public class FieldsPacketData : PacketData, IEquatable<FieldsPacketData>, IValidatableObject
     {
         /// <summary>

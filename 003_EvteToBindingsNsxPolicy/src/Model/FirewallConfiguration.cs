@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// Possibly child-resolved DFW Config
     /// </summary>
     [DataContract(Name = "FirewallConfiguration")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     [JsonSubtypes.KnownSubType(typeof(DfwFirewallConfiguration), "DfwFirewallConfiguration")]
     
     public class FirewallConfiguration : PolicyConfigResource, IEquatable<FirewallConfiguration>, IValidatableObject {

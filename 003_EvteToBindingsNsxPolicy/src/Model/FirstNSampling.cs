@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// ports.
     /// </summary>
     [DataContract(Name = "FirstNSampling")]
-    [JsonConverter(typeof(JsonSubtypes), "SamplingType")]
+    [JsonConverter(typeof(JsonSubtypes), "sampling_type")]
     
     public class FirstNSampling : SamplingArgument, IEquatable<FirstNSampling>, IValidatableObject {
         /// <summary>

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// Profile for flood protection.
     /// </summary>
     [DataContract(Name = "FloodProtectionProfile")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     [JsonSubtypes.KnownSubType(typeof(DistributedFloodProtectionProfile), "DistributedFloodProtectionProfile")]
     [JsonSubtypes.KnownSubType(typeof(GatewayFloodProtectionProfile), "GatewayFloodProtectionProfile")]
     

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Gateway Flood Protection Profiles are associated with a Tier0 or Tier1 Gateways to detect and report DoS attacks at OSI L2-L7. Currently, we support only SYN Flood detection 
     /// </summary>
     [DataContract(Name = "GatewayFloodProtectionProfile")]
-    [Newtonsoft.Json.JsonConverter(typeof(JsonSubTypes.JsonSubtypes), "ResourceType")]
+    [Newtonsoft.Json.JsonConverter(typeof(JsonSubTypes.JsonSubtypes), "resource_type")]
     public partial class GatewayFloodProtectionProfile : FloodProtectionProfile, IEquatable<GatewayFloodProtectionProfile>, IValidatableObject
     {
         /// <summary>

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// General Security Profiles are associated with all entities at the gateway or quasi-entity level. They are used to set general security overrides. 
     /// </summary>
     [DataContract(Name = "GatewayGeneralSecurityProfile")]
-    [Newtonsoft.Json.JsonConverter(typeof(JsonSubTypes.JsonSubtypes), "ResourceType")]
+    [Newtonsoft.Json.JsonConverter(typeof(JsonSubTypes.JsonSubtypes), "resource_type")]
     public partial class GatewayGeneralSecurityProfile : GeneralSecurityProfile, IEquatable<GatewayGeneralSecurityProfile>, IValidatableObject
     {
         /// <summary>

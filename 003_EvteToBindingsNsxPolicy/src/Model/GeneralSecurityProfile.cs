@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Policy configuration resource that represents a general profile.
     /// </summary>
     [DataContract(Name = "GeneralSecurityProfile")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     [JsonSubtypes.KnownSubType(typeof(GatewayGeneralSecurityProfile), "GatewayGeneralSecurityProfile")]
     public partial class GeneralSecurityProfile : PolicyConfigResource, IEquatable<GeneralSecurityProfile>, IValidatableObject
     {

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// This is base type for collector configurations
     /// </summary>
     [DataContract(Name = "GlobalCollectorConfig")]
-    [JsonConverter(typeof(JsonSubtypes), "CollectorType")]
+    [JsonConverter(typeof(JsonSubtypes), "collector_type")]
     [JsonSubtypes.KnownSubType(typeof(VrniGlobalCollector), "VrniGlobalCollector")]
     [JsonSubtypes.KnownSubType(typeof(WaveFrontGlobalCollector), "WaveFrontGlobalCollector")]
     public class GlobalCollectorConfig : IEquatable<GlobalCollectorConfig>, IValidatableObject

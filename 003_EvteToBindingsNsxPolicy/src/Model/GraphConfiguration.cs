@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// is read.
     /// </summary>
     [DataContract(Name = "GraphConfiguration")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public class GraphConfiguration : WidgetConfiguration, IEquatable<GraphConfiguration>, IValidatableObject
     {
         /// <summary>

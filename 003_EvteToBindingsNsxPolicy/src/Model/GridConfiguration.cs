@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// JsonSubtypes reads ResourceType to choose the concrete widget type when deserializing.
     /// </summary>
     [DataContract(Name = "GridConfiguration")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public class GridConfiguration : WidgetConfiguration, IEquatable<GridConfiguration>, IValidatableObject
     {
         /// <summary>

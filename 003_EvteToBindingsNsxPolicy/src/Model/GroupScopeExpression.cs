@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// GroupScopeExpression
     /// </summary>
     [DataContract(Name = "GroupScopeExpression")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public class GroupScopeExpression : Expression, IEquatable<GroupScopeExpression>, IValidatableObject
     {
         /// <summary>

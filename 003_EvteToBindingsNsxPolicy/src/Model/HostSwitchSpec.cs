@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// HostSwitchSpec
     /// </summary>
     [DataContract(Name = "HostSwitchSpec")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     [JsonSubtypes.KnownSubType(typeof(PreconfiguredHostSwitchSpec), "PreconfiguredHostSwitchSpec")]
     [JsonSubtypes.KnownSubType(typeof(StandardHostSwitchSpec), "StandardHostSwitchSpec")]
     public class HostSwitchSpec : IEquatable<HostSwitchSpec>, IValidatableObject

@@ -21,7 +21,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// Protocol specific fields for ICMPTypeServiceEntry
     /// </summary>
     [DataContract(Name = "ICMPTypeServiceEntry")]
-    [JsonConverter(typeof(JsonSubTypes.JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubTypes.JsonSubtypes), "resource_type")]
     
     public class ICMPTypeServiceEntry : ServiceEntry, IEquatable<ICMPTypeServiceEntry>, IValidatableObject
     {

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// IGMPTypeServiceEntry
     /// </summary>
     [DataContract(Name = "IGMPTypeServiceEntry")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public class IGMPTypeServiceEntry : ServiceEntry, IEquatable<IGMPTypeServiceEntry>, IValidatableObject
     { 
 

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 /// IPv4 address expression
 /// </summary>
 [DataContract(Name = "IPAddressExpression")]
-[JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+[JsonConverter(typeof(JsonSubtypes), "resource_type")]
 public class IPAddressExpression : Expression, IEquatable<IPAddressExpression>, IValidatableObject {
     /// <summary>
     /// Constructor for IPAddressExpression

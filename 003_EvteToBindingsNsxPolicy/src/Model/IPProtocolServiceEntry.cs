@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// IP protocol entry for service.
     /// </summary>
     [DataContract(Name = "IPProtocolServiceEntry")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
 
     public class IPProtocolServiceEntry : ServiceEntry, IEquatable<IPProtocolServiceEntry>, IValidatableObject
     {

@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// NSX security policy IPSec VPN session
     /// </summary>
     [DataContract(Name = "IPSecVpnSession")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     [JsonSubtypes.KnownSubType(typeof(PolicyBasedIPSecVpnSession), "PolicyBasedIPSecVpnSession")]
     [JsonSubtypes.KnownSubType(typeof(RouteBasedIPSecVpnSession), "RouteBasedIPSecVpnSession")]
     public class IPSecVpnSession : PolicyConfigResource, IEquatable<IPSecVpnSession>, IValidatableObject

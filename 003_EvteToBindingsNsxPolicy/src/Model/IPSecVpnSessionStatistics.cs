@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// NSX security policy IPSec VPN session statistics for aggregate and individual tunnels data.
     /// </summary>
     [DataContract(Name = "IPSecVpnSessionStatistics")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public class IPSecVpnSessionStatistics : L3VpnStatisticsPerEnforcementPoint, IEquatable<IPSecVpnSessionStatistics>, IValidatableObject
     {
         /// <summary>

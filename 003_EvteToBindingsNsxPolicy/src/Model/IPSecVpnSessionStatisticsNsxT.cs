@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// NSX security policy IPSec VPN session individual tunnels statistics data. This class returns IPsec VPN Session statistics per Transport Node.
     /// </summary>
     [DataContract(Name = "IPSecVpnSessionStatisticsNsxT")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public class IPSecVpnSessionStatisticsNsxT : IPSecVpnSessionStatisticsPerEP, IEquatable<IPSecVpnSessionStatisticsNsxT>, IValidatableObject
     {
         /// <summary>

@@ -21,7 +21,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// IPSec Vpn Session Statistics represented as obtained from per transport node query
     /// </summary>
     [DataContract(Name = "IPSecVpnSessionStatisticsPerEP")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     [JsonSubtypes.KnownSubType(typeof(IPSecVpnSessionStatisticsNsxT), "IPSecVpnSessionStatisticsNsxT")]
     public class IPSecVpnSessionStatisticsPerEP :  PolicyRuntimeInfoPerEP, IEquatable<IPSecVpnSessionStatisticsPerEP>, IValidatableObject
     {

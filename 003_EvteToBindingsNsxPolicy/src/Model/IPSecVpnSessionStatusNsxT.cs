@@ -20,7 +20,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// IPSec Vpn Session Status NSX-T specific properties
     /// </summary>
     [DataContract(Name = "IPSecVpnSessionStatusNsxT")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public class IPSecVpnSessionStatusNsxT :  IPSecVpnSessionStatusPerEP, IEquatable<IPSecVpnSessionStatusNsxT>, IValidatableObject
     {
         /// <summary>

@@ -21,7 +21,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// IPSec Vpn Session Status represented as obtained from per transport node query
     /// </summary>
     [DataContract(Name = "IPSecVpnSessionStatusPerEP")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     [JsonSubtypes.KnownSubType(typeof(IPSecVpnSessionStatusNsxT), "IPSecVpnSessionStatusNsxT")]
     public class IPSecVpnSessionStatusPerEP :  PolicyRuntimeInfoPerEP, IEquatable<IPSecVpnSessionStatusPerEP>, IValidatableObject
     {

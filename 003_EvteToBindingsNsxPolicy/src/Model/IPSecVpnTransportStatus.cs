@@ -19,7 +19,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Transport status of L2VPN Session packetized over IPsec tunnel that can be used to establish IPsec sas
     /// </summary>
     [DataContract(Name = "IPSecVpnTransportStatus")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public class IPSecVpnTransportStatus :  L2VPNSessionTransportTunnelStatus, IEquatable<IPSecVpnTransportStatus>, IValidatableObject
     {
         /// <summary>

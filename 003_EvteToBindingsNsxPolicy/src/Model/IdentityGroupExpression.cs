@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
   /// Represents identity group expression to be used within a condition
   /// </summary>
   [DataContract(Name = "IdentityGroupExpression")]
-  [JsonConverter(typeof(JsonSubTypes.JsonSubtypes), "ResourceType")]
+  [JsonConverter(typeof(JsonSubTypes.JsonSubtypes), "resource_type")]
   public class IdentityGroupExpression : Expression, IEquatable<IdentityGroupExpression>, IValidatableObject
   {
     /// <summary>

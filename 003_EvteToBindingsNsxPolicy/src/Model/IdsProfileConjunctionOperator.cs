@@ -24,7 +24,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// IDS profile criteria operator. Currently only AND operator is supported.
     /// </summary>
     [DataContract(Name = "IdsProfileConjunctionOperator")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public class IdsProfileConjunctionOperator : IdsProfileCriteria, IEquatable<IdsProfileConjunctionOperator>, IValidatableObject
     {
         #region Properties

@@ -24,7 +24,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// IDS profile criteria. All the criteria defined will be applied using conjuction operator to the events. So result will be satisfied only when all the criteria are met. Only AND operator is supported.
     /// </summary>
     [DataContract(Name = "IdsProfileCriteria")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     [JsonSubtypes.KnownSubType(typeof(IdsProfileConjunctionOperator), "IdsProfileConjunctionOperator")]
     [JsonSubtypes.KnownSubType(typeof(IdsProfileFilterCriteria), "IdsProfileFilterCriteria")]
     public class IdsProfileCriteria : IEquatable<IdsProfileCriteria>, IValidatableObject

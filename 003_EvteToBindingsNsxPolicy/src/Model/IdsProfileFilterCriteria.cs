@@ -21,7 +21,7 @@ using JsonSubTypes;
 namespace EvteTo.Bindings.Nsx.Policy.Model
 {
     [DataContract(Name = "IdsProfileFilterCriteria")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public class IdsProfileFilterCriteria : IdsProfileCriteria, IEquatable<IdsProfileFilterCriteria>, IValidatableObject
     {
 

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Ingress broadcast rate limiter profile.
     /// </summary>
     [DataContract(Name = "IngressBroadcastRateLimiter")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public class IngressBroadcastRateLimiter : QoSBaseRateLimiter, IEquatable<IngressBroadcastRateLimiter>, IValidatableObject
     {
         /// <summary>

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Rate Limiter Specification
     /// </summary>
     [DataContract(Name = "IngressRateLimiter")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public class IngressRateLimiter : QoSBaseRateLimiter, IEquatable<IngressRateLimiter>, IValidatableObject
     {
         /// <summary>

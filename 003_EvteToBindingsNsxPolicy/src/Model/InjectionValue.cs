@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Represents a value generated from a known operation.   Examples: concat, current_timestamp
     /// </summary>
     [DataContract(Name = "InjectionValue")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     [JsonSubtypes.KnownSubType(typeof(UnaryOperationBasedInjectionValue), "UnaryOperationBasedInjectionValue")]
     public class InjectionValue : IEquatable<InjectionValue>, IValidatableObject
     {

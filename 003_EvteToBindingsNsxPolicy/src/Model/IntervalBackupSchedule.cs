@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// [DataContract]
     /// </summary>
     [DataContract(Name = "IntervalBackupSchedule")]
-    [JsonConverter(typeof(JsonSubTypes.JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubTypes.JsonSubtypes), "resource_type")]
     public class IntervalBackupSchedule : BackupSchedule, IEquatable<IntervalBackupSchedule>, IValidatableObject
     {
         /// <summary>

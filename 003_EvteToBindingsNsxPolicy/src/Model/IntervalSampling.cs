@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// [DataContract]
     /// </summary>
     [DataContract(Name = "IntervalSampling")]
-    [JsonConverter(typeof(JsonSubTypes.JsonSubtypes), "SamplingType")]
+    [JsonConverter(typeof(JsonSubTypes.JsonSubtypes), "sampling_type")]
     public class IntervalSampling : SamplingArgument, IEquatable<IntervalSampling>, IValidatableObject
     {
         /// <summary>

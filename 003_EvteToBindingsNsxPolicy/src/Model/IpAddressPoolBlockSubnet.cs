@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 /// Container for Ip Address block subnet attributes
 /// </summary>
 [DataContract(Name = "IpAddressPoolBlockSubnet")]
-[JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+[JsonConverter(typeof(JsonSubtypes), "resource_type")]
 public class IpAddressPoolBlockSubnet : IpAddressPoolSubnet, IEquatable<IpAddressPoolBlockSubnet>, IValidatableObject {
     /// <summary>
     /// Constructor for IpAddressPoolBlockSubnet

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 /// Container for Ip Address subnet attributes
 /// </summary>
 [DataContract(Name = "IpAddressPoolStaticSubnet")]
-[JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+[JsonConverter(typeof(JsonSubtypes), "resource_type")]
 public class IpAddressPoolStaticSubnet : IpAddressPoolSubnet, IEquatable<IpAddressPoolStaticSubnet>, IValidatableObject {
     /// <summary>
     /// Constructor for IpAddressPoolStaticSubnet

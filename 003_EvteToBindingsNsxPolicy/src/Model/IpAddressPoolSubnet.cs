@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 /// Container for IP Address subnet attributes
 /// </summary>
 [DataContract(Name = "IpAddressPoolSubnet")]
-[JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+[JsonConverter(typeof(JsonSubtypes), "resource_type")]
 [JsonSubtypes.KnownSubType(typeof(IpAddressPoolBlockSubnet), "IpAddressPoolBlockSubnet")]
 [JsonSubtypes.KnownSubType(typeof(IpAddressPoolStaticSubnet), "IpAddressPoolStaticSubnet")]
 public class IpAddressPoolSubnet : PolicyConfigResource, IEquatable<IpAddressPoolSubnet>, IValidatableObject {

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 /// IP assignment specification for individual allocated address object.
 /// </summary>
 [DataContract(Name = "IpAssignmentSpec")]
-[JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+[JsonConverter(typeof(JsonSubtypes), "resource_type")]
 [JsonSubtypes.KnownSubType(typeof(AssignedByDhcp), "AssignedByDhcp")]
 [JsonSubtypes.KnownSubType(typeof(StaticIpListSpec), "StaticIpListSpec")]
 [JsonSubtypes.KnownSubType(typeof(StaticIpMacListSpec), "StaticIpMacListSpec")]

@@ -22,7 +22,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// L2VPNSessionPeerConfigNsxT provides detailed peer config of a tunnel end point or NSX-T edge.
     /// </summary>
     [DataContract(Name = "L2VPNSessionPeerConfigNsxT")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public partial class L2VPNSessionPeerConfigNsxT : L2VPNSessionPeerConfigPerEP, IEquatable<L2VPNSessionPeerConfigNsxT>, IValidatableObject
     {
 

@@ -21,7 +21,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// L2VPNSessionPeerConfigPerEP provides detailed peer config of a tunnel end point or NSX-T edge.
     /// </summary>
     [DataContract(Name = "L2VPNSessionPeerConfigPerEP")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     [JsonSubtypes.KnownSubType(typeof(L2VPNSessionPeerConfigNsxT), "L2VPNSessionPeerConfigNsxT")]
     public partial class L2VPNSessionPeerConfigPerEP : PolicyRuntimeInfoPerEP, IEquatable<L2VPNSessionPeerConfigPerEP>, IValidatableObject
     {

@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// L2VPN Statistics
     /// </summary>
-    [DataContract(Name = "L2VPNSessionStatisticsNsxT")][JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [DataContract(Name = "L2VPNSessionStatisticsNsxT")][JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public partial class L2VPNSessionStatisticsNsxT :  L2VPNSessionStatisticsPerEP, IEquatable<L2VPNSessionStatisticsNsxT>, IValidatableObject
     {
         /// <summary>

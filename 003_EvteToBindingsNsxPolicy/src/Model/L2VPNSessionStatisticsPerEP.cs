@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// L2vpnSession statistics per enforcement point
     /// </summary>
-    [DataContract(Name = "L2VPNSessionStatisticsPerEP")][JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [DataContract(Name = "L2VPNSessionStatisticsPerEP")][JsonConverter(typeof(JsonSubtypes), "resource_type")]
     [JsonSubtypes.KnownSubType(typeof(L2VPNSessionStatisticsNsxT), "L2VPNSessionStatisticsNsxT")]
 
     public partial class L2VPNSessionStatisticsPerEP :  PolicyRuntimeInfoPerEP, IEquatable<L2VPNSessionStatisticsPerEP>, IValidatableObject

@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// L2vpn session runtime status
     /// </summary>
-    [DataContract(Name = "L2VPNSessionStatusNsxT")][JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [DataContract(Name = "L2VPNSessionStatusNsxT")][JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public partial class L2VPNSessionStatusNsxT :  L2VPNSessionStatusPerEP, IEquatable<L2VPNSessionStatusNsxT>, IValidatableObject
     {
         /// <summary>

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// L2vpn session status per enforcement point.
     /// </summary>
-    [DataContract(Name = "L2VPNSessionStatusPerEP")][JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [DataContract(Name = "L2VPNSessionStatusPerEP")][JsonConverter(typeof(JsonSubtypes), "resource_type")]
     [JsonSubtypes.KnownSubType(typeof(L2VPNSessionStatusNsxT), "L2VPNSessionStatusNsxT")]
 
     public partial class L2VPNSessionStatusPerEP :  PolicyRuntimeInfoPerEP, IEquatable<L2VPNSessionStatusPerEP>, IValidatableObject

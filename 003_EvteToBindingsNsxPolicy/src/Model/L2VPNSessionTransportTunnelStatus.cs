@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Intranet tunnel status on NSX-T as LR_INTRANET.
     /// </summary>
-    [DataContract(Name = "L2VPNSessionTransportTunnelStatus")][JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [DataContract(Name = "L2VPNSessionTransportTunnelStatus")][JsonConverter(typeof(JsonSubtypes), "resource_type")]
     [JsonSubtypes.KnownSubType(typeof(IPSecVpnTransportStatus), "IPSecVpnTransportStatus")]
     public partial class L2VPNSessionTransportTunnelStatus :  IEquatable<L2VPNSessionTransportTunnelStatus>, IValidatableObject
     {

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// </summary>
     [DataContract(Name = "L2VpnPeerCodes")]
     // Metadata to allow the classes with inheritance to be deserialized to the given subtype using Newtonsoft.Json.
-    [Newtonsoft.Json.JsonConverter(typeof(JsonSubTypes.JsonSubtypes), "ResourceType")]
+    [Newtonsoft.Json.JsonConverter(typeof(JsonSubTypes.JsonSubtypes), "resource_type")]
     public class L2VpnPeerCodes : L2VpnPeerConfigPerEnforcementPoint, IEquatable<L2VpnPeerCodes>, IValidatableObject {
 
         /// <summary>

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// </summary>
     [DataContract(Name = "L2VpnPeerConfigPerEnforcementPoint")]
     // Metadata to allow the classes with inheritance to be deserialized to the given subtype using Newtonsoft.Json.
-    [Newtonsoft.Json.JsonConverter(typeof(JsonSubTypes.JsonSubtypes), "ResourceType")]
+    [Newtonsoft.Json.JsonConverter(typeof(JsonSubTypes.JsonSubtypes), "resource_type")]
     [JsonSubTypes.JsonSubtypes.KnownSubType(typeof(L2VpnPeerCodes), "L2VpnPeerCodes")]
     public class L2VpnPeerConfigPerEnforcementPoint : IEquatable<L2VpnPeerConfigPerEnforcementPoint>, IValidatableObject {
 

@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Nsx-T L2 VPN session remote mac.
     /// </summary>
-    [DataContract(Name = "L2VpnSessionRemoteMacNsxT")][JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [DataContract(Name = "L2VpnSessionRemoteMacNsxT")][JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public partial class L2VpnSessionRemoteMacNsxT :  L2VpnSessionRemoteMacPerEP, IEquatable<L2VpnSessionRemoteMacNsxT>, IValidatableObject
     {
         /// <summary>

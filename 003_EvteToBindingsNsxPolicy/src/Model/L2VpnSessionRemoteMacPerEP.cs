@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// L2 vpn session remote mac per enforcement point.
     /// </summary>
-    [DataContract(Name = "L2VpnSessionRemoteMacPerEP")][JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [DataContract(Name = "L2VpnSessionRemoteMacPerEP")][JsonConverter(typeof(JsonSubtypes), "resource_type")]
     [JsonSubtypes.KnownSubType(typeof(L2VpnSessionRemoteMacNsxT), "L2VpnSessionRemoteMacNsxT")]
 
     public partial class L2VpnSessionRemoteMacPerEP :  PolicyRuntimeInfoPerEP, IEquatable<L2VpnSessionRemoteMacPerEP>, IValidatableObject

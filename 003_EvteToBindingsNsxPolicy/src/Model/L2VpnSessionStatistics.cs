@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// L2 vpn session statistics.
     /// </summary>
-    [DataContract(Name = "L2VpnSessionStatistics")][JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [DataContract(Name = "L2VpnSessionStatistics")][JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public partial class L2VpnSessionStatistics :  L2VpnStatisticsPerEnforcementPoint, IEquatable<L2VpnSessionStatistics>, IValidatableObject
     {
         /// <summary>

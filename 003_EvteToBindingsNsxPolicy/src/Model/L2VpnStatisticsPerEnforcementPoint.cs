@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// L2VPN session statistics per enforcement point.
     /// </summary>
     [DataContract(Name = "L2VpnStatisticsPerEnforcementPoint")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     [JsonSubtypes.KnownSubType(typeof(L2VpnSessionStatistics), "L2VpnSessionStatistics")]
     public class L2VpnStatisticsPerEnforcementPoint : IEquatable<L2VpnStatisticsPerEnforcementPoint>, IValidatableObject
     {

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// Layer 3 VPN Session.
     /// </summary>
     [DataContract(Name = "L3VpnSession")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     [JsonSubtypes.KnownSubType(typeof(PolicyBasedL3VpnSession), "PolicyBasedL3VpnSession")]
     [JsonSubtypes.KnownSubType(typeof(RouteBasedL3VpnSession), "RouteBasedL3VpnSession")]
     public class L3VpnSession : IEquatable<L3VpnSession>, IValidatableObject {

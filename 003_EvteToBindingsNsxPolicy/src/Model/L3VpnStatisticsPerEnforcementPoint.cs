@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// Statistics information for L3 VPN session.
     /// </summary>
     [DataContract(Name = "L3VpnStatisticsPerEnforcementPoint")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     [JsonSubtypes.KnownSubType(typeof(IPSecVpnSessionStatistics), "IPSecVpnSessionStatistics")]
     public class L3VpnStatisticsPerEnforcementPoint : IEquatable<L3VpnStatisticsPerEnforcementPoint>, IValidatableObject {
 

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// Parameters for L4 port set service with an optional property of including source ports
     /// </summary>
     [DataContract(Name = "L4PortSetServiceEntry")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public class L4PortSetServiceEntry : ServiceEntry, IEquatable<L4PortSetServiceEntry>, IValidatableObject {
 
         /// <summary>

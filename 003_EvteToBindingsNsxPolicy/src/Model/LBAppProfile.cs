@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Load Balancer Application Profile Configuration.
     /// </summary>
     [DataContract(Name = "LBAppProfile")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     [JsonSubtypes.KnownSubType(typeof(LBFastTcpProfile), "LBFastTcpProfile")]
     [JsonSubtypes.KnownSubType(typeof(LBFastUdpProfile), "LBFastUdpProfile")]
     [JsonSubtypes.KnownSubType(typeof(LBHttpProfile), "LBHttpProfile")]

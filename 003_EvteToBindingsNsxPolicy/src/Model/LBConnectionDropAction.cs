@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Drops the request when there is a match for the specified condition.
     /// </summary>
     [DataContract(Name = "LBConnectionDropAction")]
-      [JsonConverter(typeof(JsonSubtypes), "Type" )]
+      [JsonConverter(typeof(JsonSubtypes), "type" )]
     public partial class LBConnectionDropAction : LBRuleAction, IEquatable<LBConnectionDropAction>, IValidatableObject
     {
         /// <summary>

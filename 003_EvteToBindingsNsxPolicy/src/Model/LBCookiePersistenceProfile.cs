@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// LBCookiePersistenceProfile
     /// </summary>
     [DataContract(Name = "LBCookiePersistenceProfile")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public class LBCookiePersistenceProfile : LBPersistenceProfile,  IEquatable<LBCookiePersistenceProfile>, IValidatableObject
     {
         /// <summary>

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// LBCookieTime
     /// </summary>
     [DataContract(Name = "LBCookieTime")]
-    [JsonConverter(typeof(JsonSubtypes), "Type")]
+    [JsonConverter(typeof(JsonSubtypes), "type")]
     [JsonSubtypes.KnownSubType(typeof(LBPersistenceCookieTime), "LBPersistenceCookieTime")]
     [JsonSubtypes.KnownSubType(typeof(LBSessionCookieTime), "LBSessionCookieTime")]
     public class LBCookieTime : IEquatable<LBCookieTime>, IValidatableObject

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// LBEdgeNodeUsage
     /// </summary>
     [DataContract(Name = "LBEdgeNodeUsage")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public class LBEdgeNodeUsage : LBNodeUsage,  IEquatable<LBEdgeNodeUsage>, IValidatableObject
     {
         /// <summary>

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// LBFastTcpProfile
     /// </summary>
     [DataContract(Name = "LBFastTcpProfile")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public class LBFastTcpProfile : LBAppProfile,  IEquatable<LBFastTcpProfile>, IValidatableObject
     {
         /// <summary>

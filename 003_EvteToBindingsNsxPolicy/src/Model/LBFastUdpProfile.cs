@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Base LBAppProfile Type.
     /// </summary>
     [DataContract(Name = "LBFastUdpProfile")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public class LBFastUdpProfile : LBAppProfile, IEquatable<LBFastUdpProfile>, IValidatableObject
     {
         /// <summary>

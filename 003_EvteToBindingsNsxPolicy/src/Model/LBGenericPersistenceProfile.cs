@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Base LBPersistenceProfile Type.
     /// </summary>
     [DataContract(Name = "LBGenericPersistenceProfile")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public class LBGenericPersistenceProfile : LBPersistenceProfile, IEquatable<LBGenericPersistenceProfile>, IValidatableObject
     {
         /// <summary>

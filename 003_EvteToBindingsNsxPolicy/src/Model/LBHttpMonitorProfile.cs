@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Base LBActiveMonitorProfile Type.
     /// </summary>
     [DataContract(Name = "LBHttpMonitorProfile")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public class LBHttpMonitorProfile : LBActiveMonitor, IEquatable<LBHttpMonitorProfile>, IValidatableObject
     {
         /// <summary>

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Base LBAppProfile Type.
     /// </summary>
     [DataContract(Name = "LBHttpProfile")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public class LBHttpProfile : LBAppProfile, IEquatable<LBHttpProfile>, IValidatableObject
     {
         /// <summary>

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Base LBRuleAction Type.
     /// </summary>
     [DataContract(Name = "LBHttpRedirectAction")]
-    [JsonConverter(typeof(JsonSubtypes), "Type")]
+    [JsonConverter(typeof(JsonSubtypes), "type")]
     public class LBHttpRedirectAction : LBRuleAction, IEquatable<LBHttpRedirectAction>, IValidatableObject
     {
         /// <summary>

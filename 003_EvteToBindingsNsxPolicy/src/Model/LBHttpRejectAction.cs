@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// class from the "Type" property declared on LBRuleAction.
     /// </summary>
     [DataContract(Name = "LBHttpRejectAction")]
-    [JsonConverter(typeof(JsonSubtypes), "Type")]
+    [JsonConverter(typeof(JsonSubtypes), "type")]
     public class LBHttpRejectAction : LBRuleAction, IEquatable<LBHttpRejectAction>, IValidatableObject
     {
         /// <summary>

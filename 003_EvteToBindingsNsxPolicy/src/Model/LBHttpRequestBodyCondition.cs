@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// property declared on LBRuleCondition.
     /// </summary>
     [DataContract(Name = "LBHttpRequestBodyCondition")]
-    [JsonConverter(typeof(JsonSubtypes), "Type")]
+    [JsonConverter(typeof(JsonSubtypes), "type")]
     public class LBHttpRequestBodyCondition : LBRuleCondition, IEquatable<LBHttpRequestBodyCondition>, IValidatableObject
     {
         /// <summary>

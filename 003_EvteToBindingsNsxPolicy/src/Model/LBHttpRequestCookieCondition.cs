@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// the base "Type" property.
     /// </summary>
     [DataContract(Name = "LBHttpRequestCookieCondition")]
-    [JsonConverter(typeof(JsonSubtypes), "Type")]
+    [JsonConverter(typeof(JsonSubtypes), "type")]
     public class LBHttpRequestCookieCondition : LBRuleCondition, IEquatable<LBHttpRequestCookieCondition>, IValidatableObject
     {
         /// <summary>

@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// property.
     /// </summary>
     [DataContract(Name = "LBHttpRequestHeaderCondition")]
-    [JsonConverter(typeof(JsonSubtypes), "Type")]
+    [JsonConverter(typeof(JsonSubtypes), "type")]
     public class LBHttpRequestHeaderCondition : LBRuleCondition, IEquatable<LBHttpRequestHeaderCondition>, IValidatableObject
     {
         /// <summary>

@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// "Type" property.
     /// </summary>
     [DataContract(Name = "LBHttpRequestHeaderDeleteAction")]
-    [JsonConverter(typeof(JsonSubtypes), "Type")]
+    [JsonConverter(typeof(JsonSubtypes), "type")]
     public class LBHttpRequestHeaderDeleteAction : LBRuleAction, IEquatable<LBHttpRequestHeaderDeleteAction>, IValidatableObject
     {
         /// <summary>

@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// property.
     /// </summary>
     [DataContract(Name = "LBHttpRequestHeaderRewriteAction")]
-    [JsonConverter(typeof(JsonSubtypes), "Type")]
+    [JsonConverter(typeof(JsonSubtypes), "type")]
     public class LBHttpRequestHeaderRewriteAction : LBRuleAction, IEquatable<LBHttpRequestHeaderRewriteAction>, IValidatableObject
     {
         /// <summary>

@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// property.
     /// </summary>
     [DataContract(Name = "LBHttpRequestMethodCondition")]
-    [JsonConverter(typeof(JsonSubtypes), "Type")]
+    [JsonConverter(typeof(JsonSubtypes), "type")]
     public class LBHttpRequestMethodCondition : LBRuleCondition, IEquatable<LBHttpRequestMethodCondition>, IValidatableObject
     {
         /// <summary>

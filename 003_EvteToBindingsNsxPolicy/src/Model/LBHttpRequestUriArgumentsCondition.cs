@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Contain a condition with match type and uri arguments to use. This condition can match requests based on things like an equals check, or a substring or prefix condition, or to match a regex expression; uriArguments is the string to be matched; matchType determines how we compare and defaults to STARTS_WITH
     /// </summary>
     [DataContract(Name = "LBHttpRequestUriArgumentsCondition")]
-    [JsonConverter(typeof(JsonSubTypes.JsonSubtypes), "Type")]
+    [JsonConverter(typeof(JsonSubTypes.JsonSubtypes), "type")]
     public class LBHttpRequestUriArgumentsCondition : LBRuleCondition, IEquatable<LBHttpRequestUriArgumentsCondition>, IValidatableObject
     {
 

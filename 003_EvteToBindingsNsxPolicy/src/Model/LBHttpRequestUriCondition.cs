@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Contain a condition with match type and uri to use. This condition can match requests based on things like an equals check, or a substring or prefix condition, or to match a regex expression; uri is the string to be matched; matchType determines how we compare and defaults to STARTS_WITH
     /// </summary>
     [DataContract(Name = "LBHttpRequestUriCondition")]
-    [JsonConverter(typeof(JsonSubTypes.JsonSubtypes), "Type")]
+    [JsonConverter(typeof(JsonSubTypes.JsonSubtypes), "type")]
     public class LBHttpRequestUriCondition : LBRuleCondition, IEquatable<LBHttpRequestUriCondition>, IValidatableObject
     {
 

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Contain a rules header action that will modify the URI of the request, possibly using regular expressions
     /// </summary>
     [DataContract(Name = "LBHttpRequestUriRewriteAction")]
-    [JsonConverter(typeof(JsonSubTypes.JsonSubtypes), "Type")]
+    [JsonConverter(typeof(JsonSubTypes.JsonSubtypes), "type")]
     public class LBHttpRequestUriRewriteAction : LBRuleAction, IEquatable<LBHttpRequestUriRewriteAction>, IValidatableObject
     {
 

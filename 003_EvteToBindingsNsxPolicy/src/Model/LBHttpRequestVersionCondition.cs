@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Contain a condition to check for specific http request version
     /// </summary>
     [DataContract(Name = "LBHttpRequestVersionCondition")]
-    [JsonConverter(typeof(JsonSubTypes.JsonSubtypes), "Type")]
+    [JsonConverter(typeof(JsonSubTypes.JsonSubtypes), "type")]
     public class LBHttpRequestVersionCondition : LBRuleCondition, IEquatable<LBHttpRequestVersionCondition>, IValidatableObject
     {
 

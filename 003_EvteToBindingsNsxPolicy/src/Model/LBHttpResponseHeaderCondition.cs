@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Contain a condition with match type and header name in the HTTP response header to use. This condition can match responses based on things like an existence check, an equals check, or a substring or prefix condition, or to match a regex expression; header_name is the key or the name of the header; header_value is the expected value of the header; match_type determines how we compare and defaults to STARTS_WITH
     /// </summary>
     [DataContract(Name = "LBHttpResponseHeaderCondition")]
-    [JsonConverter(typeof(JsonSubTypes.JsonSubtypes), "Type")]
+    [JsonConverter(typeof(JsonSubTypes.JsonSubtypes), "type")]
     public class LBHttpResponseHeaderCondition : LBRuleCondition, IEquatable<LBHttpResponseHeaderCondition>, IValidatableObject
     {
 

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Contain a rule header action that will modify the HTTP response by deleting a header
     /// </summary>
     [DataContract(Name = "LBHttpResponseHeaderDeleteAction")]
-    [JsonConverter(typeof(JsonSubTypes.JsonSubtypes), "Type")]
+    [JsonConverter(typeof(JsonSubTypes.JsonSubtypes), "type")]
     public class LBHttpResponseHeaderDeleteAction : LBRuleAction, IEquatable<LBHttpResponseHeaderDeleteAction>, IValidatableObject
     {
 

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Contain a rules header action that will modify the HTTP response by setting the header value, possibly using regular expressions
     /// </summary>
     [DataContract(Name = "LBHttpResponseHeaderRewriteAction")]
-    [JsonConverter(typeof(JsonSubTypes.JsonSubtypes), "Type")]
+    [JsonConverter(typeof(JsonSubTypes.JsonSubtypes), "type")]
     public class LBHttpResponseHeaderRewriteAction : LBRuleAction, IEquatable<LBHttpResponseHeaderRewriteAction>, IValidatableObject
     {
 

@@ -23,7 +23,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// LBHttpSslCondition
     /// </summary>
     [DataContract(Name = "LBHttpSslCondition")]
-    [JsonConverter(typeof(JsonSubtypes), "Type")]
+    [JsonConverter(typeof(JsonSubtypes), "type")]
     public class LBHttpSslCondition : LBRuleCondition, IEquatable<LBHttpSslCondition>, IValidatableObject
     {
         /// <summary>

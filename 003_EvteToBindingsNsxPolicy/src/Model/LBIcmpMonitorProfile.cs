@@ -22,7 +22,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Active monitor of type ICMP. To monitor a service by ICMP, set MonitorProfile.resource_type to LBIcmpMonitorProfile.
     /// </summary>
     [DataContract(Name = "LBIcmpMonitorProfile")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public class LBIcmpMonitorProfile : LBActiveMonitor, IEquatable<LBIcmpMonitorProfile>, IValidatableObject
     {
         /// <summary>

@@ -22,7 +22,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Represent a source IP address header condition to match.
     /// </summary>
     [DataContract(Name = "LBIpHeaderCondition")]
-    [JsonConverter(typeof(JsonSubtypes), "Type")]
+    [JsonConverter(typeof(JsonSubtypes), "type")]
     public class LBIpHeaderCondition : LBRuleCondition, IEquatable<LBIpHeaderCondition>, IValidatableObject
     {
         /// <summary>

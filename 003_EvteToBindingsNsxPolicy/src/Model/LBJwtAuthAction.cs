@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// LBJwtAuthAction
     /// </summary>
     [DataContract(Name = "LBJwtAuthAction")]
-    [JsonConverter(typeof(JsonSubTypes.JsonSubtypes), "Type")]
+    [JsonConverter(typeof(JsonSubTypes.JsonSubtypes), "type")]
     public class LBJwtAuthAction : LBRuleAction, IEquatable<LBJwtAuthAction>, IValidatableObject
     {
 

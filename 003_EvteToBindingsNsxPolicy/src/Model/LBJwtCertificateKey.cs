@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// LBJwtCertificateKey
     /// </summary>
     [DataContract(Name = "LBJwtCertificateKey")]
-    [JsonConverter(typeof(JsonSubTypes.JsonSubtypes), "Type")]
+    [JsonConverter(typeof(JsonSubTypes.JsonSubtypes), "type")]
     public class LBJwtCertificateKey : LBJwtKey, IEquatable<LBJwtCertificateKey>, IValidatableObject
     {
 

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// LBJwtKey
     /// </summary>
     [DataContract(Name = "LBJwtKey")]
-    [JsonConverter(typeof(JsonSubTypes.JsonSubtypes), "Type")]
+    [JsonConverter(typeof(JsonSubTypes.JsonSubtypes), "type")]
     [JsonSubTypes.JsonSubtypes.KnownSubType(typeof(LBJwtCertificateKey), "LBJwtCertificateKey")]
     [JsonSubTypes.JsonSubtypes.KnownSubType(typeof(LBJwtPublicKey), "LBJwtPublicKey")]
     [JsonSubTypes.JsonSubtypes.KnownSubType(typeof(LBJwtSymmetricKey), "LBJwtSymmetricKey")]

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// LBJwtPublicKey
     /// </summary>
     [DataContract(Name = "LBJwtPublicKey")]
-    [JsonConverter(typeof(JsonSubTypes.JsonSubtypes), "Type")]
+    [JsonConverter(typeof(JsonSubTypes.JsonSubtypes), "type")]
     public class LBJwtPublicKey : LBJwtKey, IEquatable<LBJwtPublicKey>, IValidatableObject
     {
 

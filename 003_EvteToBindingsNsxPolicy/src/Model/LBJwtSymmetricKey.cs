@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// LBJwtSymmetricKey
     /// </summary>
     [DataContract(Name = "LBJwtSymmetricKey")]
-    [JsonConverter(typeof(JsonSubTypes.JsonSubtypes), "Type")]
+    [JsonConverter(typeof(JsonSubTypes.JsonSubtypes), "type")]
     public class LBJwtSymmetricKey : LBJwtKey, IEquatable<LBJwtSymmetricKey>, IValidatableObject
     {
         /// <summary>

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// LBNodeUsage
     /// </summary>
     [DataContract(Name = "LBNodeUsage")]
-    [JsonConverter(typeof(JsonSubTypes.JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubTypes.JsonSubtypes), "resource_type")]
     [JsonSubTypes.JsonSubtypes.KnownSubType(typeof(LBEdgeNodeUsage), "LBEdgeNodeUsage")]
     public class LBNodeUsage : IEquatable<LBNodeUsage>, IValidatableObject
     {

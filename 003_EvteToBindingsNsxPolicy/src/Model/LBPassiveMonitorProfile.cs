@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Passive monitor profile
     /// </summary>
     [DataContract(Name = "LBPassiveMonitorProfile")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public class LBPassiveMonitorProfile : LBMonitorProfile, IEquatable<LBPassiveMonitorProfile>, IValidatableObject
     {
         /// <summary>

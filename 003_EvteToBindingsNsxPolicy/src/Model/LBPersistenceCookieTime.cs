@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Load balancer persistence cookie time
     /// </summary>
     [DataContract(Name = "LBPersistenceCookieTime")]
-    [JsonConverter(typeof(JsonSubtypes), "Type")]
+    [JsonConverter(typeof(JsonSubtypes), "type")]
     public class LBPersistenceCookieTime : LBCookieTime, IEquatable<LBPersistenceCookieTime>, IValidatableObject
     {
         /// <summary>

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Loadbalancer persistence profile
     /// </summary>
     [DataContract(Name = "LBPersistenceProfile")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     [JsonSubtypes.KnownSubType(typeof(LBCookiePersistenceProfile), "LBCookiePersistenceProfile")]
     [JsonSubtypes.KnownSubType(typeof(LBGenericPersistenceProfile), "LBGenericPersistenceProfile")]
     [JsonSubtypes.KnownSubType(typeof(LBSourceIpPersistenceProfile), "LBSourceIpPersistenceProfile")]

@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// when ResourceType is "LBPoolStatistics".
     /// </summary>
     [DataContract(Name = "LBPoolStatistics")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public class LBPoolStatistics : LBPoolStatisticsPerEP, IEquatable<LBPoolStatistics>, IValidatableObject
     {
         /// <summary>

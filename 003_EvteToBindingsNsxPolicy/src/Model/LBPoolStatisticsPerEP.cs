@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// with LBPoolStatistics registered as the subtype.
     /// </summary>
     [DataContract(Name = "LBPoolStatisticsPerEP")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     [JsonSubtypes.KnownSubType(typeof(LBPoolStatistics), "LBPoolStatistics")]
     public class LBPoolStatisticsPerEP : PolicyRuntimeInfoPerEP, IEquatable<LBPoolStatisticsPerEP>, IValidatableObject
     {        

@@ -12,19 +12,19 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// LBPoolStatus
     /// </summary>
     [DataContract(Name = "LBPoolStatus")]
-    public partial class LBPoolStatus : IEquatable<LBPoolStatus>, IValidatableObject
+    public partial class LBPoolStatus : PolicyRuntimeInfoPerEP, IEquatable<LBPoolStatus>, IValidatableObject
     {
         /// <summary>
         /// Initializes a new instance of the <see cref="LBPoolStatus" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public LBPoolStatus() { }
+        public LBPoolStatus() : base() { }
 
         /// <summary>
         /// Get the JSON string presentation of the object
         /// </summary>
         /// <returns>JSON string presentation of the object</returns>
-        public virtual string ToJson()
+        public override string ToJson()
         {
             return JsonConvert.SerializeObject(this, Formatting.Indented);
         }
@@ -45,7 +45,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            return true;
+            return base.Equals(input);
         }
 
         /// <summary>
@@ -55,7 +55,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                int hashCode = 41;
+                int hashCode = base.GetHashCode();
                 return hashCode;
             }
         }
@@ -65,8 +65,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </summary>
         /// <param name="validationContext">Validation context</param>
         /// <returns>Validation Result</returns>
-        public virtual IEnumerable<ValidationResult> Validate(ValidationContext validationContext)
+        public override IEnumerable<ValidationResult> Validate(ValidationContext validationContext)
         {
+            foreach (var x in base.Validate(validationContext))
+                yield return x;
             yield break;
         }
     }

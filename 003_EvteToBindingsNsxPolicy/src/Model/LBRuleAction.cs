@@ -23,6 +23,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     [JsonSubtypes.KnownSubType(typeof(LBHttpResponseHeaderDeleteAction), "LBHttpResponseHeaderDeleteAction")]
     [JsonSubtypes.KnownSubType(typeof(LBHttpResponseHeaderRewriteAction), "LBHttpResponseHeaderRewriteAction")]
     [JsonSubtypes.KnownSubType(typeof(LBJwtAuthAction), "LBJwtAuthAction")]
+    [JsonSubtypes.KnownSubType(typeof(LBSelectPoolAction), "LBSelectPoolAction")]
     [JsonSubtypes.KnownSubType(typeof(LBSslModeSelectionAction), "LBSslModeSelectionAction")]
     [JsonSubtypes.KnownSubType(typeof(LBVariableAssignmentAction), "LBVariableAssignmentAction")]
     [JsonSubtypes.KnownSubType(typeof(LBVariablePersistenceLearnAction), "LBVariablePersistenceLearnAction")]
@@ -90,28 +91,34 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             LBJwtAuthAction = 9,
 
             /// <summary>
+            /// Enum LBSelectPoolAction for value: LBSelectPoolAction
+            /// </summary>
+            [EnumMember(Value = "LBSelectPoolAction")]
+            LBSelectPoolAction = 10,
+
+            /// <summary>
             /// Enum LBSslModeSelectionAction for value: LBSslModeSelectionAction
             /// </summary>
             [EnumMember(Value = "LBSslModeSelectionAction")]
-            LBSslModeSelectionAction = 10,
+            LBSslModeSelectionAction = 11,
 
             /// <summary>
             /// Enum LBVariableAssignmentAction for value: LBVariableAssignmentAction
             /// </summary>
             [EnumMember(Value = "LBVariableAssignmentAction")]
-            LBVariableAssignmentAction = 11,
+            LBVariableAssignmentAction = 12,
 
             /// <summary>
             /// Enum LBVariablePersistenceLearnAction for value: LBVariablePersistenceLearnAction
             /// </summary>
             [EnumMember(Value = "LBVariablePersistenceLearnAction")]
-            LBVariablePersistenceLearnAction = 12,
+            LBVariablePersistenceLearnAction = 13,
 
             /// <summary>
             /// Enum LBVariablePersistenceOnAction for value: LBVariablePersistenceOnAction
             /// </summary>
             [EnumMember(Value = "LBVariablePersistenceOnAction")]
-            LBVariablePersistenceOnAction = 13
+            LBVariablePersistenceOnAction = 14
         }
 
         /// <summary>

@@ -12,13 +12,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// LBSelectPoolAction
     /// </summary>
     [DataContract(Name = "LBSelectPoolAction")]
-    public partial class LBSelectPoolAction : IEquatable<LBSelectPoolAction>, IValidatableObject
+    public partial class LBSelectPoolAction : LBRuleAction, IEquatable<LBSelectPoolAction>, IValidatableObject
     {
         /// <summary>
         /// Initializes a new instance of the <see cref="LBSelectPoolAction" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public LBSelectPoolAction() { }
+        public LBSelectPoolAction() : base() { }
 
         /// <summary>
         /// Gets or Sets PoolId
@@ -36,7 +36,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Get the JSON string presentation of the object
         /// </summary>
         /// <returns>JSON string presentation of the object</returns>
-        public virtual string ToJson()
+        public override string ToJson()
         {
             return JsonConvert.SerializeObject(this, Formatting.Indented);
         }
@@ -57,7 +57,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            return (
+            return base.Equals(input) && 
+                (
                     this.PoolId == input.PoolId ||
                     (this.PoolId != null &&
                     this.PoolId.Equals(input.PoolId))
@@ -71,7 +72,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                int hashCode = 41;
+                int hashCode = base.GetHashCode();
                 if (this.PoolId != null)
                     hashCode = (hashCode * 59) + this.PoolId.GetHashCode();
                 return hashCode;
@@ -83,8 +84,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </summary>
         /// <param name="validationContext">Validation context</param>
         /// <returns>Validation Result</returns>
-        public virtual IEnumerable<ValidationResult> Validate(ValidationContext validationContext)
+        public override IEnumerable<ValidationResult> Validate(ValidationContext validationContext)
         {
+            foreach (var x in base.Validate(validationContext))
+                yield return x;
             yield break;
         }
     }

@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
    /// Declared with JsonSubtypes keyed on ResourceType, so deserialization picks the concrete type
    /// from that field.
    /// </summary>
-   [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+   [JsonConverter(typeof(JsonSubtypes), "resource_type")]
    [DataContract(Name = "LBServiceStatistics")]
     public class LBServiceStatistics : LBServiceStatisticsPerEP, IEquatable<LBServiceStatistics>, IValidatableObject {
 

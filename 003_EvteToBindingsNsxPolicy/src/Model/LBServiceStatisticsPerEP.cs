@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
    /// The JsonSubtypes converter reads resource_type. The value "LBServiceStatistics" maps to the
    /// subclass, and any other value stays as this base type.
    /// </summary>
-   [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+   [JsonConverter(typeof(JsonSubtypes), "resource_type")]
    [JsonSubtypes.KnownSubType(typeof(LBServiceStatistics), "LBServiceStatistics")]
    [DataContract(Name = "LBServiceStatisticsPerEP")]
     public class LBServiceStatisticsPerEP : PolicyRuntimeInfoPerEP, IEquatable<LBServiceStatisticsPerEP>, IValidatableObject {

@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 	/// NSX LB service runtime status
 	/// </summary>
 	[DataContract(Name = "LBServiceStatus")]
-	[JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+	[JsonConverter(typeof(JsonSubtypes), "resource_type")]
 	public class LBServiceStatus : LBServiceStatusPerEP, System.IEquatable<LBServiceStatus>, IValidatableObject
 	{
 		/// <summary>

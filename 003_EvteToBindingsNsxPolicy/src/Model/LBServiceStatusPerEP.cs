@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 	/// Base class for service status
 	/// </summary>
 	[DataContract(Name = "LBServiceStatusPerEP")]
-	[JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+	[JsonConverter(typeof(JsonSubtypes), "resource_type")]
 	[JsonSubtypes.KnownSubType(typeof(Model.LBServiceStatus), "LBServiceStatus")]
 	public class LBServiceStatusPerEP : PolicyRuntimeInfoPerEP, System.IEquatable<LBServiceStatusPerEP>, IValidatableObject
 	{

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 	/// NSX LB service runtime usage
 	/// </summary>
 	[DataContract(Name = "LBServiceUsage")]
-	[JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+	[JsonConverter(typeof(JsonSubtypes), "resource_type")]
 	public class LBServiceUsage : LBServiceUsagePerEP, System.IEquatable<LBServiceUsage>, IValidatableObject
 	{
 		/// <summary>

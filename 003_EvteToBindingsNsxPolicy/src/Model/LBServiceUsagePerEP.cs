@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 	/// Base class for runtime service usage information
 	/// </summary>
 	[DataContract(Name = "LBServiceUsagePerEP")]
-	[JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+	[JsonConverter(typeof(JsonSubtypes), "resource_type")]
 	[JsonSubtypes.KnownSubType(typeof(Model.LBServiceUsage), "LBServiceUsage")]
 	public class LBServiceUsagePerEP : PolicyRuntimeInfoPerEP, System.IEquatable<LBServiceUsagePerEP>, IValidatableObject
 	{

@@ -10,7 +10,7 @@ using System.ComponentModel.DataAnnotations;
 using EvteTo.Bindings.Nsx.Policy.Model;
 namespace EvteTo.Bindings.Nsx.Policy.Model {
     [DataContract(Name = "LBSessionCookieTime")]
-    [JsonConverter(typeof(JsonSubtypes), "Type")]
+    [JsonConverter(typeof(JsonSubtypes), "type")]
     public partial class LBSessionCookieTime :  LBCookieTime, IEquatable<LBSessionCookieTime>, IValidatableObject
     {
         /// <summary>

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// Specifies AUTOMAP as the SNAT translation mode. The source IP address of the traffic that matched the VirtualServer will be translated to an IP address chosen by NSX for SNAT.Note: LBSnatAutoMap applies to virtual servers passing east- west traffic. LBSnatAutoMap is discouraged when using virtual servers passing north-south traffic, especially if the VIPs are advertised to and reachable from the Internet.For north-south traffic, it is strongly recommended to use LBSnatIpPool with non-advertised global IP addresses.
     /// </summary>
     [DataContract(Name = "LBSnatAutoMap")]
-    [JsonConverter(typeof(JsonSubtypes), "Type")]
+    [JsonConverter(typeof(JsonSubtypes), "type")]
     public partial class LBSnatAutoMap :  LBSnatTranslation, IEquatable<LBSnatAutoMap>, IValidatableObject
     {
         /// <summary>

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// LBSnatDisabled represents no translation of the source IP address.;  In this case, LBVirtualServer is supposed to be in transparent mode by using LBSnatDisabled profile with a transparent LBPool;  consisting of backend LBMembers directly reachable by their original source IP address.;  The server returns the traffic directly to the client  without going through the LBVirtualServer again.
     /// </summary>
     [DataContract(Name = "LBSnatDisabled")]
-    [JsonConverter(typeof(JsonSubtypes), "Type")]
+    [JsonConverter(typeof(JsonSubtypes), "type")]
     public partial class LBSnatDisabled :  LBSnatTranslation, IEquatable<LBSnatDisabled>, IValidatableObject
     {
         /// <summary>

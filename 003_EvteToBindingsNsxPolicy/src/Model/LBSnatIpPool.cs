@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// LBSnatIpPool represents translating the source IP address to one of the IP addresses from a specified pool. Only a single IPv4 address is allowed in the pool, or a subnet, or a range of addresses.;  If IP Pool is configured with multiple LBVirtualservers and they are passing Ingress-type traffic ( north - south ), each LBVirtualserver should reference a separate LBSnatIpPool and configure the allocation range with the same IP address but non-overlapping ports. If IP Pool is configured with multiple LBVirtualservers and they are passing Intra-tier2 type traffic ( east-west ), the LBVirtualservers can reference the same pool and share the configured IP address. In such a case it is recommended that not too many virtualservers are configured to share the same LBSnatIpPool. For a referenced SNAT pool with a single IP address, configure a maximum of 3 LBVirtualServers to share the SNAT pool. For a larger pool configure no more than 30 virtual servers.
     /// </summary>
     [DataContract(Name = "LBSnatIpPool")]
-    [JsonConverter(typeof(JsonSubtypes), "Type")]
+    [JsonConverter(typeof(JsonSubtypes), "type")]
     public partial class LBSnatIpPool :  LBSnatTranslation, IEquatable<LBSnatIpPool>, IValidatableObject
     {
         /// <summary>

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// LBSnatTranslation 
     /// </summary>
     [DataContract(Name = "LBSnatTranslation")]
-    [JsonConverter(typeof(JsonSubtypes), "Type")]
+    [JsonConverter(typeof(JsonSubtypes), "type")]
         [JsonSubtypes.KnownSubType(typeof(LBSnatAutoMap), "LBSnatAutoMap")]
         [JsonSubtypes.KnownSubType(typeof(LBSnatDisabled), "LBSnatDisabled")]
         [JsonSubtypes.KnownSubType(typeof(LBSnatIpPool), "LBSnatIpPool")]

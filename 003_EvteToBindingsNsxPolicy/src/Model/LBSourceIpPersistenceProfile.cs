@@ -9,7 +9,7 @@ using System.ComponentModel.DataAnnotations;
 using EvteTo.Bindings.Nsx.Policy.Model;
 namespace EvteTo.Bindings.Nsx.Policy.Model {
     [DataContract(Name = "LBSourceIpPersistenceProfile")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public partial class LBSourceIpPersistenceProfile :  LBPersistenceProfile, IEquatable<LBSourceIpPersistenceProfile>, IValidatableObject
     {
 

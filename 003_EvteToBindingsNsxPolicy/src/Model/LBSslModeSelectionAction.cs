@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// converter selects the concrete type from the "Type" property inherited from LBRuleAction.
     /// </summary>
     [DataContract(Name = "LBSslModeSelectionAction")]
-    [JsonConverter(typeof(JsonSubtypes), "Type")]
+    [JsonConverter(typeof(JsonSubtypes), "type")]
     public class LBSslModeSelectionAction : LBRuleAction, IEquatable<LBSslModeSelectionAction>, IValidatableObject
     {
         /// <summary>

@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// concrete type is resolved through the "Type" discriminator of LBRuleCondition.
     /// </summary>
     [DataContract(Name = "LBSslSniCondition")]
-    [JsonConverter(typeof(JsonSubtypes), "Type")]
+    [JsonConverter(typeof(JsonSubtypes), "type")]
     public class LBSslSniCondition : LBRuleCondition, IEquatable<LBSslSniCondition>, IValidatableObject
     {
         [JsonConverter(typeof(StringEnumConverter))]

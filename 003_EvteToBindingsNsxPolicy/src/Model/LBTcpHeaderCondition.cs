@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Check for connections using TCP header values. The TCP header is the portion of each segment that includes the TCP port, which helps determine the traffic type. To help ensure the correct target for your TCP traffic, use one of the following operators in your condition: starts_with, ends_with, equals, not_equals, matches_regex, and does_not_match_regex.
     /// </summary>
     [DataContract(Name = "LBTcpHeaderCondition")]
-    [JsonConverter(typeof(JsonSubtypes), "Type")]
+    [JsonConverter(typeof(JsonSubtypes), "type")]
     public class LBTcpHeaderCondition : LBRuleCondition,  IEquatable<LBTcpHeaderCondition>, IValidatableObject
     {
         /// <summary>

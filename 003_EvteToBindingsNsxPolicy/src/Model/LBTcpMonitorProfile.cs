@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// TCP monitor profile
     /// </summary>
     [DataContract(Name = "LBTcpMonitorProfile")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public class LBTcpMonitorProfile : LBActiveMonitor,  IEquatable<LBTcpMonitorProfile>, IValidatableObject
     {
         /// <summary>

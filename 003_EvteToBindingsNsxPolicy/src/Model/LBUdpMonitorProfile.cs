@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Udp monitor profile
     /// </summary>
     [DataContract(Name = "LBUdpMonitorProfile")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public class LBUdpMonitorProfile : LBActiveMonitor,  IEquatable<LBUdpMonitorProfile>, IValidatableObject
     {
         /// <summary>

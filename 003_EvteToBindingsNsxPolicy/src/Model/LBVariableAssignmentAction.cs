@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Assign a value to a variable.
     /// </summary>
     [DataContract(Name = "LBVariableAssignmentAction")]
-    [JsonConverter(typeof(JsonSubtypes), "Type")]
+    [JsonConverter(typeof(JsonSubtypes), "type")]
     public class LBVariableAssignmentAction : LBRuleAction,  IEquatable<LBVariableAssignmentAction>, IValidatableObject
     {
         /// <summary>

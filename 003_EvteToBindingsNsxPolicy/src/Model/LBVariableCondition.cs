@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Check the variable and compare with specified value
     /// </summary>
     [DataContract(Name = "LBVariableCondition")]
-    [JsonConverter(typeof(JsonSubtypes), "Type")]
+    [JsonConverter(typeof(JsonSubtypes), "type")]
     public class LBVariableCondition : LBRuleCondition,  IEquatable<LBVariableCondition>, IValidatableObject
     {
         /// <summary>

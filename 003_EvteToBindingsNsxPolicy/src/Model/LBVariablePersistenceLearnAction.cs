@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Add a new entry to the persistence table when the variable persistence learn is requested. Each entry in the persistence table stores a variable value and he server connection to which you want to persist the corresponding load balancing session. For example, instead of persisting on a known value or string, you can persist on a Microsoft Exchange 2010 session cookie.
     /// </summary>
     [DataContract(Name = "LBVariablePersistenceLearnAction")]
-    [JsonConverter(typeof(JsonSubtypes), "Type")]
+    [JsonConverter(typeof(JsonSubtypes), "type")]
     public class LBVariablePersistenceLearnAction : LBRuleAction,  IEquatable<LBVariablePersistenceLearnAction>, IValidatableObject
     {
         /// <summary>

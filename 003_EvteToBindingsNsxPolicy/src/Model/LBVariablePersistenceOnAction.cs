@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Causes the system to examine subsequent client requests for a variable value. When the corresponding value exists in the persistent table, the load balancing session is persisted to the corresponding server. For example, you could use this action to select session persistence based on the variable Http-Cookie2.
     /// </summary>
     [DataContract(Name = "LBVariablePersistenceOnAction")]
-    [JsonConverter(typeof(JsonSubtypes), "Type")]
+    [JsonConverter(typeof(JsonSubtypes), "type")]
     public class LBVariablePersistenceOnAction : LBRuleAction,  IEquatable<LBVariablePersistenceOnAction>, IValidatableObject
     {
         /// <summary>

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// LBVirtualServerStatistics
     /// </summary>
     [DataContract(Name = "LBVirtualServerStatistics")]
-    [Newtonsoft.Json.JsonConverter(typeof(JsonSubTypes.JsonSubtypes), "ResourceType")]
+    [Newtonsoft.Json.JsonConverter(typeof(JsonSubTypes.JsonSubtypes), "resource_type")]
     public class LBVirtualServerStatistics :  LBVirtualServerStatisticsPerEP, IEquatable<LBVirtualServerStatistics>, IValidatableObject
     {
 

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// LBVirtualServerStatisticsPerEP
     /// </summary>
     [DataContract(Name = "LBVirtualServerStatisticsPerEP")]
-    [Newtonsoft.Json.JsonConverter(typeof(JsonSubTypes.JsonSubtypes), "ResourceType")]
+    [Newtonsoft.Json.JsonConverter(typeof(JsonSubTypes.JsonSubtypes), "resource_type")]
     [JsonSubTypes.JsonSubtypes.KnownSubType(typeof(LBVirtualServerStatistics), "LBVirtualServerStatistics")]
     public class LBVirtualServerStatisticsPerEP :  PolicyRuntimeInfoPerEP, IEquatable<LBVirtualServerStatisticsPerEP>, IValidatableObject
     {

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// LBVirtualServerStatus
     /// </summary>
     [DataContract(Name = "LBVirtualServerStatus")]
-    [Newtonsoft.Json.JsonConverter(typeof(JsonSubTypes.JsonSubtypes), "ResourceType")]
+    [Newtonsoft.Json.JsonConverter(typeof(JsonSubTypes.JsonSubtypes), "resource_type")]
     public class LBVirtualServerStatus :  LBVirtualServerStatusPerEP, IEquatable<LBVirtualServerStatus>, IValidatableObject
     {
         /// <summary>

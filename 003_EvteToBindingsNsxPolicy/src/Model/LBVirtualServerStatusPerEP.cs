@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// LBVirtualServerStatusPerEP
     /// </summary>
     [DataContract(Name = "LBVirtualServerStatusPerEP")]
-    [Newtonsoft.Json.JsonConverter(typeof(JsonSubTypes.JsonSubtypes), "ResourceType")]
+    [Newtonsoft.Json.JsonConverter(typeof(JsonSubTypes.JsonSubtypes), "resource_type")]
     [JsonSubTypes.JsonSubtypes.KnownSubType(typeof(LBVirtualServerStatus), "LBVirtualServerStatus")]
     public class LBVirtualServerStatusPerEP :  PolicyRuntimeInfoPerEP, IEquatable<LBVirtualServerStatusPerEP>, IValidatableObject
     {

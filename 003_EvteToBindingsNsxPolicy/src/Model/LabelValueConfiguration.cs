@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
   /// A widget item which displays static data. The data is defined from the server object schema and provided as is to the UI.
   /// </summary>
   [DataContract(Name = "LabelValueConfiguration")]
-  [JsonConverter(typeof(JsonSubTypes.JsonSubtypes), "ResourceType")]
+  [JsonConverter(typeof(JsonSubTypes.JsonSubtypes), "resource_type")]
   public class LabelValueConfiguration : WidgetConfiguration, IEquatable<LabelValueConfiguration>, IValidatableObject
   {
     /// <summary>

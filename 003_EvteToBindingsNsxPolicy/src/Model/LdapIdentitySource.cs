@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model{
     /// <summary>
     /// LDAP identity source is used to provide directory service using LDAP protocol. Active Directory identity source supports LDAP v3 and NTLM v2.
     /// </summary>
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     [JsonSubtypes.KnownSubType(typeof(ActiveDirectoryIdentitySource), "ActiveDirectoryIdentitySource")]
     [JsonSubtypes.KnownSubType(typeof(OpenLdapIdentitySource), "OpenLdapIdentitySource")]
     [DataContract(Name = "LdapIdentitySource")]

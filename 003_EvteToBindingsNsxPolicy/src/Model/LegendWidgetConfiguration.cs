@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Defines the configuration parameters required to render legend widget
     /// </summary>
     [DataContract(Name = "LegendWidgetConfiguration")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public class LegendWidgetConfiguration : WidgetConfiguration, IEquatable<LegendWidgetConfiguration>, IValidatableObject
     {
         /// <summary>

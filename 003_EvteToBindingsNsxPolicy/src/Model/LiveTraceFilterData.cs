@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Data filter match
     /// </summary>
     [DataContract(Name = "LiveTraceFilterData")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     [JsonSubtypes.KnownSubType(typeof(FieldsFilterData), "FieldsFilterData")]
     [JsonSubtypes.KnownSubType(typeof(PlainFilterData), "PlainFilterData")]
 

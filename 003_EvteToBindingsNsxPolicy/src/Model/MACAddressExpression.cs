@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// This is a simple data structure used by a grouping construct to specify a list of MAC addresses. It is not used by itself, but rather referred to by the grouping construct.  Each MAC address string is represented in hexadecimal, where each bit is separated by a colon.  Specifically, MAC Addresses are formatted as pairs of hexadecimal digits, separated by colons.
     /// </summary>
-    [DataContract(Name = "MACAddressExpression"), JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [DataContract(Name = "MACAddressExpression"), JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public class MACAddressExpression : Expression, IEquatable<MACAddressExpression>, IValidatableObject
     {
     

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// MultiWidgetConfiguration
     /// </summary>
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     [DataContract(Name = "MultiWidgetConfiguration")]
     public class MultiWidgetConfiguration : WidgetConfiguration, IEquatable<MultiWidgetConfiguration>, IValidatableObject
     {

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Represents EvteTo NSX-T Data Center specific connection information enforcement point entities
     /// </summary>
     [DataContract(Name = "NSXTConnectionInfo")]
-    [JsonConverter(typeof(JsonSubTypes.JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubTypes.JsonSubtypes), "resource_type")]
     public class NSXTConnectionInfo :  EnforcementPointConnectionInfo, IEquatable<NSXTConnectionInfo>, IValidatableObject
     {
         /// <summary>

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// NSX-V connection details
     /// </summary>
     [DataContract(Name = "NSXVConnectionInfo")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public class NSXVConnectionInfo : EnforcementPointConnectionInfo, IEquatable<NSXVConnectionInfo>, IValidatableObject
     {
 

@@ -22,7 +22,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Pre-defined nested expressions are stored in an expression list. A user can associate a nested expression with an existing condition only when selecting &#39;IN&#39; operator. Nested expressions will be joined with \&quot;AND\&quot; logical operator. Nested expression can include &#39;Nested Service&#39; as entry. Nested expression supports only &#39;IN&#39; as a operator. Nested Expression created cannot be deleted unless the association with a condition is removed.
     /// </summary>
     [DataContract(Name = "NestedExpression")]
-        [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+        [JsonConverter(typeof(JsonSubtypes), "resource_type")]
 public class NestedExpression : Expression, IEquatable<NestedExpression>, IValidatableObject
     {
         /// <summary>

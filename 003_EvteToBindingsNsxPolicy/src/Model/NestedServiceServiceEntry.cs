@@ -21,7 +21,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Nested Service type service entry can be used to build nesting of services. Nested service entry cannot nest another nested service.
     /// </summary>
     [DataContract(Name = "NestedServiceServiceEntry")]
-        [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+        [JsonConverter(typeof(JsonSubtypes), "resource_type")]
 public class NestedServiceServiceEntry : ServiceEntry, IEquatable<NestedServiceServiceEntry>, IValidatableObject
     {
         /// <summary>

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Statistics specific to NSX-T.
     /// </summary>
     [DataContract(Name = "NsxTDNSForwarderStatistics")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public class NsxTDNSForwarderStatistics : DNSForwarderStatisticsPerEnforcementPoint, IEquatable<NsxTDNSForwarderStatistics>, IValidatableObject
     {
 

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// NSX-T representation of DNS Forwarder Status
     /// </summary>
     [DataContract(Name = "NsxTDNSForwarderStatus")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public class NsxTDNSForwarderStatus : DNSForwarderStatusPerEnforcementPoint, IEquatable<NsxTDNSForwarderStatus>, IValidatableObject
     {
         /// <summary>

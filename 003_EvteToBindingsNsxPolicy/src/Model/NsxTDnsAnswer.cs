@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// DNS answer data specific to NSX-T Edge nodes 
     /// </summary>
     [DataContract(Name = "NsxTDnsAnswer")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public class NsxTDnsAnswer : PolicyDnsAnswerPerEnforcementPoint, IEquatable<NsxTDnsAnswer>, IValidatableObject
     {
 

@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// </summary>
     
     [DataContract(Name = "OpenLdapIdentitySource")]
-	[JsonConverter(typeof(JsonSubTypes.JsonSubtypes), "ResourceType")]
+	[JsonConverter(typeof(JsonSubTypes.JsonSubtypes), "resource_type")]
     public class OpenLdapIdentitySource : LdapIdentitySource, IEquatable<OpenLdapIdentitySource>, IValidatableObject
     {
 		/// <summary>

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Attributes of a packet
     /// </summary>
     [DataContract(Name = "PacketData")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     [JsonSubtypes.KnownSubType(typeof(BinaryPacketData), "BinaryPacketData")]
     [JsonSubtypes.KnownSubType(typeof(FieldsPacketData), "FieldsPacketData")]
     public class PacketData : System.IEquatable<PacketData>, IValidatableObject

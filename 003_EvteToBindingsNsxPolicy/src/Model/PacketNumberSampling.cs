@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Ratio of packets sampled for capture. For example, a ratio of 10 means 1 in 10
     /// </summary>
     [DataContract(Name = "PacketNumberSampling")]
-    [JsonConverter(typeof(JsonSubtypes), "SamplingType")]
+    [JsonConverter(typeof(JsonSubtypes), "sampling_type")]
     public class PacketNumberSampling :  SamplingArgument , System.IEquatable<PacketNumberSampling>, IValidatableObject
     {
 

@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// PatchResources
     /// </summary>
     [DataContract(Name = "PatchResources")]
-    [JsonConverter(typeof(JsonSubTypes.JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubTypes.JsonSubtypes), "resource_type")]
 
     public class PatchResources : Action, IEquatable<PatchResources>, IValidatableObject
     {

@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// PathExpression
     /// </summary>
     [DataContract(Name = "PathExpression")]
-    [JsonConverter(typeof(JsonSubTypes.JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubTypes.JsonSubtypes), "resource_type")]
 
     public class PathExpression : Expression, IEquatable<PathExpression>, IValidatableObject
     {

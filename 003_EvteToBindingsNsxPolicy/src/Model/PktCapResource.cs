@@ -8,7 +8,7 @@ using JsonSubTypes;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model {
   [DataContract(Name = "PktCapResource")]
-  [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+  [JsonConverter(typeof(JsonSubtypes), "resource_type")]
   [JsonSubtypes.KnownSubType(typeof(PolicyPktCapResource), "PolicyPktCapResource")]
   public partial class PktCapResource : BasePktCapResource, IEquatable<PktCapResource>, IValidatableObject
   {

@@ -8,7 +8,7 @@ using JsonSubTypes;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model {
   [DataContract(Name = "PlainFilterData")]
-  [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+  [JsonConverter(typeof(JsonSubtypes), "resource_type")]
   public partial class PlainFilterData : LiveTraceFilterData, IEquatable<PlainFilterData>, IValidatableObject
   {
     

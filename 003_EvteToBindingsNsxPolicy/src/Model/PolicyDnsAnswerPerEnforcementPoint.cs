@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// DNS answer for DNS forwarder on an enforcment point.
     /// </summary>
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
 	[JsonSubtypes.KnownSubType(typeof(NsxTDnsAnswer), "NsxTDnsAnswer")]
     [DataContract(Name = "PolicyDnsAnswerPerEnforcementPoint")]
     public class PolicyDnsAnswerPerEnforcementPoint :  IEquatable<PolicyDnsAnswerPerEnforcementPoint>, IValidatableObject

@@ -11,7 +11,7 @@ using System.ComponentModel.DataAnnotations;
 namespace EvteTo.Bindings.Nsx.Policy.Model
 {
 [DataContract(Name = "PolicyExtraConfigHostSwitchProfile")]
-[JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+[JsonConverter(typeof(JsonSubtypes), "resource_type")]
 public partial class PolicyExtraConfigHostSwitchProfile : PolicyBaseHostSwitchProfile,  IEquatable<PolicyExtraConfigHostSwitchProfile>, IValidatableObject
 {
 

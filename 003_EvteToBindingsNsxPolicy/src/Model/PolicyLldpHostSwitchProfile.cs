@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// The LLDP host switch profile defines the LLDP settings to be used while sending and receiving LLDP packets from NSX Transport nodes.
     /// </summary>
-    [Newtonsoft.Json.JsonConverter(typeof(JsonSubTypes.JsonSubtypes), "ResourceType")]
+    [Newtonsoft.Json.JsonConverter(typeof(JsonSubTypes.JsonSubtypes), "resource_type")]
     [DataContract(Name = "PolicyLldpHostSwitchProfile")]
     public class PolicyLldpHostSwitchProfile : PolicyBaseHostSwitchProfile, System.IEquatable<PolicyLldpHostSwitchProfile>, IValidatableObject
     {

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// NIOC profile specifies the limits and shares configured for various traffic types to be applied in transport node
     /// </summary>
     [DataContract(Name = "PolicyNiocProfile")]
-    [JsonConverter(typeof(JsonSubTypes.JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubTypes.JsonSubtypes), "resource_type")]
     public class PolicyNiocProfile : PolicyBaseHostSwitchProfile, IEquatable<PolicyNiocProfile>, IValidatableObject
     {
         /// <summary>

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Resource that stores properties for Logical Port Packet Capture
     /// </summary>
     [DataContract(Name = "PolicyPktCapResource")]
-    [JsonConverter(typeof(JsonSubTypes.JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubTypes.JsonSubtypes), "resource_type")]
     public class PolicyPktCapResource : PktCapResource, IEquatable<PolicyPktCapResource>, IValidatableObject
     {
         /// <summary>

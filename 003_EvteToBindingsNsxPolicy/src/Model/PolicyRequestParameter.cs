@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// to carry one of those names for the subtype to be chosen.
     /// </summary>
     [DataContract(Name = "PolicyRequestParameter")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     [JsonSubtypes.KnownSubType(typeof(SegmentRequestParameter), "SegmentRequestParameter")]
     [JsonSubtypes.KnownSubType(typeof(TraceflowRequestParameter), "TraceflowRequestParameter")]
     public class PolicyRequestParameter : IEquatable<PolicyRequestParameter>, IValidatableObject {

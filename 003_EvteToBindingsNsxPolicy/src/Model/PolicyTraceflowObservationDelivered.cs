@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 
 
     [DataContract(Name = "PolicyTraceflowObservationDelivered")]
-    [JsonConverter(typeof(JsonSubTypes.JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubTypes.JsonSubtypes), "resource_type")]
     public partial class PolicyTraceflowObservationDelivered : TraceflowObservationDelivered, IEquatable<PolicyTraceflowObservationDelivered>, IValidatableObject {
 
         /// <summary>

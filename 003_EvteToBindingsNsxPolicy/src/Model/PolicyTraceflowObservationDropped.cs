@@ -18,7 +18,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// Contains results on how and where the packet was observed to be dropped. Dropped does not imply dropped at that location, but only that at that location a rule dropped the packet.
     /// </summary>
     [DataContract(Name = "PolicyTraceflowObservationDropped")]
-    [JsonConverter(typeof(JsonSubTypes.JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubTypes.JsonSubtypes), "resource_type")]
     public partial class PolicyTraceflowObservationDropped : TraceflowObservationDropped, IEquatable<PolicyTraceflowObservationDropped>, IValidatableObject {
 
         /// <summary>

@@ -19,7 +19,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// Observation of a packet being dropped by a logical entity.
     /// </summary>
     [DataContract(Name = "PolicyTraceflowObservationDroppedLogical")]
-    [JsonConverter(typeof(JsonSubTypes.JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubTypes.JsonSubtypes), "resource_type")]
     public partial class PolicyTraceflowObservationDroppedLogical : TraceflowObservationDroppedLogical, IEquatable<PolicyTraceflowObservationDroppedLogical>, IValidatableObject {
 
         /// <summary>

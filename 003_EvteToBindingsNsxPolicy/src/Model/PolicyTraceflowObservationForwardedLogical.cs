@@ -20,7 +20,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// Observation of a packet forwarded from one logical entity to another through containment.
     /// </summary>
     [DataContract(Name = "PolicyTraceflowObservationForwardedLogical")]
-    [JsonConverter(typeof(JsonSubTypes.JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubTypes.JsonSubtypes), "resource_type")]
     public partial class PolicyTraceflowObservationForwardedLogical : TraceflowObservationForwardedLogical, IEquatable<PolicyTraceflowObservationForwardedLogical>, IValidatableObject {
 
         private PolicyTraceflowObservationIpsecVpn _IpsecVpnPath;

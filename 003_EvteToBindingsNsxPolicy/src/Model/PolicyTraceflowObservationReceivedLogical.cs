@@ -19,7 +19,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// Observation of a packet being received by input logical entity which is source of packet forwarding.
     /// </summary>
     [DataContract(Name = "PolicyTraceflowObservationReceivedLogical")]
-    [JsonConverter(typeof(JsonSubTypes.JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubTypes.JsonSubtypes), "resource_type")]
     public partial class PolicyTraceflowObservationReceivedLogical : TraceflowObservationReceivedLogical, IEquatable<PolicyTraceflowObservationReceivedLogical>, IValidatableObject {
 
         private PolicyTraceflowObservationIpsecVpn _IpsecVpnPath;

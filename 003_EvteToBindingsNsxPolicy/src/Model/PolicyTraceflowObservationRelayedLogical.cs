@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 
 
     [DataContract(Name = "PolicyTraceflowObservationRelayedLogical")]
-    [JsonConverter(typeof(JsonSubTypes.JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubTypes.JsonSubtypes), "resource_type")]
     public partial class PolicyTraceflowObservationRelayedLogical : TraceflowObservationRelayedLogical, IEquatable<PolicyTraceflowObservationRelayedLogical>, IValidatableObject {
 
         /// <summary>

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// PolicyUplinkHostSwitchProfile
     /// </summary>
     [DataContract(Name = "PolicyUplinkHostSwitchProfile")]
-    [JsonConverter(typeof(JsonKnownTypesConverter), "ResourceType")]
+    [JsonConverter(typeof(JsonKnownTypesConverter), "resource_type")]
     public class PolicyUplinkHostSwitchProfile : PolicyBaseHostSwitchProfile, IEquatable<PolicyUplinkHostSwitchProfile>, IValidatableObject
     {
 

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// Preconfigured host switch spec
     /// </summary>
     [DataContract(Name = "PreconfiguredHostSwitchSpec")]
-    [JsonConverter(typeof(JsonSubTypes.JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubTypes.JsonSubtypes), "resource_type")]
     public class PreconfiguredHostSwitchSpec : HostSwitchSpec, IEquatable<PreconfiguredHostSwitchSpec>, IValidatableObject {
         /// <summary>
         /// Defines HostSwitches.

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// QoS base rate limit.
     /// </summary>
     [DataContract(Name = "QoSBaseRateLimiter")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
                 [JsonSubtypes.KnownSubType(typeof(EgressRateLimiter), "EgressRateLimiter")]
                 [JsonSubtypes.KnownSubType(typeof(IngressBroadcastRateLimiter), "IngressBroadcastRateLimiter")]
                 [JsonSubtypes.KnownSubType(typeof(IngressRateLimiter), "IngressRateLimiter")]

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// RealizedFirewallSection for the value "RealizedFirewallSection".
     /// </summary>
     [DataContract(Name = "RealizedFirewall")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
         // Known subtypes of RealizedFirewall
         [JsonSubtypes.KnownSubType(typeof(RealizedFirewallSection), "RealizedFirewallSection")]
     public class RealizedFirewall : PolicyRealizedResource, IEquatable<RealizedFirewall>, IValidatableObject

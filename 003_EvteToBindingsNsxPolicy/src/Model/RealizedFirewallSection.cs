@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// count and its rules.
     /// </summary>
     [DataContract(Name = "RealizedFirewallSection")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public class RealizedFirewallSection : RealizedFirewall, IEquatable<RealizedFirewallSection>, IValidatableObject
     {
         /// <summary>

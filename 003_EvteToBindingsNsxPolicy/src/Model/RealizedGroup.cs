@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// when reading JSON.
     /// </summary>
     [DataContract(Name = "RealizedGroup")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
         // Known subtypes of RealizedGroup
         [JsonSubtypes.KnownSubType(typeof(RealizedNSGroup), "RealizedNSGroup")]
         [JsonSubtypes.KnownSubType(typeof(RealizedSecurityGroup), "RealizedSecurityGroup")]

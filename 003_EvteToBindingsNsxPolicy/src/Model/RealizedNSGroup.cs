@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// List of realized groups belonging to a Domain that have at least one expression of type IPSet, MACSet or NestedExpression containing IPSet or MACSet.
     /// </summary>
     [DataContract(Name = "RealizedNSGroup")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public class RealizedNSGroup :  RealizedGroup, IEquatable<RealizedNSGroup>, IValidatableObject
     {
         

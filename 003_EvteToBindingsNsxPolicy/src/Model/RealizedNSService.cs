@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// List of realized NSServices/NSServiceGroups in a given domain
     /// </summary>
     [DataContract(Name = "RealizedNSService")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public class RealizedNSService :  RealizedService, IEquatable<RealizedNSService>, IValidatableObject
     {
         /// <summary>

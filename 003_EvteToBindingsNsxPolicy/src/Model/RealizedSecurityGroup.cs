@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// List of realized groups belonging to a Domain that have at least one expression of type IPSet, ExternalIDExpression or NestedExpression of either IPSet/ExternalID.
     /// </summary>
     [DataContract(Name = "RealizedSecurityGroup")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public class RealizedSecurityGroup :  RealizedGroup, IEquatable<RealizedSecurityGroup>, IValidatableObject
     {
         /// <summary>

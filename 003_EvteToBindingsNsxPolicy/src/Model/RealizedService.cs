@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// List of realized NSServices/NSServiceGroups in a given domain
     /// </summary>
     [DataContract(Name = "RealizedService")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
                     [JsonSubtypes.KnownSubType(typeof(RealizedNSService), "RealizedNSService")]
     public class RealizedService :  PolicyRealizedResource, IEquatable<RealizedService>, IValidatableObject
     {

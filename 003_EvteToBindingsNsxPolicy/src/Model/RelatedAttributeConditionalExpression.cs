@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// class.
     /// </summary>
     [DataContract(Name = "RelatedAttributeConditionalExpression")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
         public class RelatedAttributeConditionalExpression : ConstraintExpression, IEquatable<RelatedAttributeConditionalExpression>, IValidatableObject
     {
 

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// NSX resource operation using a recursive resource field lookup.
     /// </summary>
 
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     [DataContract(Name = "ResourceOperation")]
     public partial class ResourceOperation : Source, IEquatable<ResourceOperation>, IValidatableObject
     {

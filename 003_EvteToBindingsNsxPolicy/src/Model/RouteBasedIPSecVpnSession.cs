@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Route based IPSec VPN session
     ///</summary>
     [DataContract(Name = "RouteBasedIPSecVpnSession")]
-    [JsonConverter(typeof(JsonSubTypes.JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubTypes.JsonSubtypes), "resource_type")]
     public class RouteBasedIPSecVpnSession : IPSecVpnSession, IEquatable<RouteBasedIPSecVpnSession>, IValidatableObject
     {
         /// <summary>

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Route based L3 VPN session
     ///</summary>
     [DataContract(Name = "RouteBasedL3VpnSession")]
-    [JsonConverter(typeof(JsonSubTypes.JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubTypes.JsonSubtypes), "resource_type")]
     public class RouteBasedL3VpnSession : L3VpnSession, IEquatable<RouteBasedL3VpnSession>, IValidatableObject
     {
         // Value<Boolean>

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// Sampling Argument to only retrieve some sample
     /// </summary>
     [DataContract(Name = "SamplingArgument")]
-    [Newtonsoft.Json.JsonConverter(typeof(JsonSubTypes.JsonSubtypes), "SamplingType")]
+    [Newtonsoft.Json.JsonConverter(typeof(JsonSubTypes.JsonSubtypes), "sampling_type")]
     [JsonSubTypes.JsonSubtypes.KnownSubType(typeof(FirstNSampling), "FirstNSampling")]
     [JsonSubTypes.JsonSubtypes.KnownSubType(typeof(IntervalSampling), "IntervalSampling")]
     [JsonSubTypes.JsonSubtypes.KnownSubType(typeof(PacketNumberSampling), "PacketNumberSampling")]

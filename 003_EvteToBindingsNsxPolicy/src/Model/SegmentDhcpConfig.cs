@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// Base type of DHCP config on segment
     /// </summary>
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     [JsonSubtypes.KnownSubType(typeof(SegmentDhcpV4Config), "SegmentDhcpV4Config")]
     [JsonSubtypes.KnownSubType(typeof(SegmentDhcpV6Config), "SegmentDhcpV6Config")]
     [DataContract(Name = "SegmentDhcpConfig")]

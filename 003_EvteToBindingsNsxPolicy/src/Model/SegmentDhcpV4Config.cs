@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <summary>
     /// DHCP config to be used by segment for DHCPv4
     /// </summary>
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     [DataContract(Name = "SegmentDhcpV4Config")]
     public class SegmentDhcpV4Config : SegmentDhcpConfig, IEquatable<SegmentDhcpV4Config>, IValidatableObject
     {

@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// discriminator matches.
     /// </summary>
     [DataContract(Name = "SegmentDhcpV6Config")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public class SegmentDhcpV6Config :  SegmentDhcpConfig, IEquatable<SegmentDhcpV6Config>, IValidatableObject
     {        
             

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
   /// Additional headers for this query
   /// </summary>
   [DataContract(Name = "SegmentRequestParameter")]
-  [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+  [JsonConverter(typeof(JsonSubtypes), "resource_type")]
   public class SegmentRequestParameter : PolicyRequestParameter, IEquatable<SegmentRequestParameter>, IValidatableObject {
     /// <summary>
     /// Backing value; false until assigned.

@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// member.
     /// </summary>
     [DataContract(Name = "ServiceEntry")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     [JsonSubtypes.KnownSubType(typeof(ALGTypeServiceEntry), "ALGTypeServiceEntry")]
     [JsonSubtypes.KnownSubType(typeof(EtherTypeServiceEntry), "EtherTypeServiceEntry")]
     [JsonSubtypes.KnownSubType(typeof(ICMPTypeServiceEntry), "ICMPTypeServiceEntry")]

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// subtypes are listed on this class.
     /// </summary>
     [DataContract(Name = "ServiceInstanceEndpoint")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public class ServiceInstanceEndpoint : BaseEndpoint, IEquatable<ServiceInstanceEndpoint>, IValidatableObject
     {
         /// <summary>

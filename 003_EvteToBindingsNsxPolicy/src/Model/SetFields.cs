@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Set fields action.
     /// </summary>
     [DataContract(Name = "SetFields")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public class SetFields : Action, IEquatable<SetFields>, IValidatableObject
     {
         /// <summary>

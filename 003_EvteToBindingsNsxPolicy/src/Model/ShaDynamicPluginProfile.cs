@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// NSX-T Service Hosting Agent (SHA) plugin profile for Dynmaic Plugin deployment. By creating an instance of this profile subclass, one can configure NSX Manager to communicate with a dynamic plugin. A resource group must be created before creating this profile and then resource group should be specified as \&quot;applied_to_group_path\&quot; to this profile. \&quot;config_path\&quot; specifies the path of configuration profile.
     /// </summary>
     [DataContract(Name = "ShaDynamicPluginProfile")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public class ShaDynamicPluginProfile : ShaPluginProfile, IEquatable<ShaDynamicPluginProfile>, IValidatableObject
     {
         /// <summary>

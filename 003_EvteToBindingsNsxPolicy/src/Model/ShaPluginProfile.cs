@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// NSX-T Service Hosting Agent (SHA) plugin profile. By creating an instance of this profile subclass, one can configure NSX Manager to communicate with the SHA component. A resource group must be created before creating this profile and then resource group should be specified as \&quot;applied_to_group_path\&quot; to this profile. \&quot;plugin_path\&quot; specifies the path of plugin to be consumed.
     /// </summary>
     [DataContract(Name = "ShaPluginProfile")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     [JsonSubtypes.KnownSubType(typeof(ShaDynamicPluginProfile), "ShaDynamicPluginProfile")]
     [JsonSubtypes.KnownSubType(typeof(ShaPredefinedPluginProfile), "ShaPredefinedPluginProfile")]
     public class ShaPluginProfile : PolicyConfigResource, IEquatable<ShaPluginProfile>, IValidatableObject

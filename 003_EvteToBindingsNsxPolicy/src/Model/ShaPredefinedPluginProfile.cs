@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Host based Service Insertion Predefined Plugin Profile
     /// </summary>
     [DataContract(Name = "ShaPredefinedPluginProfile")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType" )]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type" )]
     public class ShaPredefinedPluginProfile : ShaPluginProfile, System.IEquatable<ShaPredefinedPluginProfile>, IValidatableObject
     {
         /// <summary>

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// either ApiRequestBody or ResourceOperation.
     /// </summary>
     [DataContract(Name="Source")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")] 
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")] 
     [JsonSubtypes.KnownSubType(typeof(ApiRequestBody), "ApiRequestBody")]
     [JsonSubtypes.KnownSubType(typeof(ResourceOperation), "ResourceOperation")]
     public class Source :  IEquatable<Source>, IValidatableObject

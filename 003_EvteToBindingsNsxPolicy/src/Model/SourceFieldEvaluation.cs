@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// NOT_EQ.
     /// </summary>
     [DataContract(Name="SourceFieldEvaluation")]
-    [JsonConverter(typeof(JsonSubTypes.JsonSubtypes), "ResourceType")] 
+    [JsonConverter(typeof(JsonSubTypes.JsonSubtypes), "resource_type")] 
     public class SourceFieldEvaluation :  Evaluation, IEquatable<SourceFieldEvaluation>, IValidatableObject
     {
         /// <summary>

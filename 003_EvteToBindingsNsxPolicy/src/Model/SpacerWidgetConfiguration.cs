@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// WidgetConfiguration.
     /// </summary>
     [DataContract(Name="SpacerWidgetConfiguration")]
-    [JsonConverter(typeof(JsonSubTypes.JsonSubtypes), "ResourceType")] 
+    [JsonConverter(typeof(JsonSubTypes.JsonSubtypes), "resource_type")] 
     public class SpacerWidgetConfiguration :  WidgetConfiguration, IEquatable<SpacerWidgetConfiguration>, IValidatableObject
     {
 

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// HostSwitches for STANDARD HostSwitchMode.
     /// </summary>
     [DataContract(Name = "StandardHostSwitchSpec")]
-    [JsonConverter(typeof(JsonSubTypes.JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubTypes.JsonSubtypes), "resource_type")]
     public partial class StandardHostSwitchSpec : HostSwitchSpec, IEquatable<StandardHostSwitchSpec>, IValidatableObject
     {
         /// <summary>

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// Static List of IP addresses
     /// </summary>
     [DataContract(Name = "StaticIpListSpec")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     
     public class StaticIpListSpec : IpAssignmentSpec, IEquatable<StaticIpListSpec>, IValidatableObject
     {

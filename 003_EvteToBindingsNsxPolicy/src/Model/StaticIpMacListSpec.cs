@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// Static List of IP addresses and MAC pairs
     /// </summary>
     [DataContract(Name = "StaticIpMacListSpec")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     
     public class StaticIpMacListSpec : IpAssignmentSpec, IEquatable<StaticIpMacListSpec>, IValidatableObject
     {

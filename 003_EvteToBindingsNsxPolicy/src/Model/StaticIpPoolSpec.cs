@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// This is for defining static ip-pool (this is different from ip_pool_ranges)
     /// </summary>
     [DataContract(Name = "StaticIpPoolSpec")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     
     public class StaticIpPoolSpec : IpAssignmentSpec, IEquatable<StaticIpPoolSpec>, IValidatableObject
     {

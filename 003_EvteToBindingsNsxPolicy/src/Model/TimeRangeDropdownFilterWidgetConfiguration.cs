@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Generic drop-down filter can be used to filter based on the set of option values provided to build the filter retrieved from whistler, a list of values can be posted in the filter params line example &#x60;&#x60;&#x60;&#x60;&#x60; &quot;widget_config&quot;: { \&quot;resource_type\&quot;: \&quot;TimeRangeDropdownFilterWidgetConfiguration\&quot;, \&quot;display_name\&quot;: \&quot;Time:\&quot;, \&quot;visualization_type\&quot;: \&quot;WIDGET_FILTER\&quot;, \&quot;filter_params\&quot;: [  &#x60;&#x60;&#x60;&#x60;&#x60; { \&quot;display_name\&quot;: \&quot;Last 5 mins\&quot;, \&quot;original_value\&quot;: \&quot;5m\&quot; }, { \&quot;display_name\&quot;: \&quot;Last hour\&quot;, \&quot;original_value\&quot;: \&quot;1h\&quot; }, { \&quot;display_name\&quot;: \&quot;Last 12 hours\&quot;, \&quot;original_value\&quot;: \&quot;12h\&quot; }, { \&quot;display_name\&quot;: \&quot;Last 24 hours\&quot;, \&quot;original_value\&quot;: \&quot;24h\&quot; } ], \&quot;time_range_filter_info\&quot;: { \&quot;from_param_name\&quot;: \&quot;from\&quot;, \&quot;to_param_name\&quot;: \&quot;to\&quot;, \&quot;value_type\&quot;: \&quot;EPOCH\&quot; } }, &#x60;&#x60;&#x60;&#x60;&#x60;&#x60;&#x60;&#x60;&#x60;  &#x60;&#x60;&#x60;&#x60;&#x60;
     /// </summary>
     [DataContract(Name = "TimeRangeDropdownFilterWidgetConfiguration")]
-    [JsonConverter(typeof(JsonSubTypes.JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubTypes.JsonSubtypes), "resource_type")]
     
     public class TimeRangeDropdownFilterWidgetConfiguration :  DropdownFilterWidgetConfiguration,  System.IEquatable<TimeRangeDropdownFilterWidgetConfiguration>, IValidatableObject
     {

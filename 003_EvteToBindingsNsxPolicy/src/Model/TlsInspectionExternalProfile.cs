@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// Externally configured profile for TLS Inspection. Used when TLS proxy is enabled on managed devices. This is applied to Gateway Policy, not DFW. 
     /// </summary>
     [DataContract(Name = "TlsInspectionExternalProfile")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
      
     public class TlsInspectionExternalProfile : TlsProfile, IEquatable<TlsInspectionExternalProfile>, IValidatableObject
     {

@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// properties that were assigned are written out.
     /// </summary>
     [DataContract(Name = "TlsInspectionInternalProfile")]
-    [JsonConverter(typeof(JsonSubTypes.JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubTypes.JsonSubtypes), "resource_type")]
         
     public class TlsInspectionInternalProfile : TlsProfile, IEquatable<TlsInspectionInternalProfile>, IValidatableObject
     {

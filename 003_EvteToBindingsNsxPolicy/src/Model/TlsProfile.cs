@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
   /// "TlsInspectionBypassProfile" has no subtype entry, so it stays a plain TlsProfile.
   /// </summary>
   [DataContract(Name = "TlsProfile")]
-  [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+  [JsonConverter(typeof(JsonSubtypes), "resource_type")]
   [JsonSubtypes.KnownSubType(typeof(TlsInspectionExternalProfile), "TlsInspectionExternalProfile")]
   [JsonSubtypes.KnownSubType(typeof(TlsInspectionInternalProfile), "TlsInspectionInternalProfile")]
   public class TlsProfile : PolicyConfigResource, IEquatable<TlsProfile>, IValidatableObject

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Traceflow observation for packets delivered to destination. 
     /// </summary>
     [DataContract(Name = "TraceflowObservationDelivered")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     [JsonSubtypes.KnownSubType(typeof(PolicyTraceflowObservationDelivered), "PolicyTraceflowObservationDelivered")]
     public class TraceflowObservationDelivered : TraceflowObservation, IEquatable<TraceflowObservationDelivered>, IValidatableObject
     {

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Traceflow observation for packets dropped either on logical or physical entities 
     /// </summary>
     [DataContract(Name = "TraceflowObservationDropped")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     [JsonSubtypes.KnownSubType(typeof(PolicyTraceflowObservationDropped), "PolicyTraceflowObservationDropped")]
     [JsonSubtypes.KnownSubType(typeof(PolicyTraceflowObservationDroppedLogical), "PolicyTraceflowObservationDroppedLogical")]
     [JsonSubtypes.KnownSubType(typeof(TraceflowObservationDroppedLogical), "TraceflowObservationDroppedLogical")]

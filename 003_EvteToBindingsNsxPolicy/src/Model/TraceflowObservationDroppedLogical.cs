@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Traceflow observation for packets dropped at logical entities 
     /// </summary>
     [DataContract(Name = "TraceflowObservationDroppedLogical")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     [JsonSubtypes.KnownSubType(typeof(PolicyTraceflowObservationDroppedLogical), "PolicyTraceflowObservationDroppedLogical")]
     public class TraceflowObservationDroppedLogical : TraceflowObservationDropped, IEquatable<TraceflowObservationDroppedLogical>, IValidatableObject
     {

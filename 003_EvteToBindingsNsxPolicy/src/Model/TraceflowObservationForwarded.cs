@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Traceflow forwarded observation
     /// </summary>
     [DataContract(Name = "TraceflowObservationForwarded")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public class TraceflowObservationForwarded :  TraceflowObservation, IEquatable<TraceflowObservationForwarded>, IValidatableObject
     {
 

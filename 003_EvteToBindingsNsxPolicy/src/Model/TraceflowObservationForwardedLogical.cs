@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Traceflow forwarded logical observation
     /// </summary>
     [DataContract(Name = "TraceflowObservationForwardedLogical")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
             [JsonSubtypes.KnownSubType(typeof(PolicyTraceflowObservationForwardedLogical), "PolicyTraceflowObservationForwardedLogical")]
 
     public class TraceflowObservationForwardedLogical :  TraceflowObservation, IEquatable<TraceflowObservationForwardedLogical>, IValidatableObject

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// TraceflowObservationReceived
     ///</summary>
     [DataContract(Name = "TraceflowObservationReceived")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public class TraceflowObservationReceived : TraceflowObservation, System.IEquatable<TraceflowObservationReceived>, IValidatableObject
     {
 

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// A trace flow observation involving a packet being received by a transport node.
     ///</summary>
     [DataContract(Name = "TraceflowObservationReceivedLogical")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     [JsonSubtypes.KnownSubType(typeof(PolicyTraceflowObservationReceivedLogical), "PolicyTraceflowObservationReceivedLogical")]
     public class TraceflowObservationReceivedLogical : TraceflowObservation, System.IEquatable<TraceflowObservationReceivedLogical>, IValidatableObject
     {

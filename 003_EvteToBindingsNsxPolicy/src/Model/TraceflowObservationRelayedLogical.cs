@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// A trace flow observation involving a packet being relayed.
     ///</summary>
     [DataContract(Name = "TraceflowObservationRelayedLogical")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     [JsonSubtypes.KnownSubType(typeof(PolicyTraceflowObservationRelayedLogical), "PolicyTraceflowObservationRelayedLogical")]
     public class TraceflowObservationRelayedLogical : TraceflowObservation, System.IEquatable<TraceflowObservationRelayedLogical>, IValidatableObject
     {

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// A trace flow observation involving a packet being replicated.
     ///</summary>
     [DataContract(Name = "TraceflowObservationReplicationLogical")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public class TraceflowObservationReplicationLogical : TraceflowObservation, System.IEquatable<TraceflowObservationReplicationLogical>, IValidatableObject
     {
 

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// TraceflowRequestParameter
     ///</summary>
     [DataContract(Name = "TraceflowRequestParameter")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public class TraceflowRequestParameter : PolicyRequestParameter, System.IEquatable<TraceflowRequestParameter>, IValidatableObject
     {
 

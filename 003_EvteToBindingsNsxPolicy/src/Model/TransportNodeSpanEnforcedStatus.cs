@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// UI model for policy intent span enforced status
     /// </summary>
     [DataContract(Name = "TransportNodeSpanEnforcedStatus")]
-    [JsonConverter(typeof(JsonSubTypes.JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubTypes.JsonSubtypes), "resource_type")]
     public class TransportNodeSpanEnforcedStatus : EnforcedStatusPerScopeNsxT, IEquatable<TransportNodeSpanEnforcedStatus>, IValidatableObject
     {
         /// <summary>

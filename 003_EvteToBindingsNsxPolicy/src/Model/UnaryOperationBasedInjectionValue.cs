@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// UnaryOperationBasedInjectionValue
     /// </summary>
     [DataContract(Name = "UnaryOperationBasedInjectionValue")]
-    [JsonConverter(typeof(JsonSubTypes.JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubTypes.JsonSubtypes), "resource_type")]
     public class UnaryOperationBasedInjectionValue : InjectionValue, IEquatable<UnaryOperationBasedInjectionValue>, IValidatableObject
     {
         /// <summary>

@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Expression is an operand, which is a list of the values and an Operator, which is the relation the left Operand has with right. For example, if Operand1 is NSGroup and Operand2 is {VM1}, as Operator &#39;EQUALS&#39; denotes that for the NSGroups to contain VM1. This structure is used to decide the service or VM instances selected by a group.
     /// </summary>
     [DataContract(Name = "ValueConstraintExpression")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public class ValueConstraintExpression : ConstraintExpression, IEquatable<ValueConstraintExpression>, IValidatableObject
     {
         /// <summary>

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Global flow collector(VRNI type only)
     /// </summary>
     [DataContract(Name = "VrniGlobalCollector")]
-    [JsonConverter(typeof(JsonSubtypes), "CollectorType")]
+    [JsonConverter(typeof(JsonSubtypes), "collector_type")]
     public class VrniGlobalCollector :  GlobalCollectorConfig , IEquatable<VrniGlobalCollector>, IValidatableObject
     {
         

@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Node configuration for NSX. This configuration is used for new deployment of VM  Please ensure this structure is set via UI client extension 
     /// </summary>
     [DataContract(Name = "VsphereClusterNodeVMDeploymentConfig")]
-    [JsonConverter(typeof(JsonSubtypes), "PlacementType")]
+    [JsonConverter(typeof(JsonSubtypes), "placement_type")]
     public class VsphereClusterNodeVMDeploymentConfig : ClusterNodeVMDeploymentConfig, IEquatable<VsphereClusterNodeVMDeploymentConfig>, IValidatableObject
     {
         /// <summary>

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Wavefront global collector configuration
     /// </summary>
     [DataContract(Name = "WaveFrontGlobalCollector")]
-    [JsonConverter(typeof(JsonSubtypes), "CollectorType")]
+    [JsonConverter(typeof(JsonSubtypes), "collector_type")]
     public class WaveFrontGlobalCollector : GlobalCollectorConfig, IEquatable<WaveFrontGlobalCollector>, IValidatableObject
     {
         /// <summary>

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// Weekly Backup Schedule. User input type. 
     /// </summary>
     [DataContract(Name = "WeeklyBackupSchedule")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public class WeeklyBackupSchedule : BackupSchedule, IEquatable<WeeklyBackupSchedule>, IValidatableObject
     {
         /// <summary>

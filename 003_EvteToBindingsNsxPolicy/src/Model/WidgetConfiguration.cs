@@ -26,7 +26,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// 
     /// </summary>
     [DataContract(Name = "WidgetConfiguration")]
-    [JsonConverter(typeof(JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     [JsonSubtypes.KnownSubType(typeof(ContainerConfiguration), "ContainerConfiguration")]
     [JsonSubtypes.KnownSubType(typeof(CustomFilterWidgetConfiguration), "CustomFilterWidgetConfiguration")]
     [JsonSubtypes.KnownSubType(typeof(CustomWidgetConfiguration), "CustomWidgetConfiguration")]

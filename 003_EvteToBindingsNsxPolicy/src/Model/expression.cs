@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// KnownSubType entry here and an enum member.
     /// </summary>
     [DataContract(Name = "Expression")]
-    [JsonConverter(typeof(PolymorphicTypes.JsonSubtypes), "ResourceType")]
+    [JsonConverter(typeof(PolymorphicTypes.JsonSubtypes), "resource_type")]
     [PolymorphicTypes.JsonSubtypes.KnownSubType(typeof(Condition), "Condition")]
     [PolymorphicTypes.JsonSubtypes.KnownSubType(typeof(ConjunctionOperator), "ConjunctionOperator")]
     [PolymorphicTypes.JsonSubtypes.KnownSubType(typeof(ExternalIDExpression), "ExternalIDExpression")]
