@@ -5,7 +5,6 @@ using System.Runtime.Serialization;
 using System.ComponentModel.DataAnnotations;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
-using JsonSubTypes;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model
 {
@@ -13,41 +12,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// ManagedResource
     /// </summary>
     [DataContract(Name = "ManagedResource")]
-    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
-    [JsonSubtypes.KnownSubType(typeof(ALBControllerNodeVMClusterConfig), "ALBControllerNodeVMClusterConfig")]
-    [JsonSubtypes.KnownSubType(typeof(ALBControllerNodeVMDeploymentRequest), "ALBControllerNodeVMDeploymentRequest")]
-    [JsonSubtypes.KnownSubType(typeof(ActionableResource), "ActionableResource")]
-    [JsonSubtypes.KnownSubType(typeof(ApiServiceConfig), "ApiServiceConfig")]
-    [JsonSubtypes.KnownSubType(typeof(CapacityThresholdList), "CapacityThresholdList")]
-    [JsonSubtypes.KnownSubType(typeof(CapacityUsageResponse), "CapacityUsageResponse")]
-    [JsonSubtypes.KnownSubType(typeof(ChildPolicyConfigResource), "ChildPolicyConfigResource")]
-    [JsonSubtypes.KnownSubType(typeof(CommonAgentHostConfigurationInfo), "CommonAgentHostConfigurationInfo")]
-    [JsonSubtypes.KnownSubType(typeof(ConstraintExpression), "ConstraintExpression")]
-    [JsonSubtypes.KnownSubType(typeof(DirectoryDomain), "DirectoryDomain")]
-    [JsonSubtypes.KnownSubType(typeof(DirectoryEventLogServer), "DirectoryEventLogServer")]
-    [JsonSubtypes.KnownSubType(typeof(DirectoryGroup), "DirectoryGroup")]
-    [JsonSubtypes.KnownSubType(typeof(DirectoryGroupMember), "DirectoryGroupMember")]
-    [JsonSubtypes.KnownSubType(typeof(DirectoryLdapServer), "DirectoryLdapServer")]
-    [JsonSubtypes.KnownSubType(typeof(EULAAcceptance), "EULAAcceptance")]
-    [JsonSubtypes.KnownSubType(typeof(EULAContent), "EULAContent")]
-    [JsonSubtypes.KnownSubType(typeof(InfraSecurityConfig), "InfraSecurityConfig")]
-    [JsonSubtypes.KnownSubType(typeof(InterfaceNeighborProperties), "InterfaceNeighborProperties")]
-    [JsonSubtypes.KnownSubType(typeof(LdapIdentitySource), "LdapIdentitySource")]
-    [JsonSubtypes.KnownSubType(typeof(LiveTraceStatus), "LiveTraceStatus")]
-    [JsonSubtypes.KnownSubType(typeof(NvdsUpgradeTopology), "NvdsUpgradeTopology")]
-    [JsonSubtypes.KnownSubType(typeof(ObjectRolePermissionGroup), "ObjectRolePermissionGroup")]
-    [JsonSubtypes.KnownSubType(typeof(PolicyCapacityUsageResponse), "PolicyCapacityUsageResponse")]
-    [JsonSubtypes.KnownSubType(typeof(PolicyResource), "PolicyResource")]
-    [JsonSubtypes.KnownSubType(typeof(RoleBinding), "RoleBinding")]
-    [JsonSubtypes.KnownSubType(typeof(RoleWithFeatures), "RoleWithFeatures")]
-    [JsonSubtypes.KnownSubType(typeof(ServiceDefinition), "ServiceDefinition")]
-    [JsonSubtypes.KnownSubType(typeof(ServiceProfileGroups), "ServiceProfileGroups")]
-    [JsonSubtypes.KnownSubType(typeof(SiteOnboardingPreference), "SiteOnboardingPreference")]
-    [JsonSubtypes.KnownSubType(typeof(Traceflow), "Traceflow")]
-    [JsonSubtypes.KnownSubType(typeof(VdsTopology), "VdsTopology")]
-    [JsonSubtypes.KnownSubType(typeof(VersionList), "VersionList")]
-    [JsonSubtypes.KnownSubType(typeof(View), "View")]
-    [JsonSubtypes.KnownSubType(typeof(WidgetConfiguration), "WidgetConfiguration")]
     public partial class ManagedResource : RevisionedResource, IEquatable<ManagedResource>, IValidatableObject
     {
         /// <summary>
