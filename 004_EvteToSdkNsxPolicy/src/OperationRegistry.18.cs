@@ -2,8 +2,6 @@ using Newtonsoft.Json;
 using System;
 using System.Management.Automation;
 using System.Net.Http;
-using EvteTo.PowerCLI.Sdk.Common.Commands;
-using EvteTo.PowerCLI.Sdk.Common.Commands.Operation;
 
 namespace EvteTo.Sdk.Nsx.Policy {
    #pragma warning disable 1591
@@ -12,6 +10,9 @@ namespace EvteTo.Sdk.Nsx.Policy {
    /// Contains ApiOperation definitions for all the supported operations of the library.
    /// </summary>
    public partial class OperationRegistry : IDisposable, IOperationRegistry {
+      private EvteTo.Bindings.Nsx.Policy.Client.IApiAccessor GetPolicyEnforcementPointManagementApiAccessor(HttpClient client, string basePath) {
+         return new EvteTo.Bindings.Nsx.Policy.Api.PolicyEnforcementPointManagementApi(client, basePath, null);
+      }
 
       // Initializes the operations for the PolicyEnforcementPointManagementApi API.
       private void InitializePolicyEnforcementPointManagementApiOperations(IOperationRegistry registry) {
