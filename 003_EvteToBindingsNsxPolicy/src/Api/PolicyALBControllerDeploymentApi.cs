@@ -9,12 +9,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
     /// </summary>
     public interface IPolicyALBControllerDeploymentApiSync : IApiAccessor
     {
-        EvteTo.Bindings.Nsx.Policy.Model.ALBControllerNodeVMClusterConfig AddALBControllerNodeClusterConfig(EvteTo.Bindings.Nsx.Policy.Model.ALBControllerNodeVMClusterConfig aLBControllerNodeVMClusterConfig);
-        ApiResponse<EvteTo.Bindings.Nsx.Policy.Model.ALBControllerNodeVMClusterConfig> AddALBControllerNodeClusterConfigWithHttpInfo(EvteTo.Bindings.Nsx.Policy.Model.ALBControllerNodeVMClusterConfig aLBControllerNodeVMClusterConfig);
+        EvteTo.Bindings.Nsx.Policy.Model.ALBControllerNodeVMClusterConfig AddALBControllerNodeClusterConfig(EvteTo.Bindings.Nsx.Policy.Model.ALBControllerNodeVMClusterConfig albControllerNodeVMClusterConfig);
+        ApiResponse<EvteTo.Bindings.Nsx.Policy.Model.ALBControllerNodeVMClusterConfig> AddALBControllerNodeClusterConfigWithHttpInfo(EvteTo.Bindings.Nsx.Policy.Model.ALBControllerNodeVMClusterConfig albControllerNodeVMClusterConfig);
         EvteTo.Bindings.Nsx.Policy.Model.ALBControllerNodeVMDeploymentRequestList AddALBControllerNodeVM(EvteTo.Bindings.Nsx.Policy.Model.AddALBControllerNodeVMInfo addALBControllerNodeVMInfo);
         ApiResponse<EvteTo.Bindings.Nsx.Policy.Model.ALBControllerNodeVMDeploymentRequestList> AddALBControllerNodeVMWithHttpInfo(EvteTo.Bindings.Nsx.Policy.Model.AddALBControllerNodeVMInfo addALBControllerNodeVMInfo);
-        void DeleteAutoDeployedALBControllerNodeVM(string nodeId, bool? forceDelete = default(bool?));
-        ApiResponse<Object> DeleteAutoDeployedALBControllerNodeVMWithHttpInfo(string nodeId, bool? forceDelete = default(bool?));
+        void DeleteAutoDeployedALBControllerNodeVM(string nodeId);
+        ApiResponse<Object> DeleteAutoDeployedALBControllerNodeVMWithHttpInfo(string nodeId);
         EvteTo.Bindings.Nsx.Policy.Model.ALBControllerClusterInfo ListALBControllerClusterInfo();
         ApiResponse<EvteTo.Bindings.Nsx.Policy.Model.ALBControllerClusterInfo> ListALBControllerClusterInfoWithHttpInfo();
         EvteTo.Bindings.Nsx.Policy.Model.ALBControllerNodeFormFactors ListALBControllerFormFactors();
@@ -29,8 +29,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         ApiResponse<EvteTo.Bindings.Nsx.Policy.Model.ALBControllerNodeVMDeploymentStatusReport> ReadALBControllerNodeVMDeploymentStatusWithHttpInfo(string nodeId);
         void RetriggerClustering();
         ApiResponse<Object> RetriggerClusteringWithHttpInfo();
-        EvteTo.Bindings.Nsx.Policy.Model.ALBControllerNodeVMDeploymentRequest UpdateALBControllerNodeVMDeploymentRequest(string nodeId, EvteTo.Bindings.Nsx.Policy.Model.ALBControllerNodeVMDeploymentRequest aLBControllerNodeVMDeploymentRequest);
-        ApiResponse<EvteTo.Bindings.Nsx.Policy.Model.ALBControllerNodeVMDeploymentRequest> UpdateALBControllerNodeVMDeploymentRequestWithHttpInfo(string nodeId, EvteTo.Bindings.Nsx.Policy.Model.ALBControllerNodeVMDeploymentRequest aLBControllerNodeVMDeploymentRequest);
+        EvteTo.Bindings.Nsx.Policy.Model.ALBControllerNodeVMDeploymentRequest UpdateALBControllerNodeVMDeploymentRequest(string nodeId, EvteTo.Bindings.Nsx.Policy.Model.ALBControllerNodeVMDeploymentRequest albControllerNodeVMDeploymentRequest);
+        ApiResponse<EvteTo.Bindings.Nsx.Policy.Model.ALBControllerNodeVMDeploymentRequest> UpdateALBControllerNodeVMDeploymentRequestWithHttpInfo(string nodeId, EvteTo.Bindings.Nsx.Policy.Model.ALBControllerNodeVMDeploymentRequest albControllerNodeVMDeploymentRequest);
     }
 
     /// <summary>
@@ -225,20 +225,20 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         /// <summary>
         /// POST /alb/controller-nodes/clusterconfig
         /// </summary>
-        public EvteTo.Bindings.Nsx.Policy.Model.ALBControllerNodeVMClusterConfig AddALBControllerNodeClusterConfig(EvteTo.Bindings.Nsx.Policy.Model.ALBControllerNodeVMClusterConfig aLBControllerNodeVMClusterConfig)
+        public EvteTo.Bindings.Nsx.Policy.Model.ALBControllerNodeVMClusterConfig AddALBControllerNodeClusterConfig(EvteTo.Bindings.Nsx.Policy.Model.ALBControllerNodeVMClusterConfig albControllerNodeVMClusterConfig)
         {
-            ApiResponse<EvteTo.Bindings.Nsx.Policy.Model.ALBControllerNodeVMClusterConfig> localVarResponse = AddALBControllerNodeClusterConfigWithHttpInfo(aLBControllerNodeVMClusterConfig);
+            ApiResponse<EvteTo.Bindings.Nsx.Policy.Model.ALBControllerNodeVMClusterConfig> localVarResponse = AddALBControllerNodeClusterConfigWithHttpInfo(albControllerNodeVMClusterConfig);
             return localVarResponse.Data;
         }
 
         /// <summary>
         /// POST /alb/controller-nodes/clusterconfig
         /// </summary>
-        public ApiResponse<EvteTo.Bindings.Nsx.Policy.Model.ALBControllerNodeVMClusterConfig> AddALBControllerNodeClusterConfigWithHttpInfo(EvteTo.Bindings.Nsx.Policy.Model.ALBControllerNodeVMClusterConfig aLBControllerNodeVMClusterConfig)
+        public ApiResponse<EvteTo.Bindings.Nsx.Policy.Model.ALBControllerNodeVMClusterConfig> AddALBControllerNodeClusterConfigWithHttpInfo(EvteTo.Bindings.Nsx.Policy.Model.ALBControllerNodeVMClusterConfig albControllerNodeVMClusterConfig)
         {
-            // verify the required parameter 'aLBControllerNodeVMClusterConfig' is set
-            if (aLBControllerNodeVMClusterConfig == null)
-                throw new ApiException(400, "Missing required parameter 'aLBControllerNodeVMClusterConfig' when calling PolicyALBControllerDeploymentApi->AddALBControllerNodeClusterConfig");
+            // verify the required parameter 'albControllerNodeVMClusterConfig' is set
+            if (albControllerNodeVMClusterConfig == null)
+                throw new ApiException(400, "Missing required parameter 'albControllerNodeVMClusterConfig' when calling PolicyALBControllerDeploymentApi->AddALBControllerNodeClusterConfig");
 
             RequestOptions localVarRequestOptions = new RequestOptions();
 
@@ -256,7 +256,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             string localVarHttpHeaderAccept = ClientUtils.SelectHeaderAccept(_accepts);
             if (localVarHttpHeaderAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
-            localVarRequestOptions.Data = aLBControllerNodeVMClusterConfig;
+            localVarRequestOptions.Data = albControllerNodeVMClusterConfig;
 
             // authentication (BasicAuth) required
             if (!String.IsNullOrEmpty(this.Configuration.Username) || !String.IsNullOrEmpty(this.Configuration.Password))
@@ -363,15 +363,15 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         /// <summary>
         /// POST /alb/controller-nodes/deployments/{node-id}?action=delete
         /// </summary>
-        public void DeleteAutoDeployedALBControllerNodeVM(string nodeId, bool? forceDelete = default(bool?))
+        public void DeleteAutoDeployedALBControllerNodeVM(string nodeId)
         {
-            DeleteAutoDeployedALBControllerNodeVMWithHttpInfo(nodeId, forceDelete);
+            DeleteAutoDeployedALBControllerNodeVMWithHttpInfo(nodeId);
         }
 
         /// <summary>
         /// POST /alb/controller-nodes/deployments/{node-id}?action=delete
         /// </summary>
-        public ApiResponse<Object> DeleteAutoDeployedALBControllerNodeVMWithHttpInfo(string nodeId, bool? forceDelete = default(bool?))
+        public ApiResponse<Object> DeleteAutoDeployedALBControllerNodeVMWithHttpInfo(string nodeId)
         {
             // verify the required parameter 'nodeId' is set
             if (nodeId == null)
@@ -393,7 +393,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (localVarHttpHeaderAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
             localVarRequestOptions.PathParameters.Add("node-id", ClientUtils.ParameterToString(nodeId)); // path parameter
-            if (forceDelete != null) localVarRequestOptions.QueryParameters.Add(ClientUtils.ParameterToMultiMap("", "force_delete", forceDelete));
 
             // authentication (BasicAuth) required
             if (!String.IsNullOrEmpty(this.Configuration.Username) || !String.IsNullOrEmpty(this.Configuration.Password))
@@ -881,24 +880,24 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         /// <summary>
         /// PUT /alb/controller-nodes/deployments/{node-id}
         /// </summary>
-        public EvteTo.Bindings.Nsx.Policy.Model.ALBControllerNodeVMDeploymentRequest UpdateALBControllerNodeVMDeploymentRequest(string nodeId, EvteTo.Bindings.Nsx.Policy.Model.ALBControllerNodeVMDeploymentRequest aLBControllerNodeVMDeploymentRequest)
+        public EvteTo.Bindings.Nsx.Policy.Model.ALBControllerNodeVMDeploymentRequest UpdateALBControllerNodeVMDeploymentRequest(string nodeId, EvteTo.Bindings.Nsx.Policy.Model.ALBControllerNodeVMDeploymentRequest albControllerNodeVMDeploymentRequest)
         {
-            ApiResponse<EvteTo.Bindings.Nsx.Policy.Model.ALBControllerNodeVMDeploymentRequest> localVarResponse = UpdateALBControllerNodeVMDeploymentRequestWithHttpInfo(nodeId, aLBControllerNodeVMDeploymentRequest);
+            ApiResponse<EvteTo.Bindings.Nsx.Policy.Model.ALBControllerNodeVMDeploymentRequest> localVarResponse = UpdateALBControllerNodeVMDeploymentRequestWithHttpInfo(nodeId, albControllerNodeVMDeploymentRequest);
             return localVarResponse.Data;
         }
 
         /// <summary>
         /// PUT /alb/controller-nodes/deployments/{node-id}
         /// </summary>
-        public ApiResponse<EvteTo.Bindings.Nsx.Policy.Model.ALBControllerNodeVMDeploymentRequest> UpdateALBControllerNodeVMDeploymentRequestWithHttpInfo(string nodeId, EvteTo.Bindings.Nsx.Policy.Model.ALBControllerNodeVMDeploymentRequest aLBControllerNodeVMDeploymentRequest)
+        public ApiResponse<EvteTo.Bindings.Nsx.Policy.Model.ALBControllerNodeVMDeploymentRequest> UpdateALBControllerNodeVMDeploymentRequestWithHttpInfo(string nodeId, EvteTo.Bindings.Nsx.Policy.Model.ALBControllerNodeVMDeploymentRequest albControllerNodeVMDeploymentRequest)
         {
             // verify the required parameter 'nodeId' is set
             if (nodeId == null)
                 throw new ApiException(400, "Missing required parameter 'nodeId' when calling PolicyALBControllerDeploymentApi->UpdateALBControllerNodeVMDeploymentRequest");
 
-            // verify the required parameter 'aLBControllerNodeVMDeploymentRequest' is set
-            if (aLBControllerNodeVMDeploymentRequest == null)
-                throw new ApiException(400, "Missing required parameter 'aLBControllerNodeVMDeploymentRequest' when calling PolicyALBControllerDeploymentApi->UpdateALBControllerNodeVMDeploymentRequest");
+            // verify the required parameter 'albControllerNodeVMDeploymentRequest' is set
+            if (albControllerNodeVMDeploymentRequest == null)
+                throw new ApiException(400, "Missing required parameter 'albControllerNodeVMDeploymentRequest' when calling PolicyALBControllerDeploymentApi->UpdateALBControllerNodeVMDeploymentRequest");
 
             RequestOptions localVarRequestOptions = new RequestOptions();
 
@@ -917,7 +916,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (localVarHttpHeaderAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
             localVarRequestOptions.PathParameters.Add("node-id", ClientUtils.ParameterToString(nodeId)); // path parameter
-            localVarRequestOptions.Data = aLBControllerNodeVMDeploymentRequest;
+            localVarRequestOptions.Data = albControllerNodeVMDeploymentRequest;
 
             // authentication (BasicAuth) required
             if (!String.IsNullOrEmpty(this.Configuration.Username) || !String.IsNullOrEmpty(this.Configuration.Password))

@@ -619,6 +619,346 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         }
 
         /// <summary>
+        /// DELETE /global-infra/alb-pools/{alb-pool-id}
+        /// </summary>
+        public void GlobalInfraDeleteALBPool(string albPoolId, bool? force = default(bool?))
+        {
+            GlobalInfraDeleteALBPoolWithHttpInfo(albPoolId, force);
+        }
+
+        /// <summary>
+        /// DELETE /global-infra/alb-pools/{alb-pool-id}
+        /// </summary>
+        public ApiResponse<Object> GlobalInfraDeleteALBPoolWithHttpInfo(string albPoolId, bool? force = default(bool?))
+        {
+            // verify the required parameter 'albPoolId' is set
+            if (albPoolId == null)
+                throw new ApiException(400, "Missing required parameter 'albPoolId' when calling PolicyAdvancedLoadBalancerApi->GlobalInfraDeleteALBPool");
+
+            RequestOptions localVarRequestOptions = new RequestOptions();
+
+            string[] _contentTypes = new string[] {
+            };
+
+            string[] _accepts = new string[] {
+                "application/json"
+            };
+
+            string localVarHttpContentType = ClientUtils.SelectHeaderContentType(_contentTypes);
+            if (localVarHttpContentType != null) localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarHttpContentType);
+
+            string localVarHttpHeaderAccept = ClientUtils.SelectHeaderAccept(_accepts);
+            if (localVarHttpHeaderAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
+
+            localVarRequestOptions.PathParameters.Add("alb-pool-id", ClientUtils.ParameterToString(albPoolId)); // path parameter
+            if (force != null) localVarRequestOptions.QueryParameters.Add(ClientUtils.ParameterToMultiMap("", "force", force));
+
+            // authentication (BasicAuth) required
+            if (!String.IsNullOrEmpty(this.Configuration.Username) || !String.IsNullOrEmpty(this.Configuration.Password))
+            {
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.Configuration.Password));
+            }
+            // authentication (ApiKeyAuth) required
+            if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth")))
+            {
+                localVarRequestOptions.HeaderParameters.Add("ApiKeyAuth", this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth"));
+            }
+            // authentication (BasicAuth) required
+            if (!String.IsNullOrEmpty(this.Configuration.Username) || !String.IsNullOrEmpty(this.Configuration.Password))
+            {
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.Configuration.Password));
+            }
+            // authentication (OAuth2) required
+            if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
+            {
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
+            }
+
+            // make the HTTP request
+            var localVarResponse = this.Client.Delete<Object>("/global-infra/alb-pools/{alb-pool-id}", localVarRequestOptions, this.Configuration);
+
+            if (this.ExceptionFactory != null)
+            {
+                Exception _exception = this.ExceptionFactory("GlobalInfraDeleteALBPool", localVarResponse);
+                if (_exception != null) throw _exception;
+            }
+
+            return localVarResponse;
+        }
+
+        /// <summary>
+        /// DELETE /global-infra/alb-pool-groups/{alb-poolgroup-id}
+        /// </summary>
+        public void GlobalInfraDeleteALBPoolGroup(string albPoolgroupId, bool? force = default(bool?))
+        {
+            GlobalInfraDeleteALBPoolGroupWithHttpInfo(albPoolgroupId, force);
+        }
+
+        /// <summary>
+        /// DELETE /global-infra/alb-pool-groups/{alb-poolgroup-id}
+        /// </summary>
+        public ApiResponse<Object> GlobalInfraDeleteALBPoolGroupWithHttpInfo(string albPoolgroupId, bool? force = default(bool?))
+        {
+            // verify the required parameter 'albPoolgroupId' is set
+            if (albPoolgroupId == null)
+                throw new ApiException(400, "Missing required parameter 'albPoolgroupId' when calling PolicyAdvancedLoadBalancerApi->GlobalInfraDeleteALBPoolGroup");
+
+            RequestOptions localVarRequestOptions = new RequestOptions();
+
+            string[] _contentTypes = new string[] {
+            };
+
+            string[] _accepts = new string[] {
+                "application/json"
+            };
+
+            string localVarHttpContentType = ClientUtils.SelectHeaderContentType(_contentTypes);
+            if (localVarHttpContentType != null) localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarHttpContentType);
+
+            string localVarHttpHeaderAccept = ClientUtils.SelectHeaderAccept(_accepts);
+            if (localVarHttpHeaderAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
+
+            localVarRequestOptions.PathParameters.Add("alb-poolgroup-id", ClientUtils.ParameterToString(albPoolgroupId)); // path parameter
+            if (force != null) localVarRequestOptions.QueryParameters.Add(ClientUtils.ParameterToMultiMap("", "force", force));
+
+            // authentication (BasicAuth) required
+            if (!String.IsNullOrEmpty(this.Configuration.Username) || !String.IsNullOrEmpty(this.Configuration.Password))
+            {
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.Configuration.Password));
+            }
+            // authentication (ApiKeyAuth) required
+            if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth")))
+            {
+                localVarRequestOptions.HeaderParameters.Add("ApiKeyAuth", this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth"));
+            }
+            // authentication (BasicAuth) required
+            if (!String.IsNullOrEmpty(this.Configuration.Username) || !String.IsNullOrEmpty(this.Configuration.Password))
+            {
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.Configuration.Password));
+            }
+            // authentication (OAuth2) required
+            if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
+            {
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
+            }
+
+            // make the HTTP request
+            var localVarResponse = this.Client.Delete<Object>("/global-infra/alb-pool-groups/{alb-poolgroup-id}", localVarRequestOptions, this.Configuration);
+
+            if (this.ExceptionFactory != null)
+            {
+                Exception _exception = this.ExceptionFactory("GlobalInfraDeleteALBPoolGroup", localVarResponse);
+                if (_exception != null) throw _exception;
+            }
+
+            return localVarResponse;
+        }
+
+        /// <summary>
+        /// DELETE /global-infra/alb-pool-group-deployment-policies/{alb-poolgroupdeploymentpolicy-id}
+        /// </summary>
+        public void GlobalInfraDeleteALBPoolGroupDeploymentPolicy(string albPoolgroupdeploymentpolicyId, bool? force = default(bool?))
+        {
+            GlobalInfraDeleteALBPoolGroupDeploymentPolicyWithHttpInfo(albPoolgroupdeploymentpolicyId, force);
+        }
+
+        /// <summary>
+        /// DELETE /global-infra/alb-pool-group-deployment-policies/{alb-poolgroupdeploymentpolicy-id}
+        /// </summary>
+        public ApiResponse<Object> GlobalInfraDeleteALBPoolGroupDeploymentPolicyWithHttpInfo(string albPoolgroupdeploymentpolicyId, bool? force = default(bool?))
+        {
+            // verify the required parameter 'albPoolgroupdeploymentpolicyId' is set
+            if (albPoolgroupdeploymentpolicyId == null)
+                throw new ApiException(400, "Missing required parameter 'albPoolgroupdeploymentpolicyId' when calling PolicyAdvancedLoadBalancerApi->GlobalInfraDeleteALBPoolGroupDeploymentPolicy");
+
+            RequestOptions localVarRequestOptions = new RequestOptions();
+
+            string[] _contentTypes = new string[] {
+            };
+
+            string[] _accepts = new string[] {
+                "application/json"
+            };
+
+            string localVarHttpContentType = ClientUtils.SelectHeaderContentType(_contentTypes);
+            if (localVarHttpContentType != null) localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarHttpContentType);
+
+            string localVarHttpHeaderAccept = ClientUtils.SelectHeaderAccept(_accepts);
+            if (localVarHttpHeaderAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
+
+            localVarRequestOptions.PathParameters.Add("alb-poolgroupdeploymentpolicy-id", ClientUtils.ParameterToString(albPoolgroupdeploymentpolicyId)); // path parameter
+            if (force != null) localVarRequestOptions.QueryParameters.Add(ClientUtils.ParameterToMultiMap("", "force", force));
+
+            // authentication (BasicAuth) required
+            if (!String.IsNullOrEmpty(this.Configuration.Username) || !String.IsNullOrEmpty(this.Configuration.Password))
+            {
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.Configuration.Password));
+            }
+            // authentication (ApiKeyAuth) required
+            if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth")))
+            {
+                localVarRequestOptions.HeaderParameters.Add("ApiKeyAuth", this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth"));
+            }
+            // authentication (BasicAuth) required
+            if (!String.IsNullOrEmpty(this.Configuration.Username) || !String.IsNullOrEmpty(this.Configuration.Password))
+            {
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.Configuration.Password));
+            }
+            // authentication (OAuth2) required
+            if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
+            {
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
+            }
+
+            // make the HTTP request
+            var localVarResponse = this.Client.Delete<Object>("/global-infra/alb-pool-group-deployment-policies/{alb-poolgroupdeploymentpolicy-id}", localVarRequestOptions, this.Configuration);
+
+            if (this.ExceptionFactory != null)
+            {
+                Exception _exception = this.ExceptionFactory("GlobalInfraDeleteALBPoolGroupDeploymentPolicy", localVarResponse);
+                if (_exception != null) throw _exception;
+            }
+
+            return localVarResponse;
+        }
+
+        /// <summary>
+        /// DELETE /global-infra/alb-priority-labels/{alb-prioritylabels-id}
+        /// </summary>
+        public void GlobalInfraDeleteALBPriorityLabels(string albPrioritylabelsId, bool? force = null)
+        {
+            GlobalInfraDeleteALBPriorityLabelsWithHttpInfo(albPrioritylabelsId, force);
+        }
+
+        /// <summary>
+        /// DELETE /global-infra/alb-priority-labels/{alb-prioritylabels-id}
+        /// </summary>
+        public ApiResponse<Object> GlobalInfraDeleteALBPriorityLabelsWithHttpInfo(string albPrioritylabelsId, bool? force = null)
+        {
+            // verify the required parameter 'albPrioritylabelsId' is set
+            if (albPrioritylabelsId == null)
+                throw new ApiException(400, "Missing required parameter 'albPrioritylabelsId' when calling PolicyAdvancedLoadBalancerApi->GlobalInfraDeleteALBPriorityLabels");
+
+            RequestOptions localVarRequestOptions = new RequestOptions();
+
+            string[] _contentTypes = new string[] {
+            };
+
+            string[] _accepts = new string[] {
+                "application/json"
+            };
+
+            string localVarHttpContentType = ClientUtils.SelectHeaderContentType(_contentTypes);
+            if (localVarHttpContentType != null) localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarHttpContentType);
+
+            string localVarHttpHeaderAccept = ClientUtils.SelectHeaderAccept(_accepts);
+            if (localVarHttpHeaderAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
+
+            localVarRequestOptions.PathParameters.Add("alb-prioritylabels-id", ClientUtils.ParameterToString(albPrioritylabelsId)); // path parameter
+            if (force != null) localVarRequestOptions.QueryParameters.Add(ClientUtils.ParameterToMultiMap("", "force", force));
+
+            // authentication (BasicAuth) required
+            if (!String.IsNullOrEmpty(this.Configuration.Username) || !String.IsNullOrEmpty(this.Configuration.Password))
+            {
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.Configuration.Password));
+            }
+            // authentication (ApiKeyAuth) required
+            if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth")))
+            {
+                localVarRequestOptions.HeaderParameters.Add("ApiKeyAuth", this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth"));
+            }
+            // authentication (BasicAuth) required
+            if (!String.IsNullOrEmpty(this.Configuration.Username) || !String.IsNullOrEmpty(this.Configuration.Password))
+            {
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.Configuration.Password));
+            }
+            // authentication (OAuth2) required
+            if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
+            {
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
+            }
+
+            // make the HTTP request
+            var localVarResponse = this.Client.Delete<Object>("/global-infra/alb-priority-labels/{alb-prioritylabels-id}", localVarRequestOptions, this.Configuration);
+
+            if (this.ExceptionFactory != null)
+            {
+                Exception _exception = this.ExceptionFactory("GlobalInfraDeleteALBPriorityLabels", localVarResponse);
+                if (_exception != null) throw _exception;
+            }
+
+            return localVarResponse;
+        }
+
+        /// <summary>
+        /// DELETE /global-infra/alb-server-auto-scale-policies/{alb-serverautoscalepolicy-id}
+        /// </summary>
+        public void GlobalInfraDeleteALBServerAutoScalePolicy(string albServerautoscalepolicyId, bool? force = default(bool?))
+        {
+            GlobalInfraDeleteALBServerAutoScalePolicyWithHttpInfo(albServerautoscalepolicyId, force);
+        }
+
+        /// <summary>
+        /// DELETE /global-infra/alb-server-auto-scale-policies/{alb-serverautoscalepolicy-id}
+        /// </summary>
+        public ApiResponse<Object> GlobalInfraDeleteALBServerAutoScalePolicyWithHttpInfo(string albServerautoscalepolicyId, bool? force = default(bool?))
+        {
+            // verify the required parameter 'albServerautoscalepolicyId' is set
+            if (albServerautoscalepolicyId == null)
+                throw new ApiException(400, "Missing required parameter 'albServerautoscalepolicyId' when calling PolicyAdvancedLoadBalancerApi->GlobalInfraDeleteALBServerAutoScalePolicy");
+
+            RequestOptions localVarRequestOptions = new RequestOptions();
+
+            string[] _contentTypes = new string[] {
+            };
+
+            string[] _accepts = new string[] {
+                "application/json"
+            };
+
+            string localVarHttpContentType = ClientUtils.SelectHeaderContentType(_contentTypes);
+            if (localVarHttpContentType != null) localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarHttpContentType);
+
+            string localVarHttpHeaderAccept = ClientUtils.SelectHeaderAccept(_accepts);
+            if (localVarHttpHeaderAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
+
+            localVarRequestOptions.PathParameters.Add("alb-serverautoscalepolicy-id", ClientUtils.ParameterToString(albServerautoscalepolicyId)); // path parameter
+            if (force != null) localVarRequestOptions.QueryParameters.Add(ClientUtils.ParameterToMultiMap("", "force", force));
+
+            // authentication (BasicAuth) required
+            if (!String.IsNullOrEmpty(this.Configuration.Username) || !String.IsNullOrEmpty(this.Configuration.Password))
+            {
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.Configuration.Password));
+            }
+            // authentication (ApiKeyAuth) required
+            if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth")))
+            {
+                localVarRequestOptions.HeaderParameters.Add("ApiKeyAuth", this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth"));
+            }
+            // authentication (BasicAuth) required
+            if (!String.IsNullOrEmpty(this.Configuration.Username) || !String.IsNullOrEmpty(this.Configuration.Password))
+            {
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.Configuration.Password));
+            }
+            // authentication (OAuth2) required
+            if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
+            {
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
+            }
+
+            // make the HTTP request
+            var localVarResponse = this.Client.Delete<Object>("/global-infra/alb-server-auto-scale-policies/{alb-serverautoscalepolicy-id}", localVarRequestOptions, this.Configuration);
+
+            if (this.ExceptionFactory != null)
+            {
+                Exception _exception = this.ExceptionFactory("GlobalInfraDeleteALBServerAutoScalePolicy", localVarResponse);
+                if (_exception != null) throw _exception;
+            }
+
+            return localVarResponse;
+        }
+
+        /// <summary>
         /// DELETE /global-infra/alb-string-groups/{alb-stringgroup-id}
         /// </summary>
         public void GlobalInfraDeleteALBStringGroup(string albStringgroupId, bool? force = default(bool?))

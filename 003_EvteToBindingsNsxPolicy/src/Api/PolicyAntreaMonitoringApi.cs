@@ -9,10 +9,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
     /// </summary>
     public interface IPolicyAntreaMonitoringApiSync : IApiAccessor
     {
-        EvteTo.Bindings.Nsx.Policy.Model.AntreaHeartbeatConfigListResult ListAntreaHeartbeatConfig(string siteId, string enforcementpointId, string cursor = default(string), bool? includeMarkForDeleteObjects = default(bool?), string includedFields = default(string), ulong? pageSize = default(ulong?), bool? sortAscending = default(bool?), string sortBy = default(string));
-        ApiResponse<EvteTo.Bindings.Nsx.Policy.Model.AntreaHeartbeatConfigListResult> ListAntreaHeartbeatConfigWithHttpInfo(string siteId, string enforcementpointId, string cursor = default(string), bool? includeMarkForDeleteObjects = default(bool?), string includedFields = default(string), ulong? pageSize = default(ulong?), bool? sortAscending = default(bool?), string sortBy = default(string));
-        Object ListAntreaStatus(string siteId, string enforcementpointId, string cursor = default(string), bool? includeMarkForDeleteObjects = default(bool?), string includedFields = default(string), ulong? pageSize = default(ulong?), bool? sortAscending = default(bool?), string sortBy = default(string));
-        ApiResponse<Object> ListAntreaStatusWithHttpInfo(string siteId, string enforcementpointId, string cursor = default(string), bool? includeMarkForDeleteObjects = default(bool?), string includedFields = default(string), ulong? pageSize = default(ulong?), bool? sortAscending = default(bool?), string sortBy = default(string));
+        EvteTo.Bindings.Nsx.Policy.Model.AntreaHeartbeatConfigListResult ListAntreaHeartbeatConfig(string siteId, string enforcementpointId);
+        ApiResponse<EvteTo.Bindings.Nsx.Policy.Model.AntreaHeartbeatConfigListResult> ListAntreaHeartbeatConfigWithHttpInfo(string siteId, string enforcementpointId);
+        Object ListAntreaStatus(string siteId, string enforcementpointId);
+        ApiResponse<Object> ListAntreaStatusWithHttpInfo(string siteId, string enforcementpointId);
         void PatchAntreaHeartbeatConfig(string siteId, string enforcementpointId, string clusterControlPlaneId, EvteTo.Bindings.Nsx.Policy.Model.AntreaHeartbeatConfig antreaHeartbeatConfig);
         ApiResponse<Object> PatchAntreaHeartbeatConfigWithHttpInfo(string siteId, string enforcementpointId, string clusterControlPlaneId, EvteTo.Bindings.Nsx.Policy.Model.AntreaHeartbeatConfig antreaHeartbeatConfig);
         EvteTo.Bindings.Nsx.Policy.Model.AntreaHeartbeatConfig ReadAntreaHeartbeatConfig(string siteId, string enforcementpointId, string clusterControlPlaneId);
@@ -215,16 +215,16 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         /// <summary>
         /// GET /infra/sites/{site-id}/enforcement-points/{enforcementpoint-id}/cluster-control-planes-heartbeat-config
         /// </summary>
-        public EvteTo.Bindings.Nsx.Policy.Model.AntreaHeartbeatConfigListResult ListAntreaHeartbeatConfig(string siteId, string enforcementpointId, string cursor = default(string), bool? includeMarkForDeleteObjects = default(bool?), string includedFields = default(string), ulong? pageSize = default(ulong?), bool? sortAscending = default(bool?), string sortBy = default(string))
+        public EvteTo.Bindings.Nsx.Policy.Model.AntreaHeartbeatConfigListResult ListAntreaHeartbeatConfig(string siteId, string enforcementpointId)
         {
-            ApiResponse<EvteTo.Bindings.Nsx.Policy.Model.AntreaHeartbeatConfigListResult> localVarResponse = ListAntreaHeartbeatConfigWithHttpInfo(siteId, enforcementpointId, cursor, includeMarkForDeleteObjects, includedFields, pageSize, sortAscending, sortBy);
+            ApiResponse<EvteTo.Bindings.Nsx.Policy.Model.AntreaHeartbeatConfigListResult> localVarResponse = ListAntreaHeartbeatConfigWithHttpInfo(siteId, enforcementpointId);
             return localVarResponse.Data;
         }
 
         /// <summary>
         /// GET /infra/sites/{site-id}/enforcement-points/{enforcementpoint-id}/cluster-control-planes-heartbeat-config
         /// </summary>
-        public ApiResponse<EvteTo.Bindings.Nsx.Policy.Model.AntreaHeartbeatConfigListResult> ListAntreaHeartbeatConfigWithHttpInfo(string siteId, string enforcementpointId, string cursor = default(string), bool? includeMarkForDeleteObjects = default(bool?), string includedFields = default(string), ulong? pageSize = default(ulong?), bool? sortAscending = default(bool?), string sortBy = default(string))
+        public ApiResponse<EvteTo.Bindings.Nsx.Policy.Model.AntreaHeartbeatConfigListResult> ListAntreaHeartbeatConfigWithHttpInfo(string siteId, string enforcementpointId)
         {
             // verify the required parameter 'siteId' is set
             if (siteId == null)
@@ -251,12 +251,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
             localVarRequestOptions.PathParameters.Add("site-id", ClientUtils.ParameterToString(siteId)); // path parameter
             localVarRequestOptions.PathParameters.Add("enforcementpoint-id", ClientUtils.ParameterToString(enforcementpointId)); // path parameter
-            if (cursor != null) localVarRequestOptions.QueryParameters.Add(ClientUtils.ParameterToMultiMap("", "cursor", cursor));
-            if (includeMarkForDeleteObjects != null) localVarRequestOptions.QueryParameters.Add(ClientUtils.ParameterToMultiMap("", "include_mark_for_delete_objects", includeMarkForDeleteObjects));
-            if (includedFields != null) localVarRequestOptions.QueryParameters.Add(ClientUtils.ParameterToMultiMap("", "included_fields", includedFields));
-            if (pageSize != null) localVarRequestOptions.QueryParameters.Add(ClientUtils.ParameterToMultiMap("", "page_size", pageSize));
-            if (sortAscending != null) localVarRequestOptions.QueryParameters.Add(ClientUtils.ParameterToMultiMap("", "sort_ascending", sortAscending));
-            if (sortBy != null) localVarRequestOptions.QueryParameters.Add(ClientUtils.ParameterToMultiMap("", "sort_by", sortBy));
 
             // authentication (BasicAuth) required
             if (!String.IsNullOrEmpty(this.Configuration.Username) || !String.IsNullOrEmpty(this.Configuration.Password))
@@ -294,16 +288,16 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
         /// <summary>
         /// GET /infra/sites/{site-id}/enforcement-points/{enforcementpoint-id}/cluster-control-planes-status
         /// </summary>
-        public Object ListAntreaStatus(string siteId, string enforcementpointId, string cursor = default(string), bool? includeMarkForDeleteObjects = default(bool?), string includedFields = default(string), ulong? pageSize = default(ulong?), bool? sortAscending = default(bool?), string sortBy = default(string))
+        public Object ListAntreaStatus(string siteId, string enforcementpointId)
         {
-            ApiResponse<Object> localVarResponse = ListAntreaStatusWithHttpInfo(siteId, enforcementpointId, cursor, includeMarkForDeleteObjects, includedFields, pageSize, sortAscending, sortBy);
+            ApiResponse<Object> localVarResponse = ListAntreaStatusWithHttpInfo(siteId, enforcementpointId);
             return localVarResponse.Data;
         }
 
         /// <summary>
         /// GET /infra/sites/{site-id}/enforcement-points/{enforcementpoint-id}/cluster-control-planes-status
         /// </summary>
-        public ApiResponse<Object> ListAntreaStatusWithHttpInfo(string siteId, string enforcementpointId, string cursor = default(string), bool? includeMarkForDeleteObjects = default(bool?), string includedFields = default(string), ulong? pageSize = default(ulong?), bool? sortAscending = default(bool?), string sortBy = default(string))
+        public ApiResponse<Object> ListAntreaStatusWithHttpInfo(string siteId, string enforcementpointId)
         {
             // verify the required parameter 'siteId' is set
             if (siteId == null)
@@ -330,12 +324,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
             localVarRequestOptions.PathParameters.Add("site-id", ClientUtils.ParameterToString(siteId)); // path parameter
             localVarRequestOptions.PathParameters.Add("enforcementpoint-id", ClientUtils.ParameterToString(enforcementpointId)); // path parameter
-            if (cursor != null) localVarRequestOptions.QueryParameters.Add(ClientUtils.ParameterToMultiMap("", "cursor", cursor));
-            if (includeMarkForDeleteObjects != null) localVarRequestOptions.QueryParameters.Add(ClientUtils.ParameterToMultiMap("", "include_mark_for_delete_objects", includeMarkForDeleteObjects));
-            if (includedFields != null) localVarRequestOptions.QueryParameters.Add(ClientUtils.ParameterToMultiMap("", "included_fields", includedFields));
-            if (pageSize != null) localVarRequestOptions.QueryParameters.Add(ClientUtils.ParameterToMultiMap("", "page_size", pageSize));
-            if (sortAscending != null) localVarRequestOptions.QueryParameters.Add(ClientUtils.ParameterToMultiMap("", "sort_ascending", sortAscending));
-            if (sortBy != null) localVarRequestOptions.QueryParameters.Add(ClientUtils.ParameterToMultiMap("", "sort_by", sortBy));
 
             // authentication (BasicAuth) required
             if (!String.IsNullOrEmpty(this.Configuration.Username) || !String.IsNullOrEmpty(this.Configuration.Password))
