@@ -9,7 +9,11 @@ using Newtonsoft.Json.Linq;
 
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Client;
+using static EvteTo.Bindings.Nsx.Policy.Api.PolicyIPSecVpnApi;
+using static EvteTo.Bindings.Nsx.Policy.Api.PolicyIPFIXSwitchApi;
 using EvteTo.Bindings.Nsx.Policy.Model;
+using static EvteTo.Sdk.Nsx.Policy.Model.InitializeIPFIXL2CollectorProfile;
+using static EvteTo.Sdk.Nsx.Policy.Model.InitializeIPFIXL2Profile;
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Client;
 using EvteTo.Bindings.Nsx.Policy.Model;

@@ -92,8 +92,8 @@ namespace EvteTo.Sdk.Nsx.Policy {
                     new string[] { "nsx_policy_api.yaml" }, 
                     new System.Management.Automation.CmdletInfo("Invoke-PatchFqdnAnalysisConfig",
                     typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyUrlCategorizationApi.InvokePatchFqdnAnalysisConfig)),
-new System.Management.Automation.CmdletInfo("Initialize-FqdnAnalysisConfig",
-                                        typeof(EvteTo.Sdk.Nsx.Policy.Model.InitializeFqdnAnalysisConfig))));
+new System.Management.Automation.CommandInfo[] { new System.Management.Automation.CmdletInfo("Initialize-FqdnAnalysisConfig",
+                                        typeof(EvteTo.Sdk.Nsx.Policy.Model.InitializeFqdnAnalysisConfig)) }));
             // Shares Initialize-PolicyUrlCategorizationConfig with the PUT entry below; the two
             // write operations take the same body model, and both must be updated if it changes.
             registry.AddOperation(new ApiOperation(
@@ -106,8 +106,8 @@ new System.Management.Automation.CmdletInfo("Initialize-FqdnAnalysisConfig",
                     new string[] { "nsx_policy_api.yaml" }, 
                     new System.Management.Automation.CmdletInfo("Invoke-PatchPolicyUrlCategorizationConfig",
                     typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyUrlCategorizationApi.InvokePatchPolicyUrlCategorizationConfig)),
-new System.Management.Automation.CmdletInfo("Initialize-PolicyUrlCategorizationConfig",
-                                        typeof(EvteTo.Sdk.Nsx.Policy.Model.InitializePolicyUrlCategorizationConfig))));
+new System.Management.Automation.CommandInfo[] { new System.Management.Automation.CmdletInfo("Initialize-PolicyUrlCategorizationConfig",
+                                        typeof(EvteTo.Sdk.Nsx.Policy.Model.InitializePolicyUrlCategorizationConfig)) }));
             registry.AddOperation(new ApiOperation(
                     "PutFqdnAnalysisConfig", "PolicyUrlCategorizationApi", "/infra/sites/{site-id}/enforcement" +
                     "-points/{enforcement-point-id}/edge-clusters/{edge-cluster-id}/fqdn-analysis-config", 
@@ -117,8 +117,8 @@ new System.Management.Automation.CmdletInfo("Initialize-PolicyUrlCategorizationC
                     new string[] { "nsx_policy_api.yaml" }, 
                     new System.Management.Automation.CmdletInfo("Invoke-PutFqdnAnalysisConfig",
                     typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyUrlCategorizationApi.InvokePutFqdnAnalysisConfig)),
-new System.Management.Automation.CmdletInfo("Initialize-FqdnAnalysisConfig",
-                                        typeof(EvteTo.Sdk.Nsx.Policy.Model.InitializeFqdnAnalysisConfig))));
+new System.Management.Automation.CommandInfo[] { new System.Management.Automation.CmdletInfo("Initialize-FqdnAnalysisConfig",
+                                        typeof(EvteTo.Sdk.Nsx.Policy.Model.InitializeFqdnAnalysisConfig)) }));
             registry.AddOperation(new ApiOperation(
                     "PutPolicyUrlCategorizationConfig", "PolicyUrlCategorizationApi", "/infra/sites/{site-id}" +
                     "/enforcement-points/{enforcement-point-id}/edge-clusters/{edge-cluster-id}/url-categorization-configs" +
@@ -129,8 +129,8 @@ new System.Management.Automation.CmdletInfo("Initialize-FqdnAnalysisConfig",
                     new string[] { "nsx_policy_api.yaml" }, 
                     new System.Management.Automation.CmdletInfo("Invoke-PutPolicyUrlCategorizationConfig",
                     typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyUrlCategorizationApi.InvokePutPolicyUrlCategorizationConfig)),
-new System.Management.Automation.CmdletInfo("Initialize-PolicyUrlCategorizationConfig",
-                                        typeof(EvteTo.Sdk.Nsx.Policy.Model.InitializePolicyUrlCategorizationConfig))));
+new System.Management.Automation.CommandInfo[] { new System.Management.Automation.CmdletInfo("Initialize-PolicyUrlCategorizationConfig",
+                                        typeof(EvteTo.Sdk.Nsx.Policy.Model.InitializePolicyUrlCategorizationConfig)) }));
         }
 
         /// <summary>

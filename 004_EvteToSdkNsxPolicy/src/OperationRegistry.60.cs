@@ -36,8 +36,7 @@ namespace EvteTo.Sdk.Nsx.Policy
                 new string[] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "DPD Profiles" },
                 new string[] { "nsx_policy_api.yaml", "nsx_vmc_policy_api.yaml" },
                 new CmdletInfo("Invoke-CreateOrPatchIPSecVpnDpdProfile", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpnIPSecVpnApi.InvokeCreateOrPatchIPSecVpnDpdProfile)),
-                new CmdletInfo("Initialize-IPSecVpnDpdProfile", typeof(EvteTo.Sdk.Nsx.Policy.Model.InitializeIPSecVpnDpdProfile))
-                ));
+                new CommandInfo[] { new CmdletInfo("Initialize-IPSecVpnDpdProfile", typeof(EvteTo.Sdk.Nsx.Policy.Model.InitializeIPSecVpnDpdProfile)) }));
 
             // Same shape as the DPD profile entry above, with the IKE profile route and the "IKE
             // Profiles" tag. The body is built by Initialize-IPSecVpnIkeProfile, which the PUT
@@ -52,8 +51,7 @@ namespace EvteTo.Sdk.Nsx.Policy
                 new string[] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "IKE Profiles" },
                 new string[] { "nsx_policy_api.yaml", "nsx_vmc_policy_api.yaml" },
                 new CmdletInfo("Invoke-CreateOrPatchIPSecVpnIkeProfile", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpnIPSecVpnApi.InvokeCreateOrPatchIPSecVpnIkeProfile)),
-                new CmdletInfo("Initialize-IPSecVpnIkeProfile", typeof(EvteTo.Sdk.Nsx.Policy.Model.InitializeIPSecVpnIkeProfile))
-                ));
+                new CommandInfo[] { new CmdletInfo("Initialize-IPSecVpnIkeProfile", typeof(EvteTo.Sdk.Nsx.Policy.Model.InitializeIPSecVpnIkeProfile)) }));
 
             // The tunnel profile's route says "tunnel-profiles", but its category tag is "IPSEC
             // Profiles", not "Tunnel Profiles". The PUT, DELETE, GET and list entries for this
@@ -69,8 +67,7 @@ namespace EvteTo.Sdk.Nsx.Policy
                 new string[] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "IPSEC Profiles" },
                 new string[] { "nsx_policy_api.yaml", "nsx_vmc_policy_api.yaml" },
                 new CmdletInfo("Invoke-CreateOrPatchIPSecVpnTunnelProfile", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpnIPSecVpnApi.InvokeCreateOrPatchIPSecVpnTunnelProfile)),
-                new CmdletInfo("Initialize-IPSecVpnTunnelProfile", typeof(EvteTo.Sdk.Nsx.Policy.Model.InitializeIPSecVpnTunnelProfile))
-                ));
+                new CommandInfo[] { new CmdletInfo("Initialize-IPSecVpnTunnelProfile", typeof(EvteTo.Sdk.Nsx.Policy.Model.InitializeIPSecVpnTunnelProfile)) }));
 
             // Local endpoints sit one level below a service: the route needs the tier-0 id, the
             // service id and the local endpoint id, all filled in by the caller. The body builder
@@ -86,8 +83,7 @@ namespace EvteTo.Sdk.Nsx.Policy
                 new string[] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "Local Endpoints" },
                 new string[] { "nsx_policy_api.yaml", "nsx_vmc_policy_api.yaml" },
                 new CmdletInfo("Invoke-CreateOrPatchTier0VpnIPSecVpnLocalEndpoint", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpnIPSecVpnApi.InvokeCreateOrPatchTier0VpnIPSecVpnLocalEndpoint)),
-                new CmdletInfo("Initialize-IPSecVpnLocalEndpoint", typeof(EvteTo.Sdk.Nsx.Policy.Model.InitializeIPSecVpnLocalEndpoint))
-                ));
+                new CommandInfo[] { new CmdletInfo("Initialize-IPSecVpnLocalEndpoint", typeof(EvteTo.Sdk.Nsx.Policy.Model.InitializeIPSecVpnLocalEndpoint)) }));
 
             // The service route is the parent of the local-endpoint and session routes, so its
             // template is a prefix of theirs. The tag "Services" separates it from those nested
@@ -102,8 +98,7 @@ namespace EvteTo.Sdk.Nsx.Policy
                 new string[] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "Services" },
                 new string[] { "nsx_policy_api.yaml", "nsx_vmc_policy_api.yaml" },
                 new CmdletInfo("Invoke-CreateOrPatchTier0VpnIPSecVpnService", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpnIPSecVpnApi.InvokeCreateOrPatchTier0VpnIPSecVpnService)),
-                new CmdletInfo("Initialize-IPSecVpnService", typeof(EvteTo.Sdk.Nsx.Policy.Model.InitializeIPSecVpnService))
-                ));
+                new CommandInfo[] { new CmdletInfo("Initialize-IPSecVpnService", typeof(EvteTo.Sdk.Nsx.Policy.Model.InitializeIPSecVpnService)) }));
 
             // Session PATCH for a tier-0 gateway. Initialize-IPSecVpnSession builds the body for
             // both tiers and for both PATCH and PUT, so any change to that model affects all four
@@ -118,8 +113,7 @@ namespace EvteTo.Sdk.Nsx.Policy
                 new string[] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "Sessions" },
                 new string[] { "nsx_policy_api.yaml", "nsx_vmc_policy_api.yaml" },
                 new CmdletInfo("Invoke-CreateOrPatchTier0VpnIPSecVpnSession", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpnIPSecVpnApi.InvokeCreateOrPatchTier0VpnIPSecVpnSession)),
-                new CmdletInfo("Initialize-IPSecVpnSession", typeof(EvteTo.Sdk.Nsx.Policy.Model.InitializeIPSecVpnSession))
-                ));
+                new CommandInfo[] { new CmdletInfo("Initialize-IPSecVpnSession", typeof(EvteTo.Sdk.Nsx.Policy.Model.InitializeIPSecVpnSession)) }));
 
             // Tier-1 counterpart of the tier-0 local-endpoint PATCH. Only the "tier-1s" segment,
             // its placeholder and the operation and cmdlet names differ; the tags, spec files and
@@ -134,8 +128,7 @@ namespace EvteTo.Sdk.Nsx.Policy
                 new string[] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "Local Endpoints" },
                 new string[] { "nsx_policy_api.yaml", "nsx_vmc_policy_api.yaml" },
                 new CmdletInfo("Invoke-CreateOrPatchTier1VpnIPSecVpnLocalEndpoint", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpnIPSecVpnApi.InvokeCreateOrPatchTier1VpnIPSecVpnLocalEndpoint)),
-                new CmdletInfo("Initialize-IPSecVpnLocalEndpoint", typeof(EvteTo.Sdk.Nsx.Policy.Model.InitializeIPSecVpnLocalEndpoint))
-                ));
+                new CommandInfo[] { new CmdletInfo("Initialize-IPSecVpnLocalEndpoint", typeof(EvteTo.Sdk.Nsx.Policy.Model.InitializeIPSecVpnLocalEndpoint)) }));
 
             // Tier-1 service PATCH. Apart from the tier segment and names, it mirrors the tier-0
             // entry, including the shared Initialize-IPSecVpnService body builder.
@@ -149,8 +142,7 @@ namespace EvteTo.Sdk.Nsx.Policy
                 new string[] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "Services" },
                 new string[] { "nsx_policy_api.yaml", "nsx_vmc_policy_api.yaml" },
                 new CmdletInfo("Invoke-CreateOrPatchTier1VpnIPSecVpnService", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpnIPSecVpnApi.InvokeCreateOrPatchTier1VpnIPSecVpnService)),
-                new CmdletInfo("Initialize-IPSecVpnService", typeof(EvteTo.Sdk.Nsx.Policy.Model.InitializeIPSecVpnService))
-                ));
+                new CommandInfo[] { new CmdletInfo("Initialize-IPSecVpnService", typeof(EvteTo.Sdk.Nsx.Policy.Model.InitializeIPSecVpnService)) }));
 
             // Tier-1 session PATCH, mirroring the tier-0 entry and sharing its body builder.
             registry.AddOperation(new ApiOperation(
@@ -163,8 +155,7 @@ namespace EvteTo.Sdk.Nsx.Policy
                 new string[] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "Sessions" },
                 new string[] { "nsx_policy_api.yaml", "nsx_vmc_policy_api.yaml" },
                 new CmdletInfo("Invoke-CreateOrPatchTier1VpnIPSecVpnSession", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpnIPSecVpnApi.InvokeCreateOrPatchTier1VpnIPSecVpnSession)),
-                new CmdletInfo("Initialize-IPSecVpnSession", typeof(EvteTo.Sdk.Nsx.Policy.Model.InitializeIPSecVpnSession))
-                ));
+                new CommandInfo[] { new CmdletInfo("Initialize-IPSecVpnSession", typeof(EvteTo.Sdk.Nsx.Policy.Model.InitializeIPSecVpnSession)) }));
 
             // From here the same resources are registered again with PUT. Each route, tag set and
             // body builder matches the PATCH entry for that resource; only the operation name, the
@@ -179,8 +170,7 @@ namespace EvteTo.Sdk.Nsx.Policy
                 new string[] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "DPD Profiles" },
                 new string[] { "nsx_policy_api.yaml", "nsx_vmc_policy_api.yaml" },
                 new CmdletInfo("Invoke-CreateOrUpdateIPSecVpnDpdProfile", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpnIPSecVpnApi.InvokeCreateOrUpdateIPSecVpnDpdProfile)),
-                new CmdletInfo("Initialize-IPSecVpnDpdProfile", typeof(EvteTo.Sdk.Nsx.Policy.Model.InitializeIPSecVpnDpdProfile))
-                ));
+                new CommandInfo[] { new CmdletInfo("Initialize-IPSecVpnDpdProfile", typeof(EvteTo.Sdk.Nsx.Policy.Model.InitializeIPSecVpnDpdProfile)) }));
 
             // PUT counterpart of the IKE profile PATCH, with the same route, tags and body
             // builder.
@@ -194,8 +184,7 @@ namespace EvteTo.Sdk.Nsx.Policy
                 new string[] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "IKE Profiles" },
                 new string[] { "nsx_policy_api.yaml", "nsx_vmc_policy_api.yaml" },
                 new CmdletInfo("Invoke-CreateOrUpdateIPSecVpnIkeProfile", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpnIPSecVpnApi.InvokeCreateOrUpdateIPSecVpnIkeProfile)),
-                new CmdletInfo("Initialize-IPSecVpnIkeProfile", typeof(EvteTo.Sdk.Nsx.Policy.Model.InitializeIPSecVpnIkeProfile))
-                ));
+                new CommandInfo[] { new CmdletInfo("Initialize-IPSecVpnIkeProfile", typeof(EvteTo.Sdk.Nsx.Policy.Model.InitializeIPSecVpnIkeProfile)) }));
 
             // PUT counterpart of the tunnel profile PATCH. It keeps the same "IPSEC Profiles" tag
             // as the other tunnel profile entries.
@@ -209,8 +198,7 @@ namespace EvteTo.Sdk.Nsx.Policy
                 new string[] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "IPSEC Profiles" },
                 new string[] { "nsx_policy_api.yaml", "nsx_vmc_policy_api.yaml" },
                 new CmdletInfo("Invoke-CreateOrUpdateIPSecVpnTunnelProfile", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpnIPSecVpnApi.InvokeCreateOrUpdateIPSecVpnTunnelProfile)),
-                new CmdletInfo("Initialize-IPSecVpnTunnelProfile", typeof(EvteTo.Sdk.Nsx.Policy.Model.InitializeIPSecVpnTunnelProfile))
-                ));
+                new CommandInfo[] { new CmdletInfo("Initialize-IPSecVpnTunnelProfile", typeof(EvteTo.Sdk.Nsx.Policy.Model.InitializeIPSecVpnTunnelProfile)) }));
 
             // PUT on a tier-0 local endpoint. It takes three path parameters, like its PATCH twin,
             // and uses the shared local-endpoint body builder.
@@ -224,8 +212,7 @@ namespace EvteTo.Sdk.Nsx.Policy
                 new string[] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "Local Endpoints" },
                 new string[] { "nsx_policy_api.yaml", "nsx_vmc_policy_api.yaml" },
                 new CmdletInfo("Invoke-CreateOrUpdateTier0VpnIPSecVpnLocalEndpoint", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpnIPSecVpnApi.InvokeCreateOrUpdateTier0VpnIPSecVpnLocalEndpoint)),
-                new CmdletInfo("Initialize-IPSecVpnLocalEndpoint", typeof(EvteTo.Sdk.Nsx.Policy.Model.InitializeIPSecVpnLocalEndpoint))
-                ));
+                new CommandInfo[] { new CmdletInfo("Initialize-IPSecVpnLocalEndpoint", typeof(EvteTo.Sdk.Nsx.Policy.Model.InitializeIPSecVpnLocalEndpoint)) }));
 
             // PUT on a tier-0 service, sharing its route and body builder with the PATCH entry.
             registry.AddOperation(new ApiOperation(
@@ -238,8 +225,7 @@ namespace EvteTo.Sdk.Nsx.Policy
                 new string[] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "Services" },
                 new string[] { "nsx_policy_api.yaml", "nsx_vmc_policy_api.yaml" },
                 new CmdletInfo("Invoke-CreateOrUpdateTier0VpnIPSecVpnService", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpnIPSecVpnApi.InvokeCreateOrUpdateTier0VpnIPSecVpnService)),
-                new CmdletInfo("Initialize-IPSecVpnService", typeof(EvteTo.Sdk.Nsx.Policy.Model.InitializeIPSecVpnService))
-                ));
+                new CommandInfo[] { new CmdletInfo("Initialize-IPSecVpnService", typeof(EvteTo.Sdk.Nsx.Policy.Model.InitializeIPSecVpnService)) }));
 
             // PUT on a tier-0 session, sharing its route and body builder with the PATCH entry.
             registry.AddOperation(new ApiOperation(
@@ -252,8 +238,7 @@ namespace EvteTo.Sdk.Nsx.Policy
                 new string[] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "Sessions" },
                 new string[] { "nsx_policy_api.yaml", "nsx_vmc_policy_api.yaml" },
                 new CmdletInfo("Invoke-CreateOrUpdateTier0VpnIPSecVpnSession", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpnIPSecVpnApi.InvokeCreateOrUpdateTier0VpnIPSecVpnSession)),
-                new CmdletInfo("Initialize-IPSecVpnSession", typeof(EvteTo.Sdk.Nsx.Policy.Model.InitializeIPSecVpnSession))
-                ));
+                new CommandInfo[] { new CmdletInfo("Initialize-IPSecVpnSession", typeof(EvteTo.Sdk.Nsx.Policy.Model.InitializeIPSecVpnSession)) }));
 
             // PUT on a tier-1 local endpoint, matching the tier-0 entry except for the tier
             // segment and names.
@@ -267,8 +252,7 @@ namespace EvteTo.Sdk.Nsx.Policy
                 new string[] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "Local Endpoints" },
                 new string[] { "nsx_policy_api.yaml", "nsx_vmc_policy_api.yaml" },
                 new CmdletInfo("Invoke-CreateOrUpdateTier1VpnIPSecVpnLocalEndpoint", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpnIPSecVpnApi.InvokeCreateOrUpdateTier1VpnIPSecVpnLocalEndpoint)),
-                new CmdletInfo("Initialize-IPSecVpnLocalEndpoint", typeof(EvteTo.Sdk.Nsx.Policy.Model.InitializeIPSecVpnLocalEndpoint))
-                ));
+                new CommandInfo[] { new CmdletInfo("Initialize-IPSecVpnLocalEndpoint", typeof(EvteTo.Sdk.Nsx.Policy.Model.InitializeIPSecVpnLocalEndpoint)) }));
 
             // PUT on a tier-1 service, matching the tier-0 entry except for the tier segment and
             // names.
@@ -282,8 +266,7 @@ namespace EvteTo.Sdk.Nsx.Policy
                 new string[] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "Services" },
                 new string[] { "nsx_policy_api.yaml", "nsx_vmc_policy_api.yaml" },
                 new CmdletInfo("Invoke-CreateOrUpdateTier1VpnIPSecVpnService", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpnIPSecVpnApi.InvokeCreateOrUpdateTier1VpnIPSecVpnService)),
-                new CmdletInfo("Initialize-IPSecVpnService", typeof(EvteTo.Sdk.Nsx.Policy.Model.InitializeIPSecVpnService))
-                ));
+                new CommandInfo[] { new CmdletInfo("Initialize-IPSecVpnService", typeof(EvteTo.Sdk.Nsx.Policy.Model.InitializeIPSecVpnService)) }));
 
             // PUT on a tier-1 session, matching the tier-0 entry except for the tier segment and
             // names.
@@ -297,8 +280,7 @@ namespace EvteTo.Sdk.Nsx.Policy
                 new string[] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "Sessions" },
                 new string[] { "nsx_policy_api.yaml", "nsx_vmc_policy_api.yaml" },
                 new CmdletInfo("Invoke-CreateOrUpdateTier1VpnIPSecVpnSession", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpnIPSecVpnApi.InvokeCreateOrUpdateTier1VpnIPSecVpnSession)),
-                new CmdletInfo("Initialize-IPSecVpnSession", typeof(EvteTo.Sdk.Nsx.Policy.Model.InitializeIPSecVpnSession))
-                ));
+                new CommandInfo[] { new CmdletInfo("Initialize-IPSecVpnSession", typeof(EvteTo.Sdk.Nsx.Policy.Model.InitializeIPSecVpnSession)) }));
 
             // Deletes are registered with only the invoke cmdlet. They send no body, so no
             // Initialize cmdlet is attached. They reuse the create/update routes exactly.

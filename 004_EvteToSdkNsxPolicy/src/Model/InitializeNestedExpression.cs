@@ -4,6 +4,7 @@ using System.ComponentModel.DataAnnotations;
 using System.Linq;
 using System.Management.Automation;
 using EvteTo.Bindings.Nsx.Policy.Model;
+using static EvteTo.Bindings.Nsx.Policy.Model.Expression;
 
 namespace EvteTo.Sdk.Nsx.Policy.Model
 {

@@ -120,7 +120,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi
         {
             var client = server.GetClient();
             var config = server.GetConfigucation();
-            var apiClient = new PolicyAdvancedLoadBalancerApi(client, config);
+            var apiClient = new EvteTo.Bindings.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi(client, config);
             // Unset parameters stay null and are passed through as is. The nullable types keep
             // "not given" apart from false or 0, which leaves the server defaults in force.
             ALBTrafficCloneProfileApiResponse result = apiClient.ListALBTrafficCloneProfile(Cursor, IncludeMarkForDeleteObjects, IncludedFields, PageSize, SortAscending, SortBy);
@@ -237,7 +237,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi
         {
             var client = server.GetClient();
             var config = server.GetConfigucation();
-            var apiClient = new PolicyAdvancedLoadBalancerApi(client, config);
+            var apiClient = new EvteTo.Bindings.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi(client, config);
             // Null arguments are forwarded unchanged, so the server applies its own defaults for
             // omitted options.
             ALBVSDataScriptSetApiResponse result = apiClient.ListALBVSDataScriptSet(Cursor, IncludeMarkForDeleteObjects, IncludedFields, PageSize, SortAscending, SortBy);
@@ -350,7 +350,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi
         {
             var client = server.GetClient();
             var config = server.GetConfigucation();
-            var apiClient = new PolicyAdvancedLoadBalancerApi(client, config);
+            var apiClient = new EvteTo.Bindings.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi(client, config);
             // Omitted options stay null and are left for the server to default.
             ALBVirtualServiceApiResponse result = apiClient.ListALBVirtualService(Cursor, IncludeMarkForDeleteObjects, IncludedFields, PageSize, SortAscending, SortBy);
             // Emits the page response as a single object for each connection.
@@ -461,7 +461,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi
         {
             var client = server.GetClient();
             var config = server.GetConfigucation();
-            var apiClient = new PolicyAdvancedLoadBalancerApi(client, config);
+            var apiClient = new EvteTo.Bindings.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi(client, config);
             // Null options are forwarded so server defaults apply.
             ALBVsVipApiResponse result = apiClient.ListALBVsVip(Cursor, IncludeMarkForDeleteObjects, IncludedFields, PageSize, SortAscending, SortBy);
             // One response object per connection.
@@ -572,7 +572,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi
         {
             var client = server.GetClient();
             var config = server.GetConfigucation();
-            var apiClient = new PolicyAdvancedLoadBalancerApi(client, config);
+            var apiClient = new EvteTo.Bindings.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi(client, config);
             // Unset options stay null for server defaults.
             ALBWafCRSApiResponse result = apiClient.ListALBWafCRS(Cursor, IncludeMarkForDeleteObjects, IncludedFields, PageSize, SortAscending, SortBy);
             // One page response per connection.
@@ -683,7 +683,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi
         {
             var client = server.GetClient();
             var config = server.GetConfigucation();
-            var apiClient = new PolicyAdvancedLoadBalancerApi(client, config);
+            var apiClient = new EvteTo.Bindings.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi(client, config);
             // Null options are left for the server to default.
             ALBWafPolicyApiResponse result = apiClient.ListALBWafPolicy(Cursor, IncludeMarkForDeleteObjects, IncludedFields, PageSize, SortAscending, SortBy);
             // One page response per connection.
@@ -794,7 +794,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi
         {
             var client = server.GetClient();
             var config = server.GetConfigucation();
-            var apiClient = new PolicyAdvancedLoadBalancerApi(client, config);
+            var apiClient = new EvteTo.Bindings.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi(client, config);
             // Null options are left for the server to default.
             ALBWafPolicyPSMGroupApiResponse result = apiClient.ListALBWafPolicyPSMGroup(Cursor, IncludeMarkForDeleteObjects, IncludedFields, PageSize, SortAscending, SortBy);
             // One page response per connection.
@@ -905,7 +905,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi
         {
             var client = server.GetClient();
             var config = server.GetConfigucation();
-            var apiClient = new PolicyAdvancedLoadBalancerApi(client, config);
+            var apiClient = new EvteTo.Bindings.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi(client, config);
             // Null options are left for the server to default.
             ALBWafProfileApiResponse result = apiClient.ListALBWafProfile(Cursor, IncludeMarkForDeleteObjects, IncludedFields, PageSize, SortAscending, SortBy);
             // One page response per connection.
@@ -1016,7 +1016,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi
         {
             var client = server.GetClient();
             var config = server.GetConfigucation();
-            var apiClient = new PolicyAdvancedLoadBalancerApi(client, config);
+            var apiClient = new EvteTo.Bindings.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi(client, config);
             // Null options are left for the server to default.
             ALBWebhookApiResponse result = apiClient.ListALBWebhook(Cursor, IncludeMarkForDeleteObjects, IncludedFields, PageSize, SortAscending, SortBy);
             // One page response per connection.
@@ -1097,7 +1097,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi
         {
             var client = server.GetClient();
             var config = server.GetConfigucation();
-            var apiClient = new PolicyAdvancedLoadBalancerApi(client, config);
+            var apiClient = new EvteTo.Bindings.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi(client, config);
             // The same body is sent under the given identifier on each server.
             apiClient.PatchALBAnalyticsProfile(AlbAnalyticsprofileId, ALBAnalyticsProfile);
         }
@@ -1175,7 +1175,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi
         {
             var client = server.GetClient();
             var config = server.GetConfigucation();
-            var apiClient = new PolicyAdvancedLoadBalancerApi(client, config);
+            var apiClient = new EvteTo.Bindings.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi(client, config);
             // The same body is applied under the given identifier on each server.
             apiClient.PatchALBApplicationPersistenceProfile(AlbApplicationpersistenceprofileId, ALBApplicationPersistenceProfile);
         }

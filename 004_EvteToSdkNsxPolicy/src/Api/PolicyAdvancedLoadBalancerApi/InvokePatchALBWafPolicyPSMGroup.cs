@@ -65,7 +65,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi
         {
             // A new API client is built for each server and each piped id, and none is kept
             // between calls.
-            var apiClient = new global::EvteTo.Bindings.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi(client: server.GetClient(), config: server.GetConfigucation(), httpClientHandler: null);
+            var apiClient = new global::EvteTo.Bindings.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi(server.GetClient(), server.GetConfigucation(), null);
             // Make the API call
             apiClient.PatchALBWafPolicyPSMGroup(AlbWafpolicypsmgroupId, ALBWafPolicyPSMGroup);
         }

@@ -61,7 +61,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi
         {
             // A new client is built for every server on every record, using that connection's own
             // client and configuration.
-            var apiClient = new global::EvteTo.Bindings.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi(client: server.GetClient(), config: server.GetConfigucation(), httpClientHandler: null);
+            var apiClient = new global::EvteTo.Bindings.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi(server.GetClient(), server.GetConfigucation(), null);
             // Make the API call
             var data = apiClient.ReadALBApplicationPersistenceProfile(AlbApplicationpersistenceprofileId);
             WriteObject(data);

@@ -61,7 +61,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi
         {
             // The client is rebuilt for each call rather than cached, and takes its client and
             // configuration from the current connection.
-            var apiClient = new global::EvteTo.Bindings.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi(client: server.GetClient(), config: server.GetConfigucation(), httpClientHandler: null);
+            var apiClient = new global::EvteTo.Bindings.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi(server.GetClient(), server.GetConfigucation(), null);
             // Make the API call
             var data = apiClient.ReadALBAuthProfile(AlbAuthprofileId);
             WriteObject(data);

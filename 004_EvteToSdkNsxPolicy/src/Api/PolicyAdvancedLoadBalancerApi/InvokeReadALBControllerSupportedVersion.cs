@@ -56,7 +56,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi
 
         private void ProcessSingleServer(IServerConnection server)
         {
-            var apiClient = new global::EvteTo.Bindings.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi(client: server.GetClient(), config: server.GetConfigucation(), httpClientHandler: null);
+            var apiClient = new global::EvteTo.Bindings.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi(server.GetClient(), server.GetConfigucation(), null);
             // Make the API call
             var data = apiClient.ReadALBControllerSupportedVersion();
             // Example: with three open connections the command writes three objects, one from each

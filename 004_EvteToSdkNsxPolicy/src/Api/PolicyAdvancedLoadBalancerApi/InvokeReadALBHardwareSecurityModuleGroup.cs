@@ -61,7 +61,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi
 
         private void ProcessSingleServer(IServerConnection server)
         {
-            var apiClient = new global::EvteTo.Bindings.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi(client: server.GetClient(), config: server.GetConfigucation(), httpClientHandler: null);
+            var apiClient = new global::EvteTo.Bindings.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi(server.GetClient(), server.GetConfigucation(), null);
             // Make the API call
             var data = apiClient.ReadALBHardwareSecurityModuleGroup(AlbHardwaresecuritymodulegroupId);
             WriteObject(data);

@@ -71,7 +71,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi {
         private void ProcessSingleServer(IServerConnection server) {
             // A new API object is built for each server and each record, so nothing is kept
             // between calls. GetConfigucation is the member name as the connection exposes it.
-            PolicyAdvancedLoadBalancerApi albPolicyAdvancedLoadBalancerApi = new PolicyAdvancedLoadBalancerApi(server.GetClient(), server.GetConfigucation(), null);
+            EvteTo.Bindings.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi albPolicyAdvancedLoadBalancerApi = new EvteTo.Bindings.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi(server.GetClient(), server.GetConfigucation(), null);
             EvteTo.Bindings.Nsx.Policy.Model.ALBErrorPageBody result = albPolicyAdvancedLoadBalancerApi.UpdateALBErrorPageBody(AlbErrorpagebodyId, ALBErrorPageBody);
             // One object per server. Output order follows the order of the resolved server array.
             WriteObject(result);
@@ -117,7 +117,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi {
         }
         
         private void ProcessSingleServer(IServerConnection server) {
-            PolicyAdvancedLoadBalancerApi albPolicyAdvancedLoadBalancerApi = new PolicyAdvancedLoadBalancerApi(server.GetClient(), server.GetConfigucation(), null);
+            EvteTo.Bindings.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi albPolicyAdvancedLoadBalancerApi = new EvteTo.Bindings.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi(server.GetClient(), server.GetConfigucation(), null);
             EvteTo.Bindings.Nsx.Policy.Model.ALBErrorPageProfile result = albPolicyAdvancedLoadBalancerApi.UpdateALBErrorPageProfile(AlbErrorpageprofileId, ALBErrorPageProfile);
             WriteObject(result);
         }
@@ -161,7 +161,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi {
         }
         
         private void ProcessSingleServer(IServerConnection server) {
-            PolicyAdvancedLoadBalancerApi albPolicyAdvancedLoadBalancerApi = new PolicyAdvancedLoadBalancerApi(server.GetClient(), server.GetConfigucation(), null);
+            EvteTo.Bindings.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi albPolicyAdvancedLoadBalancerApi = new EvteTo.Bindings.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi(server.GetClient(), server.GetConfigucation(), null);
             EvteTo.Bindings.Nsx.Policy.Model.ALBHTTPPolicySet result = albPolicyAdvancedLoadBalancerApi.UpdateALBHTTPPolicySet(AlbHttppolicysetId, ALBHTTPPolicySet);
             WriteObject(result);
         }
@@ -206,7 +206,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi {
         }
         
         private void ProcessSingleServer(IServerConnection server) {
-            PolicyAdvancedLoadBalancerApi albPolicyAdvancedLoadBalancerApi = new PolicyAdvancedLoadBalancerApi(server.GetClient(), server.GetConfigucation(), null);
+            EvteTo.Bindings.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi albPolicyAdvancedLoadBalancerApi = new EvteTo.Bindings.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi(server.GetClient(), server.GetConfigucation(), null);
             EvteTo.Bindings.Nsx.Policy.Model.ALBHardwareSecurityModuleGroup result = albPolicyAdvancedLoadBalancerApi.UpdateALBHardwareSecurityModuleGroup(AlbHardwaresecuritymodulegroupId, ALBHardwareSecurityModuleGroup);
             WriteObject(result);
         }
@@ -249,7 +249,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi {
         }
         
         private void ProcessSingleServer(IServerConnection server) {
-            PolicyAdvancedLoadBalancerApi albPolicyAdvancedLoadBalancerApi = new PolicyAdvancedLoadBalancerApi(server.GetClient(), server.GetConfigucation(), null);
+            EvteTo.Bindings.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi albPolicyAdvancedLoadBalancerApi = new EvteTo.Bindings.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi(server.GetClient(), server.GetConfigucation(), null);
             EvteTo.Bindings.Nsx.Policy.Model.ALBHealthMonitor result = albPolicyAdvancedLoadBalancerApi.UpdateALBHealthMonitor(AlbHealthmonitorId, ALBHealthMonitor);
             WriteObject(result);
         }
@@ -292,7 +292,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi {
         }
         
         private void ProcessSingleServer(IServerConnection server) {
-            PolicyAdvancedLoadBalancerApi albPolicyAdvancedLoadBalancerApi = new PolicyAdvancedLoadBalancerApi(server.GetClient(), server.GetConfigucation(), null);
+            EvteTo.Bindings.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi albPolicyAdvancedLoadBalancerApi = new EvteTo.Bindings.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi(server.GetClient(), server.GetConfigucation(), null);
             EvteTo.Bindings.Nsx.Policy.Model.ALBIpAddrGroup result = albPolicyAdvancedLoadBalancerApi.UpdateALBIpAddrGroup(AlbIpaddrgroupId, ALBIpAddrGroup);
             WriteObject(result);
         }
@@ -335,7 +335,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi {
         }
         
         private void ProcessSingleServer(IServerConnection server) {
-            PolicyAdvancedLoadBalancerApi albPolicyAdvancedLoadBalancerApi = new PolicyAdvancedLoadBalancerApi(server.GetClient(), server.GetConfigucation(), null);
+            EvteTo.Bindings.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi albPolicyAdvancedLoadBalancerApi = new EvteTo.Bindings.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi(server.GetClient(), server.GetConfigucation(), null);
             EvteTo.Bindings.Nsx.Policy.Model.ALBL4PolicySet result = albPolicyAdvancedLoadBalancerApi.UpdateALBL4PolicySet(AlbL4policysetId, ALBL4PolicySet);
             WriteObject(result);
         }
@@ -379,7 +379,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi {
         }
         
         private void ProcessSingleServer(IServerConnection server) {
-            PolicyAdvancedLoadBalancerApi albPolicyAdvancedLoadBalancerApi = new PolicyAdvancedLoadBalancerApi(server.GetClient(), server.GetConfigucation(), null);
+            EvteTo.Bindings.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi albPolicyAdvancedLoadBalancerApi = new EvteTo.Bindings.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi(server.GetClient(), server.GetConfigucation(), null);
             EvteTo.Bindings.Nsx.Policy.Model.ALBNetworkProfile result = albPolicyAdvancedLoadBalancerApi.UpdateALBNetworkProfile(AlbNetworkprofileId, ALBNetworkProfile);
             WriteObject(result);
         }
@@ -422,7 +422,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi {
         }
         
         private void ProcessSingleServer(IServerConnection server) {
-            PolicyAdvancedLoadBalancerApi albPolicyAdvancedLoadBalancerApi = new PolicyAdvancedLoadBalancerApi(server.GetClient(), server.GetConfigucation(), null);
+            EvteTo.Bindings.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi albPolicyAdvancedLoadBalancerApi = new EvteTo.Bindings.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi(server.GetClient(), server.GetConfigucation(), null);
             EvteTo.Bindings.Nsx.Policy.Model.ALBNetworkSecurityPolicy result = albPolicyAdvancedLoadBalancerApi.UpdateALBNetworkSecurityPolicy(AlbNetworksecuritypolicyId, ALBNetworkSecurityPolicy);
             WriteObject(result);
         }
@@ -465,7 +465,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi {
         
         private void ProcessSingleServer(IServerConnection server) {
             // The third constructor argument is passed as null for every server.
-            PolicyAdvancedLoadBalancerApi albPolicyAdvancedLoadBalancerApi = new PolicyAdvancedLoadBalancerApi(server.GetClient(), server.GetConfigucation(), null);
+            EvteTo.Bindings.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi albPolicyAdvancedLoadBalancerApi = new EvteTo.Bindings.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi(server.GetClient(), server.GetConfigucation(), null);
             EvteTo.Bindings.Nsx.Policy.Model.ALBPKIProfile result = albPolicyAdvancedLoadBalancerApi.UpdateALBPKIProfile(AlbPkiprofileId, ALBPKIProfile);
             WriteObject(result);
         }
@@ -508,7 +508,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi {
         }
         
         private void ProcessSingleServer(IServerConnection server) {
-            PolicyAdvancedLoadBalancerApi albPolicyAdvancedLoadBalancerApi = new PolicyAdvancedLoadBalancerApi(server.GetClient(), server.GetConfigucation(), null);
+            EvteTo.Bindings.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi albPolicyAdvancedLoadBalancerApi = new EvteTo.Bindings.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi(server.GetClient(), server.GetConfigucation(), null);
             EvteTo.Bindings.Nsx.Policy.Model.ALBPool result = albPolicyAdvancedLoadBalancerApi.UpdateALBPool(AlbPoolId, ALBPool);
             WriteObject(result);
         }
@@ -551,7 +551,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi {
         }
         
         private void ProcessSingleServer(IServerConnection server) {
-            PolicyAdvancedLoadBalancerApi albPolicyAdvancedLoadBalancerApi = new PolicyAdvancedLoadBalancerApi(server.GetClient(), server.GetConfigucation(), null);
+            EvteTo.Bindings.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi albPolicyAdvancedLoadBalancerApi = new EvteTo.Bindings.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi(server.GetClient(), server.GetConfigucation(), null);
             EvteTo.Bindings.Nsx.Policy.Model.ALBPoolGroup result = albPolicyAdvancedLoadBalancerApi.UpdateALBPoolGroup(AlbPoolgroupId, ALBPoolGroup);
             WriteObject(result);
         }
@@ -594,7 +594,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi {
         }
         
         private void ProcessSingleServer(IServerConnection server) {
-            PolicyAdvancedLoadBalancerApi albPolicyAdvancedLoadBalancerApi = new PolicyAdvancedLoadBalancerApi(server.GetClient(), server.GetConfigucation(), null);
+            EvteTo.Bindings.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi albPolicyAdvancedLoadBalancerApi = new EvteTo.Bindings.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi(server.GetClient(), server.GetConfigucation(), null);
             EvteTo.Bindings.Nsx.Policy.Model.ALBPoolGroupDeploymentPolicy result = albPolicyAdvancedLoadBalancerApi.UpdateALBPoolGroupDeploymentPolicy(AlbPoolgroupdeploymentpolicyId, ALBPoolGroupDeploymentPolicy);
             WriteObject(result);
         }
@@ -638,7 +638,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi {
         }
         
         private void ProcessSingleServer(IServerConnection server) {
-            PolicyAdvancedLoadBalancerApi albPolicyAdvancedLoadBalancerApi = new PolicyAdvancedLoadBalancerApi(server.GetClient(), server.GetConfigucation(), null);
+            EvteTo.Bindings.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi albPolicyAdvancedLoadBalancerApi = new EvteTo.Bindings.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi(server.GetClient(), server.GetConfigucation(), null);
             EvteTo.Bindings.Nsx.Policy.Model.ALBPriorityLabels result = albPolicyAdvancedLoadBalancerApi.UpdateALBPriorityLabels(AlbPrioritylabelsId, ALBPriorityLabels);
             WriteObject(result);
         }

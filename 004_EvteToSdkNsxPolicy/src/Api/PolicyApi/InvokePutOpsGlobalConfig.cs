@@ -57,7 +57,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyApi {
         private void ProcessSingleServer(IServerConnection server) {
             // A new client is built for each server and each record from that server's own client
             // and configuration, so servers never share request state.
-            PolicyApi apiClient = new PolicyApi(server.GetClient(), server.GetConfigucation(), null);
+            EvteTo.Bindings.Nsx.Policy.Api.PolicyApi apiClient = new EvteTo.Bindings.Nsx.Policy.Api.PolicyApi(server.GetClient(), server.GetConfigucation(), null);
             // A failure on one server throws out of the loop, and servers later in the list are
             // not called for that record.
             var ret = apiClient.PutOpsGlobalConfig(OpsGlobalConfig);

@@ -47,7 +47,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyApi {
         private void ProcessSingleServer(IServerConnection server) {
             // Each server gets its own client, built from that connection's client and
             // configuration.
-            PolicyApi apiClient = new PolicyApi(server.GetClient(), server.GetConfigucation(), null);
+            EvteTo.Bindings.Nsx.Policy.Api.PolicyApi apiClient = new EvteTo.Bindings.Nsx.Policy.Api.PolicyApi(server.GetClient(), server.GetConfigucation(), null);
             var ret = apiClient.ReadConnectivityGlobalConfig();
             // One result is written per server, so two connections give two objects with nothing
             // to tell which server each came from.

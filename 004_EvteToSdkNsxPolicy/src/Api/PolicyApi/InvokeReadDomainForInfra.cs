@@ -54,7 +54,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyApi {
 
         private void ProcessSingleServer(IServerConnection server) {
             // A fresh client is made for each server and each domain id.
-            PolicyApi apiClient = new PolicyApi(server.GetClient(), server.GetConfigucation(), null);
+            EvteTo.Bindings.Nsx.Policy.Api.PolicyApi apiClient = new EvteTo.Bindings.Nsx.Policy.Api.PolicyApi(server.GetClient(), server.GetConfigucation(), null);
             var ret = apiClient.ReadDomainForInfra(DomainId);
             // One object is written per server for each id, so N ids across M servers give N×M
             // results.

@@ -61,7 +61,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyApi {
 
         private void ProcessSingleServer(IServerConnection server) {
             // Each server gets its own client, built from its own connection and configuration.
-            PolicyApi apiClient = new PolicyApi(server.GetClient(), server.GetConfigucation(), null);
+            EvteTo.Bindings.Nsx.Policy.Api.PolicyApi apiClient = new EvteTo.Bindings.Nsx.Policy.Api.PolicyApi(server.GetClient(), server.GetConfigucation(), null);
             // Null arguments are handed to ReadInfra as they are, and how they are treated is left
             // to that call.
             var ret = apiClient.ReadInfra(BasePath, Filter, TypeFilter);

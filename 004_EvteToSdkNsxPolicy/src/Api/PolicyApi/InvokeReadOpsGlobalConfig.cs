@@ -44,7 +44,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyApi {
 
         private void ProcessSingleServer(IServerConnection server) {
             // The client is built from this server's own connection and configuration.
-            PolicyApi apiClient = new PolicyApi(server.GetClient(), server.GetConfigucation(), null);
+            EvteTo.Bindings.Nsx.Policy.Api.PolicyApi apiClient = new EvteTo.Bindings.Nsx.Policy.Api.PolicyApi(server.GetClient(), server.GetConfigucation(), null);
             var ret = apiClient.ReadOpsGlobalConfig();
             // One ops config is written per server, in the order the servers were resolved.
             WriteObject(ret);

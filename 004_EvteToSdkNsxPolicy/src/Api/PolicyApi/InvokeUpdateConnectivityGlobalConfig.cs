@@ -54,7 +54,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyApi {
         private void ProcessSingleServer(IServerConnection server) {
             // A fresh client is made for each server, from that server's own connection and
             // configuration.
-            PolicyApi apiClient = new PolicyApi(server.GetClient(), server.GetConfigucation(), null);
+            EvteTo.Bindings.Nsx.Policy.Api.PolicyApi apiClient = new EvteTo.Bindings.Nsx.Policy.Api.PolicyApi(server.GetClient(), server.GetConfigucation(), null);
             // The same config object goes to each server in turn. A failure partway leaves the
             // servers before it already changed.
             var ret = apiClient.UpdateConnectivityGlobalConfig(GlobalConfig);

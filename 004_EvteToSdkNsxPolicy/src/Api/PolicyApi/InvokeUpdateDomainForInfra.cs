@@ -59,7 +59,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyApi {
 
         private void ProcessSingleServer(IServerConnection server) {
             // A fresh client is made for each server and record.
-            PolicyApi apiClient = new PolicyApi(server.GetClient(), server.GetConfigucation(), null);
+            EvteTo.Bindings.Nsx.Policy.Api.PolicyApi apiClient = new EvteTo.Bindings.Nsx.Policy.Api.PolicyApi(server.GetClient(), server.GetConfigucation(), null);
             // Servers are written in order. An exception stops the loop and leaves the earlier
             // servers already changed.
             var ret = apiClient.UpdateDomainForInfra(DomainId, Domain);

@@ -53,7 +53,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyApi {
 
         private void ProcessSingleServer(IServerConnection server) {
             // Each server gets a new client from its own connection and configuration.
-            PolicyApi apiClient = new PolicyApi(server.GetClient(), server.GetConfigucation(), null);
+            EvteTo.Bindings.Nsx.Policy.Api.PolicyApi apiClient = new EvteTo.Bindings.Nsx.Policy.Api.PolicyApi(server.GetClient(), server.GetConfigucation(), null);
             // Per the summary, values passed in override the current global settings. An exception
             // on one server stops updates to the later ones.
             var ret = apiClient.UpdateGlobalConfig(GlobalConfig);

@@ -62,7 +62,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyApi {
 
         private void ProcessSingleServer(IServerConnection server) {
             // A new client is made for each server and each record.
-            PolicyApi apiClient = new PolicyApi(server.GetClient(), server.GetConfigucation(), null);
+            EvteTo.Bindings.Nsx.Policy.Api.PolicyApi apiClient = new EvteTo.Bindings.Nsx.Policy.Api.PolicyApi(server.GetClient(), server.GetConfigucation(), null);
             // Runs one server at a time. A failure stops the loop with the earlier servers already
             // changed.
             var ret = apiClient.UpdateGroupForDomain(DomainId, GroupId, Group);

@@ -53,7 +53,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyApi {
 
         private void ProcessSingleServer(IServerConnection server) {
             // Each server uses its own client and configuration.
-            PolicyApi apiClient = new PolicyApi(server.GetClient(), server.GetConfigucation(), null);
+            EvteTo.Bindings.Nsx.Policy.Api.PolicyApi apiClient = new EvteTo.Bindings.Nsx.Policy.Api.PolicyApi(server.GetClient(), server.GetConfigucation(), null);
             // Per the summary, an existing Infra structure is replaced by this tree. A failure
             // midway leaves the earlier servers already changed.
             var ret = apiClient.UpdateInfra(Infra);

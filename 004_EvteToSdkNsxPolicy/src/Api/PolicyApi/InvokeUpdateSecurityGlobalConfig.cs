@@ -54,7 +54,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyApi {
         private void ProcessSingleServer(IServerConnection server) {
             // A fresh client is made for each server, from that server's own connection and
             // configuration.
-            PolicyApi apiClient = new PolicyApi(server.GetClient(), server.GetConfigucation(), null);
+            EvteTo.Bindings.Nsx.Policy.Api.PolicyApi apiClient = new EvteTo.Bindings.Nsx.Policy.Api.PolicyApi(server.GetClient(), server.GetConfigucation(), null);
             // Per the summary, values passed in override the current security settings. An
             // exception stops the remaining servers with the earlier ones already updated.
             var ret = apiClient.UpdateSecurityGlobalConfig(InfraSecurityConfig);

@@ -105,7 +105,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCertificateApi
       {
          // A new API wrapper is built per call, so each connection uses its own client and
          // configuration. No state is shared between servers.
-         var apiClient = new PolicyCertificateApi(server.GetClient(), server.GetConfigucation());
+         var apiClient = new EvteTo.Bindings.Nsx.Policy.Api.PolicyCertificateApi(server.GetClient(), server.GetConfigucation());
 
          // Optional parameters that were not bound stay null and are passed through as null.
          var result = apiClient.GlobalInfraUploadTlsCrl(CrlId, File, CrlType, Description, DisplayName);
@@ -170,7 +170,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCertificateApi
 
       private void ProcessSingleServer(IServerConnection server)
       {
-         var apiClient = new PolicyCertificateApi(server.GetClient(), server.GetConfigucation());
+         var apiClient = new EvteTo.Bindings.Nsx.Policy.Api.PolicyCertificateApi(server.GetClient(), server.GetConfigucation());
 
          var result = apiClient.ImportSignedTlsCertificate(CsrId, TlsTrustData);
 
@@ -256,7 +256,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCertificateApi
 
       private void ProcessSingleServer(IServerConnection server)
       {
-         var apiClient = new PolicyCertificateApi(server.GetClient(), server.GetConfigucation());
+         var apiClient = new EvteTo.Bindings.Nsx.Policy.Api.PolicyCertificateApi(server.GetClient(), server.GetConfigucation());
 
          // The result page is written as a single list object and is not unrolled into items.
          // Paging has to be driven by the caller.
@@ -336,7 +336,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCertificateApi
 
       private void ProcessSingleServer(IServerConnection server)
       {
-         var apiClient = new PolicyCertificateApi(server.GetClient(), server.GetConfigucation());
+         var apiClient = new EvteTo.Bindings.Nsx.Policy.Api.PolicyCertificateApi(server.GetClient(), server.GetConfigucation());
 
          var result = apiClient.ListTlsCertificates(Cursor, Details, IncludedFields, PageSize, SortAscending, SortBy, Type);
 
@@ -414,7 +414,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCertificateApi
 
       private void ProcessSingleServer(IServerConnection server)
       {
-         var apiClient = new PolicyCertificateApi(server.GetClient(), server.GetConfigucation());
+         var apiClient = new EvteTo.Bindings.Nsx.Policy.Api.PolicyCertificateApi(server.GetClient(), server.GetConfigucation());
 
          var result = apiClient.ListTlsCrls(Cursor, Details, IncludedFields, PageSize, SortAscending, SortBy, Type);
 
@@ -484,7 +484,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCertificateApi
 
       private void ProcessSingleServer(IServerConnection server)
       {
-         var apiClient = new PolicyCertificateApi(server.GetClient(), server.GetConfigucation());
+         var apiClient = new EvteTo.Bindings.Nsx.Policy.Api.PolicyCertificateApi(server.GetClient(), server.GetConfigucation());
 
          var result = apiClient.ListTlsCsrs(Cursor, IncludedFields, PageSize, SortAscending, SortBy);
 
@@ -542,7 +542,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCertificateApi
 
       private void ProcessSingleServer(IServerConnection server)
       {
-         var apiClient = new PolicyCertificateApi(server.GetClient(), server.GetConfigucation());
+         var apiClient = new EvteTo.Bindings.Nsx.Policy.Api.PolicyCertificateApi(server.GetClient(), server.GetConfigucation());
          // The call returns nothing to forward, so there is no WriteObject here. An error from one
          // server stops the calls to the remaining servers.
          apiClient.PatchTlsCertificate(CertificateId, TlsTrustData);
@@ -602,7 +602,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCertificateApi
 
       private void ProcessSingleServer(IServerConnection server)
       {
-         var apiClient = new PolicyCertificateApi(server.GetClient(), server.GetConfigucation());
+         var apiClient = new EvteTo.Bindings.Nsx.Policy.Api.PolicyCertificateApi(server.GetClient(), server.GetConfigucation());
 
          // Each connection issues its own certificate from the same CSR id. With two connections
          // this creates two certificates.
@@ -673,7 +673,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCertificateApi
 
       private void ProcessSingleServer(IServerConnection server)
       {
-         var apiClient = new PolicyCertificateApi(server.GetClient(), server.GetConfigucation());
+         var apiClient = new EvteTo.Bindings.Nsx.Policy.Api.PolicyCertificateApi(server.GetClient(), server.GetConfigucation());
 
          var result = apiClient.UploadPemSignedTlsCertificate(CsrId, File, Description, DisplayName);
 
@@ -743,7 +743,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCertificateApi
 
       private void ProcessSingleServer(IServerConnection server)
       {
-         var apiClient = new PolicyCertificateApi(server.GetClient(), server.GetConfigucation());
+         var apiClient = new EvteTo.Bindings.Nsx.Policy.Api.PolicyCertificateApi(server.GetClient(), server.GetConfigucation());
 
          // CrlType, Description and DisplayName are optional and are passed as null when not
          // bound.

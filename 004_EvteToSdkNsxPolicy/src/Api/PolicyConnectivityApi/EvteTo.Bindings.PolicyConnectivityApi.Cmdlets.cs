@@ -94,7 +94,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
         {
             // A new API object is built for each server and each record, so each call uses that
             // connection's own client and configuration.
-            var policyConnectivityApi= new PolicyConnectivityApi(server.GetClient(),server.GetConfigucation());
+            var policyConnectivityApi= new EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityApi(server.GetClient(),server.GetConfigucation());
             // Only Tier0Id can come straight from the pipeline; Tier0 must come by property name
             // or be given on the command line.
             policyConnectivityApi.GlobalInfraPatchTier0(Tier0Id, Tier0);
@@ -200,7 +200,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
 
         private void ProcessSingleServer(IServerConnection server)
         {
-            var policyConnectivityApi= new PolicyConnectivityApi(server.GetClient(),server.GetConfigucation());
+            var policyConnectivityApi= new EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityApi(server.GetClient(),server.GetConfigucation());
             // _override is nullable: when the parameter is omitted, null is passed instead of
             // false.
             policyConnectivityApi.GlobalInfraPatchTier0Interface(Tier0Id, LocaleServiceId, InterfaceId, Tier0Interface, _override);
@@ -290,7 +290,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
 
         private void ProcessSingleServer(IServerConnection server)
         {
-            var policyConnectivityApi= new PolicyConnectivityApi(server.GetClient(),server.GetConfigucation());
+            var policyConnectivityApi= new EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityApi(server.GetClient(),server.GetConfigucation());
             // The parameter is named LocaleServicesId here while the tier-0 interface command uses
             // LocaleServiceId; both are passed as the locale service id.
             policyConnectivityApi.GlobalInfraPatchTier0LocaleServices(Tier0Id, LocaleServicesId, LocaleServices);
@@ -380,7 +380,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
 
         private void ProcessSingleServer(IServerConnection server)
         {
-            var policyConnectivityApi= new PolicyConnectivityApi(server.GetClient(),server.GetConfigucation());
+            var policyConnectivityApi= new EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityApi(server.GetClient(),server.GetConfigucation());
             // Nothing is written to the pipeline, matching the void output type.
             policyConnectivityApi.GlobalInfraPatchTier0StaticRoutes(Tier0Id, RouteId, StaticRoutes);
         }
@@ -461,7 +461,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
 
         private void ProcessSingleServer(IServerConnection server)
         {
-            var policyConnectivityApi= new PolicyConnectivityApi(server.GetClient(),server.GetConfigucation());
+            var policyConnectivityApi= new EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityApi(server.GetClient(),server.GetConfigucation());
             // Tier1 is bound by name or position only, so piping plain strings sets just Tier1Id.
             policyConnectivityApi.GlobalInfraPatchTier1(Tier1Id, Tier1);
         }
@@ -556,7 +556,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
 
         private void ProcessSingleServer(IServerConnection server)
         {
-            var policyConnectivityApi= new PolicyConnectivityApi(server.GetClient(),server.GetConfigucation());
+            var policyConnectivityApi= new EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityApi(server.GetClient(),server.GetConfigucation());
             // Unlike the tier-0 interface command, no override value is passed.
             policyConnectivityApi.GlobalInfraPatchTier1Interface(Tier1Id, LocaleServicesId, InterfaceId, Tier1Interface);
         }
@@ -645,7 +645,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
 
         private void ProcessSingleServer(IServerConnection server)
         {
-            var policyConnectivityApi= new PolicyConnectivityApi(server.GetClient(),server.GetConfigucation());
+            var policyConnectivityApi= new EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityApi(server.GetClient(),server.GetConfigucation());
             policyConnectivityApi.GlobalInfraPatchTier1LocaleServices(Tier1Id, LocaleServicesId, LocaleServices);
         }
 
@@ -740,7 +740,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
 
         private void ProcessSingleServer(IServerConnection server)
         {
-            var policyConnectivityApi= new PolicyConnectivityApi(server.GetClient(),server.GetConfigucation());
+            var policyConnectivityApi= new EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityApi(server.GetClient(),server.GetConfigucation());
             // Four identifiers and the body are passed in this order; only Tier1Id can be piped
             // directly.
             policyConnectivityApi.GlobalInfraPatchTier1SegmentPort(Tier1Id, SegmentId, PortId, SegmentPort);
@@ -835,7 +835,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
 
         private void ProcessSingleServer(IServerConnection server)
         {
-            var policyConnectivityApi= new PolicyConnectivityApi(server.GetClient(),server.GetConfigucation());
+            var policyConnectivityApi= new EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityApi(server.GetClient(),server.GetConfigucation());
             // Takes LocaleServiceId (singular), while the other tier-1 commands name it
             // LocaleServicesId.
             policyConnectivityApi.GlobalInfraPatchTier1ServiceInterface(Tier1Id, LocaleServiceId, InterfaceId, ServiceInterface);
@@ -924,7 +924,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
 
         private void ProcessSingleServer(IServerConnection server)
         {
-            var policyConnectivityApi= new PolicyConnectivityApi(server.GetClient(),server.GetConfigucation());
+            var policyConnectivityApi= new EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityApi(server.GetClient(),server.GetConfigucation());
             policyConnectivityApi.GlobalInfraPatchTier1StaticRoutes(Tier1Id, RouteId, StaticRoutes);
         }
 
@@ -1010,7 +1010,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
 
         private void ProcessSingleServer(IServerConnection server)
         {
-            var policyConnectivityApi= new PolicyConnectivityApi(server.GetClient(),server.GetConfigucation());
+            var policyConnectivityApi= new EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityApi(server.GetClient(),server.GetConfigucation());
             // EnforcementPointPath is optional; when omitted, null is passed through.
             policyConnectivityApi.GlobalInfraPatchTraceflowConfig(TraceflowId, TraceflowConfig, EnforcementPointPath);
         }
@@ -1084,7 +1084,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
 
         private void ProcessSingleServer(IServerConnection server)
         {
-            var policyConnectivityApi= new PolicyConnectivityApi(server.GetClient(),server.GetConfigucation());
+            var policyConnectivityApi= new EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityApi(server.GetClient(),server.GetConfigucation());
             var result = policyConnectivityApi.GlobalInfraReadBfdProfile(BfdProfileId);
             // Results from different servers are written one after another with nothing marking
             // which server returned them; with two servers, each id yields two objects.
@@ -1173,7 +1173,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
 
         private void ProcessSingleServer(IServerConnection server)
         {
-            var policyConnectivityApi= new PolicyConnectivityApi(server.GetClient(),server.GetConfigucation());
+            var policyConnectivityApi= new EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityApi(server.GetClient(),server.GetConfigucation());
             var result = policyConnectivityApi.GlobalInfraReadBgpNeighborConfig(Tier0Id, LocaleServiceId, NeighborId);
             // One object is written per server, in server order.
             WriteObject(result);
@@ -1255,7 +1255,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
 
         private void ProcessSingleServer(IServerConnection server)
         {
-            var policyConnectivityApi= new PolicyConnectivityApi(server.GetClient(),server.GetConfigucation());
+            var policyConnectivityApi= new EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityApi(server.GetClient(),server.GetConfigucation());
             var result = policyConnectivityApi.GlobalInfraReadBgpRoutingConfig(Tier0Id, LocaleServiceId);
             // One result per server is written; identical configs from several servers appear as
             // separate objects.

@@ -74,7 +74,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
         private void ProcessSingleServer(IServerConnection server) {
             // A new client is built per server and per record, so no state carries over between
             // calls.
-            PolicyConnectivityApi apiClient
+            EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityApi apiClient
                 = new(server.GetClient(), server.GetConfigucation());
             apiClient.GlobalInfraDeleteBgpNeighborConfig(Tier0Id, LocaleServiceId, NeighborId, _override);
         }

@@ -67,7 +67,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
         }
 
         private void ProcessSingleServer(IServerConnection server) {
-            PolicyConnectivityApi apiClient
+            EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityApi apiClient
                 = new(server.GetClient(), server.GetConfigucation());
             apiClient.GlobalInfraDeleteDhcpLease(SegmentId, DhcpDeleteLeases, EnforcementPointPath);
         }

@@ -55,7 +55,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
         }
 
         private void ProcessSingleServer(IServerConnection server) {
-            PolicyConnectivityApi apiClient
+            EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityApi apiClient
                 = new(server.GetClient(), server.GetConfigucation());
             apiClient.GlobalInfraDeleteInfraSegment(SegmentId);
         }

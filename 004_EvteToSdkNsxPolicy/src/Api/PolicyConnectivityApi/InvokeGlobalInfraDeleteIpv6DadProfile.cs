@@ -57,7 +57,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
         }
 
         private void ProcessSingleServer(IServerConnection server) {
-            PolicyConnectivityApi apiClient
+            EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityApi apiClient
                 = new(server.GetClient(), server.GetConfigucation());
             apiClient.GlobalInfraDeleteIpv6DadProfile(DadProfileId, _override);
         }

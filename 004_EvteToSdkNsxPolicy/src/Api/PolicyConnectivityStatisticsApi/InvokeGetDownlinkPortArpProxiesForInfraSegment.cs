@@ -77,7 +77,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi {
         }
 
         private void ProcessSingleServer(IServerConnection server) {
-            var apiClient = new PolicyConnectivityStatisticsApi(server.GetClient(), server.GetConfigucation());
+            var apiClient = new EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityStatisticsApi(server.GetClient(), server.GetConfigucation());
             // The argument order must match the client method's signature; they are all strings or
             // nullables, so a swap would still compile.
             PolicyArpProxyTableListResult result = apiClient.GetDownlinkPortArpProxiesForInfraSegment(SegmentId, Cursor, EnforcementPointPath, IncludedFields, PageSize, SortAscending, SortBy, Source, TransportNodeId);

@@ -57,7 +57,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi {
         }
 
         private void ProcessSingleServer(IServerConnection server) {
-            var apiClient = new PolicyConnectivityStatisticsApi(server.GetClient(), server.GetConfigucation());
+            var apiClient = new EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityStatisticsApi(server.GetClient(), server.GetConfigucation());
             // The three optional strings are passed in the client's order; being the same type, a
             // swap would compile unnoticed.
             PolicyArpProxyTableCsvListResult result = apiClient.GetDownlinkPortArpProxiesForInfraSegmentInCsv(SegmentId, EnforcementPointPath, Source, TransportNodeId);

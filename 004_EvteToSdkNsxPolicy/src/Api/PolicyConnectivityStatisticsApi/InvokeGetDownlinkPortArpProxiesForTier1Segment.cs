@@ -79,7 +79,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi {
         }
 
         private void ProcessSingleServer(IServerConnection server) {
-            var apiClient = new PolicyConnectivityStatisticsApi(server.GetClient(), server.GetConfigucation());
+            var apiClient = new EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityStatisticsApi(server.GetClient(), server.GetConfigucation());
             // Ten positional arguments, mostly strings, in the client's order; swapping Tier1Id
             // and SegmentId or any two filters would compile but query the wrong thing.
             PolicyArpProxyTableListResult result = apiClient.GetDownlinkPortArpProxiesForTier1Segment(Tier1Id, SegmentId, Cursor, EnforcementPointPath, IncludedFields, PageSize, SortAscending, SortBy, Source, TransportNodeId);

@@ -72,7 +72,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
         {
             // A new API client is built per call from the connection's own client and
             // configuration, so servers never share request state.
-            var apiClient = new PolicyConnectivityStatisticsApi(server.GetClient(), server.GetConfigucation());
+            var apiClient = new EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityStatisticsApi(server.GetClient(), server.GetConfigucation());
             // Optional parameters that were not given stay null and are passed on as such.
             var result = apiClient.GetTier0GatewayArpProxiesInCsv(Tier0Id, EnforcementPointPath, Source, TransportNodeId);
             // A failed call throws out of the loop, so servers later in the list are not queried

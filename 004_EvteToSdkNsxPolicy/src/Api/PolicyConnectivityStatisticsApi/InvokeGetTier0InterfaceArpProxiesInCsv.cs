@@ -73,7 +73,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
 
         private void ProcessSingleServer(IServerConnection server)
         {
-            var apiClient = new PolicyConnectivityStatisticsApi(server.GetClient(), server.GetConfigucation());
+            var apiClient = new EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityStatisticsApi(server.GetClient(), server.GetConfigucation());
             // Unset optional values pass through as null.
             var result = apiClient.GetTier0InterfaceArpProxiesInCsv(Tier0Id, LocaleServiceId, InterfaceId, EnforcementPointPath, Source, TransportNodeId);
             // An exception from one server stops the loop, so later servers get no query for this

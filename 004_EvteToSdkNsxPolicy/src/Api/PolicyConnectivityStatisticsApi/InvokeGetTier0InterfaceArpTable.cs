@@ -90,7 +90,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
         private void ProcessSingleServer(IServerConnection server)
         {
             // One client per call, bound to this server's client and configuration.
-            var apiClient = new PolicyConnectivityStatisticsApi(server.GetClient(), server.GetConfigucation());
+            var apiClient = new EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityStatisticsApi(server.GetClient(), server.GetConfigucation());
             // The argument order must match the API method signature, because the optional strings
             // are all positional.
             var result = apiClient.GetTier0InterfaceArpTable(Tier0Id, LocaleServiceId, InterfaceId, Cursor, EdgePath, EnforcementPointPath, HostTransportNodePath, IncludedFields, PageSize, SortAscending, SortBy);

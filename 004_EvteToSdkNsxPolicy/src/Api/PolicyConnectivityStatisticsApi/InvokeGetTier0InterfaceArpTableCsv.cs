@@ -82,7 +82,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
         private void ProcessSingleServer(IServerConnection server)
         {
             // A fresh client is made from this server's connection for each call.
-            var apiClient = new PolicyConnectivityStatisticsApi(server.GetClient(), server.GetConfigucation());
+            var apiClient = new EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityStatisticsApi(server.GetClient(), server.GetConfigucation());
             // These are the same query options as the plain ARP table command, passed in the same
             // order to the CSV variant.
             var result = apiClient.GetTier0InterfaceArpTableCsv(Tier0Id, LocaleServiceId, InterfaceId, Cursor, EdgePath, EnforcementPointPath, HostTransportNodePath, IncludedFields, PageSize, SortAscending, SortBy);

@@ -67,7 +67,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
         private void ProcessSingleServer(IServerConnection server)
         {
             // The client is built per server from that server's connection.
-            var apiClient = new PolicyConnectivityStatisticsApi(server.GetClient(), server.GetConfigucation());
+            var apiClient = new EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityStatisticsApi(server.GetClient(), server.GetConfigucation());
             // This takes no paging or sorting options, only the identifiers and an optional
             // enforcement point.
             var result = apiClient.GetTier0InterfaceDADState(Tier0Id, LocaleServiceId, InterfaceId, EnforcementPointPath);

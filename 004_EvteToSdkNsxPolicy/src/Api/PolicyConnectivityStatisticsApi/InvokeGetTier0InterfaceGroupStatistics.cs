@@ -91,7 +91,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
         private void ProcessSingleServer(IServerConnection server)
         {
             // One client per server call, using that connection's own settings.
-            var apiClient = new PolicyConnectivityStatisticsApi(server.GetClient(), server.GetConfigucation());
+            var apiClient = new EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityStatisticsApi(server.GetClient(), server.GetConfigucation());
             // The argument order must follow the API signature; two nullable booleans sit in it,
             // so swapping them would not be caught.
             var result = apiClient.GetTier0InterfaceGroupStatistics(Tier0Id, LocaleServiceId, InterfaceGroupId, Cursor, EdgePath, EnforcementPointPath, IncludeMarkForDeleteObjects, IncludedFields, PageSize, SortAscending, SortBy);

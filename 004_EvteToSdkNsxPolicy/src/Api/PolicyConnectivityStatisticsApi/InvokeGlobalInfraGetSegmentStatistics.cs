@@ -148,7 +148,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
         private void ProcessSingleServer(IServerConnection server)
         {
             // invoke operation
-            var restInvoker = new PolicyConnectivityStatisticsApi(server.GetClient(), server.GetConfigucation(), null);
+            var restInvoker = new EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityStatisticsApi(server.GetClient(), server.GetConfigucation(), null);
             // Nullable optional values are passed through as null when the caller left them unset.
             SegmentStatistics result = restInvoker.GlobalInfraGetSegmentStatistics(Tier1Id, SegmentsId, Cursor, EdgePath, EnforcementPointPath, IncludeMarkForDeleteObjects, IncludedFields, PageSize, SortAscending, SortBy);
 

@@ -140,7 +140,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
         private void ProcessSingleServer(IServerConnection server)
         {
             // invoke operation
-            var restInvoker = new PolicyConnectivityStatisticsApi(server.GetClient(), server.GetConfigucation(), null);
+            var restInvoker = new EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityStatisticsApi(server.GetClient(), server.GetConfigucation(), null);
             // Unset nullable options are passed as null so the server side applies its own
             // defaults.
             PolicyArpProxyTableListResult result = restInvoker.GlobalInfraGetTier0ArpProxies(Tier0Id, LocaleServiceId, Cursor, EnforcementPointPath, IncludedFields, PageSize, SortAscending, SortBy, Source, TransportNodeId);

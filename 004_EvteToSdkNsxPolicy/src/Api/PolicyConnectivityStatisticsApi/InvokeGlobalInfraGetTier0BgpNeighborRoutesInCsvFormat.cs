@@ -143,7 +143,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
         private void ProcessSingleServer(IServerConnection server)
         {
             // invoke operation
-            var restInvoker = new PolicyConnectivityStatisticsApi(server.GetClient(), server.GetConfigucation(), null);
+            var restInvoker = new EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityStatisticsApi(server.GetClient(), server.GetConfigucation(), null);
             // Arguments are positional and follow the API method's order, with Count before
             // Cursor.
             BgpNeighborRouteDetailsInCsvFormat result = restInvoker.GlobalInfraGetTier0BgpNeighborRoutesInCsvFormat(Tier0Id, LocaleServiceId, NeighborId, Count, Cursor, EnforcementPointPath, IncludedFields, PageSize, SortAscending, SortBy);

@@ -144,7 +144,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
         private void ProcessSingleServer(IServerConnection server)
         {
             // invoke operation
-            var restInvoker = new PolicyConnectivityStatisticsApi(server.GetClient(), server.GetConfigucation(), null);
+            var restInvoker = new EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityStatisticsApi(server.GetClient(), server.GetConfigucation(), null);
             // Positional arguments must keep the API method's order; EdgePath comes between Cursor
             // and EnforcementPointPath.
             PolicyBgpNeighborsStatusListResult result = restInvoker.GlobalInfraGetTier0BgpNeighborsStatus(Tier0Id, LocaleServiceId, Cursor, EdgePath, EnforcementPointPath, IncludeMarkForDeleteObjects, IncludedFields, PageSize, SortAscending, SortBy);

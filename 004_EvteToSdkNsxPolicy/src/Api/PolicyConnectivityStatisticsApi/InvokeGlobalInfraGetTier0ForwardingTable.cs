@@ -155,7 +155,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
         private void ProcessSingleServer(IServerConnection server)
         {
             // invoke operation
-            var restInvoker = new PolicyConnectivityStatisticsApi(server.GetClient(), server.GetConfigucation(), null);
+            var restInvoker = new EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityStatisticsApi(server.GetClient(), server.GetConfigucation(), null);
             // Positional arguments must match the API method's order: NetworkPrefix precedes
             // PageSize and RouteSource precedes SortAscending.
             RoutingTableListResult result = restInvoker.GlobalInfraGetTier0ForwardingTable(Tier0Id, Cursor, EdgeId, EdgePath, EnforcementPointPath, IncludedFields, NetworkPrefix, PageSize, RouteSource, SortAscending, SortBy);

@@ -136,7 +136,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
         /// </summary>
         private void ProcessSingleServer(IServerConnection server)
         {
-          var apiService = new PolicyConnectivityStatisticsApi(server.GetClient(), server.GetConfigucation());
+          var apiService = new EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityStatisticsApi(server.GetClient(), server.GetConfigucation());
           // Arguments are passed positionally and must keep the order of the API method's
           // parameters; unset optional values go through as null.
           var result = apiService.GlobalInfraGetTier0RoutesCsv(Tier0Id, Cursor, EdgeId, EdgePath, EnforcementPointPath, IncludedFields, NetworkPrefix, PageSize, RouteSource, SortAscending, SortBy);

@@ -120,7 +120,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
         /// </summary>
         private void ProcessSingleServer(IServerConnection server)
         {
-          var apiService = new PolicyConnectivityStatisticsApi(server.GetClient(), server.GetConfigucation());
+          var apiService = new EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityStatisticsApi(server.GetClient(), server.GetConfigucation());
           // Positional call; the argument order must match the API method, with omitted filters
           // passed as null.
           var result = apiService.GlobalInfraGetTier0State(Tier0Id, Cursor, EnforcementPointPath, IncludedFields, InterfacePath, PageSize, SortAscending, SortBy, Type);

@@ -126,7 +126,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
         /// </summary>
         private void ProcessSingleServer(IServerConnection server)
         {
-          var apiService = new PolicyConnectivityStatisticsApi(server.GetClient(), server.GetConfigucation());
+          var apiService = new EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityStatisticsApi(server.GetClient(), server.GetConfigucation());
           // Positional call; the order must match the API method, with unset optional filters
           // passed as null.
           var result = apiService.GlobalInfraGetTier1ArpProxies(Tier1Id, LocaleServiceId, Cursor, EnforcementPointPath, IncludedFields, PageSize, SortAscending, SortBy, Source, TransportNodeId);

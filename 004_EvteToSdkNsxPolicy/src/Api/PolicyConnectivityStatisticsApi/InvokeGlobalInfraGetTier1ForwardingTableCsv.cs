@@ -130,7 +130,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
         /// </summary>
         private void ProcessSingleServer(IServerConnection server)
         {
-          var apiService = new PolicyConnectivityStatisticsApi(server.GetClient(), server.GetConfigucation());
+          var apiService = new EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityStatisticsApi(server.GetClient(), server.GetConfigucation());
           // Positional arguments must keep the API method's order; unset filters go through as
           // null.
           var result = apiService.GlobalInfraGetTier1ForwardingTableCsv(Tier1Id, Cursor, EdgeId, EdgePath, EnforcementPointPath, IncludedFields, NetworkPrefix, PageSize, RouteSource, SortAscending, SortBy);

@@ -130,7 +130,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
         /// </summary>
         private void ProcessSingleServer(IServerConnection server)
         {
-          var apiService = new PolicyConnectivityStatisticsApi(server.GetClient(), server.GetConfigucation());
+          var apiService = new EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityStatisticsApi(server.GetClient(), server.GetConfigucation());
           // The three mandatory IDs lead the positional call, and the order must match the API
           // method.
           var result = apiService.GlobalInfraGetTier1InterfaceArpProxies(Tier1Id, LocaleServiceId, InterfaceId, Cursor, EnforcementPointPath, IncludedFields, PageSize, SortAscending, SortBy, Source, TransportNodeId);

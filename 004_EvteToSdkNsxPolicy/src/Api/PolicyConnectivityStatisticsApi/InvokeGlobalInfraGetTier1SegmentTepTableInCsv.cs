@@ -102,7 +102,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi {
         /// configuration of its own connection.
         /// </summary>
         private void ProcessSingleServer(IServerConnection server) {
-            var client = new PolicyConnectivityStatisticsApi(server.GetClient(), server.GetConfigucation(),null);
+            var client = new EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityStatisticsApi(server.GetClient(), server.GetConfigucation(),null);
             // Optional parameters that were not bound are passed as null and left for the API
             // layer to treat as absent.
             var result = client.GlobalInfraGetTier1SegmentTepTableInCsv( Tier1Id,  SegmentId,  EnforcementPointPath,  Source,  TransportNodeId);

@@ -92,7 +92,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi {
         /// and configuration.
         /// </summary>
         private void ProcessSingleServer(IServerConnection server) {
-            var client = new PolicyConnectivityStatisticsApi(server.GetClient(), server.GetConfigucation(),null);
+            var client = new EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityStatisticsApi(server.GetClient(), server.GetConfigucation(),null);
             // ConfigurationState and the other optional filters go through as null when not given.
             var result = client.GlobalInfraGetTier1SegmentsByState( Tier1Id,  ConfigurationState,  EnforcementPointPath,  Source);
             // Each server's result is written separately, in server order.

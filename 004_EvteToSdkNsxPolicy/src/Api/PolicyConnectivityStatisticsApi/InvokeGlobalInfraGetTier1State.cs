@@ -124,7 +124,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi {
         /// from one server's result is therefore also sent to the others.
         /// </summary>
         private void ProcessSingleServer(IServerConnection server) {
-            var client = new PolicyConnectivityStatisticsApi(server.GetClient(), server.GetConfigucation(),null);
+            var client = new EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityStatisticsApi(server.GetClient(), server.GetConfigucation(),null);
             // PageSize and SortAscending stay null when not given, so the API side defaults apply.
             var result = client.GlobalInfraGetTier1State( Tier1Id,  Cursor,  EnforcementPointPath,  IncludedFields,  InterfacePath,  PageSize,  SortAscending,  SortBy,  Type);
             // One result per server is written; pages are not joined across servers.

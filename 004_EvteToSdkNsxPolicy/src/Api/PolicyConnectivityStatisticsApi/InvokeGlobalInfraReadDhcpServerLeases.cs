@@ -141,7 +141,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi {
         /// configuration.
         /// </summary>
         private void ProcessSingleServer(IServerConnection server) {
-            var client = new PolicyConnectivityStatisticsApi(server.GetClient(), server.GetConfigucation(),null);
+            var client = new EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityStatisticsApi(server.GetClient(), server.GetConfigucation(),null);
             // Arguments are passed in the API's positional order. Reordering them would silently
             // swap same-typed values such as the many string filters.
             var result = client.GlobalInfraReadDhcpServerLeases( ConfigId,  ConnectivityPath,  Address,  Cursor,  EnforcementPointPath,  IncludeMarkForDeleteObjects,  IncludedFields,  PageSize,  SegmentPath,  SortAscending,  SortBy,  Source);

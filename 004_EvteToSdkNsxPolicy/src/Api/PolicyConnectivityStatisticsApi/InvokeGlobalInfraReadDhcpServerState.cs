@@ -120,7 +120,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi {
         /// A new client per call, bound to this server's own connection and configuration.
         /// </summary>
         private void ProcessSingleServer(IServerConnection server) {
-            var client = new PolicyConnectivityStatisticsApi(server.GetClient(), server.GetConfigucation(),null);
+            var client = new EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityStatisticsApi(server.GetClient(), server.GetConfigucation(),null);
             // Argument order must match the API signature, since several string and nullable
             // parameters would still compile if swapped.
             var result = client.GlobalInfraReadDhcpServerState( ConfigId,  ConnectivityPath,  Cursor,  EnforcementPointPath,  IncludeMarkForDeleteObjects,  IncludedFields,  PageSize,  SortAscending,  SortBy);

@@ -76,7 +76,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi {
         /// A separate client per server queries only that server.
         /// </summary>
         private void ProcessSingleServer(IServerConnection server) {
-            var client = new PolicyConnectivityStatisticsApi(server.GetClient(), server.GetConfigucation(),null);
+            var client = new EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityStatisticsApi(server.GetClient(), server.GetConfigucation(),null);
             // SegmentId comes before BindingId; both are strings, so swapping them would still
             // compile.
             var result = client.GlobalInfraReadInfraSegmentDhcpStaticBindingState( SegmentId,  BindingId);

@@ -82,7 +82,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi {
         /// Each server gets its own client, so each binding state is read from that server only.
         /// </summary>
         private void ProcessSingleServer(IServerConnection server) {
-            var client = new PolicyConnectivityStatisticsApi(server.GetClient(), server.GetConfigucation(),null);
+            var client = new EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityStatisticsApi(server.GetClient(), server.GetConfigucation(),null);
             // All three ids are strings, so the order Tier1Id, SegmentId, BindingId must match the
             // API call.
             var result = client.GlobalInfraReadSegmentDhcpStaticBindingState( Tier1Id,  SegmentId,  BindingId);

@@ -151,7 +151,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
         {
             // A new API client is built per server and per record from that connection's own
             // client and configuration, so no state carries over between servers.
-            PolicyConnectivityStatisticsApi apiClientInstance = new PolicyConnectivityStatisticsApi(server.GetClient(), server.GetConfigucation(), null);
+            EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityStatisticsApi apiClientInstance = new EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityStatisticsApi(server.GetClient(), server.GetConfigucation(), null);
             // Arguments are positional and several share the string type, so their order must
             // match the API method's parameter list exactly. A swapped pair would still compile
             // but send values under the wrong query names. Only one page is fetched; the next page
@@ -301,7 +301,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
         {
             // Each server gets its own client, built from that connection's client and
             // configuration.
-            PolicyConnectivityStatisticsApi apiClientInstance = new PolicyConnectivityStatisticsApi(server.GetClient(), server.GetConfigucation(), null);
+            EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityStatisticsApi apiClientInstance = new EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityStatisticsApi(server.GetClient(), server.GetConfigucation(), null);
             // The positional order must match the API method; same-typed string arguments would
             // silently swap if reordered. This returns a single CSV-shaped result page, and the
             // cursor must be passed back in for more.
@@ -449,7 +449,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
         {
             // A fresh client is built for each call from the connection's own client and
             // configuration.
-            PolicyConnectivityStatisticsApi apiClientInstance = new PolicyConnectivityStatisticsApi(server.GetClient(), server.GetConfigucation(), null);
+            EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityStatisticsApi apiClientInstance = new EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityStatisticsApi(server.GetClient(), server.GetConfigucation(), null);
             // Argument order mirrors the API method's parameters; Tier0Id, LocaleServiceId and
             // NeighborId are all strings and must stay in this order. Only the page selected by
             // Cursor and PageSize is returned.
@@ -594,7 +594,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
         private void ProcessSingleServer(IServerConnection server)
         {
             // The client is bound to this specific server connection.
-            PolicyConnectivityStatisticsApi apiClientInstance = new PolicyConnectivityStatisticsApi(server.GetClient(), server.GetConfigucation(), null);
+            EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityStatisticsApi apiClientInstance = new EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityStatisticsApi(server.GetClient(), server.GetConfigucation(), null);
             // The positional arguments must follow the API method's order, because reordering
             // same-typed strings compiles silently. The result is a single CSV-format page.
             BgpNeighborRouteDetailsInCsvFormat result = apiClientInstance.GetTier0BgpNeighborRoutesInCsvFormat(Tier0Id, LocaleServiceId, NeighborId, Count, Cursor, EnforcementPointPath, IncludedFields, PageSize, SortAscending, SortBy);
@@ -741,7 +741,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
         private void ProcessSingleServer(IServerConnection server)
         {
             // The per-server client is built from that connection's client and configuration.
-            PolicyConnectivityStatisticsApi apiClientInstance = new PolicyConnectivityStatisticsApi(server.GetClient(), server.GetConfigucation(), null);
+            EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityStatisticsApi apiClientInstance = new EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityStatisticsApi(server.GetClient(), server.GetConfigucation(), null);
             // This method takes a different parameter order from the route cmdlets: Cursor comes
             // before EdgePath and EnforcementPointPath, and IncludeMarkForDeleteObjects sits in
             // the middle. Keep this order in step with the API method. No NeighborId is sent, so
@@ -895,7 +895,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
         private void ProcessSingleServer(IServerConnection server)
         {
             // The client is created from this connection alone.
-            PolicyConnectivityStatisticsApi apiClientInstance = new PolicyConnectivityStatisticsApi(server.GetClient(), server.GetConfigucation(), null);
+            EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityStatisticsApi apiClientInstance = new EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityStatisticsApi(server.GetClient(), server.GetConfigucation(), null);
             // Eleven positional arguments, most of them strings: EdgeId, EdgePath,
             // EnforcementPointPath, IncludedFields, NetworkPrefix and RouteSource would all
             // compile in any order. The sequence must match the API method exactly. Only one page
@@ -1047,7 +1047,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
         private void ProcessSingleServer(IServerConnection server)
         {
             // The client is bound to this server's connection.
-            PolicyConnectivityStatisticsApi apiClientInstance = new PolicyConnectivityStatisticsApi(server.GetClient(), server.GetConfigucation(), null);
+            EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityStatisticsApi apiClientInstance = new EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityStatisticsApi(server.GetClient(), server.GetConfigucation(), null);
             // The argument order matches GetTier0ForwardingTable and must match this method's
             // parameter list; same-typed strings would swap silently if reordered. Only one CSV
             // page is returned.
@@ -1194,7 +1194,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
         private void ProcessSingleServer(IServerConnection server)
         {
             // A client is built per server from its own connection objects.
-            PolicyConnectivityStatisticsApi apiClientInstance = new PolicyConnectivityStatisticsApi(server.GetClient(), server.GetConfigucation(), null);
+            EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityStatisticsApi apiClientInstance = new EvteTo.Bindings.Nsx.Policy.Api.PolicyConnectivityStatisticsApi(server.GetClient(), server.GetConfigucation(), null);
             // This method's order differs from the others: Source and TransportNodeId come last,
             // after SortBy. Source and TransportNodeId are both strings, so swapping them would
             // compile. Only one page is returned.

@@ -99,7 +99,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyEdgeFirewallApi
         /// </summary>
         private void ProcessSingleServer(IServerConnection server) {
             // Create API
-            PolicyEdgeFirewallApi impl = new PolicyEdgeFirewallApi(server.GetClient(), server.GetConfigucation(), null);
+            EvteTo.Bindings.Nsx.Policy.Api.PolicyEdgeFirewallApi impl = new EvteTo.Bindings.Nsx.Policy.Api.PolicyEdgeFirewallApi(server.GetClient(), server.GetConfigucation(), null);
 
             // Call API operation
             var result = impl.GlobalInfraCreateOrReplaceGatewayPolicyForDomain(this.DomainId, this.GatewayPolicyId, this.GatewayPolicy);

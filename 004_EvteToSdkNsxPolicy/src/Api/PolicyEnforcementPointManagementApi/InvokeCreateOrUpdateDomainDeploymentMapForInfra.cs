@@ -63,7 +63,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyEnforcementPointManagementApi
         private void ProcessSingleServer(IServerConnection server)
         {
             // A new enforcement point management client is built for each server.
-            var resolvedClient = new EvteTo.Bindings.Nsx.Policy.Api.PolicyEnforcementPointManagementApi(client: server.GetClient(), config: server.GetConfigucation(), httpClientHandler: null);
+            var resolvedClient = new EvteTo.Bindings.Nsx.Policy.Api.PolicyEnforcementPointManagementApi(server.GetClient(), server.GetConfigucation(), null);
             var result = resolvedClient.CreateOrUpdateDomainDeploymentMapForInfra(domainId: DomainId,domainDeploymentMapId: DomainDeploymentMapId,domainDeploymentMap: DomainDeploymentMap);
             // Writes the returned map once for each server.
             WriteObject(result);

@@ -59,7 +59,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyEnforcementPointManagementApi
         private void ProcessSingleServer(IServerConnection server)
         {
             // Each server gets its own client instance.
-            var resolvedClient = new EvteTo.Bindings.Nsx.Policy.Api.PolicyEnforcementPointManagementApi(client: server.GetClient(), config: server.GetConfigucation(), httpClientHandler: null);
+            var resolvedClient = new EvteTo.Bindings.Nsx.Policy.Api.PolicyEnforcementPointManagementApi(server.GetClient(), server.GetConfigucation(), null);
             // Creates the point when absent or updates it when present, under the given deployment
             // zone.
             var result = resolvedClient.CreateOrUpdateEnforcementPointForInfra(deploymentZoneId: DeploymentZoneId,enforcementpointId: EnforcementpointId,enforcementPoint: EnforcementPoint);

@@ -60,7 +60,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyEnforcementPointManagementApi
         private void ProcessSingleServer(IServerConnection server)
         {
             // A separate client is created for each connection.
-            var resolvedClient = new EvteTo.Bindings.Nsx.Policy.Api.PolicyEnforcementPointManagementApi(client: server.GetClient(), config: server.GetConfigucation(), httpClientHandler: null);
+            var resolvedClient = new EvteTo.Bindings.Nsx.Policy.Api.PolicyEnforcementPointManagementApi(server.GetClient(), server.GetConfigucation(), null);
             // Creates or updates the point under the given site.
             var result = resolvedClient.CreateOrUpdateEnforcementPointForSite(siteId: SiteId,enforcementpointId: EnforcementpointId,enforcementPoint: EnforcementPoint);
             // Writes one result per server for each input.

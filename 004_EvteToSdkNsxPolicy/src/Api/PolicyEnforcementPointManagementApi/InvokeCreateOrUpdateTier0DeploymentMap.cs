@@ -64,7 +64,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyEnforcementPointManagementApi
         private void ProcessSingleServer(IServerConnection server)
         {
             // A new enforcement point management client is made for each server.
-            var resolvedClient = new EvteTo.Bindings.Nsx.Policy.Api.PolicyEnforcementPointManagementApi(client: server.GetClient(), config: server.GetConfigucation(), httpClientHandler: null);
+            var resolvedClient = new EvteTo.Bindings.Nsx.Policy.Api.PolicyEnforcementPointManagementApi(server.GetClient(), server.GetConfigucation(), null);
             // All three IDs together select the map to create or update.
             var result = resolvedClient.CreateOrUpdateTier0DeploymentMap(tier0Id: Tier0Id,localeServiceId: LocaleServiceId,tier0DeploymentMapId: Tier0DeploymentMapId,tier0DeploymentMap: Tier0DeploymentMap);
             // Writes one Tier0DeploymentMap per server for each input.

@@ -56,7 +56,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyEnforcementPointManagementApi
         private void ProcessSingleServer(IServerConnection server)
         {
             // A separate client is built for each server.
-            var resolvedClient = new EvteTo.Bindings.Nsx.Policy.Api.PolicyEnforcementPointManagementApi(client: server.GetClient(), config: server.GetConfigucation(), httpClientHandler: null);
+            var resolvedClient = new EvteTo.Bindings.Nsx.Policy.Api.PolicyEnforcementPointManagementApi(server.GetClient(), server.GetConfigucation(), null);
             // Nothing is written to the pipeline, matching the void output type.
             resolvedClient.DeleteDomainDeploymentMap(domainId: DomainId,domainDeploymentMapId: DomainDeploymentMapId);
         }

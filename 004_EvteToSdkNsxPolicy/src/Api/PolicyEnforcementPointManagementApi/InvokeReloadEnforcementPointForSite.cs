@@ -90,7 +90,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyEnforcementPointManagementApi
         /// </summary>
         private void ProcessSingleServer(IServerConnection server) {
             // Create API
-            PolicyEnforcementPointManagementApi impl = new PolicyEnforcementPointManagementApi(server.GetClient(), server.GetConfigucation(), null);
+            EvteTo.Bindings.Nsx.Policy.Api.PolicyEnforcementPointManagementApi impl = new EvteTo.Bindings.Nsx.Policy.Api.PolicyEnforcementPointManagementApi(server.GetClient(), server.GetConfigucation(), null);
 
             // Call API operation
             var result = impl.ReloadEnforcementPointForSite(this.SiteId, this.EnforcementpointId);

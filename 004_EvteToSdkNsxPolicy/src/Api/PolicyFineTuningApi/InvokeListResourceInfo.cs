@@ -92,7 +92,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyFineTuningApi
         {
             // Uses the fine-tuning API client rather than the firewall configuration client used
             // by the other cmdlets.
-            var resolvedClient = new EvteTo.Bindings.Nsx.Policy.Api.PolicyFineTuningApi(client: server.GetClient(), config: server.GetConfigucation(), httpClientHandler: null);
+            var resolvedClient = new EvteTo.Bindings.Nsx.Policy.Api.PolicyFineTuningApi(server.GetClient(), server.GetConfigucation(), null);
             // Null optional values are passed through unchanged; SortAscending has effect only
             // together with SortBy, and the server may return fewer records than PageSize.
             var result = resolvedClient.ListResourceInfo(cursor: Cursor, includeMarkForDeleteObjects: IncludeMarkForDeleteObjects, includedFields: IncludedFields, pageSize: PageSize, sortAscending: SortAscending, sortBy: SortBy,type: Type);

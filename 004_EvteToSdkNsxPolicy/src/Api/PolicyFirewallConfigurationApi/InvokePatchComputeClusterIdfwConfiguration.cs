@@ -61,7 +61,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallConfigurationApi
         {
             // A new API client is built for each server and each record, so no client state is
             // shared between managers.
-            var resolvedClient = new EvteTo.Bindings.Nsx.Policy.Api.PolicyFirewallConfigurationApi(client: server.GetClient(), config: server.GetConfigucation(), httpClientHandler: null);
+            var resolvedClient = new EvteTo.Bindings.Nsx.Policy.Api.PolicyFirewallConfigurationApi(server.GetClient(), server.GetConfigucation(), null);
             // Nothing is written to the pipeline, matching the void output type.
             resolvedClient.PatchComputeClusterIdfwConfiguration(clusterId: ClusterId,computeClusterIdfwConfiguration: ComputeClusterIdfwConfiguration);
         }

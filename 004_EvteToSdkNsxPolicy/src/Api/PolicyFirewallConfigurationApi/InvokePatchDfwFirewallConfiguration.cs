@@ -51,7 +51,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallConfigurationApi
         private void ProcessSingleServer(IServerConnection server)
         {
             // The client is built from that server's own connection and configuration.
-            var resolvedClient = new EvteTo.Bindings.Nsx.Policy.Api.PolicyFirewallConfigurationApi(client: server.GetClient(), config: server.GetConfigucation(), httpClientHandler: null);
+            var resolvedClient = new EvteTo.Bindings.Nsx.Policy.Api.PolicyFirewallConfigurationApi(server.GetClient(), server.GetConfigucation(), null);
             // Produces no output, as the declared void output type says.
             resolvedClient.PatchDfwFirewallConfiguration(dfwFirewallConfiguration: DfwFirewallConfiguration);
         }

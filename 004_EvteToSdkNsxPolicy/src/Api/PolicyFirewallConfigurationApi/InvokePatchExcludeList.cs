@@ -52,7 +52,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallConfigurationApi
         private void ProcessSingleServer(IServerConnection server)
         {
             // A separate client is built for each server connection.
-            var resolvedClient = new EvteTo.Bindings.Nsx.Policy.Api.PolicyFirewallConfigurationApi(client: server.GetClient(), config: server.GetConfigucation(), httpClientHandler: null);
+            var resolvedClient = new EvteTo.Bindings.Nsx.Policy.Api.PolicyFirewallConfigurationApi(server.GetClient(), server.GetConfigucation(), null);
             // Returns nothing, in line with the void output type.
             resolvedClient.PatchExcludeList(policyExcludeList: PolicyExcludeList);
         }

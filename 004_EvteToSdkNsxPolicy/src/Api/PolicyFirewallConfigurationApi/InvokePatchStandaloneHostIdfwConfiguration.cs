@@ -51,7 +51,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallConfigurationApi
         private void ProcessSingleServer(IServerConnection server)
         {
             // The client is created from each server's own client and configuration.
-            var resolvedClient = new EvteTo.Bindings.Nsx.Policy.Api.PolicyFirewallConfigurationApi(client: server.GetClient(), config: server.GetConfigucation(), httpClientHandler: null);
+            var resolvedClient = new EvteTo.Bindings.Nsx.Policy.Api.PolicyFirewallConfigurationApi(server.GetClient(), server.GetConfigucation(), null);
             // Nothing is emitted, so the pipeline output stays empty.
             resolvedClient.PatchStandaloneHostIdfwConfiguration(standaloneHostIdfwConfiguration: StandaloneHostIdfwConfiguration);
         }

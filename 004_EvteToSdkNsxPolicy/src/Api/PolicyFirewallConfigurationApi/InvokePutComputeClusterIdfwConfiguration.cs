@@ -57,7 +57,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallConfigurationApi
         private void ProcessSingleServer(IServerConnection server)
         {
             // A fresh client is made for each server connection.
-            var resolvedClient = new EvteTo.Bindings.Nsx.Policy.Api.PolicyFirewallConfigurationApi(client: server.GetClient(), config: server.GetConfigucation(), httpClientHandler: null);
+            var resolvedClient = new EvteTo.Bindings.Nsx.Policy.Api.PolicyFirewallConfigurationApi(server.GetClient(), server.GetConfigucation(), null);
             var result = resolvedClient.PutComputeClusterIdfwConfiguration(clusterId: ClusterId,computeClusterIdfwConfiguration: ComputeClusterIdfwConfiguration);
             // Writes one result per server, so N connections give N output objects for each input.
             WriteObject(result);

@@ -51,7 +51,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallConfigurationApi
         private void ProcessSingleServer(IServerConnection server)
         {
             // The client is built from each server's own connection data.
-            var resolvedClient = new EvteTo.Bindings.Nsx.Policy.Api.PolicyFirewallConfigurationApi(client: server.GetClient(), config: server.GetConfigucation(), httpClientHandler: null);
+            var resolvedClient = new EvteTo.Bindings.Nsx.Policy.Api.PolicyFirewallConfigurationApi(server.GetClient(), server.GetConfigucation(), null);
             var result = resolvedClient.PutDfwFirewallConfiguration(dfwFirewallConfiguration: DfwFirewallConfiguration);
             // Writes one object per server, so output count equals the number of servers.
             WriteObject(result);

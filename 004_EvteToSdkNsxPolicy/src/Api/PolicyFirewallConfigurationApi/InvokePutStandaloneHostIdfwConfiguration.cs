@@ -51,7 +51,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallConfigurationApi
         private void ProcessSingleServer(IServerConnection server)
         {
             // Each server gets its own client built from its connection.
-            var resolvedClient = new EvteTo.Bindings.Nsx.Policy.Api.PolicyFirewallConfigurationApi(client: server.GetClient(), config: server.GetConfigucation(), httpClientHandler: null);
+            var resolvedClient = new EvteTo.Bindings.Nsx.Policy.Api.PolicyFirewallConfigurationApi(server.GetClient(), server.GetConfigucation(), null);
             var result = resolvedClient.PutStandaloneHostIdfwConfiguration(standaloneHostIdfwConfiguration: StandaloneHostIdfwConfiguration);
             // Output holds one result per server for each input.
             WriteObject(result);

@@ -85,7 +85,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyIPSecVpnApi {
         private void ProcessSingleServer(IServerConnection server) {
             var configuration = server.GetConfigucation();
             var apiClient = server.GetClient();
-            var psPolicyIPSecVpnApi = new PolicyIPSecVpnApi(apiClient, configuration, null);
+            var psPolicyIPSecVpnApi = new EvteTo.Bindings.Nsx.Policy.Api.PolicyIPSecVpnApi(apiClient, configuration, null);
             // Null optional parameters are handed through unchanged, leaving their defaults to the
             // API.
             var result = psPolicyIPSecVpnApi.ListTier1IPSecVpnSessions(Tier1Id, LocaleServiceId, ServiceId, Cursor,IncludeMarkForDeleteObjects,IncludedFields,PageSize,SortAscending,SortBy);

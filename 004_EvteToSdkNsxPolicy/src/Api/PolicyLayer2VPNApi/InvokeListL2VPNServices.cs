@@ -103,7 +103,7 @@ using System.Collections.Generic;
         {
             // A new client is built for each server and each record, so no state carries between
             // calls.
-            var apiClient = new PolicyLayer2VPNApi(server.GetClient(), server.GetConfigucation());
+            var apiClient = new EvteTo.Bindings.Nsx.Policy.Api.PolicyLayer2VPNApi(server.GetClient(), server.GetConfigucation());
             var result = apiClient.ListL2VPNServices(Tier0Id, LocaleServiceId, Cursor, IncludeMarkForDeleteObjects, IncludedFields, PageSize, SortAscending, SortBy);
             // Each server's result is written as its own object, so two servers give two list
             // results per record.

@@ -108,7 +108,7 @@ using System.Collections.Generic;
         private void ProcessSingleServer(IServerConnection server)
         {
             // A fresh client for each server and record keeps calls independent of one another.
-            var apiClient = new PolicyLayer2VPNApi(server.GetClient(), server.GetConfigucation());
+            var apiClient = new EvteTo.Bindings.Nsx.Policy.Api.PolicyLayer2VPNApi(server.GetClient(), server.GetConfigucation());
             var result = apiClient.ListL2VPNSessions(Tier0Id, LocaleServiceId, ServiceId, Cursor, IncludeMarkForDeleteObjects, IncludedFields, PageSize, SortAscending, SortBy);
             // Each server's result goes out separately, so N servers yield N results per record.
             WriteObject(result);

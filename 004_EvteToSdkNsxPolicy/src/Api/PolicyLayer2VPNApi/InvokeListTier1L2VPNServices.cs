@@ -100,7 +100,7 @@ using System.Collections.Generic;
         private void ProcessSingleServer(IServerConnection server)
         {
             // A new client per server and record, so no client state is shared between calls.
-            var apiClient = new PolicyLayer2VPNApi(server.GetClient(), server.GetConfigucation());
+            var apiClient = new EvteTo.Bindings.Nsx.Policy.Api.PolicyLayer2VPNApi(server.GetClient(), server.GetConfigucation());
             var result = apiClient.ListTier1L2VPNServices(Tier1Id, LocaleServiceId, Cursor, IncludeMarkForDeleteObjects, IncludedFields, PageSize, SortAscending, SortBy);
             // One output object per server, so two servers give two list results for each record.
             WriteObject(result);

@@ -109,7 +109,7 @@ using System.Collections.Generic;
         private void ProcessSingleServer(IServerConnection server)
         {
             // A fresh client for each server and record keeps the calls independent.
-            var apiClient = new PolicyLayer2VPNApi(server.GetClient(), server.GetConfigucation());
+            var apiClient = new EvteTo.Bindings.Nsx.Policy.Api.PolicyLayer2VPNApi(server.GetClient(), server.GetConfigucation());
             var result = apiClient.ListTier1L2VPNSessions(Tier1Id, LocaleServiceId, ServiceId, Cursor, IncludeMarkForDeleteObjects, IncludedFields, PageSize, SortAscending, SortBy);
             // Results are written per server, so N servers give N results for each record.
             WriteObject(result);

@@ -105,7 +105,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyNATApi
         {
             // A new client is built for each call from that server's own client and configuration,
             // so no state carries over between servers.
-            var apiClient = new PolicyNATApi(server.GetClient(), server.GetConfigucation());
+            var apiClient = new EvteTo.Bindings.Nsx.Policy.Api.PolicyNATApi(server.GetClient(), server.GetConfigucation());
             // The rule body is passed unchanged to every server, so with two connections the same
             // rule is created or replaced on both.
             var response = apiClient.GlobalInfraCreateOrReplacePolicyNatRuleOnTier0(

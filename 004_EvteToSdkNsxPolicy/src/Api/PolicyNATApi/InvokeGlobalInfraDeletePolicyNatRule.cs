@@ -92,7 +92,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyNATApi
 
         private void ProcessSingleServer(IServerConnection server)
         {
-            var apiClient = new PolicyNATApi(server.GetClient(), server.GetConfigucation());
+            var apiClient = new EvteTo.Bindings.Nsx.Policy.Api.PolicyNATApi(server.GetClient(), server.GetConfigucation());
             // The call returns nothing, so nothing is written to the pipeline, in line with
             // OutputType void.
             apiClient.GlobalInfraDeletePolicyNatRule(

@@ -91,7 +91,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyNATApi
 
         private void ProcessSingleServer(IServerConnection server)
         {
-            var apiClient = new PolicyNATApi(server.GetClient(), server.GetConfigucation());
+            var apiClient = new EvteTo.Bindings.Nsx.Policy.Api.PolicyNATApi(server.GetClient(), server.GetConfigucation());
             // The rule is read separately from each server, so results may differ between servers.
             var response = apiClient.GlobalInfraGetPolicyNatRule(
             this.Tier1Id, 

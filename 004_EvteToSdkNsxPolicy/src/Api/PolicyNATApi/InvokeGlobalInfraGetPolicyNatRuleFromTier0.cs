@@ -92,7 +92,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyNATApi
         {
             // A separate client is built for each server, so the same rule is read from each of
             // them independently.
-            var apiClient = new PolicyNATApi(server.GetClient(), server.GetConfigucation());
+            var apiClient = new EvteTo.Bindings.Nsx.Policy.Api.PolicyNATApi(server.GetClient(), server.GetConfigucation());
             // Each server's copy of the rule is returned as it stands on that server.
             var response = apiClient.GlobalInfraGetPolicyNatRuleFromTier0(
             this.Tier0Id, 

@@ -111,7 +111,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyNATApi
         {
             // Statistics are requested from each server on its own client, so the numbers from one
             // server are never merged with another's.
-            var apiClient = new PolicyNATApi(server.GetClient(), server.GetConfigucation());
+            var apiClient = new EvteTo.Bindings.Nsx.Policy.Api.PolicyNATApi(server.GetClient(), server.GetConfigucation());
             // Action, ContainerClusterPath and EnforcementPointPath are optional. When they are
             // not bound they are passed as null, and the API class decides what null means.
             var response = apiClient.GlobalInfraGetPolicyNatRuleStatisticsFromTier0(

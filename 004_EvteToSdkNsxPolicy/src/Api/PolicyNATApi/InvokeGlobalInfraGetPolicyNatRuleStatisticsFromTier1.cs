@@ -111,7 +111,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyNATApi
         {
             // Each server's statistics come from its own client and are kept apart from the
             // others.
-            var apiClient = new PolicyNATApi(server.GetClient(), server.GetConfigucation());
+            var apiClient = new EvteTo.Bindings.Nsx.Policy.Api.PolicyNATApi(server.GetClient(), server.GetConfigucation());
             // The three optional filters are passed through as null when not bound, and the API
             // class interprets that.
             var response = apiClient.GlobalInfraGetPolicyNatRuleStatisticsFromTier1(

@@ -117,7 +117,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyNATApi
         {
             // Each server is queried on its own client, so each page and its cursor belong to that
             // server alone.
-            var apiClient = new PolicyNATApi(server.GetClient(), server.GetConfigucation());
+            var apiClient = new EvteTo.Bindings.Nsx.Policy.Api.PolicyNATApi(server.GetClient(), server.GetConfigucation());
             // Cursor and the paging and sort options are sent unchanged to every server. A cursor
             // from one server's page only means something to that server, so it should be used
             // with a single Server. Each unset nullable option goes through as null.

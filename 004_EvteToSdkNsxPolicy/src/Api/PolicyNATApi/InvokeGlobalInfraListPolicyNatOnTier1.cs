@@ -117,7 +117,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyNATApi
         {
             // Each page and cursor come from a single server, because every server gets its own
             // client.
-            var apiClient = new PolicyNATApi(server.GetClient(), server.GetConfigucation());
+            var apiClient = new EvteTo.Bindings.Nsx.Policy.Api.PolicyNATApi(server.GetClient(), server.GetConfigucation());
             // The same cursor goes to every server, yet it is valid only for the server that
             // issued it, so paging with a cursor should target one Server. A PageSize of null
             // leaves the page size to the server.

@@ -123,7 +123,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyNATApi
         {
             // Each server is queried on its own client, so cursors are never shared between
             // servers.
-            var apiClient = new PolicyNATApi(server.GetClient(), server.GetConfigucation());
+            var apiClient = new EvteTo.Bindings.Nsx.Policy.Api.PolicyNATApi(server.GetClient(), server.GetConfigucation());
             // Tier1Id and NatId select the rule collection, and the other arguments are optional
             // paging and sort options that go through as null when unset. A cursor should only be
             // sent to the server that returned it.

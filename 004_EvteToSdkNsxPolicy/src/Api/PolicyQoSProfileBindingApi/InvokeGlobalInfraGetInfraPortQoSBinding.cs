@@ -93,7 +93,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyQoSProfileBindingApi
             var client = server.GetClient();
             var apiClient = server.GetConfigucation();
 
-            var apiService = new PolicyQoSProfileBindingApi(client, apiClient, null);
+            var apiService = new EvteTo.Bindings.Nsx.Policy.Api.PolicyQoSProfileBindingApi(client, apiClient, null);
 
             var returnValue = apiService.GlobalInfraGetInfraPortQoSBinding(SegmentId, PortId, PortQosProfileBindingMapId);
 

@@ -97,7 +97,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyQoSProfileBindingApi
             var client = server.GetClient();
             var apiClient = server.GetConfigucation();
 
-            var apiService = new PolicyQoSProfileBindingApi(client, apiClient, null);
+            var apiService = new EvteTo.Bindings.Nsx.Policy.Api.PolicyQoSProfileBindingApi(client, apiClient, null);
 
             var returnValue = apiService.GlobalInfraGetPortQoSBinding(Tier1Id, SegmentId, PortId, PortQosProfileBindingMapId);
 

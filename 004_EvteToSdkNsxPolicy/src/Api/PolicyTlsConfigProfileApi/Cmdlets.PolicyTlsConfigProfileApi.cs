@@ -66,7 +66,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyTlsConfigProfileApi {
         }
 
         private void ProcessSingleServer(IServerConnection server) {
-            var apiObj = new PolicyTlsConfigProfileApi(server.GetClient(), server.GetConfigucation());
+            var apiObj = new EvteTo.Bindings.Nsx.Policy.Api.PolicyTlsConfigProfileApi(server.GetClient(), server.GetConfigucation());
             // _override is passed on as given, so when it is omitted the call receives null rather
             // than false.
             apiObj.DeletePolicyTlsConfigProfile(TlsInspectionConfigProfile, _override);

@@ -63,7 +63,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyVPNStatisticsApi {
         private void ProcessSingleServer(IServerConnection server) {
             // A new API client is built for each server and each record, using that connection's
             // own client and configuration.
-            var client = new PolicyVPNStatisticsApi(server.GetClient(), server.GetConfigucation());
+            var client = new EvteTo.Bindings.Nsx.Policy.Api.PolicyVPNStatisticsApi(server.GetClient(), server.GetConfigucation());
             client.ResetTier0VpnIPSecVpnSessionStatistics(Tier0Id, ServiceId, SessionId, Action, EnforcementPointPath);
         }
     }

@@ -66,7 +66,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyVPNStatisticsApi {
         }
 	
         private void ProcessSingleServer(IServerConnection server) {
-            var client = new PolicyVPNStatisticsApi(server.GetClient(), server.GetConfigucation());
+            var client = new EvteTo.Bindings.Nsx.Policy.Api.PolicyVPNStatisticsApi(server.GetClient(), server.GetConfigucation());
             // The argument order must match the client method's parameters: Tier1Id,
             // LocaleServiceId, ServiceId, SessionId, Action, EnforcementPointPath.
             client.ResetTier1IPSecVpnSessionStatistics(Tier1Id, LocaleServiceId, ServiceId, SessionId, Action, EnforcementPointPath);

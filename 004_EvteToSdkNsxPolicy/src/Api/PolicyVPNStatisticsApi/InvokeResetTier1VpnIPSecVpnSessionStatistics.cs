@@ -64,7 +64,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyVPNStatisticsApi {
         private void ProcessSingleServer(IServerConnection server) {
             // The client is created for each call, so no state carries over between servers or
             // records.
-            var client = new PolicyVPNStatisticsApi(server.GetClient(), server.GetConfigucation());
+            var client = new EvteTo.Bindings.Nsx.Policy.Api.PolicyVPNStatisticsApi(server.GetClient(), server.GetConfigucation());
             client.ResetTier1VpnIPSecVpnSessionStatistics(Tier1Id, ServiceId, SessionId, Action, EnforcementPointPath);
         }
     }

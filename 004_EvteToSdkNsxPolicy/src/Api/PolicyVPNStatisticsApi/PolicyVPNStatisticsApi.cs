@@ -146,7 +146,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyVPNStatisticsApi {
             // A new API object is built for each server and each record, so no state is carried
             // between calls. Optional parameters that were not bound are passed on as null. The
             // third constructor argument is always null here.
-            var result = new PolicyVPNStatisticsApi(server.GetClient(), server.GetConfigucation(), null).GetTier1L2VpnSessionStatus(Tier1Id, LocaleServiceId, ServiceId, SessionId, EnforcementPointPath, Source);
+            var result = new EvteTo.Bindings.Nsx.Policy.Api.PolicyVPNStatisticsApi(server.GetClient(), server.GetConfigucation(), null).GetTier1L2VpnSessionStatus(Tier1Id, LocaleServiceId, ServiceId, SessionId, EnforcementPointPath, Source);
             // One object is written per server per input. For example, two servers and three piped
             // Tier1Id values give six output objects.
             WriteObject(result);
@@ -283,7 +283,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyVPNStatisticsApi {
         private void ProcessSingleServer(IServerConnection server) {
             // Arguments are passed in the order the binding method expects: gateway, service,
             // session, enforcement point, source. Unbound optional values arrive as null.
-            var result = new PolicyVPNStatisticsApi(server.GetClient(), server.GetConfigucation(), null).GetTier1VpnIPSecVpnSessionStatistics(Tier1Id, ServiceId, SessionId, EnforcementPointPath, Source);
+            var result = new EvteTo.Bindings.Nsx.Policy.Api.PolicyVPNStatisticsApi(server.GetClient(), server.GetConfigucation(), null).GetTier1VpnIPSecVpnSessionStatistics(Tier1Id, ServiceId, SessionId, EnforcementPointPath, Source);
             // Emits one statistics object per server, so the output count is the input count times
             // the server count.
             WriteObject(result);
@@ -417,7 +417,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyVPNStatisticsApi {
         private void ProcessSingleServer(IServerConnection server) {
             // Same argument order as the statistics command. EnforcementPointPath and Source may
             // be null when not supplied.
-            var result = new PolicyVPNStatisticsApi(server.GetClient(), server.GetConfigucation(), null).GetTier1VpnIPSecVpnSessionStatus(Tier1Id, ServiceId, SessionId, EnforcementPointPath, Source);
+            var result = new EvteTo.Bindings.Nsx.Policy.Api.PolicyVPNStatisticsApi(server.GetClient(), server.GetConfigucation(), null).GetTier1VpnIPSecVpnSessionStatus(Tier1Id, ServiceId, SessionId, EnforcementPointPath, Source);
             // One status object is written per server.
             WriteObject(result);
         }
@@ -541,7 +541,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyVPNStatisticsApi {
         private void ProcessSingleServer(IServerConnection server) {
             // Only gateway, service, enforcement point and source are sent. There is no session
             // filter, so the summary covers the whole service.
-            var result = new PolicyVPNStatisticsApi(server.GetClient(), server.GetConfigucation(), null).GetTier1VpnIpsecVpnSessionSummary(Tier1Id, ServiceId, EnforcementPointPath, Source);
+            var result = new EvteTo.Bindings.Nsx.Policy.Api.PolicyVPNStatisticsApi(server.GetClient(), server.GetConfigucation(), null).GetTier1VpnIpsecVpnSessionSummary(Tier1Id, ServiceId, EnforcementPointPath, Source);
             // Writes one summary object per server.
             WriteObject(result);
         }
@@ -666,7 +666,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyVPNStatisticsApi {
         private void ProcessSingleServer(IServerConnection server) {
             // This command passes SegmentPath where the others pass Source. The last argument's
             // meaning differs, so the order must match this binding method exactly.
-            var result = new PolicyVPNStatisticsApi(server.GetClient(), server.GetConfigucation(), null).GetTier1VpnL2VpnSessionRemoteMacsForLS(Tier1Id, ServiceId, SessionId, EnforcementPointPath, SegmentPath);
+            var result = new EvteTo.Bindings.Nsx.Policy.Api.PolicyVPNStatisticsApi(server.GetClient(), server.GetConfigucation(), null).GetTier1VpnL2VpnSessionRemoteMacsForLS(Tier1Id, ServiceId, SessionId, EnforcementPointPath, SegmentPath);
             // Writes one remote MAC table object per server.
             WriteObject(result);
         }
@@ -795,7 +795,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyVPNStatisticsApi {
 
         private void ProcessSingleServer(IServerConnection server) {
             // Unbound optional parameters are forwarded as null.
-            var result = new PolicyVPNStatisticsApi(server.GetClient(), server.GetConfigucation(), null).GetTier1VpnL2VpnSessionStatistics(Tier1Id, ServiceId, SessionId, EnforcementPointPath, Source);
+            var result = new EvteTo.Bindings.Nsx.Policy.Api.PolicyVPNStatisticsApi(server.GetClient(), server.GetConfigucation(), null).GetTier1VpnL2VpnSessionStatistics(Tier1Id, ServiceId, SessionId, EnforcementPointPath, Source);
             // Emits one statistics object per server.
             WriteObject(result);
         }
@@ -926,7 +926,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyVPNStatisticsApi {
         private void ProcessSingleServer(IServerConnection server) {
             // This differs from the earlier L2VPN status command: no locale service ID is sent
             // here, so the two commands are not interchangeable.
-            var result = new PolicyVPNStatisticsApi(server.GetClient(), server.GetConfigucation(), null).GetTier1VpnL2VpnSessionStatus(Tier1Id, ServiceId, SessionId, EnforcementPointPath, Source);
+            var result = new EvteTo.Bindings.Nsx.Policy.Api.PolicyVPNStatisticsApi(server.GetClient(), server.GetConfigucation(), null).GetTier1VpnL2VpnSessionStatus(Tier1Id, ServiceId, SessionId, EnforcementPointPath, Source);
             // One status object is written per server.
             WriteObject(result);
         }
@@ -1053,7 +1053,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyVPNStatisticsApi {
         private void ProcessSingleServer(IServerConnection server) {
             // The result is discarded and nothing is written to the pipeline, which matches the
             // void output type. Success is shown only by the absence of an exception.
-            new PolicyVPNStatisticsApi(server.GetClient(), server.GetConfigucation(), null).GlobalInfraResetTier0VpnIPSecVpnSessionStatistics(Tier0Id, ServiceId, SessionId, Action, EnforcementPointPath);
+            new EvteTo.Bindings.Nsx.Policy.Api.PolicyVPNStatisticsApi(server.GetClient(), server.GetConfigucation(), null).GlobalInfraResetTier0VpnIPSecVpnSessionStatistics(Tier0Id, ServiceId, SessionId, Action, EnforcementPointPath);
         }
 
         /// <summary>
@@ -1176,7 +1176,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyVPNStatisticsApi {
 
         private void ProcessSingleServer(IServerConnection server) {
             // Nothing is returned to the pipeline. Errors surface only as exceptions.
-            new PolicyVPNStatisticsApi(server.GetClient(), server.GetConfigucation(), null).GlobalInfraResetTier1VpnIPSecVpnSessionStatistics(Tier1Id, ServiceId, SessionId, Action, EnforcementPointPath);
+            new EvteTo.Bindings.Nsx.Policy.Api.PolicyVPNStatisticsApi(server.GetClient(), server.GetConfigucation(), null).GlobalInfraResetTier1VpnIPSecVpnSessionStatistics(Tier1Id, ServiceId, SessionId, Action, EnforcementPointPath);
         }
 
         /// <summary>
@@ -1310,7 +1310,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyVPNStatisticsApi {
             // Argument order is gateway, locale service, service, session, action, enforcement
             // point. Swapping the string IDs would compile but address a different resource. No
             // output is written.
-            new PolicyVPNStatisticsApi(server.GetClient(), server.GetConfigucation(), null).ResetTier0IPSecVpnSessionStatistics(Tier0Id, LocaleServiceId, ServiceId, SessionId, Action, EnforcementPointPath);
+            new EvteTo.Bindings.Nsx.Policy.Api.PolicyVPNStatisticsApi(server.GetClient(), server.GetConfigucation(), null).ResetTier0IPSecVpnSessionStatistics(Tier0Id, LocaleServiceId, ServiceId, SessionId, Action, EnforcementPointPath);
         }
 
         /// <summary>

@@ -55,7 +55,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyVpnLayer2VPNApi {
         }
 	
         private void ProcessSingleServer(IServerConnection server) {
-            var client = new PolicyVpnLayer2VPNApi(server.GetClient(), server.GetConfigucation());
+            var client = new EvteTo.Bindings.Nsx.Policy.Api.PolicyVpnLayer2VPNApi(server.GetClient(), server.GetConfigucation());
             // The result of the call is not written. Unlike the CreateOrUpdate commands, this one
             // produces no output object.
             client.CreateOrPatchTier0VpnL2VPNService(Tier0Id, ServiceId, L2VPNService);

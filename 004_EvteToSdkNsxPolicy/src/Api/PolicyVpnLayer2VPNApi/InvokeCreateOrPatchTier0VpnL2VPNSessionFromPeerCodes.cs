@@ -59,7 +59,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyVpnLayer2VPNApi {
         }
 	
         private void ProcessSingleServer(IServerConnection server) {
-            var client = new PolicyVpnLayer2VPNApi(server.GetClient(), server.GetConfigucation());
+            var client = new EvteTo.Bindings.Nsx.Policy.Api.PolicyVpnLayer2VPNApi(server.GetClient(), server.GetConfigucation());
             // The call returns nothing that is written, so the cmdlet emits no objects.
             client.CreateOrPatchTier0VpnL2VPNSessionFromPeerCodes(Tier0Id, ServiceId, SessionId, L2VPNSessionData);
         }

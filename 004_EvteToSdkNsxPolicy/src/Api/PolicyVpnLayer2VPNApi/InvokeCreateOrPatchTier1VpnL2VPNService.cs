@@ -56,7 +56,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyVpnLayer2VPNApi {
         }
 	
         private void ProcessSingleServer(IServerConnection server) {
-            var client = new PolicyVpnLayer2VPNApi(server.GetClient(), server.GetConfigucation());
+            var client = new EvteTo.Bindings.Nsx.Policy.Api.PolicyVpnLayer2VPNApi(server.GetClient(), server.GetConfigucation());
             // The call's result is discarded, which matches the void output type.
             client.CreateOrPatchTier1VpnL2VPNService(Tier1Id, ServiceId, L2VPNService);
         }

@@ -58,7 +58,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyVpnLayer2VPNApi {
         }
 	
         private void ProcessSingleServer(IServerConnection server) {
-            var client = new PolicyVpnLayer2VPNApi(server.GetClient(), server.GetConfigucation());
+            var client = new EvteTo.Bindings.Nsx.Policy.Api.PolicyVpnLayer2VPNApi(server.GetClient(), server.GetConfigucation());
             // The argument order must follow the client method: Tier1Id, ServiceId, SessionId,
             // then the session body.
             client.CreateOrPatchTier1VpnL2VPNSession(Tier1Id, ServiceId, SessionId, L2VPNSession);

@@ -59,7 +59,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyVpnLayer2VPNApi {
         }
 	
         private void ProcessSingleServer(IServerConnection server) {
-            var client = new PolicyVpnLayer2VPNApi(server.GetClient(), server.GetConfigucation());
+            var client = new EvteTo.Bindings.Nsx.Policy.Api.PolicyVpnLayer2VPNApi(server.GetClient(), server.GetConfigucation());
             // The call returns no value that is used, so nothing reaches the pipeline.
             client.CreateOrPatchTier1VpnL2VPNSessionFromPeerCodes(Tier1Id, ServiceId, SessionId, L2VPNSessionData);
         }

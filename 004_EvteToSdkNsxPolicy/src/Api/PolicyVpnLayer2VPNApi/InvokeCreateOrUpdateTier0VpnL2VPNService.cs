@@ -56,7 +56,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyVpnLayer2VPNApi {
         }
 
         private void ProcessSingleServer(IServerConnection server) {
-            var client = new PolicyVpnLayer2VPNApi(server.GetClient(), server.GetConfigucation());
+            var client = new EvteTo.Bindings.Nsx.Policy.Api.PolicyVpnLayer2VPNApi(server.GetClient(), server.GetConfigucation());
             var result = client.CreateOrUpdateTier0VpnL2VPNService(Tier0Id, ServiceId, L2VPNService);
             // One object is written per server call, so a caller cannot tell from the result alone
             // which server sent it.

@@ -58,7 +58,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyVpnLayer2VPNApi {
         }
 
         private void ProcessSingleServer(IServerConnection server) {
-            var client = new PolicyVpnLayer2VPNApi(server.GetClient(), server.GetConfigucation());
+            var client = new EvteTo.Bindings.Nsx.Policy.Api.PolicyVpnLayer2VPNApi(server.GetClient(), server.GetConfigucation());
             var result = client.CreateOrUpdateTier0VpnL2VPNSession(Tier0Id, ServiceId, SessionId, L2VPNSession);
             // Each server's response is written as it arrives, before the next server is called.
             WriteObject(result);

@@ -13,9 +13,9 @@ using Newtonsoft.Json;
 
 using EvteTo.Bindings.Nsx.Policy.Model;
 
-using ServersCollection = System.Collections.Generic.List<IServerConnection>;
+using ServersCollection = System.Collections.Generic.List<EvteTo.Sdk.Nsx.Policy.IServerConnection>;
 
-using Collection = System.Collections.ObjectModel.Collection<IServerConnection>;
+using Collection = System.Collections.ObjectModel.Collection<EvteTo.Sdk.Nsx.Policy.IServerConnection>;
 
 using DictStrKey = System.Collections.Generic.Dictionary<string, string>;
 
