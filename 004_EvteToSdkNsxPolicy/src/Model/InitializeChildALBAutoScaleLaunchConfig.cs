@@ -352,9 +352,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
 
             if (this._RevisionSpecified)
             {
-                // The output's Revision is nullable, so it needs an explicit cast from the int
-                // parameter.
-                Response.Revision = (System.Int32?)this.Revision;
+                Response.Revision = this.Revision;
             }
 
             if (this._DescriptionSpecified)

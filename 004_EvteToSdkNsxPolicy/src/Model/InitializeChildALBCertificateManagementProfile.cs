@@ -352,8 +352,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
 
             if (this._RevisionSpecified)
             {
-                // The explicit cast is needed because the target Revision is nullable.
-                Response.Revision = (System.Int32?)this.Revision;
+                Response.Revision = this.Revision;
             }
 
             if (this._DescriptionSpecified)

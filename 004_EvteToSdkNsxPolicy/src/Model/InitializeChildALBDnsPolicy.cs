@@ -347,8 +347,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
 
             if (this._RevisionSpecified)
             {
-                // The cast matches the nullable Revision on the output.
-                Response.Revision = (System.Int32?)this.Revision;
+                Response.Revision = this.Revision;
             }
 
             if (this._DescriptionSpecified)

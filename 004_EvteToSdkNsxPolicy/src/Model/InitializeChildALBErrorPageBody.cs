@@ -348,8 +348,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
 
             if (this._RevisionSpecified)
             {
-                // The cast is required because the output's Revision is nullable.
-                Response.Revision = (System.Int32?)this.Revision;
+                Response.Revision = this.Revision;
             }
 
             if (this._DescriptionSpecified)

@@ -213,7 +213,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
                 ((EvteTo.Bindings.Nsx.Policy.Model.Resource)data).Self = (EvteTo.Bindings.Nsx.Policy.Model.SelfResourceLink)Self;
             }
             if (_RevisionSpecified) {
-                ((EvteTo.Bindings.Nsx.Policy.Model.RevisionedResource)data).Revision = (int?)Revision;
+                ((EvteTo.Bindings.Nsx.Policy.Model.RevisionedResource)data).Revision = Revision;
             }
             if (_DescriptionSpecified) {
                 ((EvteTo.Bindings.Nsx.Policy.Model.ManagedResource)data).Description = (string)Description;
@@ -247,7 +247,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
                 data.Protocols = (List<EvteTo.Bindings.Nsx.Policy.Model.LBServerSslProfile.ProtocolsEnum>)Protocols;
             }
             if (_SessionCacheEnabledSpecified) {
-                data.SessionCacheEnabled = (bool?)SessionCacheEnabled;
+                data.SessionCacheEnabled = SessionCacheEnabled;
             }
             // Validation runs through the Resource view while the context still wraps the whole
             // profile; a null or empty result counts as valid.

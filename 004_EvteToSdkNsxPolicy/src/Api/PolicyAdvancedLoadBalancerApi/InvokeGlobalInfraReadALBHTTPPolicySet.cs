@@ -55,7 +55,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi {
 
         private void ProcessSingleServer(IServerConnection server) {
             var svc = new EvteTo.Bindings.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi(server.GetClient(), server.GetConfigucation());
-            var result = svc.GlobalInfraReadALBHTTPPolicySet(alb_httppolicyset_id: AlbHttppolicysetId);
+            var result = svc.GlobalInfraReadALBHTTPPolicySet(AlbHttppolicysetId);
             WriteObject(result);
         }
     }

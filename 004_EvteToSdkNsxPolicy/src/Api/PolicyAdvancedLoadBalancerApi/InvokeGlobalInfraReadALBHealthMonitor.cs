@@ -54,7 +54,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi {
 
         private void ProcessSingleServer(IServerConnection server) {
             var svc = new EvteTo.Bindings.Nsx.Policy.Api.PolicyAdvancedLoadBalancerApi(server.GetClient(), server.GetConfigucation());
-            var result = svc.GlobalInfraReadALBHealthMonitor(alb_healthmonitor_id: AlbHealthmonitorId);
+            var result = svc.GlobalInfraReadALBHealthMonitor(AlbHealthmonitorId);
             WriteObject(result);
         }
     }

@@ -79,7 +79,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyIPSecVpnApi {
 
             // A new API client is built per server and per record from that connection's client
             // and configuration.
-            var output = new EvteTo.Bindings.Nsx.Policy.Api.PolicyIPSecVpnApi(server.GetClient(), server.GetConfigucation()).CreateOrUpdateTier0IPSecVpnService( Tier0Id: Tier0Id,  LocaleServiceId: LocaleServiceId,  ServiceId: ServiceId,  IPSecVpnService: IPSecVpnService);
+            var output = new EvteTo.Bindings.Nsx.Policy.Api.PolicyIPSecVpnApi(server.GetClient(), server.GetConfigucation()).CreateOrUpdateTier0IPSecVpnService( Tier0Id,  LocaleServiceId,  ServiceId,  IPSecVpnService);
 
             // One output object is written per server, so N servers give N results for each input
             // record.

@@ -83,7 +83,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyIPSecVpnApi {
 
             // The API object is created fresh for each server using that server's own client and
             // configuration.
-            var output = new EvteTo.Bindings.Nsx.Policy.Api.PolicyIPSecVpnApi(server.GetClient(), server.GetConfigucation()).CreateOrUpdateTier0IPSecVpnSession( Tier0Id: Tier0Id,  LocaleServiceId: LocaleServiceId,  ServiceId: ServiceId,  SessionId: SessionId,  IPSecVpnSession: IPSecVpnSession);
+            var output = new EvteTo.Bindings.Nsx.Policy.Api.PolicyIPSecVpnApi(server.GetClient(), server.GetConfigucation()).CreateOrUpdateTier0IPSecVpnSession( Tier0Id,  LocaleServiceId,  ServiceId,  SessionId,  IPSecVpnSession);
 
             // Writes the stored session returned by that server, one object per server per record.
             WriteObject(output);

@@ -83,7 +83,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyIPSecVpnApi {
 
             // A new API instance is built per server from that connection's client and
             // configuration.
-            var output = new EvteTo.Bindings.Nsx.Policy.Api.PolicyIPSecVpnApi(server.GetClient(), server.GetConfigucation()).CreateOrUpdateTier1IPSecVpnLocalEndpoint( Tier1Id: Tier1Id,  LocaleServiceId: LocaleServiceId,  ServiceId: ServiceId,  LocalEndpointId: LocalEndpointId,  IPSecVpnLocalEndpoint: IPSecVpnLocalEndpoint);
+            var output = new EvteTo.Bindings.Nsx.Policy.Api.PolicyIPSecVpnApi(server.GetClient(), server.GetConfigucation()).CreateOrUpdateTier1IPSecVpnLocalEndpoint( Tier1Id,  LocaleServiceId,  ServiceId,  LocalEndpointId,  IPSecVpnLocalEndpoint);
 
             // Emits the stored endpoint from each server, giving as many outputs per record as
             // there are servers.

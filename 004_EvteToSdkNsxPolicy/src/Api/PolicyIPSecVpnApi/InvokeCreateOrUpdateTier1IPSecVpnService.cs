@@ -77,7 +77,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyIPSecVpnApi {
         {
 
             // Builds the API from this server's client and configuration for each call.
-            var output = new EvteTo.Bindings.Nsx.Policy.Api.PolicyIPSecVpnApi(server.GetClient(), server.GetConfigucation()).CreateOrUpdateTier1IPSecVpnService( Tier1Id: Tier1Id,  LocaleServiceId: LocaleServiceId,  ServiceId: ServiceId,  IPSecVpnService: IPSecVpnService);
+            var output = new EvteTo.Bindings.Nsx.Policy.Api.PolicyIPSecVpnApi(server.GetClient(), server.GetConfigucation()).CreateOrUpdateTier1IPSecVpnService( Tier1Id,  LocaleServiceId,  ServiceId,  IPSecVpnService);
 
             // Writes the stored service from each server, one object per server per record.
             WriteObject(output);

@@ -83,7 +83,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyIPSecVpnApi {
 
             // Fresh API instance per server, built from that connection's client and
             // configuration.
-            var output = new EvteTo.Bindings.Nsx.Policy.Api.PolicyIPSecVpnApi(server.GetClient(), server.GetConfigucation()).CreateOrUpdateTier1IPSecVpnSession( Tier1Id: Tier1Id,  LocaleServiceId: LocaleServiceId,  ServiceId: ServiceId,  SessionId: SessionId,  IPSecVpnSession: IPSecVpnSession);
+            var output = new EvteTo.Bindings.Nsx.Policy.Api.PolicyIPSecVpnApi(server.GetClient(), server.GetConfigucation()).CreateOrUpdateTier1IPSecVpnSession( Tier1Id,  LocaleServiceId,  ServiceId,  SessionId,  IPSecVpnSession);
 
             // One stored session is written per server for each input record.
             WriteObject(output);

@@ -78,7 +78,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyIPSecVpnApi {
         {
             // Nothing is written to the pipeline; success is silent and failures surface as
             // exceptions.
-            new EvteTo.Bindings.Nsx.Policy.Api.PolicyIPSecVpnApi(server.GetClient(), server.GetConfigucation()).DeleteTier0IPSecVpnLocalEndpoint( Tier0Id: Tier0Id,  LocaleServiceId: LocaleServiceId,  ServiceId: ServiceId,  LocalEndpointId: LocalEndpointId);
+            new EvteTo.Bindings.Nsx.Policy.Api.PolicyIPSecVpnApi(server.GetClient(), server.GetConfigucation()).DeleteTier0IPSecVpnLocalEndpoint( Tier0Id,  LocaleServiceId,  ServiceId,  LocalEndpointId);
 
         }
     }

@@ -73,7 +73,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyIPSecVpnApi {
         {
             // No output is written; the call's result is discarded and errors surface as
             // exceptions.
-            new EvteTo.Bindings.Nsx.Policy.Api.PolicyIPSecVpnApi(server.GetClient(), server.GetConfigucation()).DeleteTier0IPSecVpnService( Tier0Id: Tier0Id,  LocaleServiceId: LocaleServiceId,  ServiceId: ServiceId);
+            new EvteTo.Bindings.Nsx.Policy.Api.PolicyIPSecVpnApi(server.GetClient(), server.GetConfigucation()).DeleteTier0IPSecVpnService( Tier0Id,  LocaleServiceId,  ServiceId);
 
         }
     }

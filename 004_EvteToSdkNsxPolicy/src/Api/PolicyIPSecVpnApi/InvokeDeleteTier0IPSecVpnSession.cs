@@ -77,7 +77,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyIPSecVpnApi {
         private void ProcessSingleServer(IServerConnection server)
         {
             // Writes nothing to the pipeline; only exceptions report a failure.
-            new EvteTo.Bindings.Nsx.Policy.Api.PolicyIPSecVpnApi(server.GetClient(), server.GetConfigucation()).DeleteTier0IPSecVpnSession( Tier0Id: Tier0Id,  LocaleServiceId: LocaleServiceId,  ServiceId: ServiceId,  SessionId: SessionId);
+            new EvteTo.Bindings.Nsx.Policy.Api.PolicyIPSecVpnApi(server.GetClient(), server.GetConfigucation()).DeleteTier0IPSecVpnSession( Tier0Id,  LocaleServiceId,  ServiceId,  SessionId);
 
         }
     }

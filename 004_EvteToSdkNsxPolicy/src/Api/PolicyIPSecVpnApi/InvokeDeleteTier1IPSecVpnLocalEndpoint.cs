@@ -77,7 +77,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyIPSecVpnApi {
         private void ProcessSingleServer(IServerConnection server)
         {
             // No output is produced; success is silent and errors arrive as exceptions.
-            new EvteTo.Bindings.Nsx.Policy.Api.PolicyIPSecVpnApi(server.GetClient(), server.GetConfigucation()).DeleteTier1IPSecVpnLocalEndpoint( Tier1Id: Tier1Id,  LocaleServiceId: LocaleServiceId,  ServiceId: ServiceId,  LocalEndpointId: LocalEndpointId);
+            new EvteTo.Bindings.Nsx.Policy.Api.PolicyIPSecVpnApi(server.GetClient(), server.GetConfigucation()).DeleteTier1IPSecVpnLocalEndpoint( Tier1Id,  LocaleServiceId,  ServiceId,  LocalEndpointId);
 
         }
     }

@@ -72,7 +72,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyIPSecVpnApi {
         private void ProcessSingleServer(IServerConnection server)
         {
             // Nothing is written to the pipeline; failures surface as exceptions.
-            new EvteTo.Bindings.Nsx.Policy.Api.PolicyIPSecVpnApi(server.GetClient(), server.GetConfigucation()).DeleteTier1IPSecVpnService( Tier1Id: Tier1Id,  LocaleServiceId: LocaleServiceId,  ServiceId: ServiceId);
+            new EvteTo.Bindings.Nsx.Policy.Api.PolicyIPSecVpnApi(server.GetClient(), server.GetConfigucation()).DeleteTier1IPSecVpnService( Tier1Id,  LocaleServiceId,  ServiceId);
 
         }
     }
