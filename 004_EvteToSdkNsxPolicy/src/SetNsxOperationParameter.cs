@@ -46,6 +46,9 @@ namespace EvteTo.Sdk.Nsx.Policy
         /// </summary>
         protected override void ProcessRecord()
         {
+            // A value from a variable or the pipeline arrives wrapped in a PSObject; its type check and
+            // the operation need the object itself.
+            Value = (Value as PSObject)?.BaseObject ?? Value;
             var parameter = Operation.Parameters.FirstOrDefault(p => p.Name.Equals(Name, StringComparison.InvariantCultureIgnoreCase));
             if(parameter != null)
             {

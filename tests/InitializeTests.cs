@@ -1,0 +1,43 @@
+// Initialize-<Model> cmdlets build 003's model objects through the module (issue 3, the module's side): the JSON of
+// what they build carries only the members that were given, under their snake_case names.
+using System.Text.Json.Nodes;
+using Xunit;
+
+namespace Tests
+{
+    public class InitializeTests : IClassFixture<ModuleFixture>
+    {
+        private readonly ModuleFixture f;
+
+        public InitializeTests(ModuleFixture fixture)
+        {
+            f = fixture;
+        }
+
+        private JsonObject Json(string script) =>
+            (JsonObject)JsonNode.Parse((string)f.Run("(" + script + ").ToJson()").Single().BaseObject);
+
+        [Fact]
+        public void InitializeTag_CarriesScopeAndTag()
+        {
+            var tag = Json("Initialize-Tag -Scope env -_Tag prod");
+
+            Assert.Equal(new[] { "scope", "tag" }, tag.Select(p => p.Key).OrderBy(k => k));
+            Assert.Equal("env", (string)tag["scope"]);
+            Assert.Equal("prod", (string)tag["tag"]);
+        }
+
+        [Fact]
+        public void InitializeSegment_WithTags_CarriesOnlyTheGivenMembers()
+        {
+            var segment = Json("Initialize-Segment -DisplayName web -Tags @((Initialize-Tag -Scope tier -_Tag web), (Initialize-Tag -_Tag blue))");
+
+            Assert.Equal(new[] { "display_name", "tags" }, segment.Select(p => p.Key).OrderBy(k => k));
+            Assert.Equal("web", (string)segment["display_name"]);
+            var tags = segment["tags"].AsArray();
+            Assert.Equal(2, tags.Count);
+            Assert.Equal("tier", (string)tags[0]["scope"]);
+            Assert.Equal(new[] { "tag" }, tags[1].AsObject().Select(p => p.Key));
+        }
+    }
+}
