@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// LBPoolStatus
     /// </summary>
     [DataContract(Name = "LBPoolStatus")]
-    public partial class LBPoolStatus : PolicyRuntimeInfoPerEP, IEquatable<LBPoolStatus>, IValidatableObject
+    public partial class LBPoolStatus : LBPoolStatusPerEP, IEquatable<LBPoolStatus>, IValidatableObject
     {
         /// <summary>
         /// Initializes a new instance of the <see cref="LBPoolStatus" /> class.

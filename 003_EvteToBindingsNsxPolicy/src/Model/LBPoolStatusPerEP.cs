@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// LBPoolStatusPerEP
     /// </summary>
     [DataContract(Name = "LBPoolStatusPerEP")]
-    public partial class LBPoolStatusPerEP : IEquatable<LBPoolStatusPerEP>, IValidatableObject
+    public partial class LBPoolStatusPerEP : PolicyRuntimeInfoPerEP, IEquatable<LBPoolStatusPerEP>, IValidatableObject
     {
         /// <summary>
         /// Initializes a new instance of the <see cref="LBPoolStatusPerEP" /> class.

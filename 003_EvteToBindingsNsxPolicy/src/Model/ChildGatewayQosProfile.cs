@@ -1,0 +1,147 @@
+using System;
+using System.Linq;
+using System.Collections.Generic;
+using System.Runtime.Serialization;
+using System.ComponentModel.DataAnnotations;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+using JsonSubTypes;
+
+namespace EvteTo.Bindings.Nsx.Policy.Model
+{
+    /// <summary>
+    /// ChildGatewayQosProfile
+    /// </summary>
+    [DataContract(Name = "ChildGatewayQosProfile")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
+    public partial class ChildGatewayQosProfile : ChildPolicyConfigResource, IEquatable<ChildGatewayQosProfile>, IValidatableObject
+    {
+        /// <summary>
+        /// Initializes a new instance of the <see cref="ChildGatewayQosProfile" /> class.
+        /// </summary>
+        [JsonConstructorAttribute]
+        public ChildGatewayQosProfile() : base() { }
+
+        /// <summary>
+        /// Gets or Sets QosProfile
+        /// </summary>
+        [DataMember(Name = "GatewayQosProfile", EmitDefaultValue = false)]
+        public GatewayQosProfile QosProfile { get { return _QosProfile; } set { _QosProfile = value; _flagQosProfile = true; } }
+        private GatewayQosProfile _QosProfile;
+        private bool _flagQosProfile;
+        /// <summary>
+        /// Returns true if QosProfile has been set and should be serialized.
+        /// </summary>
+        public bool ShouldSerializeQosProfile() { return _flagQosProfile; }
+
+        /// <summary>
+        /// Gets or Sets MarkForOverride
+        /// </summary>
+        [DataMember(Name = "mark_for_override", EmitDefaultValue = true)]
+        public bool MarkForOverride { get { return _MarkForOverride; } set { _MarkForOverride = value; _flagMarkForOverride = true; } }
+        private bool _MarkForOverride;
+        private bool _flagMarkForOverride;
+        /// <summary>
+        /// Returns true if MarkForOverride has been set and should be serialized.
+        /// </summary>
+        public bool ShouldSerializeMarkForOverride() { return _flagMarkForOverride; }
+
+        /// <summary>
+        /// Gets or Sets MarkedForDelete
+        /// </summary>
+        [DataMember(Name = "marked_for_delete", EmitDefaultValue = true)]
+        public bool MarkedForDelete { get { return _MarkedForDelete; } set { _MarkedForDelete = value; _flagMarkedForDelete = true; } }
+        private bool _MarkedForDelete;
+        private bool _flagMarkedForDelete;
+        /// <summary>
+        /// Returns true if MarkedForDelete has been set and should be serialized.
+        /// </summary>
+        public bool ShouldSerializeMarkedForDelete() { return _flagMarkedForDelete; }
+
+        /// <summary>
+        /// Gets or Sets RequestParameter
+        /// </summary>
+        [DataMember(Name = "request_parameter", EmitDefaultValue = false)]
+        public PolicyRequestParameter RequestParameter { get { return _RequestParameter; } set { _RequestParameter = value; _flagRequestParameter = true; } }
+        private PolicyRequestParameter _RequestParameter;
+        private bool _flagRequestParameter;
+        /// <summary>
+        /// Returns true if RequestParameter has been set and should be serialized.
+        /// </summary>
+        public bool ShouldSerializeRequestParameter() { return _flagRequestParameter; }
+
+        /// <summary>
+        /// Get the JSON string presentation of the object
+        /// </summary>
+        /// <returns>JSON string presentation of the object</returns>
+        public override string ToJson()
+        {
+            return JsonConvert.SerializeObject(this, Formatting.Indented);
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        public override bool Equals(object input)
+        {
+            return this.Equals(input as ChildGatewayQosProfile);
+        }
+
+        /// <summary>
+        /// Returns true if ChildGatewayQosProfile instances are equal
+        /// </summary>
+        public bool Equals(ChildGatewayQosProfile input)
+        {
+            if (input == null)
+                return false;
+
+            return base.Equals(input) && 
+                (
+                    this.QosProfile == input.QosProfile ||
+                    (this.QosProfile != null &&
+                    this.QosProfile.Equals(input.QosProfile))
+                ) && 
+                (
+                    this.MarkForOverride.Equals(input.MarkForOverride)
+                ) && 
+                (
+                    this.MarkedForDelete.Equals(input.MarkedForDelete)
+                ) && 
+                (
+                    this.RequestParameter == input.RequestParameter ||
+                    (this.RequestParameter != null &&
+                    this.RequestParameter.Equals(input.RequestParameter))
+                );
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        public override int GetHashCode()
+        {
+            unchecked // Overflow is fine, just wrap
+            {
+                int hashCode = base.GetHashCode();
+                if (this.QosProfile != null)
+                    hashCode = (hashCode * 59) + this.QosProfile.GetHashCode();
+                hashCode = (hashCode * 59) + this.MarkForOverride.GetHashCode();
+                hashCode = (hashCode * 59) + this.MarkedForDelete.GetHashCode();
+                if (this.RequestParameter != null)
+                    hashCode = (hashCode * 59) + this.RequestParameter.GetHashCode();
+                return hashCode;
+            }
+        }
+
+        /// <summary>
+        /// To validate all properties of the instance
+        /// </summary>
+        /// <param name="validationContext">Validation context</param>
+        /// <returns>Validation Result</returns>
+        public override IEnumerable<ValidationResult> Validate(ValidationContext validationContext)
+        {
+            foreach (var x in base.Validate(validationContext))
+                yield return x;
+            yield break;
+        }
+    }
+}

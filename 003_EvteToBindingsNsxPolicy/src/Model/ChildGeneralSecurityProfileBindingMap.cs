@@ -1,0 +1,147 @@
+using System;
+using System.Linq;
+using System.Collections.Generic;
+using System.Runtime.Serialization;
+using System.ComponentModel.DataAnnotations;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+using JsonSubTypes;
+
+namespace EvteTo.Bindings.Nsx.Policy.Model
+{
+    /// <summary>
+    /// ChildGeneralSecurityProfileBindingMap
+    /// </summary>
+    [DataContract(Name = "ChildGeneralSecurityProfileBindingMap")]
+    [JsonConverter(typeof(JsonSubtypes), "resource_type")]
+    public partial class ChildGeneralSecurityProfileBindingMap : ChildPolicyConfigResource, IEquatable<ChildGeneralSecurityProfileBindingMap>, IValidatableObject
+    {
+        /// <summary>
+        /// Initializes a new instance of the <see cref="ChildGeneralSecurityProfileBindingMap" /> class.
+        /// </summary>
+        [JsonConstructorAttribute]
+        public ChildGeneralSecurityProfileBindingMap() : base() { }
+
+        /// <summary>
+        /// Gets or Sets GeneralSecurityProfileBindingMap
+        /// </summary>
+        [DataMember(Name = "GeneralSecurityProfileBindingMap", EmitDefaultValue = false)]
+        public GeneralSecurityProfileBindingMap GeneralSecurityProfileBindingMap { get { return _GeneralSecurityProfileBindingMap; } set { _GeneralSecurityProfileBindingMap = value; _flagGeneralSecurityProfileBindingMap = true; } }
+        private GeneralSecurityProfileBindingMap _GeneralSecurityProfileBindingMap;
+        private bool _flagGeneralSecurityProfileBindingMap;
+        /// <summary>
+        /// Returns true if GeneralSecurityProfileBindingMap has been set and should be serialized.
+        /// </summary>
+        public bool ShouldSerializeGeneralSecurityProfileBindingMap() { return _flagGeneralSecurityProfileBindingMap; }
+
+        /// <summary>
+        /// Gets or Sets MarkForOverride
+        /// </summary>
+        [DataMember(Name = "mark_for_override", EmitDefaultValue = true)]
+        public bool MarkForOverride { get { return _MarkForOverride; } set { _MarkForOverride = value; _flagMarkForOverride = true; } }
+        private bool _MarkForOverride;
+        private bool _flagMarkForOverride;
+        /// <summary>
+        /// Returns true if MarkForOverride has been set and should be serialized.
+        /// </summary>
+        public bool ShouldSerializeMarkForOverride() { return _flagMarkForOverride; }
+
+        /// <summary>
+        /// Gets or Sets MarkedForDelete
+        /// </summary>
+        [DataMember(Name = "marked_for_delete", EmitDefaultValue = true)]
+        public bool MarkedForDelete { get { return _MarkedForDelete; } set { _MarkedForDelete = value; _flagMarkedForDelete = true; } }
+        private bool _MarkedForDelete;
+        private bool _flagMarkedForDelete;
+        /// <summary>
+        /// Returns true if MarkedForDelete has been set and should be serialized.
+        /// </summary>
+        public bool ShouldSerializeMarkedForDelete() { return _flagMarkedForDelete; }
+
+        /// <summary>
+        /// Gets or Sets RequestParameter
+        /// </summary>
+        [DataMember(Name = "request_parameter", EmitDefaultValue = false)]
+        public PolicyRequestParameter RequestParameter { get { return _RequestParameter; } set { _RequestParameter = value; _flagRequestParameter = true; } }
+        private PolicyRequestParameter _RequestParameter;
+        private bool _flagRequestParameter;
+        /// <summary>
+        /// Returns true if RequestParameter has been set and should be serialized.
+        /// </summary>
+        public bool ShouldSerializeRequestParameter() { return _flagRequestParameter; }
+
+        /// <summary>
+        /// Get the JSON string presentation of the object
+        /// </summary>
+        /// <returns>JSON string presentation of the object</returns>
+        public override string ToJson()
+        {
+            return JsonConvert.SerializeObject(this, Formatting.Indented);
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        public override bool Equals(object input)
+        {
+            return this.Equals(input as ChildGeneralSecurityProfileBindingMap);
+        }
+
+        /// <summary>
+        /// Returns true if ChildGeneralSecurityProfileBindingMap instances are equal
+        /// </summary>
+        public bool Equals(ChildGeneralSecurityProfileBindingMap input)
+        {
+            if (input == null)
+                return false;
+
+            return base.Equals(input) && 
+                (
+                    this.GeneralSecurityProfileBindingMap == input.GeneralSecurityProfileBindingMap ||
+                    (this.GeneralSecurityProfileBindingMap != null &&
+                    this.GeneralSecurityProfileBindingMap.Equals(input.GeneralSecurityProfileBindingMap))
+                ) && 
+                (
+                    this.MarkForOverride.Equals(input.MarkForOverride)
+                ) && 
+                (
+                    this.MarkedForDelete.Equals(input.MarkedForDelete)
+                ) && 
+                (
+                    this.RequestParameter == input.RequestParameter ||
+                    (this.RequestParameter != null &&
+                    this.RequestParameter.Equals(input.RequestParameter))
+                );
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        public override int GetHashCode()
+        {
+            unchecked // Overflow is fine, just wrap
+            {
+                int hashCode = base.GetHashCode();
+                if (this.GeneralSecurityProfileBindingMap != null)
+                    hashCode = (hashCode * 59) + this.GeneralSecurityProfileBindingMap.GetHashCode();
+                hashCode = (hashCode * 59) + this.MarkForOverride.GetHashCode();
+                hashCode = (hashCode * 59) + this.MarkedForDelete.GetHashCode();
+                if (this.RequestParameter != null)
+                    hashCode = (hashCode * 59) + this.RequestParameter.GetHashCode();
+                return hashCode;
+            }
+        }
+
+        /// <summary>
+        /// To validate all properties of the instance
+        /// </summary>
+        /// <param name="validationContext">Validation context</param>
+        /// <returns>Validation Result</returns>
+        public override IEnumerable<ValidationResult> Validate(ValidationContext validationContext)
+        {
+            foreach (var x in base.Validate(validationContext))
+                yield return x;
+            yield break;
+        }
+    }
+}
