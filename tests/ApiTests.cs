@@ -1,100 +1,96 @@
-// The 003 bindings' Api classes through their Client namespace against the stand-in manager: a required parameter
-// left null, a path that already holds "?action=" with further query parameters, a 404 made into an ApiException,
-// and a PATCH/GET round trip on the caller's HttpClient.
+// The 003 Api classes that issue 4 completed or wrote, reached as the module reaches them: Invoke-<op> cmdlets in a
+// runspace with the module imported, connected to the stand-in manager. A PATCH/GET/list/DELETE round trip, a 404
+// made into the ExceptionFactory's ApiException, a required parameter left null, and a path that already holds
+// "?action=" with further query parameters.
+using System.Collections;
+using System.Management.Automation;
 using System.Net.Http;
 using EvteTo.Bindings.Nsx.Policy.Api;
 using EvteTo.Bindings.Nsx.Policy.Client;
 using EvteTo.Bindings.Nsx.Policy.Model;
-using Microsoft.AspNetCore.Builder;
-using Newtonsoft.Json.Linq;
 using Xunit;
 
 namespace Tests
 {
-    public class ApiTests : IAsyncLifetime
+    public class ApiTests : IClassFixture<ModuleFixture>
     {
-        private WebApplication app;
-        private string basePath;
-        private CountingHandler handler;
-        private HttpClient client;
+        private readonly ModuleFixture f;
 
-        public async Task InitializeAsync()
+        public ApiTests(ModuleFixture fixture)
         {
-            app = StandIn.StandInServer.Build(new[] { "--urls", "http://127.0.0.1:0", "--user", "admin", "--password", "pw" });
-            await app.StartAsync();
-            basePath = app.Urls.First().TrimEnd('/') + "/policy/api/v1";
-            handler = new CountingHandler();
-            client = new HttpClient(handler);
+            f = fixture;
+            f.Run("if (-not $global:defaultNsxConnections) { $null = Connect-NsxServer -Server $server -User $user -Password $password }",
+                new Hashtable { ["server"] = f.Url, ["user"] = ModuleFixture.User, ["password"] = ModuleFixture.Password });
         }
 
-        public async Task DisposeAsync()
+        // The ApiException a cmdlet raised, as the runspace (and the registry's reflection call) hands it on.
+        private ApiException ApiError(string script)
         {
-            client.Dispose();
-            await app.StopAsync();
+            Exception e = Assert.ThrowsAny<Exception>(() => f.Run(script));
+            while (e != null && !(e is ApiException))
+                e = e.InnerException;
+            return Assert.IsType<ApiException>(e);
         }
-
-        private EvteTo.Bindings.Nsx.Policy.Client.Configuration Config() =>
-            new EvteTo.Bindings.Nsx.Policy.Client.Configuration { BasePath = basePath, Username = "admin", Password = "pw" };
 
         [Fact]
-        public void RequiredParameterNullFailsBeforeAnyRequest()
+        public void Segment_PatchGetListDelete_ThenGetRaisesTheFactorys404()
         {
-            var api = new PolicyLoadBalancerApi(client, Config());
-            var e = Assert.Throws<ApiException>(() => api.DeleteLBAppProfile(null));
+            f.Run("Invoke-PatchInfraSegment -SegmentId 'web 1/a' -Segment (Initialize-Segment -DisplayName web -VlanIds @('10'))\n" +
+                  "Invoke-PatchInfraSegment -SegmentId db -Segment (Initialize-Segment -Description second)");
+
+            var read = (Segment)f.Run("Invoke-ReadInfraSegment -SegmentId 'web 1/a'").Single().BaseObject;
+            Assert.Equal("web 1/a", read.Id);
+            Assert.Equal("web", read.DisplayName);
+            Assert.Equal(new List<string> { "10" }, read.VlanIds);
+
+            var page = (SegmentListResult)f.Run("Invoke-ListAllInfraSegments -PageSize 1").Single().BaseObject;
+            Assert.Equal("db", Assert.Single(page.Results).Id);
+            Assert.Equal(2, page.ResultCount);
+            var next = (SegmentListResult)f.Run("Invoke-ListAllInfraSegments -PageSize 1 -Cursor $cursor",
+                new Hashtable { ["cursor"] = page.Cursor }).Single().BaseObject;
+            Assert.Equal("web 1/a", Assert.Single(next.Results).Id);
+
+            f.Run("Invoke-DeleteInfraSegment -SegmentId 'web 1/a'");
+            var e = ApiError("Invoke-ReadInfraSegment -SegmentId 'web 1/a'");
+            Assert.Equal(404, e.ErrorCode);
+            Assert.StartsWith("Error calling ReadInfraSegment: ", e.Message);
+            Assert.Contains("web 1/a", (string)e.ErrorContent);
+        }
+
+        [Fact]
+        public void RequiredParameterNull_FailsBeforeAnyRequest()
+        {
+            // An Invoke-<op> cmdlet's binding refuses $null for its mandatory parameters, so the registry's operation,
+            // whose unset parameters go as null, is what reaches the check. Had the request gone out, the stand-in
+            // would have answered it with the query it got.
+            var e = ApiError("$op = Get-NsxOperation -Name UploadTlsCrl\n" +
+                             "Set-NsxOperationParameter -Operation $op -Name crlId -Value crl-1\n" +
+                             "Invoke-NsxOperation -Operation $op");
             Assert.Equal(400, e.ErrorCode);
-            Assert.Contains("'lbAppProfileId'", e.Message);
-            Assert.Equal(0, handler.Sent);
+            Assert.Equal("Missing required parameter 'file' when calling PolicyCertificateApi->UploadTlsCrl", e.Message);
         }
 
         [Fact]
         public void ActionPathKeepsItsQueryAndAddsTheOthers()
         {
-            var api = new ClusterNodeVMDeploymentApi(client, Config());
-            var response = api.DeleteAutoDeployedClusterNodeVMWithHttpInfo("n1", true);
-            var answer = Assert.IsType<JObject>(response.Data);
-            Assert.Equal("delete", (string)answer["action"]);
-            Assert.Equal("true", (string)answer["force_delete"]);
+            // The stand-in answers a POST only with ?action=, and echoes the query it got as the body.
+            var crl = (TlsCrl)f.Run(
+                "$file = [EvteTo.Bindings.Nsx.Policy.Client.FileParameter]::new('crl.pem', [IO.MemoryStream]::new([byte[]](1, 2, 3)))\n" +
+                "Invoke-UploadTlsCrl -CrlId crl-1 -File $file -CrlType X509 -Description 'a b&c' -DisplayName crl").Single().BaseObject;
+            Assert.Equal(TlsCrl.CrlTypeEnum.X509, crl.CrlType);
+            Assert.Equal("a b&c", crl.Description);
+            Assert.Equal("crl", crl.DisplayName);
         }
 
         [Fact]
-        public void NotFoundBecomesTheExceptionFactorysApiException()
+        public async Task DisposingTheApiLeavesTheCallersHttpClient()
         {
-            var api = new PolicyTlsConfigProfileApi(client, Config());
-            var e = Assert.Throws<ApiException>(() => api.GetPolicyTlsConfigProfile("missing"));
-            Assert.Equal(404, e.ErrorCode);
-            Assert.StartsWith("Error calling GetPolicyTlsConfigProfile: ", e.Message);
-            Assert.Contains("missing", (string)e.ErrorContent);
-
-            var silent = new PolicyTlsConfigProfileApi(client, Config()) { ExceptionFactory = (name, r) => null };
-            var response = silent.GetPolicyTlsConfigProfileWithHttpInfo("missing");
-            Assert.Equal(System.Net.HttpStatusCode.NotFound, response.StatusCode);
-            Assert.Null(response.Data);
-        }
-
-        [Fact]
-        public void PatchThenGetOnTheCallersHttpClient()
-        {
-            using (var api = new PolicyTlsConfigProfileApi(client, Config()))
-            {
-                api.PatchPolicyTlsConfigProfile("p 1/x", new PolicyTlsConfigProfile { Cache = true, SslCacheSize = 5 });
-            }
-            // Disposing the Api object left the caller's HttpClient usable.
-            var read = new PolicyTlsConfigProfileApi(client, Config()).GetPolicyTlsConfigProfile("p 1/x");
-            Assert.Equal(5, read.SslCacheSize);
-            Assert.Equal("p 1/x", read.Id);
-        }
-
-        private class CountingHandler : DelegatingHandler
-        {
-            public int Sent;
-
-            public CountingHandler() : base(new HttpClientHandler()) { }
-
-            protected override Task<HttpResponseMessage> SendAsync(HttpRequestMessage request, CancellationToken cancellationToken)
-            {
-                Interlocked.Increment(ref Sent);
-                return base.SendAsync(request, cancellationToken);
-            }
+            // 003 only: the module's cmdlets never dispose an Api object.
+            using var client = new HttpClient();
+            var config = new EvteTo.Bindings.Nsx.Policy.Client.Configuration { BasePath = await f.StartStandInAsync() + "/policy/api/v1" };
+            using (var api = new PolicyConnectivityApi(client, config))
+                api.PatchInfraSegment("kept", new Segment { DisplayName = "kept" });
+            Assert.Equal("kept", new PolicyConnectivityApi(client, config).ReadInfraSegment("kept").DisplayName);
         }
     }
 }

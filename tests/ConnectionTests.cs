@@ -3,6 +3,7 @@
 using System.Collections;
 using System.Management.Automation;
 using System.Net;
+using EvteTo.Bindings.Nsx.Policy.Model;
 using EvteTo.Sdk.Nsx.Policy;
 using Xunit;
 
@@ -113,15 +114,16 @@ namespace Tests
 
             Assert.Equal("/vmc/sddc/sddc-1/manager/policy/api/v1", connection.ServerUri.AbsolutePath);
             Assert.Equal(new IServerConnection[] { connection }, Defaults());
-            // Under the SDDC's endpoint the stand-in refuses a request without the token.
+            // Under the SDDC's endpoint the stand-in refuses a request without the token; the cmdlets send it, through
+            // -Server and through the default list.
+            var id = "vmc-" + parameterSet;
             using (var anonymous = new HttpClient())
-                Assert.Equal(HttpStatusCode.Unauthorized, (await anonymous.GetAsync(connection.ServerUri + "/infra")).StatusCode);
-            var infra = f.Run(
-                "$request = [System.Net.Http.HttpRequestMessage]::new('GET', \"$($c.ServerUri)/infra\")\n" +
-                "$request.Headers.Authorization = [System.Net.Http.Headers.AuthenticationHeaderValue]::new('Bearer', $c.GetConfigucation().AccessToken)\n" +
-                "$c.GetClient().SendAsync($request).Result.StatusCode",
-                new Hashtable { ["c"] = connection }).Single().BaseObject;
-            Assert.Equal(HttpStatusCode.OK, infra);
+                Assert.Equal(HttpStatusCode.Unauthorized, (await anonymous.GetAsync(connection.ServerUri + "/infra/segments/" + id)).StatusCode);
+            var variables = new Hashtable { ["c"] = connection, ["id"] = id };
+            f.Run("Invoke-PatchInfraSegment -SegmentId $id -Segment (Initialize-Segment -DisplayName $id) -Server $c", variables);
+            var segment = (Segment)f.Run("Invoke-ReadInfraSegment -SegmentId $id", variables).Single().BaseObject;
+            Assert.Equal(id, segment.DisplayName);
+            Assert.Equal("/infra/segments/" + id, segment.Path);
         }
 
         [Fact]
