@@ -12,6 +12,9 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// </summary>
     [Cmdlet(VerbsData.Initialize, "ALBMethodMatch")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ALBMethodMatch))]
+#if !VMIMPL
+    [EvteTo.VimAutomation.Sdk.Interop.V1.ProxyCmdletAttribute()]
+#endif
     public class InitializeALBMethodMatch : PSCmdlet {
 
         private EvteTo.Bindings.Nsx.Policy.Model.ALBMethodMatch.MatchCriteriaEnum _MatchCriteria;

@@ -10,6 +10,9 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// </summary>
     [Cmdlet(VerbsData.Initialize, "ALBMetricsRealTimeUpdate")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ALBMetricsRealTimeUpdate))]
+#if !VMIMPL
+    [EvteTo.VimAutomation.Sdk.Interop.V1.ProxyCmdletAttribute()]
+#endif
     public class InitializeALBMetricsRealTimeUpdate : PSCmdlet {
 
         private long _Duration;

@@ -10,6 +10,9 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// </summary>
     [Cmdlet(VerbsData.Initialize, "ALBMicroServiceMatch")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ALBMicroServiceMatch))]
+#if !VMIMPL
+    [EvteTo.VimAutomation.Sdk.Interop.V1.ProxyCmdletAttribute()]
+#endif
     public class InitializeALBMicroServiceMatch : PSCmdlet {
 
         private EvteTo.Bindings.Nsx.Policy.Model.ALBMicroServiceMatch.MatchCriteriaEnum _MatchCriteria;

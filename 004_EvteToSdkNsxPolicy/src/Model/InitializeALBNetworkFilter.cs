@@ -10,6 +10,9 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// </summary>
     [Cmdlet(VerbsData.Initialize, "ALBNetworkFilter")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ALBNetworkFilter))]
+#if !VMIMPL
+    [EvteTo.VimAutomation.Sdk.Interop.V1.ProxyCmdletAttribute()]
+#endif
     public class InitializeALBNetworkFilter : PSCmdlet {
 
         private string _ServerFilter;

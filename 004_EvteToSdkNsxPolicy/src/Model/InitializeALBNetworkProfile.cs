@@ -12,6 +12,9 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// </summary>
     [Cmdlet(VerbsData.Initialize, "ALBNetworkProfile")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ALBNetworkProfile))]
+#if !VMIMPL
+    [EvteTo.VimAutomation.Sdk.Interop.V1.ProxyCmdletAttribute()]
+#endif
     public class InitializeALBNetworkProfile : PSCmdlet {
 
         private EvteTo.Bindings.Nsx.Policy.Model.SelfResourceLink _Self;

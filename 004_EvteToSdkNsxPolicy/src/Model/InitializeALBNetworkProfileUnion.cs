@@ -10,6 +10,9 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// </summary>
     [Cmdlet(VerbsData.Initialize, "ALBNetworkProfileUnion")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ALBNetworkProfileUnion))]
+#if !VMIMPL
+    [EvteTo.VimAutomation.Sdk.Interop.V1.ProxyCmdletAttribute()]
+#endif
     public class InitializeALBNetworkProfileUnion : PSCmdlet {
 
         private EvteTo.Bindings.Nsx.Policy.Model.ALBTCPFastPathProfile _TcpFastPathProfile;

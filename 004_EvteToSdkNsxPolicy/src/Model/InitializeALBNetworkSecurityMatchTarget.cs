@@ -10,6 +10,9 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// </summary>
     [Cmdlet(VerbsData.Initialize, "ALBNetworkSecurityMatchTarget")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ALBNetworkSecurityMatchTarget))]
+#if !VMIMPL
+    [EvteTo.VimAutomation.Sdk.Interop.V1.ProxyCmdletAttribute()]
+#endif
     public class InitializeALBNetworkSecurityMatchTarget : PSCmdlet {
 
         private EvteTo.Bindings.Nsx.Policy.Model.ALBIpAddrMatch _ClientIp;

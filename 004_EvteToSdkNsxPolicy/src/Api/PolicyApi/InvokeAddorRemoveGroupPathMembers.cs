@@ -3,6 +3,7 @@ using System.Collections;
 using System.Linq;
 using System.Collections.Generic;
 using System.Management.Automation;
+using EvteTo.VimAutomation.Sdk.Common.Binding.Attributes;
 using Newtonsoft.Json;
 using System.Net.Http;
 
@@ -13,6 +14,7 @@ using EvteTo.Bindings.Nsx.Policy.Model;
 using Path = System.IO.Path;
 using PsObject = System.Management.Automation.PSObject;
 using Environment = System.Environment;
+using EvteTo.VimAutomation.Sdk.Common.Binding.Attributes;
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyApi {
 
     /// <summary>
@@ -20,6 +22,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyApi {
     /// </summary>
     [Cmdlet(VerbsLifecycle.Invoke, "NSXAdvPolicyAddorRemoveGroupPathMembers", DefaultParameterSetName = "default")]
     [OutputType(typeof(void))]
+    [SwaggerGeneratedAttribute(Api = "PolicyApi", Tag = "Infra", Operation = "AddorRemoveGroupPathMembers", Summary = "Add or remove members from a group with static membership.  &lt;img src= &quot;img/info.png&quot; border=&quot;0&quot;/&gt;  Note : - This API is supported only in incremental mode.  &lt;/aside&gt;  &lt;aside class=&quot;warning&quot;&gt; &lt;strong&gt;Warning:&lt;/strong&gt; AD Groups will not be supported for NSGroup which contains both paths and AD Groups. Use this api to add members to NS group which contains only AD groups.  &lt;/aside&gt;", OperationId = "addorRemoveGroupPathMembers", Type = OperationType.Action)]
+    [CmdletReference("Policy", "NSXAdvPolicyAddorRemoveGroupPathMembers", "Advanced")]
     public class InvokeAddorRemoveGroupPathMembers : PSCmdlet {
         
         /// <summary>
@@ -42,6 +46,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyApi {
         /// </para>
         /// </summary>
         [Parameter(ValueFromPipeline = true, ValueFromPipelineByPropertyName = true, Mandatory = true, Position=0)]
+        [Hashtable(Type = typeof(string))]
         public string DomainId { get; set; }
       
         
@@ -54,6 +59,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyApi {
         /// </para>
         /// </summary>
         [Parameter(ValueFromPipelineByPropertyName = true, Mandatory = true, Position=1)]
+        [Hashtable(Type = typeof(string))]
         public string GroupId { get; set; }
       
         
@@ -66,6 +72,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyApi {
         /// </para>
         /// </summary>
         [Parameter(ValueFromPipelineByPropertyName = true, Mandatory = true, Position=2)]
+        [Hashtable(Type = typeof(string))]
         public string ExpressionId { get; set; }
 
         /// <summary>
@@ -76,6 +83,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyApi {
         /// </para>
         /// </summary>
         [Parameter(ValueFromPipelineByPropertyName = true, Mandatory = true, Position=3)]
+        [Hashtable(Type = typeof(string))]
         [ValidateSet("ADD", "REMOVE", "SET")]
         public string Action { get; set; }
       
@@ -89,6 +97,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyApi {
         /// </para>
         /// </summary>
         [Parameter(ValueFromPipelineByPropertyName = true, Mandatory = true, Position=4)]
+        [Hashtable(Type = typeof(EvteTo.Bindings.Nsx.Policy.Model.GroupMemberList))]
         public EvteTo.Bindings.Nsx.Policy.Model.GroupMemberList GroupMemberList { get; set; }
         
         

@@ -3,6 +3,7 @@ using System.Collections;
 using System.Linq;
 using System.Collections.Generic;
 using System.Management.Automation;
+using EvteTo.VimAutomation.Sdk.Common.Binding.Attributes;
 using Newtonsoft.Json;
 using System.Net.Http;
 
@@ -13,6 +14,7 @@ using EvteTo.Bindings.Nsx.Policy.Model;
 using Path = System.IO.Path;
 using PsObject = System.Management.Automation.PSObject;
 using Environment = System.Environment;
+using EvteTo.VimAutomation.Sdk.Common.Binding.Attributes;
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyApi {
 
     /// <summary>
@@ -20,6 +22,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyApi {
     /// </summary>
     [Cmdlet(VerbsLifecycle.Invoke, "NSXAdvPolicyServiceForTenant", DefaultParameterSetName = "default")]
     [OutputType(typeof(void))]
+    [SwaggerGeneratedAttribute(Api = "PolicyApi", Tag = "Infra", Operation = "DeleteServiceForTenant", Summary = "Delete Service.", OperationId = "deleteServiceForTenant", Type = OperationType.Action)]
+    [CmdletReference("Policy", "NSXAdvPolicyDeleteServiceForTenant", "Advanced")]
     public class InvokeDeleteServiceForTenant : PSCmdlet {
         
         /// <summary>
@@ -42,6 +46,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyApi {
         /// </para>
         /// </summary>
         [Parameter(ValueFromPipeline = true, ValueFromPipelineByPropertyName = true, Mandatory = true, Position=0)]
+        [Hashtable(Type = typeof(string))]
         public string ServiceId { get; set; }
         
         

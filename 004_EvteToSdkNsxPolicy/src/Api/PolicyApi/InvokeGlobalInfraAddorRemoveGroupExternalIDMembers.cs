@@ -3,6 +3,7 @@ using System.Collections;
 using System.Linq;
 using System.Collections.Generic;
 using System.Management.Automation;
+using EvteTo.VimAutomation.Sdk.Common.Binding.Attributes;
 using Newtonsoft.Json;
 using System.Net.Http;
 
@@ -13,6 +14,7 @@ using EvteTo.Bindings.Nsx.Policy.Model;
 using Path = System.IO.Path;
 using PsObject = System.Management.Automation.PSObject;
 using Environment = System.Environment;
+using EvteTo.VimAutomation.Sdk.Common.Binding.Attributes;
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyApi {
 
     /// <summary>
@@ -20,6 +22,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyApi {
     /// </summary>
     [Cmdlet(VerbsLifecycle.Invoke, "NSXAdvPolicyGlobalInfraAddorRemoveGroupExternalIDMembers", DefaultParameterSetName = "default")]
     [OutputType(typeof(void))]
+    [SwaggerGeneratedAttribute(Api = "PolicyApi", Tag = "GlobalInfra", Operation = "GlobalInfraAddorRemoveGroupExternalIDMembers", Summary = "Add or remove users from a group with Static type user group  &lt;img src= &quot;img/info.png&quot; border=&quot;0&quot;/&gt;  Note : - This API is supported only in incremental mode. - Only user entities which are valid identities in the system can be a part of the group expression.  &lt;/aside&gt;", OperationId = "globalInfraAddorRemoveGroupExternalIDMembers", Type = OperationType.Action)]
+    [CmdletReference("Policy", "NSXAdvPolicyGlobalInfraAddorRemoveGroupExternalIDMembers", "Advanced")]
     public class InvokeGlobalInfraAddorRemoveGroupExternalIDMembers : PSCmdlet {
         
         /// <summary>
@@ -42,6 +46,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyApi {
         /// </para>
         /// </summary>
         [Parameter(ValueFromPipeline = true, ValueFromPipelineByPropertyName = true, Mandatory = true, Position=0)]
+        [Hashtable(Type = typeof(string))]
         public string DomainId { get; set; }
       
         
@@ -54,6 +59,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyApi {
         /// </para>
         /// </summary>
         [Parameter(ValueFromPipelineByPropertyName = true, Mandatory = true, Position=1)]
+        [Hashtable(Type = typeof(string))]
         public string GroupId { get; set; }
       
         
@@ -66,6 +72,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyApi {
         /// </para>
         /// </summary>
         [Parameter(ValueFromPipelineByPropertyName = true, Mandatory = true, Position=2)]
+        [Hashtable(Type = typeof(string))]
         public string ExpressionId { get; set; }
 
         /// <summary>
@@ -76,6 +83,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyApi {
         /// </para>
         /// </summary>
         [Parameter(ValueFromPipelineByPropertyName = true, Mandatory = true, Position=3)]
+        [Hashtable(Type = typeof(string))]
         [ValidateSet("ADD", "REMOVE", "SET")]
         public string Action { get; set; }
       
@@ -89,6 +97,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyApi {
         /// </para>
         /// </summary>
         [Parameter(ValueFromPipelineByPropertyName = true, Mandatory = true, Position=4)]
+        [Hashtable(Type = typeof(EvteTo.Bindings.Nsx.Policy.Model.GroupMemberList))]
         public EvteTo.Bindings.Nsx.Policy.Model.GroupMemberList GroupMemberList { get; set; }
         
         
