@@ -1,10 +1,11 @@
 // Connect-/Disconnect-NsxServer and Connect-/Disconnect-NsxVmcServer through the module in a runspace,
-// against the stand-in manager (issues 2 and 7).
+// against the stand-in manager (issues 2, 7 and 11).
 using System.Collections;
 using System.Management.Automation;
 using System.Net;
 using EvteTo.Bindings.Nsx.Policy.Model;
 using EvteTo.Sdk.Nsx.Policy;
+using Microsoft.AspNetCore.Builder;
 using Xunit;
 
 namespace Tests
@@ -46,6 +47,42 @@ namespace Tests
             Assert.Equal(new IServerConnection[] { pm, global }, Defaults());
             // The connection's client carries the basic credentials: the stand-in answers 403 without them.
             Assert.Equal(HttpStatusCode.OK, (await pm.GetClient().GetAsync(pm.ServerUri + "/infra")).StatusCode);
+        }
+
+        [Fact]
+        public async Task ConnectNsxServer_LearnsTheServersVersions()
+        {
+            var url = await f.StartStandInAsync("--user", ModuleFixture.User, "--password", ModuleFixture.Password,
+                "--node-version", "3.2.1.4", "--product-version", "3.2.1");
+
+            var connection = (NsxServerConnection)Connect(url, "-NotDefault");
+
+            Assert.Equal(new Version(3, 2, 1, 4), connection.NodeVersion);
+            Assert.Equal(new Version(3, 2, 1), connection.ProductVersion);
+        }
+
+        [Fact]
+        public async Task DisconnectNsxServer_ReturnsAfterTheServerAnsweredItsDestroyRequest()
+        {
+            var answered = new List<int>();
+            var app = StandIn.StandInServer.Build(new[] { "--urls", "http://127.0.0.1:0",
+                "--user", ModuleFixture.User, "--password", ModuleFixture.Password });
+            // Notes each answer to the destroy request as its headers go out.
+            app.Use((c, next) =>
+            {
+                if (c.Request.Path == "/api/session/destroy")
+                    c.Response.OnStarting(() => { lock (answered) answered.Add(c.Response.StatusCode); return Task.CompletedTask; });
+                return next(c);
+            });
+            await app.StartAsync();
+            try
+            {
+                var connection = Connect(app.Urls.First(), "-NotDefault");
+                f.Run("Disconnect-NsxServer -Connection $c", new Hashtable { ["c"] = connection });
+
+                lock (answered) Assert.Equal(new[] { 200 }, answered);
+            }
+            finally { await app.DisposeAsync(); }
         }
 
         [Fact]
@@ -124,6 +161,19 @@ namespace Tests
             var segment = (Segment)f.Run("Invoke-ReadInfraSegment -SegmentId $id", variables).Single().BaseObject;
             Assert.Equal(id, segment.DisplayName);
             Assert.Equal("/infra/segments/" + id, segment.Path);
+        }
+
+        [Fact]
+        public async Task ConnectNsxVmcServer_EndpointEndingInSlash_RunsAnOperation()
+        {
+            var variables = new Hashtable { ["token"] = await IssueAccessTokenAsync(), ["endpoint"] = f.Url + "/vmc/sddc/sddc-1/manager/" };
+            f.Run("$c = Connect-NsxVmcServer -NotDefault " +
+                  "-VmcConnection ([EvteTo.VimAutomation.Vmc.Impl.V1.VmcConnectionImpl]::new((ConvertTo-SecureString $token -AsPlainText -Force))) " +
+                  "-VmcSddc ([EvteTo.VimAutomation.Vmc.Impl.V1.VmcSddcImpl]::new($endpoint))\n" +
+                  "Invoke-PatchInfraSegment -SegmentId slash -Segment (Initialize-Segment -DisplayName slash) -Server $c", variables);
+
+            var segment = (Segment)f.Run("Invoke-ReadInfraSegment -SegmentId slash -Server $c").Single().BaseObject;
+            Assert.Equal("slash", segment.DisplayName);
         }
 
         [Fact]

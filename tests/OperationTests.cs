@@ -1,5 +1,5 @@
 // The module's Invoke-<op> cmdlets and its generic operation cmdlets (Get-NsxOperation, Set-NsxOperationParameter,
-// Invoke-NsxOperation) through the module in a runspace, against the stand-in manager (issue 6).
+// Invoke-NsxOperation) through the module in a runspace, against the stand-in manager (issues 6 and 11).
 using System.Collections;
 using System.Collections.ObjectModel;
 using System.Management.Automation;
@@ -72,6 +72,16 @@ namespace Tests
             var byCommand = Operations("-Command Initialize-PolicyDnsForwarderZone").Select(o => o.Name).ToList();
             Assert.Contains("PatchPolicyDnsForwarderZone", byCommand);
             Assert.DoesNotContain("DeletePolicyDnsForwarderZone", byCommand);
+        }
+
+        [Fact]
+        public void GetNsxOperation_ByTheCmdletNameItDeclares_FindsItsOperation()
+        {
+            var op = Assert.Single(Operations("-Command Invoke-NSXAdvPolicyGroup"));
+
+            Assert.Equal("DeleteGroup", op.Name);
+            Assert.Equal("Invoke-NSXAdvPolicyGroup", f.Run("(Get-Command $name).Name",
+                new Hashtable { ["name"] = op.CommandInfo.Name }).Single().BaseObject);
         }
 
         [Fact]

@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Management.Automation;
@@ -38,12 +39,12 @@ namespace EvteTo.Sdk.Nsx.Policy {
             else if (Server?.Any() == true)
             {
                 // Matches are collected first because removing from connections while enumerating
-                // it would throw. Names match Name, the host part only, exactly and
-                // case-sensitively. Unknown names are ignored.
+                // it would throw. Names match Name, the host part only, exactly but ignoring
+                // case, as PowerShell compares names. Unknown names are ignored.
                 List<IServerConnection> toDisconnect = new List<IServerConnection>();
                 foreach (var connection in connections)
                 {
-                    if (Server.Contains(connection.Name))
+                    if (Server.Contains(connection.Name, StringComparer.OrdinalIgnoreCase))
                     {
                         toDisconnect.Add(connection);
                     }

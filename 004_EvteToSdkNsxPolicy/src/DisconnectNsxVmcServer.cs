@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Management.Automation;
@@ -37,11 +38,11 @@ namespace EvteTo.Sdk.Nsx.Policy {
             else if (Server?.Any() == true)
             {
                 // Matches are gathered before removal because the list cannot change while being
-                // enumerated. Comparison against Name is exact.
+                // enumerated. Comparison against Name is exact but ignores case.
                 List<IServerConnection> toDisconnect = new List<IServerConnection>();
                 foreach (var connection in connections)
                 {
-                    if (Server.Contains(connection.Name))
+                    if (Server.Contains(connection.Name, StringComparer.OrdinalIgnoreCase))
                     {
                         toDisconnect.Add(connection);
                     }

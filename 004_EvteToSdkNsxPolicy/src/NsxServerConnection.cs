@@ -53,8 +53,8 @@ namespace EvteTo.Sdk.Nsx.Policy
         /// surface here as an AggregateException.
         /// </summary>
         public NsxServerConnection(HttpClient httpClient, Uri server, string user) {
-            // The version lookup runs first, while ProductVersion is still null, so its guarded
-            // branch never runs here. NodeVersion and ProductVersion stay null.
+            // The version lookup runs first and sets NodeVersion and ProductVersion from the
+            // server's answer.
             GetServerVersion(httpClient, server);
             GetServerType(httpClient, server);
 
@@ -126,9 +126,13 @@ namespace EvteTo.Sdk.Nsx.Policy
 
         public void Disconnect()
         {
-            // Not awaited. The session-destroy POST is fire-and-forget and IsConnected turns false
-            // at once. Dispose then disposes the client, so that request may be cancelled.
-            _httpClient.PostAsync("/api/session/destroy", null);
+            // The session-destroy POST is sent once, while connected, and waited for, so Dispose
+            // cannot cancel it. A failed request is ignored, as before: the connection still closes.
+            if (IsConnected)
+            {
+                try { _httpClient.PostAsync("/api/session/destroy", null).Wait(); }
+                catch (AggregateException) { }
+            }
             IsConnected = false;
         }
 
@@ -158,9 +162,8 @@ namespace EvteTo.Sdk.Nsx.Policy
             // Determine version
             try
             {
-                // The node version endpoint is queried only when a product version above 2 is
-                // already known.
-                if (ProductVersion != null && ProductVersion.CompareTo(new Version("2")) > 0)
+                // The node version endpoint is queried while no product version is known yet.
+                if (ProductVersion == null)
                 {
                     var serverUriBuilder = new UriBuilder(server);
                     serverUriBuilder.Path = "/api/v1/node/version";

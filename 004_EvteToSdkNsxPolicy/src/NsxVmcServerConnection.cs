@@ -77,10 +77,9 @@ namespace EvteTo.Sdk.Nsx.Policy
         {
             _httpClient = httpClient;
             // UriBuilder keeps the server's scheme, host and port; the fixed NSX policy API prefix
-            // is appended to whatever path the server already carries, so a server with a trailing
-            // slash yields a doubled slash before "policy".
+            // is appended to whatever path the server already carries.
             UriBuilder uri = new UriBuilder(server);
-            uri.Path += "/policy/api/v1";
+            uri.Path = uri.Path.TrimEnd('/') + "/policy/api/v1";
             this.ServerUri = uri.Uri;
             this.Name = server.Host;
             this.Port = server.Port;

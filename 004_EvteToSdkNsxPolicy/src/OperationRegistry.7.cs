@@ -37,7 +37,7 @@ namespace EvteTo.Sdk.Nsx.Policy
             new Func<HttpClient, string, IApiAccessor>(GetPolicyApiAccessor),
             new string[] { "Policy", "Inventory", "Groups", "Groups" },
             new string[] { "nsx_policy_api.yaml", "nsx_vmc_policy_api.yaml" },
-            new CmdletInfo("Invoke-AddorRemoveGroupExternalIDMembers", typeof(InvokeAddorRemoveGroupExternalIDMembers)),
+            new CmdletInfo("Invoke-NSXAdvPolicyAddorRemoveGroupExternalIDMembers", typeof(InvokeAddorRemoveGroupExternalIDMembers)),
             new CommandInfo[] {
                new CmdletInfo("Initialize-GroupMemberList", typeof(InitializeGroupMemberList))
             }
@@ -56,7 +56,7 @@ namespace EvteTo.Sdk.Nsx.Policy
             new Func<HttpClient, string, IApiAccessor>(GetPolicyApiAccessor),
             new string[] { "Policy", "Inventory", "Groups", "Groups" },
             new string[] { "nsx_policy_api.yaml", "nsx_vmc_policy_api.yaml" },
-            new CmdletInfo("Invoke-AddorRemoveGroupIPAddresses", typeof(InvokeAddorRemoveGroupIPAddresses)),
+            new CmdletInfo("Invoke-NSXAdvPolicyAddorRemoveGroupIPAddresses", typeof(InvokeAddorRemoveGroupIPAddresses)),
             new CommandInfo[] {
                new CmdletInfo("Initialize-IPAddressList", typeof(InitializeIPAddressList))
             }
@@ -74,7 +74,7 @@ namespace EvteTo.Sdk.Nsx.Policy
             new Func<HttpClient, string, IApiAccessor>(GetPolicyApiAccessor),
             new string[] { "Policy", "Inventory", "Groups", "Groups" },
             new string[] { "nsx_policy_api.yaml", "nsx_vmc_policy_api.yaml" },
-            new CmdletInfo("Invoke-AddorRemoveGroupMACAddresses", typeof(InvokeAddorRemoveGroupMACAddresses)),
+            new CmdletInfo("Invoke-NSXAdvPolicyAddorRemoveGroupMACAddresses", typeof(InvokeAddorRemoveGroupMACAddresses)),
             new CommandInfo[] {
                new CmdletInfo("Initialize-MACAddressList", typeof(InitializeMACAddressList))
             }
@@ -92,7 +92,7 @@ namespace EvteTo.Sdk.Nsx.Policy
             new Func<HttpClient, string, IApiAccessor>(GetPolicyApiAccessor),
             new string[] { "Policy", "Inventory", "Groups", "Groups" },
             new string[] { "nsx_policy_api.yaml", "nsx_vmc_policy_api.yaml" },
-            new CmdletInfo("Invoke-AddorRemoveGroupPathMembers", typeof(InvokeAddorRemoveGroupPathMembers)),
+            new CmdletInfo("Invoke-NSXAdvPolicyAddorRemoveGroupPathMembers", typeof(InvokeAddorRemoveGroupPathMembers)),
             new CommandInfo[] {
                new CmdletInfo("Initialize-GroupMemberList", typeof(InitializeGroupMemberList))
             }
@@ -110,7 +110,7 @@ namespace EvteTo.Sdk.Nsx.Policy
             new Func<HttpClient, string, IApiAccessor>(GetPolicyApiAccessor),
             new string[] { "Policy", "Infra", "Domains", "Domain" },
             new string[] { "nsx_policy_api.yaml" },
-            new CmdletInfo("Invoke-DeleteDomain", typeof(InvokeDeleteDomain)),
+            new CmdletInfo("Invoke-NSXAdvPolicyDomain", typeof(InvokeDeleteDomain)),
             new CommandInfo[] {
             }
          ));
@@ -128,7 +128,7 @@ namespace EvteTo.Sdk.Nsx.Policy
             new Func<HttpClient, string, IApiAccessor>(GetPolicyApiAccessor),
             new string[] { "Policy", "Inventory", "Groups", "Groups" },
             new string[] { "nsx_policy_api.yaml", "nsx_vmc_policy_api.yaml" },
-            new CmdletInfo("Invoke-DeleteGroup", typeof(InvokeDeleteGroup)),
+            new CmdletInfo("Invoke-NSXAdvPolicyGroup", typeof(InvokeDeleteGroup)),
             new CommandInfo[] {
             }
          ));
@@ -144,7 +144,7 @@ namespace EvteTo.Sdk.Nsx.Policy
             new Func<HttpClient, string, IApiAccessor>(GetPolicyApiAccessor),
             new string[] { "Policy", "Inventory", "Groups", "Groups" },
             new string[] { "nsx_policy_api.yaml", "nsx_vmc_policy_api.yaml" },
-            new CmdletInfo("Invoke-DeleteGroupExternalIDExpression", typeof(InvokeDeleteGroupExternalIDExpression)),
+            new CmdletInfo("Invoke-NSXAdvPolicyGroupExternalIDExpression", typeof(InvokeDeleteGroupExternalIDExpression)),
             new CommandInfo[] {
             }
          ));
@@ -158,7 +158,7 @@ namespace EvteTo.Sdk.Nsx.Policy
             new Func<HttpClient, string, IApiAccessor>(GetPolicyApiAccessor),
             new string[] { "Policy", "Inventory", "Groups", "Groups" },
             new string[] { "nsx_policy_api.yaml", "nsx_vmc_policy_api.yaml" },
-            new CmdletInfo("Invoke-DeleteGroupIPAddressExpression", typeof(InvokeDeleteGroupIPAddressExpression)),
+            new CmdletInfo("Invoke-NSXAdvPolicyGroupIPAddressExpression", typeof(InvokeDeleteGroupIPAddressExpression)),
             new CommandInfo[] {
             }
          ));
@@ -172,7 +172,7 @@ namespace EvteTo.Sdk.Nsx.Policy
             new Func<HttpClient, string, IApiAccessor>(GetPolicyApiAccessor),
             new string[] { "Policy", "Inventory", "Groups", "Groups" },
             new string[] { "nsx_policy_api.yaml", "nsx_vmc_policy_api.yaml" },
-            new CmdletInfo("Invoke-DeleteGroupMACAddressExpression", typeof(InvokeDeleteGroupMACAddressExpression)),
+            new CmdletInfo("Invoke-NSXAdvPolicyGroupMACAddressExpression", typeof(InvokeDeleteGroupMACAddressExpression)),
             new CommandInfo[] {
             }
          ));
@@ -188,7 +188,7 @@ namespace EvteTo.Sdk.Nsx.Policy
             new Func<HttpClient, string, IApiAccessor>(GetPolicyApiAccessor),
             new string[] { "Policy", "Inventory", "Groups", "Groups" },
             new string[] { "nsx_policy_api.yaml", "nsx_vmc_policy_api.yaml" },
-            new CmdletInfo("Invoke-DeleteGroupPathExpression", typeof(InvokeDeleteGroupPathExpression)),
+            new CmdletInfo("Invoke-NSXAdvPolicyGroupPathExpression", typeof(InvokeDeleteGroupPathExpression)),
             new CommandInfo[] {
             }
          ));
@@ -205,7 +205,7 @@ namespace EvteTo.Sdk.Nsx.Policy
             new Func<HttpClient, string, IApiAccessor>(GetPolicyApiAccessor),
             new string[] { "Policy", "Inventory", "Services" },
             new string[] { "nsx_policy_api.yaml", "nsx_vmc_policy_api.yaml" },
-            new CmdletInfo("Invoke-DeleteServiceEntry", typeof(InvokeDeleteServiceEntry)),
+            new CmdletInfo("Invoke-NSXAdvPolicyServiceEntry", typeof(InvokeDeleteServiceEntry)),
             new CommandInfo[] {
             }
          ));
@@ -221,7 +221,7 @@ namespace EvteTo.Sdk.Nsx.Policy
             new Func<HttpClient, string, IApiAccessor>(GetPolicyApiAccessor),
             new string[] { "Policy", "Inventory", "Services" },
             new string[] { "nsx_policy_api.yaml", "nsx_vmc_policy_api.yaml" },
-            new CmdletInfo("Invoke-DeleteServiceForTenant", typeof(InvokeDeleteServiceForTenant)),
+            new CmdletInfo("Invoke-NSXAdvPolicyServiceForTenant", typeof(InvokeDeleteServiceForTenant)),
             new CommandInfo[] {
             }
          ));
@@ -238,7 +238,7 @@ namespace EvteTo.Sdk.Nsx.Policy
             new Func<HttpClient, string, IApiAccessor>(GetPolicyApiAccessor),
             new string[] { "Policy", "Inventory", "Groups", "Group Members" },
             new string[] { "nsx_policy_api.yaml", "nsx_vmc_policy_api.yaml" },
-            new CmdletInfo("Invoke-GetMemberTypesForGroup", typeof(InvokeGetMemberTypesForGroup)),
+            new CmdletInfo("Get-NSXAdvPolicyMemberTypesForGroup", typeof(InvokeGetMemberTypesForGroup)),
             new CommandInfo[] {
             }
          ));
@@ -257,7 +257,7 @@ namespace EvteTo.Sdk.Nsx.Policy
             new Func<HttpClient, string, IApiAccessor>(GetPolicyApiAccessor),
             new string[] { "Policy", "Inventory", "Groups", "Groups" },
             new string[] { "nsx_global_policy_api.yaml" },
-            new CmdletInfo("Invoke-GlobalInfraAddorRemoveGroupExternalIDMembers", typeof(InvokeGlobalInfraAddorRemoveGroupExternalIDMembers)),
+            new CmdletInfo("Invoke-NSXAdvPolicyGlobalInfraAddorRemoveGroupExternalIDMembers", typeof(InvokeGlobalInfraAddorRemoveGroupExternalIDMembers)),
             new CommandInfo[] {
                new CmdletInfo("Initialize-GroupMemberList", typeof(InitializeGroupMemberList))
             }

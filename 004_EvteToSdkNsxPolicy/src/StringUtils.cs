@@ -20,8 +20,9 @@ namespace EvteTo.Sdk.Nsx.Policy
             {
                 filter = NormalizePattern(filter);
                 // IsRegex treats "*" and "?" as pattern characters, so "get*" becomes the regex
-                // "get.*". That regex is not anchored, so it can match anywhere in the input.
-                return Regex.IsMatch(input, filter, RegexOptions.IgnoreCase);
+                // "get.*". It is anchored at the start, so, like a plain filter, it matches from
+                // the input's first character: "get*" matches "GetSegment" but not "ForgetSegment".
+                return Regex.IsMatch(input, "^" + filter, RegexOptions.IgnoreCase);
             }
             else
             {

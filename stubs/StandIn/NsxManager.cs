@@ -2,6 +2,7 @@
 // It keeps the JSON resources it is sent in memory, by path, and answers from them. Settings (command line --key value):
 //   --user, --password     the credentials the manager takes (Authorization: Basic); if neither is given, any request passes
 //   --global-manager true  answer the Global Manager probe and serve /global-manager/api/v1 (else both answer 404)
+//   --node-version, --product-version  the versions GET /api/v1/node/version answers (default 1.0.0 each)
 //   --api-token            the API token the cloud console trades for access tokens; a token so issued (Bearer) opens
 //                          the SDDC lookup and the manager under that SDDC's own endpoint, /vmc/sddc/{sddc}/manager
 using System.Text;
@@ -21,6 +22,8 @@ namespace StandIn
             var password = app.Configuration["password"];
             bool.TryParse(app.Configuration["global-manager"], out var globalManager);
             var apiToken = app.Configuration["api-token"];
+            var nodeVersion = app.Configuration["node-version"] ?? "1.0.0";
+            var productVersion = app.Configuration["product-version"] ?? "1.0.0";
             var store = new Store();
             var issued = new HashSet<string>();
 
@@ -33,6 +36,8 @@ namespace StandIn
             bool RootOk(string root) => root == "policy" || root == "global-manager" && globalManager;
 
             app.MapPost("/api/session/destroy", (HttpRequest r) => BasicOk(r) ? Json(new JsonObject()) : Forbidden());
+            app.MapGet("/api/v1/node/version", (HttpRequest r) => BasicOk(r)
+                ? Json(new JsonObject { ["node_version"] = nodeVersion, ["product_version"] = productVersion }) : Forbidden());
             app.MapGet("/api/v1/logical-ports", (HttpRequest r) => BasicOk(r)
                 ? Json(new JsonObject { ["results"] = new JsonArray(), ["result_count"] = 0 }) : Forbidden());
 
