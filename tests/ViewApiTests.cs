@@ -119,6 +119,21 @@ namespace Tests
         }
 
         [Fact]
+        public void DesktopPools_UpdateListValuedMember()
+        {
+            var id = Client.Desktop_Create(new Desktop_CreateRequest(new Desktop_CreateRequestType { _this = Service("Desktop"), @base = new DesktopBase { name = "pool-l" } })).Desktop_CreateResponse.returnval;
+            Client.Desktop_Update(new Desktop_UpdateRequest(new Desktop_UpdateRequestType
+            {
+                _this = Service("Desktop"),
+                id = id,
+                updates = new[] { Update("desktopSettings.displayProtocolSettings.supportedDisplayProtocols", new[] { "RDP", "PCOIP" }) },
+            }));
+            var info = Client.Desktop_Get(new Desktop_GetRequest(new Desktop_GetRequestType { _this = Service("Desktop"), id = id })).Desktop_GetResponse.returnval;
+            Assert.Equal(new[] { "RDP", "PCOIP" }, info.desktopSettings.displayProtocolSettings.supportedDisplayProtocols);
+            Assert.Equal("pool-l", info.@base.name);
+        }
+
+        [Fact]
         public void FarmsAndRdsServers_CreateUpdateAddServers()
         {
             var id = Client.Farm_Create(new Farm_CreateRequest(new Farm_CreateRequestType
@@ -164,6 +179,16 @@ namespace Tests
 
             Client.Machine_Delete(new Machine_DeleteRequest(new Machine_DeleteRequestType { _this = Service("Machine"), id = id, spec = new MachineDeleteSpec() }));
             Assert.Throws<FaultException>(() => Client.Machine_Get(new Machine_GetRequest(new Machine_GetRequestType { _this = Service("Machine"), id = id })));
+        }
+
+        [Fact]
+        public void Gateways_RegisterAndReadBackById()
+        {
+            var id = Client.Gateway_Register(new Gateway_RegisterRequest(new Gateway_RegisterRequestType { _this = Service("Gateway") })).Gateway_RegisterResponse.returnval;
+            var info = Client.Gateway_Get(new Gateway_GetRequest(new Gateway_GetRequestType { _this = Service("Gateway"), id = id })).Gateway_GetResponse.returnval;
+            Assert.Equal(id.Value, info.id.Value);
+            Client.Gateway_Unregister(new Gateway_UnregisterRequest(new Gateway_UnregisterRequestType { _this = Service("Gateway"), id = id }));
+            Assert.Throws<FaultException>(() => Client.Gateway_Get(new Gateway_GetRequest(new Gateway_GetRequestType { _this = Service("Gateway"), id = id })));
         }
 
         [Fact]

@@ -90,6 +90,32 @@ namespace ViewApi {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [XmlType(Namespace="urn:vdi")]
     public partial class FarmAutomatedFarmData : DynamicData {
+        
+        private FarmVirtualCenterNamesData virtualCenterNamesDataField;
+        
+        private FarmProvisioningStatusData provisioningStatusDataField;
+        
+        /// <remarks/>
+        [XmlElement(Order=0)]
+        public FarmVirtualCenterNamesData virtualCenterNamesData {
+            get {
+                return this.virtualCenterNamesDataField;
+            }
+            set {
+                this.virtualCenterNamesDataField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [XmlElement(Order=1)]
+        public FarmProvisioningStatusData provisioningStatusData {
+            get {
+                return this.provisioningStatusDataField;
+            }
+            set {
+                this.provisioningStatusDataField = value;
+            }
+        }
     }
     
     /// <remarks/>

@@ -315,6 +315,8 @@ namespace ViewApi {
         
         private ManagedObjectReference _thisField;
         
+        private GlobalApplicationEntitlementId idField;
+        
         /// <remarks/>
         [XmlElement(Order=0)]
         public ManagedObjectReference _this {
@@ -323,6 +325,17 @@ namespace ViewApi {
             }
             set {
                 this._thisField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [XmlElement(Order=1)]
+        public GlobalApplicationEntitlementId id {
+            get {
+                return this.idField;
+            }
+            set {
+                this.idField = value;
             }
         }
     }
@@ -582,6 +595,10 @@ namespace ViewApi {
         
         private ManagedObjectReference _thisField;
         
+        private GlobalEntitlementId idField;
+        
+        private DesktopId[] desktopsField;
+        
         /// <remarks/>
         [XmlElement(Order=0)]
         public ManagedObjectReference _this {
@@ -590,6 +607,28 @@ namespace ViewApi {
             }
             set {
                 this._thisField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [XmlElement(Order=1)]
+        public GlobalEntitlementId id {
+            get {
+                return this.idField;
+            }
+            set {
+                this.idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [XmlElement("desktops", Order=2)]
+        public DesktopId[] desktops {
+            get {
+                return this.desktopsField;
+            }
+            set {
+                this.desktopsField = value;
             }
         }
     }
@@ -604,6 +643,10 @@ namespace ViewApi {
         
         private ManagedObjectReference _thisField;
         
+        private GlobalEntitlementId idField;
+        
+        private DesktopId[] desktopsField;
+        
         /// <remarks/>
         [XmlElement(Order=0)]
         public ManagedObjectReference _this {
@@ -612,6 +655,28 @@ namespace ViewApi {
             }
             set {
                 this._thisField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [XmlElement(Order=1)]
+        public GlobalEntitlementId id {
+            get {
+                return this.idField;
+            }
+            set {
+                this.idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [XmlElement("desktops", Order=2)]
+        public DesktopId[] desktops {
+            get {
+                return this.desktopsField;
+            }
+            set {
+                this.desktopsField = value;
             }
         }
     }
@@ -4234,6 +4299,8 @@ namespace ViewApi {
         
         private ManagedObjectReference _thisField;
         
+        private ServerDefinition serverDefinitionField;
+        
         /// <remarks/>
         [XmlElement(Order=0)]
         public ManagedObjectReference _this {
@@ -4242,6 +4309,17 @@ namespace ViewApi {
             }
             set {
                 this._thisField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [XmlElement(Order=1)]
+        public ServerDefinition serverDefinition {
+            get {
+                return this.serverDefinitionField;
+            }
+            set {
+                this.serverDefinitionField = value;
             }
         }
     }
@@ -4884,6 +4962,8 @@ namespace ViewApi {
         
         private ManagedObjectReference _thisField;
         
+        private DesktopId idField;
+        
         /// <remarks/>
         [XmlElement(Order=0)]
         public ManagedObjectReference _this {
@@ -4892,6 +4972,17 @@ namespace ViewApi {
             }
             set {
                 this._thisField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [XmlElement(Order=1)]
+        public DesktopId id {
+            get {
+                return this.idField;
+            }
+            set {
+                this.idField = value;
             }
         }
     }
@@ -5024,6 +5115,10 @@ namespace ViewApi {
         
         private ManagedObjectReference _thisField;
         
+        private DesktopId idField;
+        
+        private MachineId machineField;
+        
         /// <remarks/>
         [XmlElement(Order=0)]
         public ManagedObjectReference _this {
@@ -5032,6 +5127,28 @@ namespace ViewApi {
             }
             set {
                 this._thisField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [XmlElement(Order=1)]
+        public DesktopId id {
+            get {
+                return this.idField;
+            }
+            set {
+                this.idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [XmlElement(Order=2)]
+        public MachineId machine {
+            get {
+                return this.machineField;
+            }
+            set {
+                this.machineField = value;
             }
         }
     }
@@ -5046,6 +5163,10 @@ namespace ViewApi {
         
         private ManagedObjectReference _thisField;
         
+        private DesktopId idField;
+        
+        private MachineId[] machinesField;
+        
         /// <remarks/>
         [XmlElement(Order=0)]
         public ManagedObjectReference _this {
@@ -5054,6 +5175,28 @@ namespace ViewApi {
             }
             set {
                 this._thisField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [XmlElement(Order=1)]
+        public DesktopId id {
+            get {
+                return this.idField;
+            }
+            set {
+                this.idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [XmlElement("machines", Order=2)]
+        public MachineId[] machines {
+            get {
+                return this.machinesField;
+            }
+            set {
+                this.machinesField = value;
             }
         }
     }
@@ -5068,6 +5211,10 @@ namespace ViewApi {
         
         private ManagedObjectReference _thisField;
         
+        private DesktopId idField;
+        
+        private MachineId machineField;
+        
         /// <remarks/>
         [XmlElement(Order=0)]
         public ManagedObjectReference _this {
@@ -5076,6 +5223,28 @@ namespace ViewApi {
             }
             set {
                 this._thisField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [XmlElement(Order=1)]
+        public DesktopId id {
+            get {
+                return this.idField;
+            }
+            set {
+                this.idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [XmlElement(Order=2)]
+        public MachineId machine {
+            get {
+                return this.machineField;
+            }
+            set {
+                this.machineField = value;
             }
         }
     }
@@ -5090,6 +5259,10 @@ namespace ViewApi {
         
         private ManagedObjectReference _thisField;
         
+        private DesktopId idField;
+        
+        private MachineId[] machinesField;
+        
         /// <remarks/>
         [XmlElement(Order=0)]
         public ManagedObjectReference _this {
@@ -5098,6 +5271,28 @@ namespace ViewApi {
             }
             set {
                 this._thisField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [XmlElement(Order=1)]
+        public DesktopId id {
+            get {
+                return this.idField;
+            }
+            set {
+                this.idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [XmlElement("machines", Order=2)]
+        public MachineId[] machines {
+            get {
+                return this.machinesField;
+            }
+            set {
+                this.machinesField = value;
             }
         }
     }
@@ -5112,6 +5307,10 @@ namespace ViewApi {
         
         private ManagedObjectReference _thisField;
         
+        private DesktopId idField;
+        
+        private MachineId machineField;
+        
         /// <remarks/>
         [XmlElement(Order=0)]
         public ManagedObjectReference _this {
@@ -5120,6 +5319,28 @@ namespace ViewApi {
             }
             set {
                 this._thisField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [XmlElement(Order=1)]
+        public DesktopId id {
+            get {
+                return this.idField;
+            }
+            set {
+                this.idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [XmlElement(Order=2)]
+        public MachineId machine {
+            get {
+                return this.machineField;
+            }
+            set {
+                this.machineField = value;
             }
         }
     }
@@ -5134,6 +5355,10 @@ namespace ViewApi {
         
         private ManagedObjectReference _thisField;
         
+        private DesktopId idField;
+        
+        private MachineId[] machinesField;
+        
         /// <remarks/>
         [XmlElement(Order=0)]
         public ManagedObjectReference _this {
@@ -5142,6 +5367,28 @@ namespace ViewApi {
             }
             set {
                 this._thisField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [XmlElement(Order=1)]
+        public DesktopId id {
+            get {
+                return this.idField;
+            }
+            set {
+                this.idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [XmlElement("machines", Order=2)]
+        public MachineId[] machines {
+            get {
+                return this.machinesField;
+            }
+            set {
+                this.machinesField = value;
             }
         }
     }
@@ -5830,6 +6077,8 @@ namespace ViewApi {
         
         private ManagedObjectReference _thisField;
         
+        private MachineAliasUpdateSpec specField;
+        
         /// <remarks/>
         [XmlElement(Order=0)]
         public ManagedObjectReference _this {
@@ -5838,6 +6087,17 @@ namespace ViewApi {
             }
             set {
                 this._thisField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [XmlElement(Order=1)]
+        public MachineAliasUpdateSpec spec {
+            get {
+                return this.specField;
+            }
+            set {
+                this.specField = value;
             }
         }
     }
@@ -8627,6 +8887,8 @@ namespace ViewApi {
         
         private ManagedObjectReference _thisField;
         
+        private SessionId[] idsField;
+        
         /// <remarks/>
         [XmlElement(Order=0)]
         public ManagedObjectReference _this {
@@ -8635,6 +8897,17 @@ namespace ViewApi {
             }
             set {
                 this._thisField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [XmlElement("ids", Order=1)]
+        public SessionId[] ids {
+            get {
+                return this.idsField;
+            }
+            set {
+                this.idsField = value;
             }
         }
     }
@@ -10818,6 +11091,8 @@ namespace ViewApi {
         
         private ManagedObjectReference _thisField;
         
+        private DatacenterId datacenterField;
+        
         /// <remarks/>
         [XmlElement(Order=0)]
         public ManagedObjectReference _this {
@@ -10826,6 +11101,17 @@ namespace ViewApi {
             }
             set {
                 this._thisField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [XmlElement(Order=1)]
+        public DatacenterId datacenter {
+            get {
+                return this.datacenterField;
+            }
+            set {
+                this.datacenterField = value;
             }
         }
     }

@@ -511,11 +511,11 @@ namespace ViewApi {
     [XmlType(AnonymousType=true, Namespace="urn:vdi")]
     public partial class Monitoring_GetAPIMetricsResponse {
         
-        private APIMetrics returnvalField;
+        private APIMetricsInfo returnvalField;
         
         /// <remarks/>
         [XmlElement(Order=0)]
-        public APIMetrics returnval {
+        public APIMetricsInfo returnval {
             get {
                 return this.returnvalField;
             }
@@ -532,6 +532,19 @@ namespace ViewApi {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [XmlType(AnonymousType=true, Namespace="urn:vdi")]
     public partial class PodHealth_GetResponse {
+        
+        private PodHealthData returnvalField;
+        
+        /// <remarks/>
+        [XmlElement(Order=0)]
+        public PodHealthData returnval {
+            get {
+                return this.returnvalField;
+            }
+            set {
+                this.returnvalField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -625,6 +638,19 @@ namespace ViewApi {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [XmlType(AnonymousType=true, Namespace="urn:vdi")]
     public partial class LogonTiming_GetLogonSegmentResponse {
+        
+        private LogonSegmentRecord returnvalField;
+        
+        /// <remarks/>
+        [XmlElement(Order=0)]
+        public LogonSegmentRecord returnval {
+            get {
+                return this.returnvalField;
+            }
+            set {
+                this.returnvalField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -643,6 +669,19 @@ namespace ViewApi {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [XmlType(AnonymousType=true, Namespace="urn:vdi")]
     public partial class Performance_GetDisplayProtocolPerformanceDataResponse {
+        
+        private PcoipPerformanceData returnvalField;
+        
+        /// <remarks/>
+        [XmlElement(Order=0)]
+        public PcoipPerformanceData returnval {
+            get {
+                return this.returnvalField;
+            }
+            set {
+                this.returnvalField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -906,6 +945,19 @@ namespace ViewApi {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [XmlType(AnonymousType=true, Namespace="urn:vdi")]
     public partial class GlobalSettings_GetPreLogonSettingsResponse {
+        
+        private GlobalPreLogonSettings returnvalField;
+        
+        /// <remarks/>
+        [XmlElement(Order=0)]
+        public GlobalPreLogonSettings returnval {
+            get {
+                return this.returnvalField;
+            }
+            set {
+                this.returnvalField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -955,6 +1007,19 @@ namespace ViewApi {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [XmlType(AnonymousType=true, Namespace="urn:vdi")]
     public partial class JwtToken_GenerateResponse {
+        
+        private JwtTokenInfo returnvalField;
+        
+        /// <remarks/>
+        [XmlElement(Order=0)]
+        public JwtTokenInfo returnval {
+            get {
+                return this.returnvalField;
+            }
+            set {
+                this.returnvalField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -995,6 +1060,19 @@ namespace ViewApi {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [XmlType(AnonymousType=true, Namespace="urn:vdi")]
     public partial class NetworkProxyConfiguration_GetResponse {
+        
+        private NetworkProxyConfigurationDetail returnvalField;
+        
+        /// <remarks/>
+        [XmlElement(Order=0)]
+        public NetworkProxyConfigurationDetail returnval {
+            get {
+                return this.returnvalField;
+            }
+            set {
+                this.returnvalField = value;
+            }
+        }
     }
     
     /// <remarks/>

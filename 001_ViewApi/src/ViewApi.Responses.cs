@@ -1086,12 +1086,12 @@ namespace ViewApi {
         
         [MessageBodyMemberAttribute(Name="PodHealth_ListResponse", Namespace="urn:vdi", Order=0)]
         [XmlArrayItemAttribute("returnval", IsNullable=false)]
-        public DynamicData[] PodHealth_ListResponse1;
+        public PodHealthData[] PodHealth_ListResponse1;
         
         public PodHealth_ListResponse() {
         }
         
-        public PodHealth_ListResponse(DynamicData[] PodHealth_ListResponse1) {
+        public PodHealth_ListResponse(PodHealthData[] PodHealth_ListResponse1) {
             this.PodHealth_ListResponse1 = PodHealth_ListResponse1;
         }
     }
@@ -2063,12 +2063,12 @@ namespace ViewApi {
         
         [MessageBodyMemberAttribute(Name="JwtToken_GetPublicKeysResponse", Namespace="urn:vdi", Order=0)]
         [XmlArrayItemAttribute("returnval", IsNullable=false)]
-        public JwtTokenInfo[] JwtToken_GetPublicKeysResponse1;
+        public JwtPublicKeyInfo[] JwtToken_GetPublicKeysResponse1;
         
         public JwtToken_GetPublicKeysResponse() {
         }
         
-        public JwtToken_GetPublicKeysResponse(JwtTokenInfo[] JwtToken_GetPublicKeysResponse1) {
+        public JwtToken_GetPublicKeysResponse(JwtPublicKeyInfo[] JwtToken_GetPublicKeysResponse1) {
             this.JwtToken_GetPublicKeysResponse1 = JwtToken_GetPublicKeysResponse1;
         }
     }
@@ -7312,12 +7312,12 @@ namespace ViewApi {
         
         [MessageBodyMemberAttribute(Name="Datastore_ListDatastoreClustersByHostOrClusterResponse", Namespace="urn:vdi", Order=0)]
         [XmlArrayItemAttribute("returnval", IsNullable=false)]
-        public DatastoreInfo[] Datastore_ListDatastoreClustersByHostOrClusterResponse1;
+        public DatastoreClusterInfo[] Datastore_ListDatastoreClustersByHostOrClusterResponse1;
         
         public Datastore_ListDatastoreClustersByHostOrClusterResponse() {
         }
         
-        public Datastore_ListDatastoreClustersByHostOrClusterResponse(DatastoreInfo[] Datastore_ListDatastoreClustersByHostOrClusterResponse1) {
+        public Datastore_ListDatastoreClustersByHostOrClusterResponse(DatastoreClusterInfo[] Datastore_ListDatastoreClustersByHostOrClusterResponse1) {
             this.Datastore_ListDatastoreClustersByHostOrClusterResponse1 = Datastore_ListDatastoreClustersByHostOrClusterResponse1;
         }
     }

@@ -123,12 +123,17 @@ namespace StandIn
                         }
                     }
                     var key = service + "-" + (++nextId);
-                    store[key] = new Entity { Service = service, Data = data };
                     var reference = new XElement(Vdi + "returnval", new XAttribute("type", service), key);
-                    if (verb == "Register")
+                    if (operation == "Machine_Register")
                     {
-                        reference = new XElement(Vdi + "returnval", new XElement(Vdi + "id", new XAttribute("type", service), key));
+                        // A registered machine keeps what its spec names in its base, in MachineBase's order, and
+                        // is answered as a MachineRegisterResult: its Id and the token it pairs with.
+                        data = new XElement(Vdi + "data", new XElement(Vdi + "base",
+                            new[] { "dnsName", "desktop", "operatingSystem" }.Select(name => data.Element(Vdi + name))));
+                        reference = new XElement(Vdi + "returnval", new XElement(Vdi + "id", new XAttribute("type", service), key),
+                            new XElement(Vdi + "pairingToken", Guid.NewGuid().ToString("N")));
                     }
+                    store[key] = new Entity { Service = service, Data = data };
                     return new[] { reference };
                 }
                 if (verb.StartsWith("Delete") || verb == "Unregister")
@@ -159,7 +164,7 @@ namespace StandIn
                     {
                         return ids.Select(e => View(e.Value, Find(e))).ToList();
                     }
-                    if (verb.EndsWith("s"))
+                    if (verb.EndsWith("s") && !OneObjectEndings.Any(verb.EndsWith))
                     {
                         return store.Where(e => e.Value.Service == service).Select(e => View(e.Key, e.Value)).ToList();
                     }
@@ -195,12 +200,16 @@ namespace StandIn
             }
         }
 
+        // Get verbs that end in "s" answer a list, except these, whose replies hold one object.
+        private static readonly string[] OneObjectEndings = { "Settings", "Metrics", "Status" };
+
         private static XElement View(string key, Entity entity)
         {
             return new XElement(Vdi + "returnval", new XElement(Vdi + "id", new XAttribute("type", entity.Service), key), entity.Data.Elements());
         }
 
         // A key such as "base.description" names the element path under the object; missing elements are added.
+        // An array value (xsi:type ArrayOf...) replaces the member's elements with one element per item.
         private static void Apply(XElement target, string key, XElement value)
         {
             if (string.IsNullOrEmpty(key))
@@ -215,6 +224,14 @@ namespace StandIn
                     target.Add(next = new XElement(Vdi + name));
                 }
                 target = next;
+            }
+            if (((string)value?.Attribute(Xsi + "type"))?.Split(':').Last().StartsWith("ArrayOf") == true)
+            {
+                var items = value.Elements().Select(item => new XElement(target.Name, item.Attributes().Where(a => a.Name == "type"), item.Nodes()));
+                var old = target.Parent.Elements(target.Name).ToList();
+                target.AddBeforeSelf(items);
+                old.ForEach(e => e.Remove());
+                return;
             }
             target.RemoveAll();
             if (value != null && value.Attribute(Xsi + "nil") == null)
