@@ -39,5 +39,15 @@ namespace Tests
             Assert.Equal("tier", (string)tags[0]["scope"]);
             Assert.Equal(new[] { "tag" }, tags[1].AsObject().Select(p => p.Key));
         }
+
+        // Issue 11, item 4: a model whose class declares its own ResourceType carries that one only.
+        [Fact]
+        public void InitializeCondition_ConvertsToJsonWithItsResourceType()
+        {
+            var json = (string)f.Run("Initialize-Condition -ResourceType Condition -Key Name -MemberType VirtualMachine -Value web" +
+                " | ConvertTo-Json").Single().BaseObject;
+
+            Assert.Equal("Condition", (string)JsonNode.Parse(json)["ResourceType"]);
+        }
     }
 }

@@ -6,6 +6,8 @@ using System.ComponentModel.DataAnnotations;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 
+[assembly: System.Runtime.CompilerServices.InternalsVisibleTo("EvteTo.Sdk.Nsx.Policy")]
+
 namespace EvteTo.Bindings.Nsx.Policy.Model
 {
     /// <summary>
@@ -57,10 +59,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         public bool ShouldSerializeId() { return _flagId; }
 
         /// <summary>
-        /// Gets or Sets ResourceType
+        /// Gets or Sets ResourceType; internal (the module sets it, see InternalsVisibleTo above), so that a subclass
+        /// declaring its own ResourceType carries only that one
         /// </summary>
         [DataMember(Name = "resource_type", EmitDefaultValue = false)]
-        public string ResourceType { get { return _ResourceType; } set { _ResourceType = value; _flagResourceType = true; } }
+        internal string ResourceType { get { return _ResourceType; } set { _ResourceType = value; _flagResourceType = true; } }
         private string _ResourceType;
         private bool _flagResourceType;
         /// <summary>
