@@ -18,7 +18,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="ALBAuthProfile" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public ALBAuthProfile() { }
+        public ALBAuthProfile()
+        {
+        }
+        
 
         /// <summary>
         /// Get the JSON string presentation of the object

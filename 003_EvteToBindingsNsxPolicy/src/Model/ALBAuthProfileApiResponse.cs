@@ -18,7 +18,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="ALBAuthProfileApiResponse" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public ALBAuthProfileApiResponse() { }
+        public ALBAuthProfileApiResponse()
+        {
+        }
+        
 
         /// <summary>
         /// Get the JSON string presentation of the object

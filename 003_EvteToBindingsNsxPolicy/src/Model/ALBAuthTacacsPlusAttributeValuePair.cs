@@ -18,7 +18,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="ALBAuthTacacsPlusAttributeValuePair" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public ALBAuthTacacsPlusAttributeValuePair() { }
+        public ALBAuthTacacsPlusAttributeValuePair()
+        {
+        }
+        
 
         /// <summary>
         /// Get the JSON string presentation of the object

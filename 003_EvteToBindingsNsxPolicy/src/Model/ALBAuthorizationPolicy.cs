@@ -18,7 +18,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="ALBAuthorizationPolicy" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public ALBAuthorizationPolicy() { }
+        public ALBAuthorizationPolicy()
+        {
+        }
+        
 
         /// <summary>
         /// Get the JSON string presentation of the object

@@ -18,103 +18,210 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="ALBSSLCertificateDescription" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public ALBSSLCertificateDescription() { }
-
+        public ALBSSLCertificateDescription()
+        {
+        }
+        
         /// <summary>
         /// Gets or Sets CommonName
         /// </summary>
         [DataMember(Name = "common_name", EmitDefaultValue = false)]
-        public string CommonName { get { return _CommonName; } set { _CommonName = value; _flagCommonName = true; } }
+        public string CommonName
+        {
+            get { return _CommonName; }
+            set
+            {
+                _CommonName = value;
+                _flagCommonName = true;
+            }
+        }
         private string _CommonName;
-        private bool _flagCommonName;
         /// <summary>
         /// Returns true if CommonName has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeCommonName() { return _flagCommonName; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeCommonName()
+        {
+            return _flagCommonName;
+        }
 
+        private bool _flagCommonName;
+        
         /// <summary>
         /// Gets or Sets Country
         /// </summary>
         [DataMember(Name = "country", EmitDefaultValue = false)]
-        public string Country { get { return _Country; } set { _Country = value; _flagCountry = true; } }
+        public string Country
+        {
+            get { return _Country; }
+            set
+            {
+                _Country = value;
+                _flagCountry = true;
+            }
+        }
         private string _Country;
-        private bool _flagCountry;
         /// <summary>
         /// Returns true if Country has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeCountry() { return _flagCountry; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeCountry()
+        {
+            return _flagCountry;
+        }
 
+        private bool _flagCountry;
+        
         /// <summary>
         /// Gets or Sets DistinguishedName
         /// </summary>
         [DataMember(Name = "distinguished_name", EmitDefaultValue = false)]
-        public string DistinguishedName { get { return _DistinguishedName; } set { _DistinguishedName = value; _flagDistinguishedName = true; } }
+        public string DistinguishedName
+        {
+            get { return _DistinguishedName; }
+            set
+            {
+                _DistinguishedName = value;
+                _flagDistinguishedName = true;
+            }
+        }
         private string _DistinguishedName;
-        private bool _flagDistinguishedName;
         /// <summary>
         /// Returns true if DistinguishedName has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeDistinguishedName() { return _flagDistinguishedName; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeDistinguishedName()
+        {
+            return _flagDistinguishedName;
+        }
 
+        private bool _flagDistinguishedName;
+        
         /// <summary>
         /// Gets or Sets EmailAddress
         /// </summary>
         [DataMember(Name = "email_address", EmitDefaultValue = false)]
-        public string EmailAddress { get { return _EmailAddress; } set { _EmailAddress = value; _flagEmailAddress = true; } }
+        public string EmailAddress
+        {
+            get { return _EmailAddress; }
+            set
+            {
+                _EmailAddress = value;
+                _flagEmailAddress = true;
+            }
+        }
         private string _EmailAddress;
-        private bool _flagEmailAddress;
         /// <summary>
         /// Returns true if EmailAddress has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeEmailAddress() { return _flagEmailAddress; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeEmailAddress()
+        {
+            return _flagEmailAddress;
+        }
 
+        private bool _flagEmailAddress;
+        
         /// <summary>
         /// Gets or Sets Locality
         /// </summary>
         [DataMember(Name = "locality", EmitDefaultValue = false)]
-        public string Locality { get { return _Locality; } set { _Locality = value; _flagLocality = true; } }
+        public string Locality
+        {
+            get { return _Locality; }
+            set
+            {
+                _Locality = value;
+                _flagLocality = true;
+            }
+        }
         private string _Locality;
-        private bool _flagLocality;
         /// <summary>
         /// Returns true if Locality has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeLocality() { return _flagLocality; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeLocality()
+        {
+            return _flagLocality;
+        }
 
+        private bool _flagLocality;
+        
         /// <summary>
         /// Gets or Sets Organization
         /// </summary>
         [DataMember(Name = "organization", EmitDefaultValue = false)]
-        public string Organization { get { return _Organization; } set { _Organization = value; _flagOrganization = true; } }
+        public string Organization
+        {
+            get { return _Organization; }
+            set
+            {
+                _Organization = value;
+                _flagOrganization = true;
+            }
+        }
         private string _Organization;
-        private bool _flagOrganization;
         /// <summary>
         /// Returns true if Organization has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeOrganization() { return _flagOrganization; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeOrganization()
+        {
+            return _flagOrganization;
+        }
 
+        private bool _flagOrganization;
+        
         /// <summary>
         /// Gets or Sets OrganizationUnit
         /// </summary>
         [DataMember(Name = "organization_unit", EmitDefaultValue = false)]
-        public string OrganizationUnit { get { return _OrganizationUnit; } set { _OrganizationUnit = value; _flagOrganizationUnit = true; } }
+        public string OrganizationUnit
+        {
+            get { return _OrganizationUnit; }
+            set
+            {
+                _OrganizationUnit = value;
+                _flagOrganizationUnit = true;
+            }
+        }
         private string _OrganizationUnit;
-        private bool _flagOrganizationUnit;
         /// <summary>
         /// Returns true if OrganizationUnit has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeOrganizationUnit() { return _flagOrganizationUnit; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeOrganizationUnit()
+        {
+            return _flagOrganizationUnit;
+        }
 
+        private bool _flagOrganizationUnit;
+        
         /// <summary>
         /// Gets or Sets State
         /// </summary>
         [DataMember(Name = "state", EmitDefaultValue = false)]
-        public string State { get { return _State; } set { _State = value; _flagState = true; } }
+        public string State
+        {
+            get { return _State; }
+            set
+            {
+                _State = value;
+                _flagState = true;
+            }
+        }
         private string _State;
-        private bool _flagState;
         /// <summary>
         /// Returns true if State has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeState() { return _flagState; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeState()
+        {
+            return _flagState;
+        }
+
+        private bool _flagState;
+        
 
         /// <summary>
         /// Get the JSON string presentation of the object

@@ -18,31 +18,60 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="ALBSSLClientCertificateAction" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public ALBSSLClientCertificateAction() { }
-
+        public ALBSSLClientCertificateAction()
+        {
+        }
+        
         /// <summary>
         /// Gets or Sets CloseConnection
         /// </summary>
         [DataMember(Name = "close_connection", EmitDefaultValue = true)]
-        public bool CloseConnection { get { return _CloseConnection; } set { _CloseConnection = value; _flagCloseConnection = true; } }
+        public bool CloseConnection
+        {
+            get { return _CloseConnection; }
+            set
+            {
+                _CloseConnection = value;
+                _flagCloseConnection = true;
+            }
+        }
         private bool _CloseConnection;
-        private bool _flagCloseConnection;
         /// <summary>
         /// Returns true if CloseConnection has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeCloseConnection() { return _flagCloseConnection; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeCloseConnection()
+        {
+            return _flagCloseConnection;
+        }
 
+        private bool _flagCloseConnection;
+        
         /// <summary>
         /// Gets or Sets Headers
         /// </summary>
         [DataMember(Name = "headers", EmitDefaultValue = false)]
-        public List<ALBSSLClientRequestHeader> Headers { get { return _Headers; } set { _Headers = value; _flagHeaders = true; } }
+        public List<ALBSSLClientRequestHeader> Headers
+        {
+            get { return _Headers; }
+            set
+            {
+                _Headers = value;
+                _flagHeaders = true;
+            }
+        }
         private List<ALBSSLClientRequestHeader> _Headers;
-        private bool _flagHeaders;
         /// <summary>
         /// Returns true if Headers has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeHeaders() { return _flagHeaders; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeHeaders()
+        {
+            return _flagHeaders;
+        }
+
+        private bool _flagHeaders;
+        
 
         /// <summary>
         /// Get the JSON string presentation of the object

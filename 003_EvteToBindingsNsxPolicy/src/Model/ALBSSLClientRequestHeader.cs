@@ -26,31 +26,60 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="ALBSSLClientRequestHeader" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public ALBSSLClientRequestHeader() { }
-
+        public ALBSSLClientRequestHeader()
+        {
+        }
+        
         /// <summary>
         /// Gets or Sets RequestHeader
         /// </summary>
         [DataMember(Name = "request_header", EmitDefaultValue = false)]
-        public string RequestHeader { get { return _RequestHeader; } set { _RequestHeader = value; _flagRequestHeader = true; } }
+        public string RequestHeader
+        {
+            get { return _RequestHeader; }
+            set
+            {
+                _RequestHeader = value;
+                _flagRequestHeader = true;
+            }
+        }
         private string _RequestHeader;
-        private bool _flagRequestHeader;
         /// <summary>
         /// Returns true if RequestHeader has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeRequestHeader() { return _flagRequestHeader; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeRequestHeader()
+        {
+            return _flagRequestHeader;
+        }
 
+        private bool _flagRequestHeader;
+        
         /// <summary>
         /// Gets or Sets RequestHeaderValue
         /// </summary>
         [DataMember(Name = "request_header_value", EmitDefaultValue = true)]
-        public RequestHeaderValueEnum RequestHeaderValue { get { return _RequestHeaderValue; } set { _RequestHeaderValue = value; _flagRequestHeaderValue = true; } }
+        public RequestHeaderValueEnum RequestHeaderValue
+        {
+            get { return _RequestHeaderValue; }
+            set
+            {
+                _RequestHeaderValue = value;
+                _flagRequestHeaderValue = true;
+            }
+        }
         private RequestHeaderValueEnum _RequestHeaderValue;
-        private bool _flagRequestHeaderValue;
         /// <summary>
         /// Returns true if RequestHeaderValue has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeRequestHeaderValue() { return _flagRequestHeaderValue; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeRequestHeaderValue()
+        {
+            return _flagRequestHeaderValue;
+        }
+
+        private bool _flagRequestHeaderValue;
+        
 
         /// <summary>
         /// Get the JSON string presentation of the object

@@ -18,67 +18,135 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="ALBWafCRS" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public ALBWafCRS() : base() { }
-
+        public ALBWafCRS() : base()
+        {
+        }
+        
         /// <summary>
         /// Gets or Sets Groups
         /// </summary>
         [DataMember(Name = "groups", EmitDefaultValue = false)]
-        public List<ALBWafRuleGroup> Groups { get { return _Groups; } set { _Groups = value; _flagGroups = true; } }
+        public List<ALBWafRuleGroup> Groups
+        {
+            get { return _Groups; }
+            set
+            {
+                _Groups = value;
+                _flagGroups = true;
+            }
+        }
         private List<ALBWafRuleGroup> _Groups;
-        private bool _flagGroups;
         /// <summary>
         /// Returns true if Groups has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeGroups() { return _flagGroups; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeGroups()
+        {
+            return _flagGroups;
+        }
 
+        private bool _flagGroups;
+        
         /// <summary>
         /// Gets or Sets Integrity
         /// </summary>
         [DataMember(Name = "integrity", EmitDefaultValue = false)]
-        public string Integrity { get { return _Integrity; } set { _Integrity = value; _flagIntegrity = true; } }
+        public string Integrity
+        {
+            get { return _Integrity; }
+            set
+            {
+                _Integrity = value;
+                _flagIntegrity = true;
+            }
+        }
         private string _Integrity;
-        private bool _flagIntegrity;
         /// <summary>
         /// Returns true if Integrity has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeIntegrity() { return _flagIntegrity; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeIntegrity()
+        {
+            return _flagIntegrity;
+        }
 
+        private bool _flagIntegrity;
+        
         /// <summary>
         /// Gets or Sets Markers
         /// </summary>
         [DataMember(Name = "markers", EmitDefaultValue = false)]
-        public List<ALBRoleFilterMatchLabel> Markers { get { return _Markers; } set { _Markers = value; _flagMarkers = true; } }
+        public List<ALBRoleFilterMatchLabel> Markers
+        {
+            get { return _Markers; }
+            set
+            {
+                _Markers = value;
+                _flagMarkers = true;
+            }
+        }
         private List<ALBRoleFilterMatchLabel> _Markers;
-        private bool _flagMarkers;
         /// <summary>
         /// Returns true if Markers has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeMarkers() { return _flagMarkers; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeMarkers()
+        {
+            return _flagMarkers;
+        }
 
+        private bool _flagMarkers;
+        
         /// <summary>
         /// Gets or Sets ReleaseDate
         /// </summary>
         [DataMember(Name = "release_date", EmitDefaultValue = false)]
-        public string ReleaseDate { get { return _ReleaseDate; } set { _ReleaseDate = value; _flagReleaseDate = true; } }
+        public string ReleaseDate
+        {
+            get { return _ReleaseDate; }
+            set
+            {
+                _ReleaseDate = value;
+                _flagReleaseDate = true;
+            }
+        }
         private string _ReleaseDate;
-        private bool _flagReleaseDate;
         /// <summary>
         /// Returns true if ReleaseDate has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeReleaseDate() { return _flagReleaseDate; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeReleaseDate()
+        {
+            return _flagReleaseDate;
+        }
 
+        private bool _flagReleaseDate;
+        
         /// <summary>
         /// Gets or Sets Version
         /// </summary>
         [DataMember(Name = "version", EmitDefaultValue = false)]
-        public string _Version { get { return __Version; } set { __Version = value; _flag_Version = true; } }
+        public string _Version
+        {
+            get { return __Version; }
+            set
+            {
+                __Version = value;
+                _flag_Version = true;
+            }
+        }
         private string __Version;
-        private bool _flag_Version;
         /// <summary>
         /// Returns true if Version has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerialize_Version() { return _flag_Version; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerialize_Version()
+        {
+            return _flag_Version;
+        }
+
+        private bool _flag_Version;
+        
 
         /// <summary>
         /// Get the JSON string presentation of the object

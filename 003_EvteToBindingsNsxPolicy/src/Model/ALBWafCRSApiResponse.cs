@@ -18,7 +18,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="ALBWafCRSApiResponse" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public ALBWafCRSApiResponse() { }
+        public ALBWafCRSApiResponse()
+        {
+        }
+        
 
         /// <summary>
         /// Get the JSON string presentation of the object

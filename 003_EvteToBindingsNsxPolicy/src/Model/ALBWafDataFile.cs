@@ -26,43 +26,85 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="ALBWafDataFile" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public ALBWafDataFile() { }
-
+        public ALBWafDataFile()
+        {
+        }
+        
         /// <summary>
         /// Gets or Sets Data
         /// </summary>
         [DataMember(Name = "data", EmitDefaultValue = false)]
-        public string Data { get { return _Data; } set { _Data = value; _flagData = true; } }
+        public string Data
+        {
+            get { return _Data; }
+            set
+            {
+                _Data = value;
+                _flagData = true;
+            }
+        }
         private string _Data;
-        private bool _flagData;
         /// <summary>
         /// Returns true if Data has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeData() { return _flagData; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeData()
+        {
+            return _flagData;
+        }
 
+        private bool _flagData;
+        
         /// <summary>
         /// Gets or Sets Name
         /// </summary>
         [DataMember(Name = "name", EmitDefaultValue = false)]
-        public string Name { get { return _Name; } set { _Name = value; _flagName = true; } }
+        public string Name
+        {
+            get { return _Name; }
+            set
+            {
+                _Name = value;
+                _flagName = true;
+            }
+        }
         private string _Name;
-        private bool _flagName;
         /// <summary>
         /// Returns true if Name has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeName() { return _flagName; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeName()
+        {
+            return _flagName;
+        }
 
+        private bool _flagName;
+        
         /// <summary>
         /// Gets or Sets Type
         /// </summary>
         [DataMember(Name = "type", EmitDefaultValue = true)]
-        public TypeEnum Type { get { return _Type; } set { _Type = value; _flagType = true; } }
+        public TypeEnum Type
+        {
+            get { return _Type; }
+            set
+            {
+                _Type = value;
+                _flagType = true;
+            }
+        }
         private TypeEnum _Type;
-        private bool _flagType;
         /// <summary>
         /// Returns true if Type has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeType() { return _flagType; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeType()
+        {
+            return _flagType;
+        }
+
+        private bool _flagType;
+        
 
         /// <summary>
         /// Get the JSON string presentation of the object

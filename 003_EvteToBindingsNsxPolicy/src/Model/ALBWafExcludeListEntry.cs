@@ -18,79 +18,160 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="ALBWafExcludeListEntry" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public ALBWafExcludeListEntry() { }
-
+        public ALBWafExcludeListEntry()
+        {
+        }
+        
         /// <summary>
         /// Gets or Sets ClientSubnet
         /// </summary>
         [DataMember(Name = "client_subnet", EmitDefaultValue = false)]
-        public ALBIpAddrPrefix ClientSubnet { get { return _ClientSubnet; } set { _ClientSubnet = value; _flagClientSubnet = true; } }
+        public ALBIpAddrPrefix ClientSubnet
+        {
+            get { return _ClientSubnet; }
+            set
+            {
+                _ClientSubnet = value;
+                _flagClientSubnet = true;
+            }
+        }
         private ALBIpAddrPrefix _ClientSubnet;
-        private bool _flagClientSubnet;
         /// <summary>
         /// Returns true if ClientSubnet has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeClientSubnet() { return _flagClientSubnet; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeClientSubnet()
+        {
+            return _flagClientSubnet;
+        }
 
+        private bool _flagClientSubnet;
+        
         /// <summary>
         /// Gets or Sets Description
         /// </summary>
         [DataMember(Name = "description", EmitDefaultValue = false)]
-        public string Description { get { return _Description; } set { _Description = value; _flagDescription = true; } }
+        public string Description
+        {
+            get { return _Description; }
+            set
+            {
+                _Description = value;
+                _flagDescription = true;
+            }
+        }
         private string _Description;
-        private bool _flagDescription;
         /// <summary>
         /// Returns true if Description has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeDescription() { return _flagDescription; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeDescription()
+        {
+            return _flagDescription;
+        }
 
+        private bool _flagDescription;
+        
         /// <summary>
         /// Gets or Sets MatchElement
         /// </summary>
         [DataMember(Name = "match_element", EmitDefaultValue = false)]
-        public string MatchElement { get { return _MatchElement; } set { _MatchElement = value; _flagMatchElement = true; } }
+        public string MatchElement
+        {
+            get { return _MatchElement; }
+            set
+            {
+                _MatchElement = value;
+                _flagMatchElement = true;
+            }
+        }
         private string _MatchElement;
-        private bool _flagMatchElement;
         /// <summary>
         /// Returns true if MatchElement has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeMatchElement() { return _flagMatchElement; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeMatchElement()
+        {
+            return _flagMatchElement;
+        }
 
+        private bool _flagMatchElement;
+        
         /// <summary>
         /// Gets or Sets MatchElementCriteria
         /// </summary>
         [DataMember(Name = "match_element_criteria", EmitDefaultValue = false)]
-        public ALBWafExclusionType MatchElementCriteria { get { return _MatchElementCriteria; } set { _MatchElementCriteria = value; _flagMatchElementCriteria = true; } }
+        public ALBWafExclusionType MatchElementCriteria
+        {
+            get { return _MatchElementCriteria; }
+            set
+            {
+                _MatchElementCriteria = value;
+                _flagMatchElementCriteria = true;
+            }
+        }
         private ALBWafExclusionType _MatchElementCriteria;
-        private bool _flagMatchElementCriteria;
         /// <summary>
         /// Returns true if MatchElementCriteria has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeMatchElementCriteria() { return _flagMatchElementCriteria; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeMatchElementCriteria()
+        {
+            return _flagMatchElementCriteria;
+        }
 
+        private bool _flagMatchElementCriteria;
+        
         /// <summary>
         /// Gets or Sets UriMatchCriteria
         /// </summary>
         [DataMember(Name = "uri_match_criteria", EmitDefaultValue = false)]
-        public ALBWafExclusionType UriMatchCriteria { get { return _UriMatchCriteria; } set { _UriMatchCriteria = value; _flagUriMatchCriteria = true; } }
+        public ALBWafExclusionType UriMatchCriteria
+        {
+            get { return _UriMatchCriteria; }
+            set
+            {
+                _UriMatchCriteria = value;
+                _flagUriMatchCriteria = true;
+            }
+        }
         private ALBWafExclusionType _UriMatchCriteria;
-        private bool _flagUriMatchCriteria;
         /// <summary>
         /// Returns true if UriMatchCriteria has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeUriMatchCriteria() { return _flagUriMatchCriteria; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeUriMatchCriteria()
+        {
+            return _flagUriMatchCriteria;
+        }
 
+        private bool _flagUriMatchCriteria;
+        
         /// <summary>
         /// Gets or Sets UriPath
         /// </summary>
         [DataMember(Name = "uri_path", EmitDefaultValue = false)]
-        public string UriPath { get { return _UriPath; } set { _UriPath = value; _flagUriPath = true; } }
+        public string UriPath
+        {
+            get { return _UriPath; }
+            set
+            {
+                _UriPath = value;
+                _flagUriPath = true;
+            }
+        }
         private string _UriPath;
-        private bool _flagUriPath;
         /// <summary>
         /// Returns true if UriPath has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeUriPath() { return _flagUriPath; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeUriPath()
+        {
+            return _flagUriPath;
+        }
+
+        private bool _flagUriPath;
+        
 
         /// <summary>
         /// Get the JSON string presentation of the object

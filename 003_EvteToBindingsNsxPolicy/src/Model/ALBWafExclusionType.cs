@@ -45,31 +45,60 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="ALBWafExclusionType" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public ALBWafExclusionType() { }
-
+        public ALBWafExclusionType()
+        {
+        }
+        
         /// <summary>
         /// Gets or Sets MatchCase
         /// </summary>
         [DataMember(Name = "match_case", EmitDefaultValue = true)]
-        public MatchCaseEnum MatchCase { get { return _MatchCase; } set { _MatchCase = value; _flagMatchCase = true; } }
+        public MatchCaseEnum MatchCase
+        {
+            get { return _MatchCase; }
+            set
+            {
+                _MatchCase = value;
+                _flagMatchCase = true;
+            }
+        }
         private MatchCaseEnum _MatchCase;
-        private bool _flagMatchCase;
         /// <summary>
         /// Returns true if MatchCase has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeMatchCase() { return _flagMatchCase; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeMatchCase()
+        {
+            return _flagMatchCase;
+        }
 
+        private bool _flagMatchCase;
+        
         /// <summary>
         /// Gets or Sets MatchOp
         /// </summary>
         [DataMember(Name = "match_op", EmitDefaultValue = true)]
-        public MatchOpEnum MatchOp { get { return _MatchOp; } set { _MatchOp = value; _flagMatchOp = true; } }
+        public MatchOpEnum MatchOp
+        {
+            get { return _MatchOp; }
+            set
+            {
+                _MatchOp = value;
+                _flagMatchOp = true;
+            }
+        }
         private MatchOpEnum _MatchOp;
-        private bool _flagMatchOp;
         /// <summary>
         /// Returns true if MatchOp has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeMatchOp() { return _flagMatchOp; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeMatchOp()
+        {
+            return _flagMatchOp;
+        }
+
+        private bool _flagMatchOp;
+        
 
         /// <summary>
         /// Get the JSON string presentation of the object

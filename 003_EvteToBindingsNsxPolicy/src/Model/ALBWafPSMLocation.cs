@@ -18,67 +18,135 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="ALBWafPSMLocation" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public ALBWafPSMLocation() { }
-
+        public ALBWafPSMLocation()
+        {
+        }
+        
         /// <summary>
         /// Gets or Sets Description
         /// </summary>
         [DataMember(Name = "description", EmitDefaultValue = false)]
-        public string Description { get { return _Description; } set { _Description = value; _flagDescription = true; } }
+        public string Description
+        {
+            get { return _Description; }
+            set
+            {
+                _Description = value;
+                _flagDescription = true;
+            }
+        }
         private string _Description;
-        private bool _flagDescription;
         /// <summary>
         /// Returns true if Description has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeDescription() { return _flagDescription; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeDescription()
+        {
+            return _flagDescription;
+        }
 
+        private bool _flagDescription;
+        
         /// <summary>
         /// Gets or Sets Index
         /// </summary>
         [DataMember(Name = "index", EmitDefaultValue = true)]
-        public long Index { get { return _Index; } set { _Index = value; _flagIndex = true; } }
+        public long Index
+        {
+            get { return _Index; }
+            set
+            {
+                _Index = value;
+                _flagIndex = true;
+            }
+        }
         private long _Index;
-        private bool _flagIndex;
         /// <summary>
         /// Returns true if Index has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeIndex() { return _flagIndex; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeIndex()
+        {
+            return _flagIndex;
+        }
 
+        private bool _flagIndex;
+        
         /// <summary>
         /// Gets or Sets Match
         /// </summary>
         [DataMember(Name = "match", EmitDefaultValue = false)]
-        public ALBWafPSMLocationMatch Match { get { return _Match; } set { _Match = value; _flagMatch = true; } }
+        public ALBWafPSMLocationMatch Match
+        {
+            get { return _Match; }
+            set
+            {
+                _Match = value;
+                _flagMatch = true;
+            }
+        }
         private ALBWafPSMLocationMatch _Match;
-        private bool _flagMatch;
         /// <summary>
         /// Returns true if Match has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeMatch() { return _flagMatch; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeMatch()
+        {
+            return _flagMatch;
+        }
 
+        private bool _flagMatch;
+        
         /// <summary>
         /// Gets or Sets Name
         /// </summary>
         [DataMember(Name = "name", EmitDefaultValue = false)]
-        public string Name { get { return _Name; } set { _Name = value; _flagName = true; } }
+        public string Name
+        {
+            get { return _Name; }
+            set
+            {
+                _Name = value;
+                _flagName = true;
+            }
+        }
         private string _Name;
-        private bool _flagName;
         /// <summary>
         /// Returns true if Name has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeName() { return _flagName; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeName()
+        {
+            return _flagName;
+        }
 
+        private bool _flagName;
+        
         /// <summary>
         /// Gets or Sets Rules
         /// </summary>
         [DataMember(Name = "rules", EmitDefaultValue = false)]
-        public List<ALBWafPSMRule> Rules { get { return _Rules; } set { _Rules = value; _flagRules = true; } }
+        public List<ALBWafPSMRule> Rules
+        {
+            get { return _Rules; }
+            set
+            {
+                _Rules = value;
+                _flagRules = true;
+            }
+        }
         private List<ALBWafPSMRule> _Rules;
-        private bool _flagRules;
         /// <summary>
         /// Returns true if Rules has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeRules() { return _flagRules; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeRules()
+        {
+            return _flagRules;
+        }
+
+        private bool _flagRules;
+        
 
         /// <summary>
         /// Get the JSON string presentation of the object

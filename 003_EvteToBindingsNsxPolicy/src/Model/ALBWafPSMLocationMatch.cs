@@ -18,43 +18,85 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="ALBWafPSMLocationMatch" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public ALBWafPSMLocationMatch() { }
-
+        public ALBWafPSMLocationMatch()
+        {
+        }
+        
         /// <summary>
         /// Gets or Sets Host
         /// </summary>
         [DataMember(Name = "host", EmitDefaultValue = false)]
-        public ALBHostHdrMatch Host { get { return _Host; } set { _Host = value; _flagHost = true; } }
+        public ALBHostHdrMatch Host
+        {
+            get { return _Host; }
+            set
+            {
+                _Host = value;
+                _flagHost = true;
+            }
+        }
         private ALBHostHdrMatch _Host;
-        private bool _flagHost;
         /// <summary>
         /// Returns true if Host has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeHost() { return _flagHost; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeHost()
+        {
+            return _flagHost;
+        }
 
+        private bool _flagHost;
+        
         /// <summary>
         /// Gets or Sets Methods
         /// </summary>
         [DataMember(Name = "methods", EmitDefaultValue = false)]
-        public ALBMethodMatch Methods { get { return _Methods; } set { _Methods = value; _flagMethods = true; } }
+        public ALBMethodMatch Methods
+        {
+            get { return _Methods; }
+            set
+            {
+                _Methods = value;
+                _flagMethods = true;
+            }
+        }
         private ALBMethodMatch _Methods;
-        private bool _flagMethods;
         /// <summary>
         /// Returns true if Methods has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeMethods() { return _flagMethods; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeMethods()
+        {
+            return _flagMethods;
+        }
 
+        private bool _flagMethods;
+        
         /// <summary>
         /// Gets or Sets Path
         /// </summary>
         [DataMember(Name = "path", EmitDefaultValue = false)]
-        public ALBPathMatch Path { get { return _Path; } set { _Path = value; _flagPath = true; } }
+        public ALBPathMatch Path
+        {
+            get { return _Path; }
+            set
+            {
+                _Path = value;
+                _flagPath = true;
+            }
+        }
         private ALBPathMatch _Path;
-        private bool _flagPath;
         /// <summary>
         /// Returns true if Path has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializePath() { return _flagPath; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializePath()
+        {
+            return _flagPath;
+        }
+
+        private bool _flagPath;
+        
 
         /// <summary>
         /// Get the JSON string presentation of the object

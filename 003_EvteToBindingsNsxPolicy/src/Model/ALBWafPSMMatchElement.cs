@@ -26,55 +26,110 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="ALBWafPSMMatchElement" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public ALBWafPSMMatchElement() { }
-
+        public ALBWafPSMMatchElement()
+        {
+        }
+        
         /// <summary>
         /// Gets or Sets Excluded
         /// </summary>
         [DataMember(Name = "excluded", EmitDefaultValue = true)]
-        public bool Excluded { get { return _Excluded; } set { _Excluded = value; _flagExcluded = true; } }
+        public bool Excluded
+        {
+            get { return _Excluded; }
+            set
+            {
+                _Excluded = value;
+                _flagExcluded = true;
+            }
+        }
         private bool _Excluded;
-        private bool _flagExcluded;
         /// <summary>
         /// Returns true if Excluded has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeExcluded() { return _flagExcluded; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeExcluded()
+        {
+            return _flagExcluded;
+        }
 
+        private bool _flagExcluded;
+        
         /// <summary>
         /// Gets or Sets Index
         /// </summary>
         [DataMember(Name = "index", EmitDefaultValue = true)]
-        public long Index { get { return _Index; } set { _Index = value; _flagIndex = true; } }
+        public long Index
+        {
+            get { return _Index; }
+            set
+            {
+                _Index = value;
+                _flagIndex = true;
+            }
+        }
         private long _Index;
-        private bool _flagIndex;
         /// <summary>
         /// Returns true if Index has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeIndex() { return _flagIndex; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeIndex()
+        {
+            return _flagIndex;
+        }
 
+        private bool _flagIndex;
+        
         /// <summary>
         /// Gets or Sets Name
         /// </summary>
         [DataMember(Name = "name", EmitDefaultValue = true)]
-        public NameEnum Name { get { return _Name; } set { _Name = value; _flagName = true; } }
+        public NameEnum Name
+        {
+            get { return _Name; }
+            set
+            {
+                _Name = value;
+                _flagName = true;
+            }
+        }
         private NameEnum _Name;
-        private bool _flagName;
         /// <summary>
         /// Returns true if Name has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeName() { return _flagName; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeName()
+        {
+            return _flagName;
+        }
 
+        private bool _flagName;
+        
         /// <summary>
         /// Gets or Sets SubElement
         /// </summary>
         [DataMember(Name = "sub_element", EmitDefaultValue = false)]
-        public string SubElement { get { return _SubElement; } set { _SubElement = value; _flagSubElement = true; } }
+        public string SubElement
+        {
+            get { return _SubElement; }
+            set
+            {
+                _SubElement = value;
+                _flagSubElement = true;
+            }
+        }
         private string _SubElement;
-        private bool _flagSubElement;
         /// <summary>
         /// Returns true if SubElement has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeSubElement() { return _flagSubElement; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeSubElement()
+        {
+            return _flagSubElement;
+        }
+
+        private bool _flagSubElement;
+        
 
         /// <summary>
         /// Get the JSON string presentation of the object

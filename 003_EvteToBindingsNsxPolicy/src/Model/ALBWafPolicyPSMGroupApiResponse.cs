@@ -18,7 +18,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="ALBWafPolicyPSMGroupApiResponse" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public ALBWafPolicyPSMGroupApiResponse() { }
+        public ALBWafPolicyPSMGroupApiResponse()
+        {
+        }
+        
 
         /// <summary>
         /// Get the JSON string presentation of the object

@@ -18,19 +18,35 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="ALBWafPositiveSecurityModel" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public ALBWafPositiveSecurityModel() { }
-
+        public ALBWafPositiveSecurityModel()
+        {
+        }
+        
         /// <summary>
         /// Gets or Sets GroupPaths
         /// </summary>
         [DataMember(Name = "group_paths", EmitDefaultValue = false)]
-        public List<string> GroupPaths { get { return _GroupPaths; } set { _GroupPaths = value; _flagGroupPaths = true; } }
+        public List<string> GroupPaths
+        {
+            get { return _GroupPaths; }
+            set
+            {
+                _GroupPaths = value;
+                _flagGroupPaths = true;
+            }
+        }
         private List<string> _GroupPaths;
-        private bool _flagGroupPaths;
         /// <summary>
         /// Returns true if GroupPaths has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeGroupPaths() { return _flagGroupPaths; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeGroupPaths()
+        {
+            return _flagGroupPaths;
+        }
+
+        private bool _flagGroupPaths;
+        
 
         /// <summary>
         /// Get the JSON string presentation of the object

@@ -18,43 +18,85 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="ALBWafProfile" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public ALBWafProfile() : base() { }
-
+        public ALBWafProfile() : base()
+        {
+        }
+        
         /// <summary>
         /// Gets or Sets Config
         /// </summary>
         [DataMember(Name = "config", EmitDefaultValue = false)]
-        public ALBWafConfig Config { get { return _Config; } set { _Config = value; _flagConfig = true; } }
+        public ALBWafConfig Config
+        {
+            get { return _Config; }
+            set
+            {
+                _Config = value;
+                _flagConfig = true;
+            }
+        }
         private ALBWafConfig _Config;
-        private bool _flagConfig;
         /// <summary>
         /// Returns true if Config has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeConfig() { return _flagConfig; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeConfig()
+        {
+            return _flagConfig;
+        }
 
+        private bool _flagConfig;
+        
         /// <summary>
         /// Gets or Sets Files
         /// </summary>
         [DataMember(Name = "files", EmitDefaultValue = false)]
-        public List<ALBWafDataFile> Files { get { return _Files; } set { _Files = value; _flagFiles = true; } }
+        public List<ALBWafDataFile> Files
+        {
+            get { return _Files; }
+            set
+            {
+                _Files = value;
+                _flagFiles = true;
+            }
+        }
         private List<ALBWafDataFile> _Files;
-        private bool _flagFiles;
         /// <summary>
         /// Returns true if Files has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeFiles() { return _flagFiles; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeFiles()
+        {
+            return _flagFiles;
+        }
 
+        private bool _flagFiles;
+        
         /// <summary>
         /// Gets or Sets Markers
         /// </summary>
         [DataMember(Name = "markers", EmitDefaultValue = false)]
-        public List<ALBRoleFilterMatchLabel> Markers { get { return _Markers; } set { _Markers = value; _flagMarkers = true; } }
+        public List<ALBRoleFilterMatchLabel> Markers
+        {
+            get { return _Markers; }
+            set
+            {
+                _Markers = value;
+                _flagMarkers = true;
+            }
+        }
         private List<ALBRoleFilterMatchLabel> _Markers;
-        private bool _flagMarkers;
         /// <summary>
         /// Returns true if Markers has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeMarkers() { return _flagMarkers; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeMarkers()
+        {
+            return _flagMarkers;
+        }
+
+        private bool _flagMarkers;
+        
 
         /// <summary>
         /// Get the JSON string presentation of the object

@@ -18,7 +18,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="ALBWafProfileApiResponse" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public ALBWafProfileApiResponse() { }
+        public ALBWafProfileApiResponse()
+        {
+        }
+        
 
         /// <summary>
         /// Get the JSON string presentation of the object

@@ -18,7 +18,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="AggregateL2VPNSessionPeerConfig" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public AggregateL2VPNSessionPeerConfig() { }
+        public AggregateL2VPNSessionPeerConfig()
+        {
+        }
+        
 
         /// <summary>
         /// Get the JSON string presentation of the object

@@ -18,7 +18,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="AggregateL2VPNSessionStatistics" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public AggregateL2VPNSessionStatistics() { }
+        public AggregateL2VPNSessionStatistics()
+        {
+        }
+        
 
         /// <summary>
         /// Get the JSON string presentation of the object

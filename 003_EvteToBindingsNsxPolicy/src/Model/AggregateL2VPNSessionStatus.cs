@@ -18,7 +18,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="AggregateL2VPNSessionStatus" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public AggregateL2VPNSessionStatus() { }
+        public AggregateL2VPNSessionStatus()
+        {
+        }
+        
 
         /// <summary>
         /// Get the JSON string presentation of the object

@@ -18,7 +18,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="AggregateL2VpnPeerConfig" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public AggregateL2VpnPeerConfig() { }
+        public AggregateL2VpnPeerConfig()
+        {
+        }
+        
 
         /// <summary>
         /// Get the JSON string presentation of the object

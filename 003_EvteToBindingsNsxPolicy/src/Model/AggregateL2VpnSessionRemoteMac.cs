@@ -18,7 +18,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="AggregateL2VpnSessionRemoteMac" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public AggregateL2VpnSessionRemoteMac() { }
+        public AggregateL2VpnSessionRemoteMac()
+        {
+        }
+        
 
         /// <summary>
         /// Get the JSON string presentation of the object

@@ -18,7 +18,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="AggregateL2VpnStatistics" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public AggregateL2VpnStatistics() { }
+        public AggregateL2VpnStatistics()
+        {
+        }
+        
 
         /// <summary>
         /// Get the JSON string presentation of the object

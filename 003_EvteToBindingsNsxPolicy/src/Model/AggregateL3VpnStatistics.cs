@@ -18,7 +18,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="AggregateL3VpnStatistics" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public AggregateL3VpnStatistics() { }
+        public AggregateL3VpnStatistics()
+        {
+        }
+        
 
         /// <summary>
         /// Get the JSON string presentation of the object

@@ -18,7 +18,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="AggregateLBNodeUsageSummary" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public AggregateLBNodeUsageSummary() { }
+        public AggregateLBNodeUsageSummary()
+        {
+        }
+        
 
         /// <summary>
         /// Get the JSON string presentation of the object

@@ -18,7 +18,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="AggregateLBPoolStatistics" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public AggregateLBPoolStatistics() { }
+        public AggregateLBPoolStatistics()
+        {
+        }
+        
 
         /// <summary>
         /// Get the JSON string presentation of the object

@@ -18,7 +18,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="AggregateLBPoolStatus" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public AggregateLBPoolStatus() { }
+        public AggregateLBPoolStatus()
+        {
+        }
+        
 
         /// <summary>
         /// Get the JSON string presentation of the object

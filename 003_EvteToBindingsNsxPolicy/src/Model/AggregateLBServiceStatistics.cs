@@ -18,7 +18,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="AggregateLBServiceStatistics" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public AggregateLBServiceStatistics() { }
+        public AggregateLBServiceStatistics()
+        {
+        }
+        
 
         /// <summary>
         /// Get the JSON string presentation of the object

@@ -18,7 +18,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="AggregateLBServiceStatus" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public AggregateLBServiceStatus() { }
+        public AggregateLBServiceStatus()
+        {
+        }
+        
 
         /// <summary>
         /// Get the JSON string presentation of the object

@@ -18,7 +18,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="AggregateLBServiceUsage" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public AggregateLBServiceUsage() { }
+        public AggregateLBServiceUsage()
+        {
+        }
+        
 
         /// <summary>
         /// Get the JSON string presentation of the object

@@ -18,7 +18,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="AggregateLBVirtualServerStatistics" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public AggregateLBVirtualServerStatistics() { }
+        public AggregateLBVirtualServerStatistics()
+        {
+        }
+        
 
         /// <summary>
         /// Get the JSON string presentation of the object

@@ -20,19 +20,35 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="ChildALBErrorPageProfile" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public ChildALBErrorPageProfile() : base() { }
-
+        public ChildALBErrorPageProfile() : base()
+        {
+        }
+        
         /// <summary>
         /// Gets or Sets ALBErrorPageProfile
         /// </summary>
         [DataMember(Name = "ALBErrorPageProfile", EmitDefaultValue = false)]
-        public ALBErrorPageProfile ALBErrorPageProfile { get { return _ALBErrorPageProfile; } set { _ALBErrorPageProfile = value; _flagALBErrorPageProfile = true; } }
+        public ALBErrorPageProfile ALBErrorPageProfile
+        {
+            get { return _ALBErrorPageProfile; }
+            set
+            {
+                _ALBErrorPageProfile = value;
+                _flagALBErrorPageProfile = true;
+            }
+        }
         private ALBErrorPageProfile _ALBErrorPageProfile;
-        private bool _flagALBErrorPageProfile;
         /// <summary>
         /// Returns true if ALBErrorPageProfile has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeALBErrorPageProfile() { return _flagALBErrorPageProfile; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeALBErrorPageProfile()
+        {
+            return _flagALBErrorPageProfile;
+        }
+
+        private bool _flagALBErrorPageProfile;
+        
 
         /// <summary>
         /// Get the JSON string presentation of the object

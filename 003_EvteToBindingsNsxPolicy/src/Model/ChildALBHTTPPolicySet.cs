@@ -20,19 +20,35 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="ChildALBHTTPPolicySet" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public ChildALBHTTPPolicySet() : base() { }
-
+        public ChildALBHTTPPolicySet() : base()
+        {
+        }
+        
         /// <summary>
         /// Gets or Sets ALBHTTPPolicySet
         /// </summary>
         [DataMember(Name = "ALBHTTPPolicySet", EmitDefaultValue = false)]
-        public ALBHTTPPolicySet ALBHTTPPolicySet { get { return _ALBHTTPPolicySet; } set { _ALBHTTPPolicySet = value; _flagALBHTTPPolicySet = true; } }
+        public ALBHTTPPolicySet ALBHTTPPolicySet
+        {
+            get { return _ALBHTTPPolicySet; }
+            set
+            {
+                _ALBHTTPPolicySet = value;
+                _flagALBHTTPPolicySet = true;
+            }
+        }
         private ALBHTTPPolicySet _ALBHTTPPolicySet;
-        private bool _flagALBHTTPPolicySet;
         /// <summary>
         /// Returns true if ALBHTTPPolicySet has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeALBHTTPPolicySet() { return _flagALBHTTPPolicySet; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeALBHTTPPolicySet()
+        {
+            return _flagALBHTTPPolicySet;
+        }
+
+        private bool _flagALBHTTPPolicySet;
+        
 
         /// <summary>
         /// Get the JSON string presentation of the object

@@ -20,19 +20,35 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="ChildALBHardwareSecurityModuleGroup" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public ChildALBHardwareSecurityModuleGroup() : base() { }
-
+        public ChildALBHardwareSecurityModuleGroup() : base()
+        {
+        }
+        
         /// <summary>
         /// Gets or Sets ALBHardwareSecurityModuleGroup
         /// </summary>
         [DataMember(Name = "ALBHardwareSecurityModuleGroup", EmitDefaultValue = false)]
-        public ALBHardwareSecurityModuleGroup ALBHardwareSecurityModuleGroup { get { return _ALBHardwareSecurityModuleGroup; } set { _ALBHardwareSecurityModuleGroup = value; _flagALBHardwareSecurityModuleGroup = true; } }
+        public ALBHardwareSecurityModuleGroup ALBHardwareSecurityModuleGroup
+        {
+            get { return _ALBHardwareSecurityModuleGroup; }
+            set
+            {
+                _ALBHardwareSecurityModuleGroup = value;
+                _flagALBHardwareSecurityModuleGroup = true;
+            }
+        }
         private ALBHardwareSecurityModuleGroup _ALBHardwareSecurityModuleGroup;
-        private bool _flagALBHardwareSecurityModuleGroup;
         /// <summary>
         /// Returns true if ALBHardwareSecurityModuleGroup has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeALBHardwareSecurityModuleGroup() { return _flagALBHardwareSecurityModuleGroup; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeALBHardwareSecurityModuleGroup()
+        {
+            return _flagALBHardwareSecurityModuleGroup;
+        }
+
+        private bool _flagALBHardwareSecurityModuleGroup;
+        
 
         /// <summary>
         /// Get the JSON string presentation of the object

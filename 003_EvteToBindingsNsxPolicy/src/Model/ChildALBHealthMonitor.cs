@@ -20,19 +20,35 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="ChildALBHealthMonitor" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public ChildALBHealthMonitor() : base() { }
-
+        public ChildALBHealthMonitor() : base()
+        {
+        }
+        
         /// <summary>
         /// Gets or Sets ALBHealthMonitor
         /// </summary>
         [DataMember(Name = "ALBHealthMonitor", EmitDefaultValue = false)]
-        public ALBHealthMonitor ALBHealthMonitor { get { return _ALBHealthMonitor; } set { _ALBHealthMonitor = value; _flagALBHealthMonitor = true; } }
+        public ALBHealthMonitor ALBHealthMonitor
+        {
+            get { return _ALBHealthMonitor; }
+            set
+            {
+                _ALBHealthMonitor = value;
+                _flagALBHealthMonitor = true;
+            }
+        }
         private ALBHealthMonitor _ALBHealthMonitor;
-        private bool _flagALBHealthMonitor;
         /// <summary>
         /// Returns true if ALBHealthMonitor has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeALBHealthMonitor() { return _flagALBHealthMonitor; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeALBHealthMonitor()
+        {
+            return _flagALBHealthMonitor;
+        }
+
+        private bool _flagALBHealthMonitor;
+        
 
         /// <summary>
         /// Get the JSON string presentation of the object

@@ -20,19 +20,35 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="ChildALBPriorityLabels" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public ChildALBPriorityLabels() : base() { }
-
+        public ChildALBPriorityLabels() : base()
+        {
+        }
+        
         /// <summary>
         /// Gets or Sets ALBPriorityLabels
         /// </summary>
         [DataMember(Name = "ALBPriorityLabels", EmitDefaultValue = false)]
-        public ALBPriorityLabels ALBPriorityLabels { get { return _ALBPriorityLabels; } set { _ALBPriorityLabels = value; _flagALBPriorityLabels = true; } }
+        public ALBPriorityLabels ALBPriorityLabels
+        {
+            get { return _ALBPriorityLabels; }
+            set
+            {
+                _ALBPriorityLabels = value;
+                _flagALBPriorityLabels = true;
+            }
+        }
         private ALBPriorityLabels _ALBPriorityLabels;
-        private bool _flagALBPriorityLabels;
         /// <summary>
         /// Returns true if ALBPriorityLabels has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeALBPriorityLabels() { return _flagALBPriorityLabels; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeALBPriorityLabels()
+        {
+            return _flagALBPriorityLabels;
+        }
+
+        private bool _flagALBPriorityLabels;
+        
 
         /// <summary>
         /// Get the JSON string presentation of the object

@@ -20,19 +20,35 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="ChildALBProtocolParser" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public ChildALBProtocolParser() : base() { }
-
+        public ChildALBProtocolParser() : base()
+        {
+        }
+        
         /// <summary>
         /// Gets or Sets ALBProtocolParser
         /// </summary>
         [DataMember(Name = "ALBProtocolParser", EmitDefaultValue = false)]
-        public ALBProtocolParser ALBProtocolParser { get { return _ALBProtocolParser; } set { _ALBProtocolParser = value; _flagALBProtocolParser = true; } }
+        public ALBProtocolParser ALBProtocolParser
+        {
+            get { return _ALBProtocolParser; }
+            set
+            {
+                _ALBProtocolParser = value;
+                _flagALBProtocolParser = true;
+            }
+        }
         private ALBProtocolParser _ALBProtocolParser;
-        private bool _flagALBProtocolParser;
         /// <summary>
         /// Returns true if ALBProtocolParser has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeALBProtocolParser() { return _flagALBProtocolParser; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeALBProtocolParser()
+        {
+            return _flagALBProtocolParser;
+        }
+
+        private bool _flagALBProtocolParser;
+        
 
         /// <summary>
         /// Get the JSON string presentation of the object

@@ -20,19 +20,35 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="ChildALBSecurityPolicy" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public ChildALBSecurityPolicy() : base() { }
-
+        public ChildALBSecurityPolicy() : base()
+        {
+        }
+        
         /// <summary>
         /// Gets or Sets ALBSecurityPolicy
         /// </summary>
         [DataMember(Name = "ALBSecurityPolicy", EmitDefaultValue = false)]
-        public ALBSecurityPolicy ALBSecurityPolicy { get { return _ALBSecurityPolicy; } set { _ALBSecurityPolicy = value; _flagALBSecurityPolicy = true; } }
+        public ALBSecurityPolicy ALBSecurityPolicy
+        {
+            get { return _ALBSecurityPolicy; }
+            set
+            {
+                _ALBSecurityPolicy = value;
+                _flagALBSecurityPolicy = true;
+            }
+        }
         private ALBSecurityPolicy _ALBSecurityPolicy;
-        private bool _flagALBSecurityPolicy;
         /// <summary>
         /// Returns true if ALBSecurityPolicy has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeALBSecurityPolicy() { return _flagALBSecurityPolicy; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeALBSecurityPolicy()
+        {
+            return _flagALBSecurityPolicy;
+        }
+
+        private bool _flagALBSecurityPolicy;
+        
 
         /// <summary>
         /// Get the JSON string presentation of the object

@@ -20,19 +20,35 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="ChildALBServerAutoScalePolicy" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public ChildALBServerAutoScalePolicy() : base() { }
-
+        public ChildALBServerAutoScalePolicy() : base()
+        {
+        }
+        
         /// <summary>
         /// Gets or Sets ALBServerAutoScalePolicy
         /// </summary>
         [DataMember(Name = "ALBServerAutoScalePolicy", EmitDefaultValue = false)]
-        public ALBServerAutoScalePolicy ALBServerAutoScalePolicy { get { return _ALBServerAutoScalePolicy; } set { _ALBServerAutoScalePolicy = value; _flagALBServerAutoScalePolicy = true; } }
+        public ALBServerAutoScalePolicy ALBServerAutoScalePolicy
+        {
+            get { return _ALBServerAutoScalePolicy; }
+            set
+            {
+                _ALBServerAutoScalePolicy = value;
+                _flagALBServerAutoScalePolicy = true;
+            }
+        }
         private ALBServerAutoScalePolicy _ALBServerAutoScalePolicy;
-        private bool _flagALBServerAutoScalePolicy;
         /// <summary>
         /// Returns true if ALBServerAutoScalePolicy has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeALBServerAutoScalePolicy() { return _flagALBServerAutoScalePolicy; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeALBServerAutoScalePolicy()
+        {
+            return _flagALBServerAutoScalePolicy;
+        }
+
+        private bool _flagALBServerAutoScalePolicy;
+        
 
         /// <summary>
         /// Get the JSON string presentation of the object

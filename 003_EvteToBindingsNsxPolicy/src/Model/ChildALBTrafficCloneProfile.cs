@@ -20,19 +20,35 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="ChildALBTrafficCloneProfile" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public ChildALBTrafficCloneProfile() : base() { }
-
+        public ChildALBTrafficCloneProfile() : base()
+        {
+        }
+        
         /// <summary>
         /// Gets or Sets ALBTrafficCloneProfile
         /// </summary>
         [DataMember(Name = "ALBTrafficCloneProfile", EmitDefaultValue = false)]
-        public ALBTrafficCloneProfile ALBTrafficCloneProfile { get { return _ALBTrafficCloneProfile; } set { _ALBTrafficCloneProfile = value; _flagALBTrafficCloneProfile = true; } }
+        public ALBTrafficCloneProfile ALBTrafficCloneProfile
+        {
+            get { return _ALBTrafficCloneProfile; }
+            set
+            {
+                _ALBTrafficCloneProfile = value;
+                _flagALBTrafficCloneProfile = true;
+            }
+        }
         private ALBTrafficCloneProfile _ALBTrafficCloneProfile;
-        private bool _flagALBTrafficCloneProfile;
         /// <summary>
         /// Returns true if ALBTrafficCloneProfile has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeALBTrafficCloneProfile() { return _flagALBTrafficCloneProfile; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeALBTrafficCloneProfile()
+        {
+            return _flagALBTrafficCloneProfile;
+        }
+
+        private bool _flagALBTrafficCloneProfile;
+        
 
         /// <summary>
         /// Get the JSON string presentation of the object

@@ -20,19 +20,35 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="ChildALBVSDataScriptSet" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public ChildALBVSDataScriptSet() : base() { }
-
+        public ChildALBVSDataScriptSet() : base()
+        {
+        }
+        
         /// <summary>
         /// Gets or Sets ALBVSDataScriptSet
         /// </summary>
         [DataMember(Name = "ALBVSDataScriptSet", EmitDefaultValue = false)]
-        public ALBVSDataScriptSet ALBVSDataScriptSet { get { return _ALBVSDataScriptSet; } set { _ALBVSDataScriptSet = value; _flagALBVSDataScriptSet = true; } }
+        public ALBVSDataScriptSet ALBVSDataScriptSet
+        {
+            get { return _ALBVSDataScriptSet; }
+            set
+            {
+                _ALBVSDataScriptSet = value;
+                _flagALBVSDataScriptSet = true;
+            }
+        }
         private ALBVSDataScriptSet _ALBVSDataScriptSet;
-        private bool _flagALBVSDataScriptSet;
         /// <summary>
         /// Returns true if ALBVSDataScriptSet has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeALBVSDataScriptSet() { return _flagALBVSDataScriptSet; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeALBVSDataScriptSet()
+        {
+            return _flagALBVSDataScriptSet;
+        }
+
+        private bool _flagALBVSDataScriptSet;
+        
 
         /// <summary>
         /// Get the JSON string presentation of the object

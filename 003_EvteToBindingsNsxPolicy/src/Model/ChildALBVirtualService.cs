@@ -20,19 +20,35 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="ChildALBVirtualService" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public ChildALBVirtualService() : base() { }
-
+        public ChildALBVirtualService() : base()
+        {
+        }
+        
         /// <summary>
         /// Gets or Sets ALBVirtualService
         /// </summary>
         [DataMember(Name = "ALBVirtualService", EmitDefaultValue = false)]
-        public ALBVirtualService ALBVirtualService { get { return _ALBVirtualService; } set { _ALBVirtualService = value; _flagALBVirtualService = true; } }
+        public ALBVirtualService ALBVirtualService
+        {
+            get { return _ALBVirtualService; }
+            set
+            {
+                _ALBVirtualService = value;
+                _flagALBVirtualService = true;
+            }
+        }
         private ALBVirtualService _ALBVirtualService;
-        private bool _flagALBVirtualService;
         /// <summary>
         /// Returns true if ALBVirtualService has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeALBVirtualService() { return _flagALBVirtualService; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeALBVirtualService()
+        {
+            return _flagALBVirtualService;
+        }
+
+        private bool _flagALBVirtualService;
+        
 
         /// <summary>
         /// Get the JSON string presentation of the object

@@ -20,19 +20,35 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="ChildALBVsVip" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public ChildALBVsVip() : base() { }
-
+        public ChildALBVsVip() : base()
+        {
+        }
+        
         /// <summary>
         /// Gets or Sets ALBVsVip
         /// </summary>
         [DataMember(Name = "ALBVsVip", EmitDefaultValue = false)]
-        public ALBVsVip ALBVsVip { get { return _ALBVsVip; } set { _ALBVsVip = value; _flagALBVsVip = true; } }
+        public ALBVsVip ALBVsVip
+        {
+            get { return _ALBVsVip; }
+            set
+            {
+                _ALBVsVip = value;
+                _flagALBVsVip = true;
+            }
+        }
         private ALBVsVip _ALBVsVip;
-        private bool _flagALBVsVip;
         /// <summary>
         /// Returns true if ALBVsVip has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeALBVsVip() { return _flagALBVsVip; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeALBVsVip()
+        {
+            return _flagALBVsVip;
+        }
+
+        private bool _flagALBVsVip;
+        
 
         /// <summary>
         /// Get the JSON string presentation of the object

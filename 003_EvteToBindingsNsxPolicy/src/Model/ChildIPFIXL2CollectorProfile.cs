@@ -20,55 +20,110 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="ChildIPFIXL2CollectorProfile" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public ChildIPFIXL2CollectorProfile() : base() { }
-
+        public ChildIPFIXL2CollectorProfile() : base()
+        {
+        }
+        
         /// <summary>
         /// Gets or Sets IPFIXL2CollectorProfile
         /// </summary>
         [DataMember(Name = "IPFIXL2CollectorProfile", EmitDefaultValue = false)]
-        public IPFIXL2CollectorProfile IPFIXL2CollectorProfile { get { return _IPFIXL2CollectorProfile; } set { _IPFIXL2CollectorProfile = value; _flagIPFIXL2CollectorProfile = true; } }
+        public IPFIXL2CollectorProfile IPFIXL2CollectorProfile
+        {
+            get { return _IPFIXL2CollectorProfile; }
+            set
+            {
+                _IPFIXL2CollectorProfile = value;
+                _flagIPFIXL2CollectorProfile = true;
+            }
+        }
         private IPFIXL2CollectorProfile _IPFIXL2CollectorProfile;
-        private bool _flagIPFIXL2CollectorProfile;
         /// <summary>
         /// Returns true if IPFIXL2CollectorProfile has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeIPFIXL2CollectorProfile() { return _flagIPFIXL2CollectorProfile; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeIPFIXL2CollectorProfile()
+        {
+            return _flagIPFIXL2CollectorProfile;
+        }
 
+        private bool _flagIPFIXL2CollectorProfile;
+        
         /// <summary>
         /// Gets or Sets MarkForOverride
         /// </summary>
         [DataMember(Name = "mark_for_override", EmitDefaultValue = true)]
-        public bool MarkForOverride { get { return _MarkForOverride; } set { _MarkForOverride = value; _flagMarkForOverride = true; } }
+        public bool MarkForOverride
+        {
+            get { return _MarkForOverride; }
+            set
+            {
+                _MarkForOverride = value;
+                _flagMarkForOverride = true;
+            }
+        }
         private bool _MarkForOverride;
-        private bool _flagMarkForOverride;
         /// <summary>
         /// Returns true if MarkForOverride has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeMarkForOverride() { return _flagMarkForOverride; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeMarkForOverride()
+        {
+            return _flagMarkForOverride;
+        }
 
+        private bool _flagMarkForOverride;
+        
         /// <summary>
         /// Gets or Sets MarkedForDelete
         /// </summary>
         [DataMember(Name = "marked_for_delete", EmitDefaultValue = true)]
-        public bool MarkedForDelete { get { return _MarkedForDelete; } set { _MarkedForDelete = value; _flagMarkedForDelete = true; } }
+        public bool MarkedForDelete
+        {
+            get { return _MarkedForDelete; }
+            set
+            {
+                _MarkedForDelete = value;
+                _flagMarkedForDelete = true;
+            }
+        }
         private bool _MarkedForDelete;
-        private bool _flagMarkedForDelete;
         /// <summary>
         /// Returns true if MarkedForDelete has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeMarkedForDelete() { return _flagMarkedForDelete; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeMarkedForDelete()
+        {
+            return _flagMarkedForDelete;
+        }
 
+        private bool _flagMarkedForDelete;
+        
         /// <summary>
         /// Gets or Sets RequestParameter
         /// </summary>
         [DataMember(Name = "request_parameter", EmitDefaultValue = false)]
-        public PolicyRequestParameter RequestParameter { get { return _RequestParameter; } set { _RequestParameter = value; _flagRequestParameter = true; } }
+        public PolicyRequestParameter RequestParameter
+        {
+            get { return _RequestParameter; }
+            set
+            {
+                _RequestParameter = value;
+                _flagRequestParameter = true;
+            }
+        }
         private PolicyRequestParameter _RequestParameter;
-        private bool _flagRequestParameter;
         /// <summary>
         /// Returns true if RequestParameter has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeRequestParameter() { return _flagRequestParameter; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeRequestParameter()
+        {
+            return _flagRequestParameter;
+        }
+
+        private bool _flagRequestParameter;
+        
 
         /// <summary>
         /// Get the JSON string presentation of the object

@@ -20,55 +20,110 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="ChildIdsSignature" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public ChildIdsSignature() : base() { }
-
+        public ChildIdsSignature() : base()
+        {
+        }
+        
         /// <summary>
         /// Gets or Sets IdsSignature
         /// </summary>
         [DataMember(Name = "IdsSignature", EmitDefaultValue = false)]
-        public IdsSignature IdsSignature { get { return _IdsSignature; } set { _IdsSignature = value; _flagIdsSignature = true; } }
+        public IdsSignature IdsSignature
+        {
+            get { return _IdsSignature; }
+            set
+            {
+                _IdsSignature = value;
+                _flagIdsSignature = true;
+            }
+        }
         private IdsSignature _IdsSignature;
-        private bool _flagIdsSignature;
         /// <summary>
         /// Returns true if IdsSignature has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeIdsSignature() { return _flagIdsSignature; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeIdsSignature()
+        {
+            return _flagIdsSignature;
+        }
 
+        private bool _flagIdsSignature;
+        
         /// <summary>
         /// Gets or Sets MarkForOverride
         /// </summary>
         [DataMember(Name = "mark_for_override", EmitDefaultValue = true)]
-        public bool MarkForOverride { get { return _MarkForOverride; } set { _MarkForOverride = value; _flagMarkForOverride = true; } }
+        public bool MarkForOverride
+        {
+            get { return _MarkForOverride; }
+            set
+            {
+                _MarkForOverride = value;
+                _flagMarkForOverride = true;
+            }
+        }
         private bool _MarkForOverride;
-        private bool _flagMarkForOverride;
         /// <summary>
         /// Returns true if MarkForOverride has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeMarkForOverride() { return _flagMarkForOverride; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeMarkForOverride()
+        {
+            return _flagMarkForOverride;
+        }
 
+        private bool _flagMarkForOverride;
+        
         /// <summary>
         /// Gets or Sets MarkedForDelete
         /// </summary>
         [DataMember(Name = "marked_for_delete", EmitDefaultValue = true)]
-        public bool MarkedForDelete { get { return _MarkedForDelete; } set { _MarkedForDelete = value; _flagMarkedForDelete = true; } }
+        public bool MarkedForDelete
+        {
+            get { return _MarkedForDelete; }
+            set
+            {
+                _MarkedForDelete = value;
+                _flagMarkedForDelete = true;
+            }
+        }
         private bool _MarkedForDelete;
-        private bool _flagMarkedForDelete;
         /// <summary>
         /// Returns true if MarkedForDelete has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeMarkedForDelete() { return _flagMarkedForDelete; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeMarkedForDelete()
+        {
+            return _flagMarkedForDelete;
+        }
 
+        private bool _flagMarkedForDelete;
+        
         /// <summary>
         /// Gets or Sets RequestParameter
         /// </summary>
         [DataMember(Name = "request_parameter", EmitDefaultValue = false)]
-        public PolicyRequestParameter RequestParameter { get { return _RequestParameter; } set { _RequestParameter = value; _flagRequestParameter = true; } }
+        public PolicyRequestParameter RequestParameter
+        {
+            get { return _RequestParameter; }
+            set
+            {
+                _RequestParameter = value;
+                _flagRequestParameter = true;
+            }
+        }
         private PolicyRequestParameter _RequestParameter;
-        private bool _flagRequestParameter;
         /// <summary>
         /// Returns true if RequestParameter has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeRequestParameter() { return _flagRequestParameter; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeRequestParameter()
+        {
+            return _flagRequestParameter;
+        }
+
+        private bool _flagRequestParameter;
+        
 
         /// <summary>
         /// Get the JSON string presentation of the object

@@ -20,55 +20,110 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="ChildL2BridgeEndpointProfile" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public ChildL2BridgeEndpointProfile() : base() { }
-
+        public ChildL2BridgeEndpointProfile() : base()
+        {
+        }
+        
         /// <summary>
         /// Gets or Sets L2BridgeEndpointProfile
         /// </summary>
         [DataMember(Name = "L2BridgeEndpointProfile", EmitDefaultValue = false)]
-        public L2BridgeEndpointProfile L2BridgeEndpointProfile { get { return _L2BridgeEndpointProfile; } set { _L2BridgeEndpointProfile = value; _flagL2BridgeEndpointProfile = true; } }
+        public L2BridgeEndpointProfile L2BridgeEndpointProfile
+        {
+            get { return _L2BridgeEndpointProfile; }
+            set
+            {
+                _L2BridgeEndpointProfile = value;
+                _flagL2BridgeEndpointProfile = true;
+            }
+        }
         private L2BridgeEndpointProfile _L2BridgeEndpointProfile;
-        private bool _flagL2BridgeEndpointProfile;
         /// <summary>
         /// Returns true if L2BridgeEndpointProfile has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeL2BridgeEndpointProfile() { return _flagL2BridgeEndpointProfile; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeL2BridgeEndpointProfile()
+        {
+            return _flagL2BridgeEndpointProfile;
+        }
 
+        private bool _flagL2BridgeEndpointProfile;
+        
         /// <summary>
         /// Gets or Sets MarkForOverride
         /// </summary>
         [DataMember(Name = "mark_for_override", EmitDefaultValue = true)]
-        public bool MarkForOverride { get { return _MarkForOverride; } set { _MarkForOverride = value; _flagMarkForOverride = true; } }
+        public bool MarkForOverride
+        {
+            get { return _MarkForOverride; }
+            set
+            {
+                _MarkForOverride = value;
+                _flagMarkForOverride = true;
+            }
+        }
         private bool _MarkForOverride;
-        private bool _flagMarkForOverride;
         /// <summary>
         /// Returns true if MarkForOverride has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeMarkForOverride() { return _flagMarkForOverride; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeMarkForOverride()
+        {
+            return _flagMarkForOverride;
+        }
 
+        private bool _flagMarkForOverride;
+        
         /// <summary>
         /// Gets or Sets MarkedForDelete
         /// </summary>
         [DataMember(Name = "marked_for_delete", EmitDefaultValue = true)]
-        public bool MarkedForDelete { get { return _MarkedForDelete; } set { _MarkedForDelete = value; _flagMarkedForDelete = true; } }
+        public bool MarkedForDelete
+        {
+            get { return _MarkedForDelete; }
+            set
+            {
+                _MarkedForDelete = value;
+                _flagMarkedForDelete = true;
+            }
+        }
         private bool _MarkedForDelete;
-        private bool _flagMarkedForDelete;
         /// <summary>
         /// Returns true if MarkedForDelete has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeMarkedForDelete() { return _flagMarkedForDelete; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeMarkedForDelete()
+        {
+            return _flagMarkedForDelete;
+        }
 
+        private bool _flagMarkedForDelete;
+        
         /// <summary>
         /// Gets or Sets RequestParameter
         /// </summary>
         [DataMember(Name = "request_parameter", EmitDefaultValue = false)]
-        public PolicyRequestParameter RequestParameter { get { return _RequestParameter; } set { _RequestParameter = value; _flagRequestParameter = true; } }
+        public PolicyRequestParameter RequestParameter
+        {
+            get { return _RequestParameter; }
+            set
+            {
+                _RequestParameter = value;
+                _flagRequestParameter = true;
+            }
+        }
         private PolicyRequestParameter _RequestParameter;
-        private bool _flagRequestParameter;
         /// <summary>
         /// Returns true if RequestParameter has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeRequestParameter() { return _flagRequestParameter; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeRequestParameter()
+        {
+            return _flagRequestParameter;
+        }
+
+        private bool _flagRequestParameter;
+        
 
         /// <summary>
         /// Get the JSON string presentation of the object

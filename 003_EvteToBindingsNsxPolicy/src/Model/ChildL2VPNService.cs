@@ -20,55 +20,110 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="ChildL2VPNService" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public ChildL2VPNService() : base() { }
-
+        public ChildL2VPNService() : base()
+        {
+        }
+        
         /// <summary>
         /// Gets or Sets L2VPNService
         /// </summary>
         [DataMember(Name = "L2VPNService", EmitDefaultValue = false)]
-        public L2VPNService L2VPNService { get { return _L2VPNService; } set { _L2VPNService = value; _flagL2VPNService = true; } }
+        public L2VPNService L2VPNService
+        {
+            get { return _L2VPNService; }
+            set
+            {
+                _L2VPNService = value;
+                _flagL2VPNService = true;
+            }
+        }
         private L2VPNService _L2VPNService;
-        private bool _flagL2VPNService;
         /// <summary>
         /// Returns true if L2VPNService has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeL2VPNService() { return _flagL2VPNService; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeL2VPNService()
+        {
+            return _flagL2VPNService;
+        }
 
+        private bool _flagL2VPNService;
+        
         /// <summary>
         /// Gets or Sets MarkForOverride
         /// </summary>
         [DataMember(Name = "mark_for_override", EmitDefaultValue = true)]
-        public bool MarkForOverride { get { return _MarkForOverride; } set { _MarkForOverride = value; _flagMarkForOverride = true; } }
+        public bool MarkForOverride
+        {
+            get { return _MarkForOverride; }
+            set
+            {
+                _MarkForOverride = value;
+                _flagMarkForOverride = true;
+            }
+        }
         private bool _MarkForOverride;
-        private bool _flagMarkForOverride;
         /// <summary>
         /// Returns true if MarkForOverride has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeMarkForOverride() { return _flagMarkForOverride; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeMarkForOverride()
+        {
+            return _flagMarkForOverride;
+        }
 
+        private bool _flagMarkForOverride;
+        
         /// <summary>
         /// Gets or Sets MarkedForDelete
         /// </summary>
         [DataMember(Name = "marked_for_delete", EmitDefaultValue = true)]
-        public bool MarkedForDelete { get { return _MarkedForDelete; } set { _MarkedForDelete = value; _flagMarkedForDelete = true; } }
+        public bool MarkedForDelete
+        {
+            get { return _MarkedForDelete; }
+            set
+            {
+                _MarkedForDelete = value;
+                _flagMarkedForDelete = true;
+            }
+        }
         private bool _MarkedForDelete;
-        private bool _flagMarkedForDelete;
         /// <summary>
         /// Returns true if MarkedForDelete has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeMarkedForDelete() { return _flagMarkedForDelete; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeMarkedForDelete()
+        {
+            return _flagMarkedForDelete;
+        }
 
+        private bool _flagMarkedForDelete;
+        
         /// <summary>
         /// Gets or Sets RequestParameter
         /// </summary>
         [DataMember(Name = "request_parameter", EmitDefaultValue = false)]
-        public PolicyRequestParameter RequestParameter { get { return _RequestParameter; } set { _RequestParameter = value; _flagRequestParameter = true; } }
+        public PolicyRequestParameter RequestParameter
+        {
+            get { return _RequestParameter; }
+            set
+            {
+                _RequestParameter = value;
+                _flagRequestParameter = true;
+            }
+        }
         private PolicyRequestParameter _RequestParameter;
-        private bool _flagRequestParameter;
         /// <summary>
         /// Returns true if RequestParameter has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeRequestParameter() { return _flagRequestParameter; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeRequestParameter()
+        {
+            return _flagRequestParameter;
+        }
+
+        private bool _flagRequestParameter;
+        
 
         /// <summary>
         /// Get the JSON string presentation of the object

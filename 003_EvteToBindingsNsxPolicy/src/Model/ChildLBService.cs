@@ -20,55 +20,110 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="ChildLBService" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public ChildLBService() : base() { }
-
+        public ChildLBService() : base()
+        {
+        }
+        
         /// <summary>
         /// Gets or Sets LBService
         /// </summary>
         [DataMember(Name = "LBService", EmitDefaultValue = false)]
-        public LBService LBService { get { return _LBService; } set { _LBService = value; _flagLBService = true; } }
+        public LBService LBService
+        {
+            get { return _LBService; }
+            set
+            {
+                _LBService = value;
+                _flagLBService = true;
+            }
+        }
         private LBService _LBService;
-        private bool _flagLBService;
         /// <summary>
         /// Returns true if LBService has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeLBService() { return _flagLBService; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeLBService()
+        {
+            return _flagLBService;
+        }
 
+        private bool _flagLBService;
+        
         /// <summary>
         /// Gets or Sets MarkForOverride
         /// </summary>
         [DataMember(Name = "mark_for_override", EmitDefaultValue = true)]
-        public bool MarkForOverride { get { return _MarkForOverride; } set { _MarkForOverride = value; _flagMarkForOverride = true; } }
+        public bool MarkForOverride
+        {
+            get { return _MarkForOverride; }
+            set
+            {
+                _MarkForOverride = value;
+                _flagMarkForOverride = true;
+            }
+        }
         private bool _MarkForOverride;
-        private bool _flagMarkForOverride;
         /// <summary>
         /// Returns true if MarkForOverride has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeMarkForOverride() { return _flagMarkForOverride; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeMarkForOverride()
+        {
+            return _flagMarkForOverride;
+        }
 
+        private bool _flagMarkForOverride;
+        
         /// <summary>
         /// Gets or Sets MarkedForDelete
         /// </summary>
         [DataMember(Name = "marked_for_delete", EmitDefaultValue = true)]
-        public bool MarkedForDelete { get { return _MarkedForDelete; } set { _MarkedForDelete = value; _flagMarkedForDelete = true; } }
+        public bool MarkedForDelete
+        {
+            get { return _MarkedForDelete; }
+            set
+            {
+                _MarkedForDelete = value;
+                _flagMarkedForDelete = true;
+            }
+        }
         private bool _MarkedForDelete;
-        private bool _flagMarkedForDelete;
         /// <summary>
         /// Returns true if MarkedForDelete has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeMarkedForDelete() { return _flagMarkedForDelete; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeMarkedForDelete()
+        {
+            return _flagMarkedForDelete;
+        }
 
+        private bool _flagMarkedForDelete;
+        
         /// <summary>
         /// Gets or Sets RequestParameter
         /// </summary>
         [DataMember(Name = "request_parameter", EmitDefaultValue = false)]
-        public PolicyRequestParameter RequestParameter { get { return _RequestParameter; } set { _RequestParameter = value; _flagRequestParameter = true; } }
+        public PolicyRequestParameter RequestParameter
+        {
+            get { return _RequestParameter; }
+            set
+            {
+                _RequestParameter = value;
+                _flagRequestParameter = true;
+            }
+        }
         private PolicyRequestParameter _RequestParameter;
-        private bool _flagRequestParameter;
         /// <summary>
         /// Returns true if RequestParameter has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeRequestParameter() { return _flagRequestParameter; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeRequestParameter()
+        {
+            return _flagRequestParameter;
+        }
+
+        private bool _flagRequestParameter;
+        
 
         /// <summary>
         /// Get the JSON string presentation of the object

@@ -20,19 +20,35 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="ChildPolicyContextProfile" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public ChildPolicyContextProfile() : base() { }
-
+        public ChildPolicyContextProfile() : base()
+        {
+        }
+        
         /// <summary>
         /// Gets or Sets PolicyContextProfile
         /// </summary>
         [DataMember(Name = "PolicyContextProfile", EmitDefaultValue = false)]
-        public PolicyContextProfile PolicyContextProfile { get { return _PolicyContextProfile; } set { _PolicyContextProfile = value; _flagPolicyContextProfile = true; } }
+        public PolicyContextProfile PolicyContextProfile
+        {
+            get { return _PolicyContextProfile; }
+            set
+            {
+                _PolicyContextProfile = value;
+                _flagPolicyContextProfile = true;
+            }
+        }
         private PolicyContextProfile _PolicyContextProfile;
-        private bool _flagPolicyContextProfile;
         /// <summary>
         /// Returns true if PolicyContextProfile has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializePolicyContextProfile() { return _flagPolicyContextProfile; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializePolicyContextProfile()
+        {
+            return _flagPolicyContextProfile;
+        }
+
+        private bool _flagPolicyContextProfile;
+        
 
         /// <summary>
         /// Get the JSON string presentation of the object

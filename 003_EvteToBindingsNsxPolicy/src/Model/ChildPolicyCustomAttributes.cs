@@ -20,19 +20,35 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="ChildPolicyCustomAttributes" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public ChildPolicyCustomAttributes() : base() { }
-
+        public ChildPolicyCustomAttributes() : base()
+        {
+        }
+        
         /// <summary>
         /// Gets or Sets PolicyCustomAttributes
         /// </summary>
         [DataMember(Name = "PolicyCustomAttributes", EmitDefaultValue = false)]
-        public PolicyCustomAttributes PolicyCustomAttributes { get { return _PolicyCustomAttributes; } set { _PolicyCustomAttributes = value; _flagPolicyCustomAttributes = true; } }
+        public PolicyCustomAttributes PolicyCustomAttributes
+        {
+            get { return _PolicyCustomAttributes; }
+            set
+            {
+                _PolicyCustomAttributes = value;
+                _flagPolicyCustomAttributes = true;
+            }
+        }
         private PolicyCustomAttributes _PolicyCustomAttributes;
-        private bool _flagPolicyCustomAttributes;
         /// <summary>
         /// Returns true if PolicyCustomAttributes has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializePolicyCustomAttributes() { return _flagPolicyCustomAttributes; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializePolicyCustomAttributes()
+        {
+            return _flagPolicyCustomAttributes;
+        }
+
+        private bool _flagPolicyCustomAttributes;
+        
 
         /// <summary>
         /// Get the JSON string presentation of the object

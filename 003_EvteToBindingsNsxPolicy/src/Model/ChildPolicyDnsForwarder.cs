@@ -20,19 +20,35 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="ChildPolicyDnsForwarder" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public ChildPolicyDnsForwarder() : base() { }
-
+        public ChildPolicyDnsForwarder() : base()
+        {
+        }
+        
         /// <summary>
         /// Gets or Sets PolicyDnsForwarder
         /// </summary>
         [DataMember(Name = "PolicyDnsForwarder", EmitDefaultValue = false)]
-        public PolicyDnsForwarder PolicyDnsForwarder { get { return _PolicyDnsForwarder; } set { _PolicyDnsForwarder = value; _flagPolicyDnsForwarder = true; } }
+        public PolicyDnsForwarder PolicyDnsForwarder
+        {
+            get { return _PolicyDnsForwarder; }
+            set
+            {
+                _PolicyDnsForwarder = value;
+                _flagPolicyDnsForwarder = true;
+            }
+        }
         private PolicyDnsForwarder _PolicyDnsForwarder;
-        private bool _flagPolicyDnsForwarder;
         /// <summary>
         /// Returns true if PolicyDnsForwarder has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializePolicyDnsForwarder() { return _flagPolicyDnsForwarder; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializePolicyDnsForwarder()
+        {
+            return _flagPolicyDnsForwarder;
+        }
+
+        private bool _flagPolicyDnsForwarder;
+        
 
         /// <summary>
         /// Get the JSON string presentation of the object

@@ -20,19 +20,35 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="ChildPolicyDnsForwarderZone" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public ChildPolicyDnsForwarderZone() : base() { }
-
+        public ChildPolicyDnsForwarderZone() : base()
+        {
+        }
+        
         /// <summary>
         /// Gets or Sets PolicyDnsForwarderZone
         /// </summary>
         [DataMember(Name = "PolicyDnsForwarderZone", EmitDefaultValue = false)]
-        public PolicyDnsForwarderZone PolicyDnsForwarderZone { get { return _PolicyDnsForwarderZone; } set { _PolicyDnsForwarderZone = value; _flagPolicyDnsForwarderZone = true; } }
+        public PolicyDnsForwarderZone PolicyDnsForwarderZone
+        {
+            get { return _PolicyDnsForwarderZone; }
+            set
+            {
+                _PolicyDnsForwarderZone = value;
+                _flagPolicyDnsForwarderZone = true;
+            }
+        }
         private PolicyDnsForwarderZone _PolicyDnsForwarderZone;
-        private bool _flagPolicyDnsForwarderZone;
         /// <summary>
         /// Returns true if PolicyDnsForwarderZone has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializePolicyDnsForwarderZone() { return _flagPolicyDnsForwarderZone; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializePolicyDnsForwarderZone()
+        {
+            return _flagPolicyDnsForwarderZone;
+        }
+
+        private bool _flagPolicyDnsForwarderZone;
+        
 
         /// <summary>
         /// Get the JSON string presentation of the object

@@ -20,55 +20,110 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="ChildSIStatusConfiguration" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public ChildSIStatusConfiguration() : base() { }
-
+        public ChildSIStatusConfiguration() : base()
+        {
+        }
+        
         /// <summary>
         /// Gets or Sets MarkForOverride
         /// </summary>
         [DataMember(Name = "mark_for_override", EmitDefaultValue = true)]
-        public bool MarkForOverride { get { return _MarkForOverride; } set { _MarkForOverride = value; _flagMarkForOverride = true; } }
+        public bool MarkForOverride
+        {
+            get { return _MarkForOverride; }
+            set
+            {
+                _MarkForOverride = value;
+                _flagMarkForOverride = true;
+            }
+        }
         private bool _MarkForOverride;
-        private bool _flagMarkForOverride;
         /// <summary>
         /// Returns true if MarkForOverride has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeMarkForOverride() { return _flagMarkForOverride; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeMarkForOverride()
+        {
+            return _flagMarkForOverride;
+        }
 
+        private bool _flagMarkForOverride;
+        
         /// <summary>
         /// Gets or Sets MarkedForDelete
         /// </summary>
         [DataMember(Name = "marked_for_delete", EmitDefaultValue = true)]
-        public bool MarkedForDelete { get { return _MarkedForDelete; } set { _MarkedForDelete = value; _flagMarkedForDelete = true; } }
+        public bool MarkedForDelete
+        {
+            get { return _MarkedForDelete; }
+            set
+            {
+                _MarkedForDelete = value;
+                _flagMarkedForDelete = true;
+            }
+        }
         private bool _MarkedForDelete;
-        private bool _flagMarkedForDelete;
         /// <summary>
         /// Returns true if MarkedForDelete has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeMarkedForDelete() { return _flagMarkedForDelete; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeMarkedForDelete()
+        {
+            return _flagMarkedForDelete;
+        }
 
+        private bool _flagMarkedForDelete;
+        
         /// <summary>
         /// Gets or Sets PolicySIStatusConfiguration
         /// </summary>
         [DataMember(Name = "PolicySIStatusConfiguration", EmitDefaultValue = false)]
-        public PolicySIStatusConfiguration PolicySIStatusConfiguration { get { return _PolicySIStatusConfiguration; } set { _PolicySIStatusConfiguration = value; _flagPolicySIStatusConfiguration = true; } }
+        public PolicySIStatusConfiguration PolicySIStatusConfiguration
+        {
+            get { return _PolicySIStatusConfiguration; }
+            set
+            {
+                _PolicySIStatusConfiguration = value;
+                _flagPolicySIStatusConfiguration = true;
+            }
+        }
         private PolicySIStatusConfiguration _PolicySIStatusConfiguration;
-        private bool _flagPolicySIStatusConfiguration;
         /// <summary>
         /// Returns true if PolicySIStatusConfiguration has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializePolicySIStatusConfiguration() { return _flagPolicySIStatusConfiguration; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializePolicySIStatusConfiguration()
+        {
+            return _flagPolicySIStatusConfiguration;
+        }
 
+        private bool _flagPolicySIStatusConfiguration;
+        
         /// <summary>
         /// Gets or Sets RequestParameter
         /// </summary>
         [DataMember(Name = "request_parameter", EmitDefaultValue = false)]
-        public PolicyRequestParameter RequestParameter { get { return _RequestParameter; } set { _RequestParameter = value; _flagRequestParameter = true; } }
+        public PolicyRequestParameter RequestParameter
+        {
+            get { return _RequestParameter; }
+            set
+            {
+                _RequestParameter = value;
+                _flagRequestParameter = true;
+            }
+        }
         private PolicyRequestParameter _RequestParameter;
-        private bool _flagRequestParameter;
         /// <summary>
         /// Returns true if RequestParameter has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeRequestParameter() { return _flagRequestParameter; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeRequestParameter()
+        {
+            return _flagRequestParameter;
+        }
+
+        private bool _flagRequestParameter;
+        
 
         /// <summary>
         /// Get the JSON string presentation of the object

@@ -20,19 +20,35 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="ChildServiceReference" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public ChildServiceReference() : base() { }
-
+        public ChildServiceReference() : base()
+        {
+        }
+        
         /// <summary>
         /// Gets or Sets ServiceReference
         /// </summary>
         [DataMember(Name = "ServiceReference", EmitDefaultValue = false)]
-        public ServiceReference ServiceReference { get { return _ServiceReference; } set { _ServiceReference = value; _flagServiceReference = true; } }
+        public ServiceReference ServiceReference
+        {
+            get { return _ServiceReference; }
+            set
+            {
+                _ServiceReference = value;
+                _flagServiceReference = true;
+            }
+        }
         private ServiceReference _ServiceReference;
-        private bool _flagServiceReference;
         /// <summary>
         /// Returns true if ServiceReference has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeServiceReference() { return _flagServiceReference; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeServiceReference()
+        {
+            return _flagServiceReference;
+        }
+
+        private bool _flagServiceReference;
+        
 
         /// <summary>
         /// Get the JSON string presentation of the object

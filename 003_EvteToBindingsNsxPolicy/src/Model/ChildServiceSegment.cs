@@ -20,19 +20,35 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="ChildServiceSegment" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public ChildServiceSegment() : base() { }
-
+        public ChildServiceSegment() : base()
+        {
+        }
+        
         /// <summary>
         /// Gets or Sets ServiceSegment
         /// </summary>
         [DataMember(Name = "ServiceSegment", EmitDefaultValue = false)]
-        public ServiceSegment ServiceSegment { get { return _ServiceSegment; } set { _ServiceSegment = value; _flagServiceSegment = true; } }
+        public ServiceSegment ServiceSegment
+        {
+            get { return _ServiceSegment; }
+            set
+            {
+                _ServiceSegment = value;
+                _flagServiceSegment = true;
+            }
+        }
         private ServiceSegment _ServiceSegment;
-        private bool _flagServiceSegment;
         /// <summary>
         /// Returns true if ServiceSegment has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeServiceSegment() { return _flagServiceSegment; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeServiceSegment()
+        {
+            return _flagServiceSegment;
+        }
+
+        private bool _flagServiceSegment;
+        
 
         /// <summary>
         /// Get the JSON string presentation of the object

@@ -20,19 +20,35 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="ChildSessionTimerProfileBindingMap" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public ChildSessionTimerProfileBindingMap() : base() { }
-
+        public ChildSessionTimerProfileBindingMap() : base()
+        {
+        }
+        
         /// <summary>
         /// Gets or Sets SessionTimerProfileBindingMap
         /// </summary>
         [DataMember(Name = "SessionTimerProfileBindingMap", EmitDefaultValue = false)]
-        public SessionTimerProfileBindingMap SessionTimerProfileBindingMap { get { return _SessionTimerProfileBindingMap; } set { _SessionTimerProfileBindingMap = value; _flagSessionTimerProfileBindingMap = true; } }
+        public SessionTimerProfileBindingMap SessionTimerProfileBindingMap
+        {
+            get { return _SessionTimerProfileBindingMap; }
+            set
+            {
+                _SessionTimerProfileBindingMap = value;
+                _flagSessionTimerProfileBindingMap = true;
+            }
+        }
         private SessionTimerProfileBindingMap _SessionTimerProfileBindingMap;
-        private bool _flagSessionTimerProfileBindingMap;
         /// <summary>
         /// Returns true if SessionTimerProfileBindingMap has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeSessionTimerProfileBindingMap() { return _flagSessionTimerProfileBindingMap; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeSessionTimerProfileBindingMap()
+        {
+            return _flagSessionTimerProfileBindingMap;
+        }
+
+        private bool _flagSessionTimerProfileBindingMap;
+        
 
         /// <summary>
         /// Get the JSON string presentation of the object

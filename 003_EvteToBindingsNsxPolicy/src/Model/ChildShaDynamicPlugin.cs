@@ -20,19 +20,35 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="ChildShaDynamicPlugin" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public ChildShaDynamicPlugin() : base() { }
-
+        public ChildShaDynamicPlugin() : base()
+        {
+        }
+        
         /// <summary>
         /// Gets or Sets ShaPluginProfile
         /// </summary>
         [DataMember(Name = "sha_plugin_profile", EmitDefaultValue = false)]
-        public ShaDynamicPlugin ShaPluginProfile { get { return _ShaPluginProfile; } set { _ShaPluginProfile = value; _flagShaPluginProfile = true; } }
+        public ShaDynamicPlugin ShaPluginProfile
+        {
+            get { return _ShaPluginProfile; }
+            set
+            {
+                _ShaPluginProfile = value;
+                _flagShaPluginProfile = true;
+            }
+        }
         private ShaDynamicPlugin _ShaPluginProfile;
-        private bool _flagShaPluginProfile;
         /// <summary>
         /// Returns true if ShaPluginProfile has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeShaPluginProfile() { return _flagShaPluginProfile; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeShaPluginProfile()
+        {
+            return _flagShaPluginProfile;
+        }
+
+        private bool _flagShaPluginProfile;
+        
 
         /// <summary>
         /// Get the JSON string presentation of the object

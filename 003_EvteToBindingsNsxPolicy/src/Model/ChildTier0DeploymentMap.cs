@@ -20,55 +20,110 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="ChildTier0DeploymentMap" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public ChildTier0DeploymentMap() : base() { }
-
+        public ChildTier0DeploymentMap() : base()
+        {
+        }
+        
         /// <summary>
         /// Gets or Sets MarkForOverride
         /// </summary>
         [DataMember(Name = "mark_for_override", EmitDefaultValue = true)]
-        public bool MarkForOverride { get { return _MarkForOverride; } set { _MarkForOverride = value; _flagMarkForOverride = true; } }
+        public bool MarkForOverride
+        {
+            get { return _MarkForOverride; }
+            set
+            {
+                _MarkForOverride = value;
+                _flagMarkForOverride = true;
+            }
+        }
         private bool _MarkForOverride;
-        private bool _flagMarkForOverride;
         /// <summary>
         /// Returns true if MarkForOverride has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeMarkForOverride() { return _flagMarkForOverride; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeMarkForOverride()
+        {
+            return _flagMarkForOverride;
+        }
 
+        private bool _flagMarkForOverride;
+        
         /// <summary>
         /// Gets or Sets MarkedForDelete
         /// </summary>
         [DataMember(Name = "marked_for_delete", EmitDefaultValue = true)]
-        public bool MarkedForDelete { get { return _MarkedForDelete; } set { _MarkedForDelete = value; _flagMarkedForDelete = true; } }
+        public bool MarkedForDelete
+        {
+            get { return _MarkedForDelete; }
+            set
+            {
+                _MarkedForDelete = value;
+                _flagMarkedForDelete = true;
+            }
+        }
         private bool _MarkedForDelete;
-        private bool _flagMarkedForDelete;
         /// <summary>
         /// Returns true if MarkedForDelete has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeMarkedForDelete() { return _flagMarkedForDelete; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeMarkedForDelete()
+        {
+            return _flagMarkedForDelete;
+        }
 
+        private bool _flagMarkedForDelete;
+        
         /// <summary>
         /// Gets or Sets RequestParameter
         /// </summary>
         [DataMember(Name = "request_parameter", EmitDefaultValue = false)]
-        public PolicyRequestParameter RequestParameter { get { return _RequestParameter; } set { _RequestParameter = value; _flagRequestParameter = true; } }
+        public PolicyRequestParameter RequestParameter
+        {
+            get { return _RequestParameter; }
+            set
+            {
+                _RequestParameter = value;
+                _flagRequestParameter = true;
+            }
+        }
         private PolicyRequestParameter _RequestParameter;
-        private bool _flagRequestParameter;
         /// <summary>
         /// Returns true if RequestParameter has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeRequestParameter() { return _flagRequestParameter; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeRequestParameter()
+        {
+            return _flagRequestParameter;
+        }
 
+        private bool _flagRequestParameter;
+        
         /// <summary>
         /// Gets or Sets Tier0DeploymentMap
         /// </summary>
         [DataMember(Name = "Tier0DeploymentMap", EmitDefaultValue = false)]
-        public Tier0DeploymentMap Tier0DeploymentMap { get { return _Tier0DeploymentMap; } set { _Tier0DeploymentMap = value; _flagTier0DeploymentMap = true; } }
+        public Tier0DeploymentMap Tier0DeploymentMap
+        {
+            get { return _Tier0DeploymentMap; }
+            set
+            {
+                _Tier0DeploymentMap = value;
+                _flagTier0DeploymentMap = true;
+            }
+        }
         private Tier0DeploymentMap _Tier0DeploymentMap;
-        private bool _flagTier0DeploymentMap;
         /// <summary>
         /// Returns true if Tier0DeploymentMap has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeTier0DeploymentMap() { return _flagTier0DeploymentMap; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeTier0DeploymentMap()
+        {
+            return _flagTier0DeploymentMap;
+        }
+
+        private bool _flagTier0DeploymentMap;
+        
 
         /// <summary>
         /// Get the JSON string presentation of the object

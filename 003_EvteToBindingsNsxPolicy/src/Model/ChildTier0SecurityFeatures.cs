@@ -20,55 +20,110 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="ChildTier0SecurityFeatures" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public ChildTier0SecurityFeatures() : base() { }
-
+        public ChildTier0SecurityFeatures() : base()
+        {
+        }
+        
         /// <summary>
         /// Gets or Sets MarkForOverride
         /// </summary>
         [DataMember(Name = "mark_for_override", EmitDefaultValue = true)]
-        public bool MarkForOverride { get { return _MarkForOverride; } set { _MarkForOverride = value; _flagMarkForOverride = true; } }
+        public bool MarkForOverride
+        {
+            get { return _MarkForOverride; }
+            set
+            {
+                _MarkForOverride = value;
+                _flagMarkForOverride = true;
+            }
+        }
         private bool _MarkForOverride;
-        private bool _flagMarkForOverride;
         /// <summary>
         /// Returns true if MarkForOverride has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeMarkForOverride() { return _flagMarkForOverride; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeMarkForOverride()
+        {
+            return _flagMarkForOverride;
+        }
 
+        private bool _flagMarkForOverride;
+        
         /// <summary>
         /// Gets or Sets MarkedForDelete
         /// </summary>
         [DataMember(Name = "marked_for_delete", EmitDefaultValue = true)]
-        public bool MarkedForDelete { get { return _MarkedForDelete; } set { _MarkedForDelete = value; _flagMarkedForDelete = true; } }
+        public bool MarkedForDelete
+        {
+            get { return _MarkedForDelete; }
+            set
+            {
+                _MarkedForDelete = value;
+                _flagMarkedForDelete = true;
+            }
+        }
         private bool _MarkedForDelete;
-        private bool _flagMarkedForDelete;
         /// <summary>
         /// Returns true if MarkedForDelete has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeMarkedForDelete() { return _flagMarkedForDelete; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeMarkedForDelete()
+        {
+            return _flagMarkedForDelete;
+        }
 
+        private bool _flagMarkedForDelete;
+        
         /// <summary>
         /// Gets or Sets RequestParameter
         /// </summary>
         [DataMember(Name = "request_parameter", EmitDefaultValue = false)]
-        public PolicyRequestParameter RequestParameter { get { return _RequestParameter; } set { _RequestParameter = value; _flagRequestParameter = true; } }
+        public PolicyRequestParameter RequestParameter
+        {
+            get { return _RequestParameter; }
+            set
+            {
+                _RequestParameter = value;
+                _flagRequestParameter = true;
+            }
+        }
         private PolicyRequestParameter _RequestParameter;
-        private bool _flagRequestParameter;
         /// <summary>
         /// Returns true if RequestParameter has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeRequestParameter() { return _flagRequestParameter; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeRequestParameter()
+        {
+            return _flagRequestParameter;
+        }
 
+        private bool _flagRequestParameter;
+        
         /// <summary>
         /// Gets or Sets Tier0SecurityFeatures
         /// </summary>
         [DataMember(Name = "Tier0SecurityFeatures", EmitDefaultValue = false)]
-        public Tier0SecurityFeatures Tier0SecurityFeatures { get { return _Tier0SecurityFeatures; } set { _Tier0SecurityFeatures = value; _flagTier0SecurityFeatures = true; } }
+        public Tier0SecurityFeatures Tier0SecurityFeatures
+        {
+            get { return _Tier0SecurityFeatures; }
+            set
+            {
+                _Tier0SecurityFeatures = value;
+                _flagTier0SecurityFeatures = true;
+            }
+        }
         private Tier0SecurityFeatures _Tier0SecurityFeatures;
-        private bool _flagTier0SecurityFeatures;
         /// <summary>
         /// Returns true if Tier0SecurityFeatures has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeTier0SecurityFeatures() { return _flagTier0SecurityFeatures; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeTier0SecurityFeatures()
+        {
+            return _flagTier0SecurityFeatures;
+        }
+
+        private bool _flagTier0SecurityFeatures;
+        
 
         /// <summary>
         /// Get the JSON string presentation of the object

@@ -18,43 +18,85 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="ClusterControlPlane" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public ClusterControlPlane() : base() { }
-
+        public ClusterControlPlane() : base()
+        {
+        }
+        
         /// <summary>
         /// Gets or Sets Certificate
         /// </summary>
         [DataMember(Name = "certificate", EmitDefaultValue = false)]
-        public string Certificate { get { return _Certificate; } set { _Certificate = value; _flagCertificate = true; } }
+        public string Certificate
+        {
+            get { return _Certificate; }
+            set
+            {
+                _Certificate = value;
+                _flagCertificate = true;
+            }
+        }
         private string _Certificate;
-        private bool _flagCertificate;
         /// <summary>
         /// Returns true if Certificate has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeCertificate() { return _flagCertificate; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeCertificate()
+        {
+            return _flagCertificate;
+        }
 
+        private bool _flagCertificate;
+        
         /// <summary>
         /// Gets or Sets NodeId
         /// </summary>
         [DataMember(Name = "node_id", EmitDefaultValue = false)]
-        public string NodeId { get { return _NodeId; } set { _NodeId = value; _flagNodeId = true; } }
+        public string NodeId
+        {
+            get { return _NodeId; }
+            set
+            {
+                _NodeId = value;
+                _flagNodeId = true;
+            }
+        }
         private string _NodeId;
-        private bool _flagNodeId;
         /// <summary>
         /// Returns true if NodeId has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeNodeId() { return _flagNodeId; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeNodeId()
+        {
+            return _flagNodeId;
+        }
 
+        private bool _flagNodeId;
+        
         /// <summary>
         /// Gets or Sets VhcPath
         /// </summary>
         [DataMember(Name = "vhc_path", EmitDefaultValue = false)]
-        public string VhcPath { get { return _VhcPath; } set { _VhcPath = value; _flagVhcPath = true; } }
+        public string VhcPath
+        {
+            get { return _VhcPath; }
+            set
+            {
+                _VhcPath = value;
+                _flagVhcPath = true;
+            }
+        }
         private string _VhcPath;
-        private bool _flagVhcPath;
         /// <summary>
         /// Returns true if VhcPath has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeVhcPath() { return _flagVhcPath; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeVhcPath()
+        {
+            return _flagVhcPath;
+        }
+
+        private bool _flagVhcPath;
+        
 
         /// <summary>
         /// Get the JSON string presentation of the object

@@ -18,7 +18,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="ClusterControlPlaneListResult" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public ClusterControlPlaneListResult() : base() { }
+        public ClusterControlPlaneListResult() : base()
+        {
+        }
+        
 
         /// <summary>
         /// Get the JSON string presentation of the object

@@ -18,7 +18,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="ClusterMemberDetails" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public ClusterMemberDetails() { }
+        public ClusterMemberDetails()
+        {
+        }
+        
 
         /// <summary>
         /// Get the JSON string presentation of the object

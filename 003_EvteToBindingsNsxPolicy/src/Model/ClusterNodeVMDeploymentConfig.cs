@@ -34,19 +34,35 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="ClusterNodeVMDeploymentConfig" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public ClusterNodeVMDeploymentConfig() { }
-
+        public ClusterNodeVMDeploymentConfig()
+        {
+        }
+        
         /// <summary>
         /// Gets or Sets PlacementType
         /// </summary>
         [DataMember(Name = "placement_type", EmitDefaultValue = true)]
-        public PlacementTypeEnum PlacementType { get { return _PlacementType; } set { _PlacementType = value; _flagPlacementType = true; } }
+        public PlacementTypeEnum PlacementType
+        {
+            get { return _PlacementType; }
+            set
+            {
+                _PlacementType = value;
+                _flagPlacementType = true;
+            }
+        }
         private PlacementTypeEnum _PlacementType;
-        private bool _flagPlacementType;
         /// <summary>
         /// Returns true if PlacementType has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializePlacementType() { return _flagPlacementType; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializePlacementType()
+        {
+            return _flagPlacementType;
+        }
+
+        private bool _flagPlacementType;
+        
 
         /// <summary>
         /// Get the JSON string presentation of the object

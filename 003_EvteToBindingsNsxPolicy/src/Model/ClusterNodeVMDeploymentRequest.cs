@@ -51,55 +51,110 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="ClusterNodeVMDeploymentRequest" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public ClusterNodeVMDeploymentRequest() { }
-
+        public ClusterNodeVMDeploymentRequest()
+        {
+        }
+        
         /// <summary>
         /// Gets or Sets DeploymentConfig
         /// </summary>
         [DataMember(Name = "deployment_config", EmitDefaultValue = false)]
-        public ClusterNodeVMDeploymentConfig DeploymentConfig { get { return _DeploymentConfig; } set { _DeploymentConfig = value; _flagDeploymentConfig = true; } }
+        public ClusterNodeVMDeploymentConfig DeploymentConfig
+        {
+            get { return _DeploymentConfig; }
+            set
+            {
+                _DeploymentConfig = value;
+                _flagDeploymentConfig = true;
+            }
+        }
         private ClusterNodeVMDeploymentConfig _DeploymentConfig;
-        private bool _flagDeploymentConfig;
         /// <summary>
         /// Returns true if DeploymentConfig has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeDeploymentConfig() { return _flagDeploymentConfig; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeDeploymentConfig()
+        {
+            return _flagDeploymentConfig;
+        }
 
+        private bool _flagDeploymentConfig;
+        
         /// <summary>
         /// Gets or Sets FormFactor
         /// </summary>
         [DataMember(Name = "form_factor", EmitDefaultValue = true)]
-        public FormFactorEnum FormFactor { get { return _FormFactor; } set { _FormFactor = value; _flagFormFactor = true; } }
+        public FormFactorEnum FormFactor
+        {
+            get { return _FormFactor; }
+            set
+            {
+                _FormFactor = value;
+                _flagFormFactor = true;
+            }
+        }
         private FormFactorEnum _FormFactor;
-        private bool _flagFormFactor;
         /// <summary>
         /// Returns true if FormFactor has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeFormFactor() { return _flagFormFactor; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeFormFactor()
+        {
+            return _flagFormFactor;
+        }
 
+        private bool _flagFormFactor;
+        
         /// <summary>
         /// Gets or Sets Roles
         /// </summary>
         [DataMember(Name = "roles", EmitDefaultValue = false)]
-        public List<RolesEnum> Roles { get { return _Roles; } set { _Roles = value; _flagRoles = true; } }
+        public List<RolesEnum> Roles
+        {
+            get { return _Roles; }
+            set
+            {
+                _Roles = value;
+                _flagRoles = true;
+            }
+        }
         private List<RolesEnum> _Roles;
-        private bool _flagRoles;
         /// <summary>
         /// Returns true if Roles has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeRoles() { return _flagRoles; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeRoles()
+        {
+            return _flagRoles;
+        }
 
+        private bool _flagRoles;
+        
         /// <summary>
         /// Gets or Sets UserSettings
         /// </summary>
         [DataMember(Name = "user_settings", EmitDefaultValue = false)]
-        public NodeUserSettings UserSettings { get { return _UserSettings; } set { _UserSettings = value; _flagUserSettings = true; } }
+        public NodeUserSettings UserSettings
+        {
+            get { return _UserSettings; }
+            set
+            {
+                _UserSettings = value;
+                _flagUserSettings = true;
+            }
+        }
         private NodeUserSettings _UserSettings;
-        private bool _flagUserSettings;
         /// <summary>
         /// Returns true if UserSettings has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeUserSettings() { return _flagUserSettings; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeUserSettings()
+        {
+            return _flagUserSettings;
+        }
+
+        private bool _flagUserSettings;
+        
 
         /// <summary>
         /// Get the JSON string presentation of the object

@@ -18,7 +18,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="ClusterNodeVMDeploymentRequestList" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public ClusterNodeVMDeploymentRequestList() { }
+        public ClusterNodeVMDeploymentRequestList()
+        {
+        }
+        
 
         /// <summary>
         /// Get the JSON string presentation of the object

@@ -18,7 +18,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="ClusterNodeVMDeploymentStatusReport" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public ClusterNodeVMDeploymentStatusReport() { }
+        public ClusterNodeVMDeploymentStatusReport()
+        {
+        }
+        
 
         /// <summary>
         /// Get the JSON string presentation of the object

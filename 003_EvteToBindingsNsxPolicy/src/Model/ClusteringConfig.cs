@@ -34,19 +34,35 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="ClusteringConfig" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public ClusteringConfig() { }
-
+        public ClusteringConfig()
+        {
+        }
+        
         /// <summary>
         /// Gets or Sets ClusteringType
         /// </summary>
         [DataMember(Name = "clustering_type", EmitDefaultValue = true)]
-        public ClusteringTypeEnum ClusteringType { get { return _ClusteringType; } set { _ClusteringType = value; _flagClusteringType = true; } }
+        public ClusteringTypeEnum ClusteringType
+        {
+            get { return _ClusteringType; }
+            set
+            {
+                _ClusteringType = value;
+                _flagClusteringType = true;
+            }
+        }
         private ClusteringTypeEnum _ClusteringType;
-        private bool _flagClusteringType;
         /// <summary>
         /// Returns true if ClusteringType has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeClusteringType() { return _flagClusteringType; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeClusteringType()
+        {
+            return _flagClusteringType;
+        }
+
+        private bool _flagClusteringType;
+        
 
         /// <summary>
         /// Get the JSON string presentation of the object

@@ -18,7 +18,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="ConfigurationState" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public ConfigurationState() { }
+        public ConfigurationState()
+        {
+        }
+        
 
         /// <summary>
         /// Get the JSON string presentation of the object

@@ -18,7 +18,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="ConfigurationStateElement" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public ConfigurationStateElement() { }
+        public ConfigurationStateElement()
+        {
+        }
+        
 
         /// <summary>
         /// Get the JSON string presentation of the object

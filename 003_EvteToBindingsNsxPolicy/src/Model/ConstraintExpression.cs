@@ -55,19 +55,35 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="ConstraintExpression" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public ConstraintExpression() : base() { }
-
+        public ConstraintExpression() : base()
+        {
+        }
+        
         /// <summary>
         /// Gets or Sets ResourceType
         /// </summary>
         [DataMember(Name = "resource_type", EmitDefaultValue = true)]
-        public ResourceTypeEnum ResourceType { get { return _ResourceType; } set { _ResourceType = value; _flagResourceType = true; } }
+        public ResourceTypeEnum ResourceType
+        {
+            get { return _ResourceType; }
+            set
+            {
+                _ResourceType = value;
+                _flagResourceType = true;
+            }
+        }
         private ResourceTypeEnum _ResourceType;
-        private bool _flagResourceType;
         /// <summary>
         /// Returns true if ResourceType has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeResourceType() { return _flagResourceType; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeResourceType()
+        {
+            return _flagResourceType;
+        }
+
+        private bool _flagResourceType;
+        
 
         /// <summary>
         /// Get the JSON string presentation of the object

@@ -18,7 +18,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="ConstraintListResult" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public ConstraintListResult() : base() { }
+        public ConstraintListResult() : base()
+        {
+        }
+        
 
         /// <summary>
         /// Get the JSON string presentation of the object

@@ -18,43 +18,85 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="ConstraintTarget" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public ConstraintTarget() { }
-
+        public ConstraintTarget()
+        {
+        }
+        
         /// <summary>
         /// Gets or Sets Attribute
         /// </summary>
         [DataMember(Name = "attribute", EmitDefaultValue = false)]
-        public string Attribute { get { return _Attribute; } set { _Attribute = value; _flagAttribute = true; } }
+        public string Attribute
+        {
+            get { return _Attribute; }
+            set
+            {
+                _Attribute = value;
+                _flagAttribute = true;
+            }
+        }
         private string _Attribute;
-        private bool _flagAttribute;
         /// <summary>
         /// Returns true if Attribute has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeAttribute() { return _flagAttribute; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeAttribute()
+        {
+            return _flagAttribute;
+        }
 
+        private bool _flagAttribute;
+        
         /// <summary>
         /// Gets or Sets PathPrefix
         /// </summary>
         [DataMember(Name = "path_prefix", EmitDefaultValue = false)]
-        public string PathPrefix { get { return _PathPrefix; } set { _PathPrefix = value; _flagPathPrefix = true; } }
+        public string PathPrefix
+        {
+            get { return _PathPrefix; }
+            set
+            {
+                _PathPrefix = value;
+                _flagPathPrefix = true;
+            }
+        }
         private string _PathPrefix;
-        private bool _flagPathPrefix;
         /// <summary>
         /// Returns true if PathPrefix has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializePathPrefix() { return _flagPathPrefix; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializePathPrefix()
+        {
+            return _flagPathPrefix;
+        }
 
+        private bool _flagPathPrefix;
+        
         /// <summary>
         /// Gets or Sets TargetResourceType
         /// </summary>
         [DataMember(Name = "target_resource_type", EmitDefaultValue = false)]
-        public string TargetResourceType { get { return _TargetResourceType; } set { _TargetResourceType = value; _flagTargetResourceType = true; } }
+        public string TargetResourceType
+        {
+            get { return _TargetResourceType; }
+            set
+            {
+                _TargetResourceType = value;
+                _flagTargetResourceType = true;
+            }
+        }
         private string _TargetResourceType;
-        private bool _flagTargetResourceType;
         /// <summary>
         /// Returns true if TargetResourceType has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeTargetResourceType() { return _flagTargetResourceType; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeTargetResourceType()
+        {
+            return _flagTargetResourceType;
+        }
+
+        private bool _flagTargetResourceType;
+        
 
         /// <summary>
         /// Get the JSON string presentation of the object

@@ -26,43 +26,85 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="ContainerClusterStatus" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public ContainerClusterStatus() { }
-
+        public ContainerClusterStatus()
+        {
+        }
+        
         /// <summary>
         /// Gets or Sets ClusterId
         /// </summary>
         [DataMember(Name = "cluster_id", EmitDefaultValue = false)]
-        public string ClusterId { get { return _ClusterId; } set { _ClusterId = value; _flagClusterId = true; } }
+        public string ClusterId
+        {
+            get { return _ClusterId; }
+            set
+            {
+                _ClusterId = value;
+                _flagClusterId = true;
+            }
+        }
         private string _ClusterId;
-        private bool _flagClusterId;
         /// <summary>
         /// Returns true if ClusterId has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeClusterId() { return _flagClusterId; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeClusterId()
+        {
+            return _flagClusterId;
+        }
 
+        private bool _flagClusterId;
+        
         /// <summary>
         /// Gets or Sets Detail
         /// </summary>
         [DataMember(Name = "detail", EmitDefaultValue = false)]
-        public string Detail { get { return _Detail; } set { _Detail = value; _flagDetail = true; } }
+        public string Detail
+        {
+            get { return _Detail; }
+            set
+            {
+                _Detail = value;
+                _flagDetail = true;
+            }
+        }
         private string _Detail;
-        private bool _flagDetail;
         /// <summary>
         /// Returns true if Detail has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeDetail() { return _flagDetail; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeDetail()
+        {
+            return _flagDetail;
+        }
 
+        private bool _flagDetail;
+        
         /// <summary>
         /// Gets or Sets Status
         /// </summary>
         [DataMember(Name = "status", EmitDefaultValue = true)]
-        public StatusEnum Status { get { return _Status; } set { _Status = value; _flagStatus = true; } }
+        public StatusEnum Status
+        {
+            get { return _Status; }
+            set
+            {
+                _Status = value;
+                _flagStatus = true;
+            }
+        }
         private StatusEnum _Status;
-        private bool _flagStatus;
         /// <summary>
         /// Returns true if Status has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeStatus() { return _flagStatus; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeStatus()
+        {
+            return _flagStatus;
+        }
+
+        private bool _flagStatus;
+        
 
         /// <summary>
         /// Get the JSON string presentation of the object

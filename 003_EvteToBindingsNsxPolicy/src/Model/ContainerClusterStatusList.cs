@@ -18,7 +18,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="ContainerClusterStatusList" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public ContainerClusterStatusList() { }
+        public ContainerClusterStatusList()
+        {
+        }
+        
 
         /// <summary>
         /// Get the JSON string presentation of the object

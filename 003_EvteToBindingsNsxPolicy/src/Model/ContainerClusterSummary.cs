@@ -18,7 +18,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="ContainerClusterSummary" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public ContainerClusterSummary() { }
+        public ContainerClusterSummary()
+        {
+        }
+        
 
         /// <summary>
         /// Get the JSON string presentation of the object

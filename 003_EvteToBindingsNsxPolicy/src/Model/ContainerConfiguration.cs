@@ -18,67 +18,135 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="ContainerConfiguration" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public ContainerConfiguration() : base() { }
-
+        public ContainerConfiguration() : base()
+        {
+        }
+        
         /// <summary>
         /// Gets or Sets Header
         /// </summary>
         [DataMember(Name = "header", EmitDefaultValue = false)]
-        public Header Header { get { return _Header; } set { _Header = value; _flagHeader = true; } }
+        public Header Header
+        {
+            get { return _Header; }
+            set
+            {
+                _Header = value;
+                _flagHeader = true;
+            }
+        }
         private Header _Header;
-        private bool _flagHeader;
         /// <summary>
         /// Returns true if Header has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeHeader() { return _flagHeader; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeHeader()
+        {
+            return _flagHeader;
+        }
 
+        private bool _flagHeader;
+        
         /// <summary>
         /// Gets or Sets Labels
         /// </summary>
         [DataMember(Name = "labels", EmitDefaultValue = false)]
-        public List<Label> Labels { get { return _Labels; } set { _Labels = value; _flagLabels = true; } }
+        public List<Label> Labels
+        {
+            get { return _Labels; }
+            set
+            {
+                _Labels = value;
+                _flagLabels = true;
+            }
+        }
         private List<Label> _Labels;
-        private bool _flagLabels;
         /// <summary>
         /// Returns true if Labels has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeLabels() { return _flagLabels; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeLabels()
+        {
+            return _flagLabels;
+        }
 
+        private bool _flagLabels;
+        
         /// <summary>
         /// Gets or Sets Layout
         /// </summary>
         [DataMember(Name = "layout", EmitDefaultValue = false)]
-        public Layout Layout { get { return _Layout; } set { _Layout = value; _flagLayout = true; } }
+        public Layout Layout
+        {
+            get { return _Layout; }
+            set
+            {
+                _Layout = value;
+                _flagLayout = true;
+            }
+        }
         private Layout _Layout;
-        private bool _flagLayout;
         /// <summary>
         /// Returns true if Layout has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeLayout() { return _flagLayout; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeLayout()
+        {
+            return _flagLayout;
+        }
 
+        private bool _flagLayout;
+        
         /// <summary>
         /// Gets or Sets Navigation
         /// </summary>
         [DataMember(Name = "navigation", EmitDefaultValue = false)]
-        public string Navigation { get { return _Navigation; } set { _Navigation = value; _flagNavigation = true; } }
+        public string Navigation
+        {
+            get { return _Navigation; }
+            set
+            {
+                _Navigation = value;
+                _flagNavigation = true;
+            }
+        }
         private string _Navigation;
-        private bool _flagNavigation;
         /// <summary>
         /// Returns true if Navigation has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeNavigation() { return _flagNavigation; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeNavigation()
+        {
+            return _flagNavigation;
+        }
 
+        private bool _flagNavigation;
+        
         /// <summary>
         /// Gets or Sets Widgets
         /// </summary>
         [DataMember(Name = "widgets", EmitDefaultValue = false)]
-        public List<WidgetItem> Widgets { get { return _Widgets; } set { _Widgets = value; _flagWidgets = true; } }
+        public List<WidgetItem> Widgets
+        {
+            get { return _Widgets; }
+            set
+            {
+                _Widgets = value;
+                _flagWidgets = true;
+            }
+        }
         private List<WidgetItem> _Widgets;
-        private bool _flagWidgets;
         /// <summary>
         /// Returns true if Widgets has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeWidgets() { return _flagWidgets; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeWidgets()
+        {
+            return _flagWidgets;
+        }
+
+        private bool _flagWidgets;
+        
 
         /// <summary>
         /// Get the JSON string presentation of the object

@@ -18,31 +18,60 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="ContextProfileAttributesMetadata" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public ContextProfileAttributesMetadata() { }
-
+        public ContextProfileAttributesMetadata()
+        {
+        }
+        
         /// <summary>
         /// Gets or Sets Key
         /// </summary>
         [DataMember(Name = "key", EmitDefaultValue = false)]
-        public string Key { get { return _Key; } set { _Key = value; _flagKey = true; } }
+        public string Key
+        {
+            get { return _Key; }
+            set
+            {
+                _Key = value;
+                _flagKey = true;
+            }
+        }
         private string _Key;
-        private bool _flagKey;
         /// <summary>
         /// Returns true if Key has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeKey() { return _flagKey; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeKey()
+        {
+            return _flagKey;
+        }
 
+        private bool _flagKey;
+        
         /// <summary>
         /// Gets or Sets Value
         /// </summary>
         [DataMember(Name = "value", EmitDefaultValue = false)]
-        public string Value { get { return _Value; } set { _Value = value; _flagValue = true; } }
+        public string Value
+        {
+            get { return _Value; }
+            set
+            {
+                _Value = value;
+                _flagValue = true;
+            }
+        }
         private string _Value;
-        private bool _flagValue;
         /// <summary>
         /// Returns true if Value has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeValue() { return _flagValue; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeValue()
+        {
+            return _flagValue;
+        }
+
+        private bool _flagValue;
+        
 
         /// <summary>
         /// Get the JSON string presentation of the object

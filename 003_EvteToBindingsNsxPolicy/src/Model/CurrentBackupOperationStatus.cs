@@ -18,7 +18,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="CurrentBackupOperationStatus" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public CurrentBackupOperationStatus() { }
+        public CurrentBackupOperationStatus()
+        {
+        }
+        
 
         /// <summary>
         /// Get the JSON string presentation of the object

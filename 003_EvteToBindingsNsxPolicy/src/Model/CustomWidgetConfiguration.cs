@@ -18,19 +18,35 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="CustomWidgetConfiguration" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public CustomWidgetConfiguration() : base() { }
-
+        public CustomWidgetConfiguration() : base()
+        {
+        }
+        
         /// <summary>
         /// Gets or Sets UiComponentIdentifier
         /// </summary>
         [DataMember(Name = "ui_component_identifier", EmitDefaultValue = false)]
-        public string UiComponentIdentifier { get { return _UiComponentIdentifier; } set { _UiComponentIdentifier = value; _flagUiComponentIdentifier = true; } }
+        public string UiComponentIdentifier
+        {
+            get { return _UiComponentIdentifier; }
+            set
+            {
+                _UiComponentIdentifier = value;
+                _flagUiComponentIdentifier = true;
+            }
+        }
         private string _UiComponentIdentifier;
-        private bool _flagUiComponentIdentifier;
         /// <summary>
         /// Returns true if UiComponentIdentifier has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeUiComponentIdentifier() { return _flagUiComponentIdentifier; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeUiComponentIdentifier()
+        {
+            return _flagUiComponentIdentifier;
+        }
+
+        private bool _flagUiComponentIdentifier;
+        
 
         /// <summary>
         /// Get the JSON string presentation of the object

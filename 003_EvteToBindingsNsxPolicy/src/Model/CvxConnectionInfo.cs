@@ -18,43 +18,85 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="CvxConnectionInfo" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public CvxConnectionInfo() : base() { }
-
+        public CvxConnectionInfo() : base()
+        {
+        }
+        
         /// <summary>
         /// Gets or Sets Password
         /// </summary>
         [DataMember(Name = "password", EmitDefaultValue = false)]
-        public string Password { get { return _Password; } set { _Password = value; _flagPassword = true; } }
+        public string Password
+        {
+            get { return _Password; }
+            set
+            {
+                _Password = value;
+                _flagPassword = true;
+            }
+        }
         private string _Password;
-        private bool _flagPassword;
         /// <summary>
         /// Returns true if Password has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializePassword() { return _flagPassword; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializePassword()
+        {
+            return _flagPassword;
+        }
 
+        private bool _flagPassword;
+        
         /// <summary>
         /// Gets or Sets Thumbprint
         /// </summary>
         [DataMember(Name = "thumbprint", EmitDefaultValue = false)]
-        public string Thumbprint { get { return _Thumbprint; } set { _Thumbprint = value; _flagThumbprint = true; } }
+        public string Thumbprint
+        {
+            get { return _Thumbprint; }
+            set
+            {
+                _Thumbprint = value;
+                _flagThumbprint = true;
+            }
+        }
         private string _Thumbprint;
-        private bool _flagThumbprint;
         /// <summary>
         /// Returns true if Thumbprint has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeThumbprint() { return _flagThumbprint; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeThumbprint()
+        {
+            return _flagThumbprint;
+        }
 
+        private bool _flagThumbprint;
+        
         /// <summary>
         /// Gets or Sets Username
         /// </summary>
         [DataMember(Name = "username", EmitDefaultValue = false)]
-        public string Username { get { return _Username; } set { _Username = value; _flagUsername = true; } }
+        public string Username
+        {
+            get { return _Username; }
+            set
+            {
+                _Username = value;
+                _flagUsername = true;
+            }
+        }
         private string _Username;
-        private bool _flagUsername;
         /// <summary>
         /// Returns true if Username has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeUsername() { return _flagUsername; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeUsername()
+        {
+            return _flagUsername;
+        }
+
+        private bool _flagUsername;
+        
 
         /// <summary>
         /// Get the JSON string presentation of the object

@@ -18,7 +18,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="DataCounter" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public DataCounter() { }
+        public DataCounter()
+        {
+        }
+        
 
         /// <summary>
         /// Get the JSON string presentation of the object

@@ -26,19 +26,35 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="DataSourceParameters" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public DataSourceParameters() { }
-
+        public DataSourceParameters()
+        {
+        }
+        
         /// <summary>
         /// Gets or Sets Source
         /// </summary>
         [DataMember(Name = "source", EmitDefaultValue = true)]
-        public SourceEnum Source { get { return _Source; } set { _Source = value; _flagSource = true; } }
+        public SourceEnum Source
+        {
+            get { return _Source; }
+            set
+            {
+                _Source = value;
+                _flagSource = true;
+            }
+        }
         private SourceEnum _Source;
-        private bool _flagSource;
         /// <summary>
         /// Returns true if Source has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeSource() { return _flagSource; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeSource()
+        {
+            return _flagSource;
+        }
+
+        private bool _flagSource;
+        
 
         /// <summary>
         /// Get the JSON string presentation of the object

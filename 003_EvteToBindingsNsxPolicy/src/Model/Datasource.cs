@@ -18,43 +18,85 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="Datasource" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public Datasource() { }
-
+        public Datasource()
+        {
+        }
+        
         /// <summary>
         /// Gets or Sets DisplayName
         /// </summary>
         [DataMember(Name = "display_name", EmitDefaultValue = false)]
-        public string DisplayName { get { return _DisplayName; } set { _DisplayName = value; _flagDisplayName = true; } }
+        public string DisplayName
+        {
+            get { return _DisplayName; }
+            set
+            {
+                _DisplayName = value;
+                _flagDisplayName = true;
+            }
+        }
         private string _DisplayName;
-        private bool _flagDisplayName;
         /// <summary>
         /// Returns true if DisplayName has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeDisplayName() { return _flagDisplayName; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeDisplayName()
+        {
+            return _flagDisplayName;
+        }
 
+        private bool _flagDisplayName;
+        
         /// <summary>
         /// Gets or Sets KeystoreInfo
         /// </summary>
         [DataMember(Name = "keystore_info", EmitDefaultValue = false)]
-        public KeyStoreInfo KeystoreInfo { get { return _KeystoreInfo; } set { _KeystoreInfo = value; _flagKeystoreInfo = true; } }
+        public KeyStoreInfo KeystoreInfo
+        {
+            get { return _KeystoreInfo; }
+            set
+            {
+                _KeystoreInfo = value;
+                _flagKeystoreInfo = true;
+            }
+        }
         private KeyStoreInfo _KeystoreInfo;
-        private bool _flagKeystoreInfo;
         /// <summary>
         /// Returns true if KeystoreInfo has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeKeystoreInfo() { return _flagKeystoreInfo; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeKeystoreInfo()
+        {
+            return _flagKeystoreInfo;
+        }
 
+        private bool _flagKeystoreInfo;
+        
         /// <summary>
         /// Gets or Sets Urls
         /// </summary>
         [DataMember(Name = "urls", EmitDefaultValue = false)]
-        public List<UrlAlias> Urls { get { return _Urls; } set { _Urls = value; _flagUrls = true; } }
+        public List<UrlAlias> Urls
+        {
+            get { return _Urls; }
+            set
+            {
+                _Urls = value;
+                _flagUrls = true;
+            }
+        }
         private List<UrlAlias> _Urls;
-        private bool _flagUrls;
         /// <summary>
         /// Returns true if Urls has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeUrls() { return _flagUrls; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeUrls()
+        {
+            return _flagUrls;
+        }
+
+        private bool _flagUrls;
+        
 
         /// <summary>
         /// Get the JSON string presentation of the object

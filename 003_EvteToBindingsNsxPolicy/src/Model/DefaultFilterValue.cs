@@ -18,31 +18,60 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="DefaultFilterValue" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public DefaultFilterValue() { }
-
+        public DefaultFilterValue()
+        {
+        }
+        
         /// <summary>
         /// Gets or Sets Alias
         /// </summary>
         [DataMember(Name = "alias", EmitDefaultValue = false)]
-        public string Alias { get { return _Alias; } set { _Alias = value; _flagAlias = true; } }
+        public string Alias
+        {
+            get { return _Alias; }
+            set
+            {
+                _Alias = value;
+                _flagAlias = true;
+            }
+        }
         private string _Alias;
-        private bool _flagAlias;
         /// <summary>
         /// Returns true if Alias has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeAlias() { return _flagAlias; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeAlias()
+        {
+            return _flagAlias;
+        }
 
+        private bool _flagAlias;
+        
         /// <summary>
         /// Gets or Sets Value
         /// </summary>
         [DataMember(Name = "value", EmitDefaultValue = false)]
-        public string Value { get { return _Value; } set { _Value = value; _flagValue = true; } }
+        public string Value
+        {
+            get { return _Value; }
+            set
+            {
+                _Value = value;
+                _flagValue = true;
+            }
+        }
         private string _Value;
-        private bool _flagValue;
         /// <summary>
         /// Returns true if Value has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeValue() { return _flagValue; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeValue()
+        {
+            return _flagValue;
+        }
+
+        private bool _flagValue;
+        
 
         /// <summary>
         /// Get the JSON string presentation of the object

@@ -18,19 +18,35 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="DeleteRequestParameters" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public DeleteRequestParameters() { }
-
+        public DeleteRequestParameters()
+        {
+        }
+        
         /// <summary>
         /// Gets or Sets Force
         /// </summary>
         [DataMember(Name = "force", EmitDefaultValue = true)]
-        public bool Force { get { return _Force; } set { _Force = value; _flagForce = true; } }
+        public bool Force
+        {
+            get { return _Force; }
+            set
+            {
+                _Force = value;
+                _flagForce = true;
+            }
+        }
         private bool _Force;
-        private bool _flagForce;
         /// <summary>
         /// Returns true if Force has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeForce() { return _flagForce; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeForce()
+        {
+            return _flagForce;
+        }
+
+        private bool _flagForce;
+        
 
         /// <summary>
         /// Get the JSON string presentation of the object

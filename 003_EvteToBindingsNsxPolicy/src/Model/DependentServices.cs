@@ -18,7 +18,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="DependentServices" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public DependentServices() { }
+        public DependentServices()
+        {
+        }
+        
 
         /// <summary>
         /// Get the JSON string presentation of the object

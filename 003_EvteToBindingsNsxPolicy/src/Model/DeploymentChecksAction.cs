@@ -26,19 +26,35 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="DeploymentChecksAction" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public DeploymentChecksAction() { }
-
+        public DeploymentChecksAction()
+        {
+        }
+        
         /// <summary>
         /// Gets or Sets Action
         /// </summary>
         [DataMember(Name = "action", EmitDefaultValue = true)]
-        public ActionEnum Action { get { return _Action; } set { _Action = value; _flagAction = true; } }
+        public ActionEnum Action
+        {
+            get { return _Action; }
+            set
+            {
+                _Action = value;
+                _flagAction = true;
+            }
+        }
         private ActionEnum _Action;
-        private bool _flagAction;
         /// <summary>
         /// Returns true if Action has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeAction() { return _flagAction; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeAction()
+        {
+            return _flagAction;
+        }
+
+        private bool _flagAction;
+        
 
         /// <summary>
         /// Get the JSON string presentation of the object

@@ -18,7 +18,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="DeploymentChecksStatusResult" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public DeploymentChecksStatusResult() { }
+        public DeploymentChecksStatusResult()
+        {
+        }
+        
 
         /// <summary>
         /// Get the JSON string presentation of the object

@@ -18,7 +18,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="DeploymentProgressStatus" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public DeploymentProgressStatus() { }
+        public DeploymentProgressStatus()
+        {
+        }
+        
 
         /// <summary>
         /// Get the JSON string presentation of the object

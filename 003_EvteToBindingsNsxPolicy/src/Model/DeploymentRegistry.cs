@@ -18,31 +18,60 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="DeploymentRegistry" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public DeploymentRegistry() : base() { }
-
+        public DeploymentRegistry() : base()
+        {
+        }
+        
         /// <summary>
         /// Gets or Sets DockerRegistry
         /// </summary>
         [DataMember(Name = "docker_registry", EmitDefaultValue = false)]
-        public string DockerRegistry { get { return _DockerRegistry; } set { _DockerRegistry = value; _flagDockerRegistry = true; } }
+        public string DockerRegistry
+        {
+            get { return _DockerRegistry; }
+            set
+            {
+                _DockerRegistry = value;
+                _flagDockerRegistry = true;
+            }
+        }
         private string _DockerRegistry;
-        private bool _flagDockerRegistry;
         /// <summary>
         /// Returns true if DockerRegistry has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeDockerRegistry() { return _flagDockerRegistry; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeDockerRegistry()
+        {
+            return _flagDockerRegistry;
+        }
 
+        private bool _flagDockerRegistry;
+        
         /// <summary>
         /// Gets or Sets HelmRepo
         /// </summary>
         [DataMember(Name = "helm_repo", EmitDefaultValue = false)]
-        public string HelmRepo { get { return _HelmRepo; } set { _HelmRepo = value; _flagHelmRepo = true; } }
+        public string HelmRepo
+        {
+            get { return _HelmRepo; }
+            set
+            {
+                _HelmRepo = value;
+                _flagHelmRepo = true;
+            }
+        }
         private string _HelmRepo;
-        private bool _flagHelmRepo;
         /// <summary>
         /// Returns true if HelmRepo has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeHelmRepo() { return _flagHelmRepo; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeHelmRepo()
+        {
+            return _flagHelmRepo;
+        }
+
+        private bool _flagHelmRepo;
+        
 
         /// <summary>
         /// Get the JSON string presentation of the object

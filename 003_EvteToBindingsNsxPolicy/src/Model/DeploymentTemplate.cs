@@ -18,31 +18,60 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="DeploymentTemplate" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public DeploymentTemplate() { }
-
+        public DeploymentTemplate()
+        {
+        }
+        
         /// <summary>
         /// Gets or Sets Attributes
         /// </summary>
         [DataMember(Name = "attributes", EmitDefaultValue = false)]
-        public List<Attribute> Attributes { get { return _Attributes; } set { _Attributes = value; _flagAttributes = true; } }
+        public List<Attribute> Attributes
+        {
+            get { return _Attributes; }
+            set
+            {
+                _Attributes = value;
+                _flagAttributes = true;
+            }
+        }
         private List<Attribute> _Attributes;
-        private bool _flagAttributes;
         /// <summary>
         /// Returns true if Attributes has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeAttributes() { return _flagAttributes; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeAttributes()
+        {
+            return _flagAttributes;
+        }
 
+        private bool _flagAttributes;
+        
         /// <summary>
         /// Gets or Sets Name
         /// </summary>
         [DataMember(Name = "name", EmitDefaultValue = false)]
-        public string Name { get { return _Name; } set { _Name = value; _flagName = true; } }
+        public string Name
+        {
+            get { return _Name; }
+            set
+            {
+                _Name = value;
+                _flagName = true;
+            }
+        }
         private string _Name;
-        private bool _flagName;
         /// <summary>
         /// Returns true if Name has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeName() { return _flagName; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeName()
+        {
+            return _flagName;
+        }
+
+        private bool _flagName;
+        
 
         /// <summary>
         /// Get the JSON string presentation of the object

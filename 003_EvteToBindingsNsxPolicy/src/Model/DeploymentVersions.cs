@@ -18,7 +18,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="DeploymentVersions" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public DeploymentVersions() { }
+        public DeploymentVersions()
+        {
+        }
+        
 
         /// <summary>
         /// Get the JSON string presentation of the object

@@ -18,7 +18,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="DeploymentZone" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public DeploymentZone() { }
+        public DeploymentZone()
+        {
+        }
+        
 
         /// <summary>
         /// Get the JSON string presentation of the object

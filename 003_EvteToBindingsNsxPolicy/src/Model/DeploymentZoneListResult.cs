@@ -18,7 +18,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="DeploymentZoneListResult" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public DeploymentZoneListResult() : base() { }
+        public DeploymentZoneListResult() : base()
+        {
+        }
+        
 
         /// <summary>
         /// Get the JSON string presentation of the object

@@ -18,43 +18,85 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="DfwFirewallConfiguration" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public DfwFirewallConfiguration() : base() { }
-
+        public DfwFirewallConfiguration() : base()
+        {
+        }
+        
         /// <summary>
         /// Gets or Sets IdfwEnabled
         /// </summary>
         [DataMember(Name = "idfw_enabled", EmitDefaultValue = true)]
-        public bool IdfwEnabled { get { return _IdfwEnabled; } set { _IdfwEnabled = value; _flagIdfwEnabled = true; } }
+        public bool IdfwEnabled
+        {
+            get { return _IdfwEnabled; }
+            set
+            {
+                _IdfwEnabled = value;
+                _flagIdfwEnabled = true;
+            }
+        }
         private bool _IdfwEnabled;
-        private bool _flagIdfwEnabled;
         /// <summary>
         /// Returns true if IdfwEnabled has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeIdfwEnabled() { return _flagIdfwEnabled; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeIdfwEnabled()
+        {
+            return _flagIdfwEnabled;
+        }
 
+        private bool _flagIdfwEnabled;
+        
         /// <summary>
         /// Gets or Sets IdfwEventLogScraperEnabled
         /// </summary>
         [DataMember(Name = "idfw_event_log_scraper_enabled", EmitDefaultValue = true)]
-        public bool IdfwEventLogScraperEnabled { get { return _IdfwEventLogScraperEnabled; } set { _IdfwEventLogScraperEnabled = value; _flagIdfwEventLogScraperEnabled = true; } }
+        public bool IdfwEventLogScraperEnabled
+        {
+            get { return _IdfwEventLogScraperEnabled; }
+            set
+            {
+                _IdfwEventLogScraperEnabled = value;
+                _flagIdfwEventLogScraperEnabled = true;
+            }
+        }
         private bool _IdfwEventLogScraperEnabled;
-        private bool _flagIdfwEventLogScraperEnabled;
         /// <summary>
         /// Returns true if IdfwEventLogScraperEnabled has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeIdfwEventLogScraperEnabled() { return _flagIdfwEventLogScraperEnabled; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeIdfwEventLogScraperEnabled()
+        {
+            return _flagIdfwEventLogScraperEnabled;
+        }
 
+        private bool _flagIdfwEventLogScraperEnabled;
+        
         /// <summary>
         /// Gets or Sets IdfwLoginsightEnabled
         /// </summary>
         [DataMember(Name = "idfw_loginsight_enabled", EmitDefaultValue = true)]
-        public bool IdfwLoginsightEnabled { get { return _IdfwLoginsightEnabled; } set { _IdfwLoginsightEnabled = value; _flagIdfwLoginsightEnabled = true; } }
+        public bool IdfwLoginsightEnabled
+        {
+            get { return _IdfwLoginsightEnabled; }
+            set
+            {
+                _IdfwLoginsightEnabled = value;
+                _flagIdfwLoginsightEnabled = true;
+            }
+        }
         private bool _IdfwLoginsightEnabled;
-        private bool _flagIdfwLoginsightEnabled;
         /// <summary>
         /// Returns true if IdfwLoginsightEnabled has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeIdfwLoginsightEnabled() { return _flagIdfwLoginsightEnabled; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeIdfwLoginsightEnabled()
+        {
+            return _flagIdfwLoginsightEnabled;
+        }
+
+        private bool _flagIdfwLoginsightEnabled;
+        
 
         /// <summary>
         /// Get the JSON string presentation of the object

@@ -18,31 +18,60 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="DhcpDeleteLeaseRequestParameters" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public DhcpDeleteLeaseRequestParameters() { }
-
+        public DhcpDeleteLeaseRequestParameters()
+        {
+        }
+        
         /// <summary>
         /// Gets or Sets Ip
         /// </summary>
         [DataMember(Name = "ip", EmitDefaultValue = false)]
-        public string Ip { get { return _Ip; } set { _Ip = value; _flagIp = true; } }
+        public string Ip
+        {
+            get { return _Ip; }
+            set
+            {
+                _Ip = value;
+                _flagIp = true;
+            }
+        }
         private string _Ip;
-        private bool _flagIp;
         /// <summary>
         /// Returns true if Ip has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeIp() { return _flagIp; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeIp()
+        {
+            return _flagIp;
+        }
 
+        private bool _flagIp;
+        
         /// <summary>
         /// Gets or Sets Mac
         /// </summary>
         [DataMember(Name = "mac", EmitDefaultValue = false)]
-        public string Mac { get { return _Mac; } set { _Mac = value; _flagMac = true; } }
+        public string Mac
+        {
+            get { return _Mac; }
+            set
+            {
+                _Mac = value;
+                _flagMac = true;
+            }
+        }
         private string _Mac;
-        private bool _flagMac;
         /// <summary>
         /// Returns true if Mac has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeMac() { return _flagMac; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeMac()
+        {
+            return _flagMac;
+        }
+
+        private bool _flagMac;
+        
 
         /// <summary>
         /// Get the JSON string presentation of the object

@@ -18,7 +18,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="DirectoryLdapServerListResults" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public DirectoryLdapServerListResults() : base() { }
+        public DirectoryLdapServerListResults() : base()
+        {
+        }
+        
 
         /// <summary>
         /// Get the JSON string presentation of the object

@@ -18,7 +18,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="DirectoryLdapServerStatus" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public DirectoryLdapServerStatus() { }
+        public DirectoryLdapServerStatus()
+        {
+        }
+        
 
         /// <summary>
         /// Get the JSON string presentation of the object

@@ -18,7 +18,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="DirectoryOrgUnitListResults" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public DirectoryOrgUnitListResults() : base() { }
+        public DirectoryOrgUnitListResults() : base()
+        {
+        }
+        
 
         /// <summary>
         /// Get the JSON string presentation of the object

@@ -18,7 +18,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="DiscoveredResource" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public DiscoveredResource() { }
+        public DiscoveredResource()
+        {
+        }
+        
 
         /// <summary>
         /// Get the JSON string presentation of the object

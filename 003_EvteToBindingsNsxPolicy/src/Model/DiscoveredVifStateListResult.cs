@@ -18,7 +18,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="DiscoveredVifStateListResult" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public DiscoveredVifStateListResult() : base() { }
+        public DiscoveredVifStateListResult() : base()
+        {
+        }
+        
 
         /// <summary>
         /// Get the JSON string presentation of the object

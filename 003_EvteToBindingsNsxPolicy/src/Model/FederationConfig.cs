@@ -18,7 +18,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="FederationConfig" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public FederationConfig() { }
+        public FederationConfig()
+        {
+        }
+        
 
         /// <summary>
         /// Get the JSON string presentation of the object

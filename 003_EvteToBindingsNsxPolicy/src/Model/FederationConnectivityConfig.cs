@@ -18,7 +18,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="FederationConnectivityConfig" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public FederationConnectivityConfig() { }
+        public FederationConnectivityConfig()
+        {
+        }
+        
 
         /// <summary>
         /// Get the JSON string presentation of the object

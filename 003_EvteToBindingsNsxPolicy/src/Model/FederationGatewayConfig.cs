@@ -18,7 +18,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="FederationGatewayConfig" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public FederationGatewayConfig() { }
+        public FederationGatewayConfig()
+        {
+        }
+        
 
         /// <summary>
         /// Get the JSON string presentation of the object

@@ -18,7 +18,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="FederationInvalidConfigurationDetailsResponse" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public FederationInvalidConfigurationDetailsResponse() { }
+        public FederationInvalidConfigurationDetailsResponse()
+        {
+        }
+        
 
         /// <summary>
         /// Get the JSON string presentation of the object

@@ -18,7 +18,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="FederationQueueInfo" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public FederationQueueInfo() { }
+        public FederationQueueInfo()
+        {
+        }
+        
 
         /// <summary>
         /// Get the JSON string presentation of the object

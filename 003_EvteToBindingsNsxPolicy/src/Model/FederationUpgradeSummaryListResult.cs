@@ -18,7 +18,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="FederationUpgradeSummaryListResult" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public FederationUpgradeSummaryListResult() : base() { }
+        public FederationUpgradeSummaryListResult() : base()
+        {
+        }
+        
 
         /// <summary>
         /// Get the JSON string presentation of the object

@@ -34,79 +34,160 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="Icon" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public Icon() { }
-
+        public Icon()
+        {
+        }
+        
         /// <summary>
         /// Gets or Sets Color
         /// </summary>
         [DataMember(Name = "color", EmitDefaultValue = false)]
-        public string Color { get { return _Color; } set { _Color = value; _flagColor = true; } }
+        public string Color
+        {
+            get { return _Color; }
+            set
+            {
+                _Color = value;
+                _flagColor = true;
+            }
+        }
         private string _Color;
-        private bool _flagColor;
         /// <summary>
         /// Returns true if Color has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeColor() { return _flagColor; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeColor()
+        {
+            return _flagColor;
+        }
 
+        private bool _flagColor;
+        
         /// <summary>
         /// Gets or Sets Placement
         /// </summary>
         [DataMember(Name = "placement", EmitDefaultValue = true)]
-        public PlacementEnum Placement { get { return _Placement; } set { _Placement = value; _flagPlacement = true; } }
+        public PlacementEnum Placement
+        {
+            get { return _Placement; }
+            set
+            {
+                _Placement = value;
+                _flagPlacement = true;
+            }
+        }
         private PlacementEnum _Placement;
-        private bool _flagPlacement;
         /// <summary>
         /// Returns true if Placement has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializePlacement() { return _flagPlacement; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializePlacement()
+        {
+            return _flagPlacement;
+        }
 
+        private bool _flagPlacement;
+        
         /// <summary>
         /// Gets or Sets Size
         /// </summary>
         [DataMember(Name = "size", EmitDefaultValue = true)]
-        public decimal Size { get { return _Size; } set { _Size = value; _flagSize = true; } }
+        public decimal Size
+        {
+            get { return _Size; }
+            set
+            {
+                _Size = value;
+                _flagSize = true;
+            }
+        }
         private decimal _Size;
-        private bool _flagSize;
         /// <summary>
         /// Returns true if Size has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeSize() { return _flagSize; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeSize()
+        {
+            return _flagSize;
+        }
 
+        private bool _flagSize;
+        
         /// <summary>
         /// Gets or Sets SizeUnit
         /// </summary>
         [DataMember(Name = "size_unit", EmitDefaultValue = true)]
-        public SizeUnitEnum SizeUnit { get { return _SizeUnit; } set { _SizeUnit = value; _flagSizeUnit = true; } }
+        public SizeUnitEnum SizeUnit
+        {
+            get { return _SizeUnit; }
+            set
+            {
+                _SizeUnit = value;
+                _flagSizeUnit = true;
+            }
+        }
         private SizeUnitEnum _SizeUnit;
-        private bool _flagSizeUnit;
         /// <summary>
         /// Returns true if SizeUnit has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeSizeUnit() { return _flagSizeUnit; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeSizeUnit()
+        {
+            return _flagSizeUnit;
+        }
 
+        private bool _flagSizeUnit;
+        
         /// <summary>
         /// Gets or Sets Tooltip
         /// </summary>
         [DataMember(Name = "tooltip", EmitDefaultValue = false)]
-        public List<Tooltip> Tooltip { get { return _Tooltip; } set { _Tooltip = value; _flagTooltip = true; } }
+        public List<Tooltip> Tooltip
+        {
+            get { return _Tooltip; }
+            set
+            {
+                _Tooltip = value;
+                _flagTooltip = true;
+            }
+        }
         private List<Tooltip> _Tooltip;
-        private bool _flagTooltip;
         /// <summary>
         /// Returns true if Tooltip has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeTooltip() { return _flagTooltip; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeTooltip()
+        {
+            return _flagTooltip;
+        }
 
+        private bool _flagTooltip;
+        
         /// <summary>
         /// Gets or Sets Type
         /// </summary>
         [DataMember(Name = "type", EmitDefaultValue = false)]
-        public string Type { get { return _Type; } set { _Type = value; _flagType = true; } }
+        public string Type
+        {
+            get { return _Type; }
+            set
+            {
+                _Type = value;
+                _flagType = true;
+            }
+        }
         private string _Type;
-        private bool _flagType;
         /// <summary>
         /// Returns true if Type has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeType() { return _flagType; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeType()
+        {
+            return _flagType;
+        }
+
+        private bool _flagType;
+        
 
         /// <summary>
         /// Get the JSON string presentation of the object

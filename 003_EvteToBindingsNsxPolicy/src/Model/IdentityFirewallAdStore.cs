@@ -18,79 +18,160 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="IdentityFirewallAdStore" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public IdentityFirewallAdStore() : base() { }
-
+        public IdentityFirewallAdStore() : base()
+        {
+        }
+        
         /// <summary>
         /// Gets or Sets BaseDistinguishedName
         /// </summary>
         [DataMember(Name = "base_distinguished_name", EmitDefaultValue = false)]
-        public string BaseDistinguishedName { get { return _BaseDistinguishedName; } set { _BaseDistinguishedName = value; _flagBaseDistinguishedName = true; } }
+        public string BaseDistinguishedName
+        {
+            get { return _BaseDistinguishedName; }
+            set
+            {
+                _BaseDistinguishedName = value;
+                _flagBaseDistinguishedName = true;
+            }
+        }
         private string _BaseDistinguishedName;
-        private bool _flagBaseDistinguishedName;
         /// <summary>
         /// Returns true if BaseDistinguishedName has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeBaseDistinguishedName() { return _flagBaseDistinguishedName; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeBaseDistinguishedName()
+        {
+            return _flagBaseDistinguishedName;
+        }
 
+        private bool _flagBaseDistinguishedName;
+        
         /// <summary>
         /// Gets or Sets LdapServers
         /// </summary>
         [DataMember(Name = "ldap_servers", EmitDefaultValue = false)]
-        public List<IdentityFirewallStoreLdapServer> LdapServers { get { return _LdapServers; } set { _LdapServers = value; _flagLdapServers = true; } }
+        public List<IdentityFirewallStoreLdapServer> LdapServers
+        {
+            get { return _LdapServers; }
+            set
+            {
+                _LdapServers = value;
+                _flagLdapServers = true;
+            }
+        }
         private List<IdentityFirewallStoreLdapServer> _LdapServers;
-        private bool _flagLdapServers;
         /// <summary>
         /// Returns true if LdapServers has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeLdapServers() { return _flagLdapServers; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeLdapServers()
+        {
+            return _flagLdapServers;
+        }
 
+        private bool _flagLdapServers;
+        
         /// <summary>
         /// Gets or Sets Name
         /// </summary>
         [DataMember(Name = "name", EmitDefaultValue = false)]
-        public string Name { get { return _Name; } set { _Name = value; _flagName = true; } }
+        public string Name
+        {
+            get { return _Name; }
+            set
+            {
+                _Name = value;
+                _flagName = true;
+            }
+        }
         private string _Name;
-        private bool _flagName;
         /// <summary>
         /// Returns true if Name has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeName() { return _flagName; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeName()
+        {
+            return _flagName;
+        }
 
+        private bool _flagName;
+        
         /// <summary>
         /// Gets or Sets NetbiosName
         /// </summary>
         [DataMember(Name = "netbios_name", EmitDefaultValue = false)]
-        public string NetbiosName { get { return _NetbiosName; } set { _NetbiosName = value; _flagNetbiosName = true; } }
+        public string NetbiosName
+        {
+            get { return _NetbiosName; }
+            set
+            {
+                _NetbiosName = value;
+                _flagNetbiosName = true;
+            }
+        }
         private string _NetbiosName;
-        private bool _flagNetbiosName;
         /// <summary>
         /// Returns true if NetbiosName has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeNetbiosName() { return _flagNetbiosName; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeNetbiosName()
+        {
+            return _flagNetbiosName;
+        }
 
+        private bool _flagNetbiosName;
+        
         /// <summary>
         /// Gets or Sets SelectiveSyncSettings
         /// </summary>
         [DataMember(Name = "selective_sync_settings", EmitDefaultValue = false)]
-        public SelectiveSyncSettings SelectiveSyncSettings { get { return _SelectiveSyncSettings; } set { _SelectiveSyncSettings = value; _flagSelectiveSyncSettings = true; } }
+        public SelectiveSyncSettings SelectiveSyncSettings
+        {
+            get { return _SelectiveSyncSettings; }
+            set
+            {
+                _SelectiveSyncSettings = value;
+                _flagSelectiveSyncSettings = true;
+            }
+        }
         private SelectiveSyncSettings _SelectiveSyncSettings;
-        private bool _flagSelectiveSyncSettings;
         /// <summary>
         /// Returns true if SelectiveSyncSettings has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeSelectiveSyncSettings() { return _flagSelectiveSyncSettings; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeSelectiveSyncSettings()
+        {
+            return _flagSelectiveSyncSettings;
+        }
 
+        private bool _flagSelectiveSyncSettings;
+        
         /// <summary>
         /// Gets or Sets SyncSettings
         /// </summary>
         [DataMember(Name = "sync_settings", EmitDefaultValue = false)]
-        public DirectoryDomainSyncSettings SyncSettings { get { return _SyncSettings; } set { _SyncSettings = value; _flagSyncSettings = true; } }
+        public DirectoryDomainSyncSettings SyncSettings
+        {
+            get { return _SyncSettings; }
+            set
+            {
+                _SyncSettings = value;
+                _flagSyncSettings = true;
+            }
+        }
         private DirectoryDomainSyncSettings _SyncSettings;
-        private bool _flagSyncSettings;
         /// <summary>
         /// Returns true if SyncSettings has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeSyncSettings() { return _flagSyncSettings; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeSyncSettings()
+        {
+            return _flagSyncSettings;
+        }
+
+        private bool _flagSyncSettings;
+        
 
         /// <summary>
         /// Get the JSON string presentation of the object

@@ -31,43 +31,85 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="IdentityFirewallStore" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public IdentityFirewallStore() : base() { }
-
+        public IdentityFirewallStore() : base()
+        {
+        }
+        
         /// <summary>
         /// Gets or Sets LdapServers
         /// </summary>
         [DataMember(Name = "ldap_servers", EmitDefaultValue = false)]
-        public List<IdentityFirewallStoreLdapServer> LdapServers { get { return _LdapServers; } set { _LdapServers = value; _flagLdapServers = true; } }
+        public List<IdentityFirewallStoreLdapServer> LdapServers
+        {
+            get { return _LdapServers; }
+            set
+            {
+                _LdapServers = value;
+                _flagLdapServers = true;
+            }
+        }
         private List<IdentityFirewallStoreLdapServer> _LdapServers;
-        private bool _flagLdapServers;
         /// <summary>
         /// Returns true if LdapServers has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeLdapServers() { return _flagLdapServers; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeLdapServers()
+        {
+            return _flagLdapServers;
+        }
 
+        private bool _flagLdapServers;
+        
         /// <summary>
         /// Gets or Sets Name
         /// </summary>
         [DataMember(Name = "name", EmitDefaultValue = false)]
-        public string Name { get { return _Name; } set { _Name = value; _flagName = true; } }
+        public string Name
+        {
+            get { return _Name; }
+            set
+            {
+                _Name = value;
+                _flagName = true;
+            }
+        }
         private string _Name;
-        private bool _flagName;
         /// <summary>
         /// Returns true if Name has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeName() { return _flagName; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeName()
+        {
+            return _flagName;
+        }
 
+        private bool _flagName;
+        
         /// <summary>
         /// Gets or Sets ResourceType
         /// </summary>
         [DataMember(Name = "resource_type", EmitDefaultValue = true)]
-        public ResourceTypeEnum ResourceType { get { return _ResourceType; } set { _ResourceType = value; _flagResourceType = true; } }
+        public ResourceTypeEnum ResourceType
+        {
+            get { return _ResourceType; }
+            set
+            {
+                _ResourceType = value;
+                _flagResourceType = true;
+            }
+        }
         private ResourceTypeEnum _ResourceType;
-        private bool _flagResourceType;
         /// <summary>
         /// Returns true if ResourceType has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeResourceType() { return _flagResourceType; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeResourceType()
+        {
+            return _flagResourceType;
+        }
+
+        private bool _flagResourceType;
+        
 
         /// <summary>
         /// Get the JSON string presentation of the object

@@ -18,67 +18,135 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="IdentityFirewallStoreEventLogServer" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public IdentityFirewallStoreEventLogServer() : base() { }
-
+        public IdentityFirewallStoreEventLogServer() : base()
+        {
+        }
+        
         /// <summary>
         /// Gets or Sets DomainName
         /// </summary>
         [DataMember(Name = "domain_name", EmitDefaultValue = false)]
-        public string DomainName { get { return _DomainName; } set { _DomainName = value; _flagDomainName = true; } }
+        public string DomainName
+        {
+            get { return _DomainName; }
+            set
+            {
+                _DomainName = value;
+                _flagDomainName = true;
+            }
+        }
         private string _DomainName;
-        private bool _flagDomainName;
         /// <summary>
         /// Returns true if DomainName has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeDomainName() { return _flagDomainName; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeDomainName()
+        {
+            return _flagDomainName;
+        }
 
+        private bool _flagDomainName;
+        
         /// <summary>
         /// Gets or Sets Host
         /// </summary>
         [DataMember(Name = "host", EmitDefaultValue = false)]
-        public string Host { get { return _Host; } set { _Host = value; _flagHost = true; } }
+        public string Host
+        {
+            get { return _Host; }
+            set
+            {
+                _Host = value;
+                _flagHost = true;
+            }
+        }
         private string _Host;
-        private bool _flagHost;
         /// <summary>
         /// Returns true if Host has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeHost() { return _flagHost; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeHost()
+        {
+            return _flagHost;
+        }
 
+        private bool _flagHost;
+        
         /// <summary>
         /// Gets or Sets Password
         /// </summary>
         [DataMember(Name = "password", EmitDefaultValue = false)]
-        public string Password { get { return _Password; } set { _Password = value; _flagPassword = true; } }
+        public string Password
+        {
+            get { return _Password; }
+            set
+            {
+                _Password = value;
+                _flagPassword = true;
+            }
+        }
         private string _Password;
-        private bool _flagPassword;
         /// <summary>
         /// Returns true if Password has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializePassword() { return _flagPassword; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializePassword()
+        {
+            return _flagPassword;
+        }
 
+        private bool _flagPassword;
+        
         /// <summary>
         /// Gets or Sets Status
         /// </summary>
         [DataMember(Name = "status", EmitDefaultValue = false)]
-        public DirectoryEventLogServerStatus Status { get { return _Status; } set { _Status = value; _flagStatus = true; } }
+        public DirectoryEventLogServerStatus Status
+        {
+            get { return _Status; }
+            set
+            {
+                _Status = value;
+                _flagStatus = true;
+            }
+        }
         private DirectoryEventLogServerStatus _Status;
-        private bool _flagStatus;
         /// <summary>
         /// Returns true if Status has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeStatus() { return _flagStatus; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeStatus()
+        {
+            return _flagStatus;
+        }
 
+        private bool _flagStatus;
+        
         /// <summary>
         /// Gets or Sets Username
         /// </summary>
         [DataMember(Name = "username", EmitDefaultValue = false)]
-        public string Username { get { return _Username; } set { _Username = value; _flagUsername = true; } }
+        public string Username
+        {
+            get { return _Username; }
+            set
+            {
+                _Username = value;
+                _flagUsername = true;
+            }
+        }
         private string _Username;
-        private bool _flagUsername;
         /// <summary>
         /// Returns true if Username has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeUsername() { return _flagUsername; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeUsername()
+        {
+            return _flagUsername;
+        }
+
+        private bool _flagUsername;
+        
 
         /// <summary>
         /// Get the JSON string presentation of the object

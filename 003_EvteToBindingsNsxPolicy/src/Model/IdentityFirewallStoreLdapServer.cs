@@ -26,91 +26,185 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="IdentityFirewallStoreLdapServer" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public IdentityFirewallStoreLdapServer() : base() { }
-
+        public IdentityFirewallStoreLdapServer() : base()
+        {
+        }
+        
         /// <summary>
         /// Gets or Sets DomainName
         /// </summary>
         [DataMember(Name = "domain_name", EmitDefaultValue = false)]
-        public string DomainName { get { return _DomainName; } set { _DomainName = value; _flagDomainName = true; } }
+        public string DomainName
+        {
+            get { return _DomainName; }
+            set
+            {
+                _DomainName = value;
+                _flagDomainName = true;
+            }
+        }
         private string _DomainName;
-        private bool _flagDomainName;
         /// <summary>
         /// Returns true if DomainName has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeDomainName() { return _flagDomainName; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeDomainName()
+        {
+            return _flagDomainName;
+        }
 
+        private bool _flagDomainName;
+        
         /// <summary>
         /// Gets or Sets Host
         /// </summary>
         [DataMember(Name = "host", EmitDefaultValue = false)]
-        public string Host { get { return _Host; } set { _Host = value; _flagHost = true; } }
+        public string Host
+        {
+            get { return _Host; }
+            set
+            {
+                _Host = value;
+                _flagHost = true;
+            }
+        }
         private string _Host;
-        private bool _flagHost;
         /// <summary>
         /// Returns true if Host has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeHost() { return _flagHost; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeHost()
+        {
+            return _flagHost;
+        }
 
+        private bool _flagHost;
+        
         /// <summary>
         /// Gets or Sets Password
         /// </summary>
         [DataMember(Name = "password", EmitDefaultValue = false)]
-        public string Password { get { return _Password; } set { _Password = value; _flagPassword = true; } }
+        public string Password
+        {
+            get { return _Password; }
+            set
+            {
+                _Password = value;
+                _flagPassword = true;
+            }
+        }
         private string _Password;
-        private bool _flagPassword;
         /// <summary>
         /// Returns true if Password has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializePassword() { return _flagPassword; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializePassword()
+        {
+            return _flagPassword;
+        }
 
+        private bool _flagPassword;
+        
         /// <summary>
         /// Gets or Sets Port
         /// </summary>
         [DataMember(Name = "port", EmitDefaultValue = true)]
-        public long Port { get { return _Port; } set { _Port = value; _flagPort = true; } }
+        public long Port
+        {
+            get { return _Port; }
+            set
+            {
+                _Port = value;
+                _flagPort = true;
+            }
+        }
         private long _Port;
-        private bool _flagPort;
         /// <summary>
         /// Returns true if Port has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializePort() { return _flagPort; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializePort()
+        {
+            return _flagPort;
+        }
 
+        private bool _flagPort;
+        
         /// <summary>
         /// Gets or Sets Protocol
         /// </summary>
         [DataMember(Name = "protocol", EmitDefaultValue = true)]
-        public ProtocolEnum Protocol { get { return _Protocol; } set { _Protocol = value; _flagProtocol = true; } }
+        public ProtocolEnum Protocol
+        {
+            get { return _Protocol; }
+            set
+            {
+                _Protocol = value;
+                _flagProtocol = true;
+            }
+        }
         private ProtocolEnum _Protocol;
-        private bool _flagProtocol;
         /// <summary>
         /// Returns true if Protocol has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeProtocol() { return _flagProtocol; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeProtocol()
+        {
+            return _flagProtocol;
+        }
 
+        private bool _flagProtocol;
+        
         /// <summary>
         /// Gets or Sets Thumbprint
         /// </summary>
         [DataMember(Name = "thumbprint", EmitDefaultValue = false)]
-        public string Thumbprint { get { return _Thumbprint; } set { _Thumbprint = value; _flagThumbprint = true; } }
+        public string Thumbprint
+        {
+            get { return _Thumbprint; }
+            set
+            {
+                _Thumbprint = value;
+                _flagThumbprint = true;
+            }
+        }
         private string _Thumbprint;
-        private bool _flagThumbprint;
         /// <summary>
         /// Returns true if Thumbprint has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeThumbprint() { return _flagThumbprint; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeThumbprint()
+        {
+            return _flagThumbprint;
+        }
 
+        private bool _flagThumbprint;
+        
         /// <summary>
         /// Gets or Sets Username
         /// </summary>
         [DataMember(Name = "username", EmitDefaultValue = false)]
-        public string Username { get { return _Username; } set { _Username = value; _flagUsername = true; } }
+        public string Username
+        {
+            get { return _Username; }
+            set
+            {
+                _Username = value;
+                _flagUsername = true;
+            }
+        }
         private string _Username;
-        private bool _flagUsername;
         /// <summary>
         /// Returns true if Username has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeUsername() { return _flagUsername; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeUsername()
+        {
+            return _flagUsername;
+        }
+
+        private bool _flagUsername;
+        
 
         /// <summary>
         /// Get the JSON string presentation of the object

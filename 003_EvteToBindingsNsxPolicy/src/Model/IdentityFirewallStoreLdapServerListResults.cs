@@ -18,7 +18,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="IdentityFirewallStoreLdapServerListResults" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public IdentityFirewallStoreLdapServerListResults() : base() { }
+        public IdentityFirewallStoreLdapServerListResults() : base()
+        {
+        }
+        
 
         /// <summary>
         /// Get the JSON string presentation of the object

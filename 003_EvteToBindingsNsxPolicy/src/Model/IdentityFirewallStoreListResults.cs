@@ -18,7 +18,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="IdentityFirewallStoreListResults" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public IdentityFirewallStoreListResults() : base() { }
+        public IdentityFirewallStoreListResults() : base()
+        {
+        }
+        
 
         /// <summary>
         /// Get the JSON string presentation of the object

@@ -18,7 +18,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="InstructionInfo" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public InstructionInfo() { }
+        public InstructionInfo()
+        {
+        }
+        
 
         /// <summary>
         /// Get the JSON string presentation of the object

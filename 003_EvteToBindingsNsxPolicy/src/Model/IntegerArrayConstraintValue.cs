@@ -18,19 +18,35 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="IntegerArrayConstraintValue" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public IntegerArrayConstraintValue() : base() { }
-
+        public IntegerArrayConstraintValue() : base()
+        {
+        }
+        
         /// <summary>
         /// Gets or Sets Values
         /// </summary>
         [DataMember(Name = "values", EmitDefaultValue = false)]
-        public List<int> Values { get { return _Values; } set { _Values = value; _flagValues = true; } }
+        public List<int> Values
+        {
+            get { return _Values; }
+            set
+            {
+                _Values = value;
+                _flagValues = true;
+            }
+        }
         private List<int> _Values;
-        private bool _flagValues;
         /// <summary>
         /// Returns true if Values has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeValues() { return _flagValues; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeValues()
+        {
+            return _flagValues;
+        }
+
+        private bool _flagValues;
+        
 
         /// <summary>
         /// Get the JSON string presentation of the object

@@ -18,31 +18,60 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="IntentRuntimeRequestParameters" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public IntentRuntimeRequestParameters() { }
-
+        public IntentRuntimeRequestParameters()
+        {
+        }
+        
         /// <summary>
         /// Gets or Sets IntentPath
         /// </summary>
         [DataMember(Name = "intent_path", EmitDefaultValue = false)]
-        public string IntentPath { get { return _IntentPath; } set { _IntentPath = value; _flagIntentPath = true; } }
+        public string IntentPath
+        {
+            get { return _IntentPath; }
+            set
+            {
+                _IntentPath = value;
+                _flagIntentPath = true;
+            }
+        }
         private string _IntentPath;
-        private bool _flagIntentPath;
         /// <summary>
         /// Returns true if IntentPath has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeIntentPath() { return _flagIntentPath; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeIntentPath()
+        {
+            return _flagIntentPath;
+        }
 
+        private bool _flagIntentPath;
+        
         /// <summary>
         /// Gets or Sets SitePath
         /// </summary>
         [DataMember(Name = "site_path", EmitDefaultValue = false)]
-        public string SitePath { get { return _SitePath; } set { _SitePath = value; _flagSitePath = true; } }
+        public string SitePath
+        {
+            get { return _SitePath; }
+            set
+            {
+                _SitePath = value;
+                _flagSitePath = true;
+            }
+        }
         private string _SitePath;
-        private bool _flagSitePath;
         /// <summary>
         /// Returns true if SitePath has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeSitePath() { return _flagSitePath; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeSitePath()
+        {
+            return _flagSitePath;
+        }
+
+        private bool _flagSitePath;
+        
 
         /// <summary>
         /// Get the JSON string presentation of the object

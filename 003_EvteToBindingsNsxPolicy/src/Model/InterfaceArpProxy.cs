@@ -18,7 +18,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="InterfaceArpProxy" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public InterfaceArpProxy() { }
+        public InterfaceArpProxy()
+        {
+        }
+        
 
         /// <summary>
         /// Get the JSON string presentation of the object

@@ -18,7 +18,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="InterfaceArpProxyCsvEntry" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public InterfaceArpProxyCsvEntry() { }
+        public InterfaceArpProxyCsvEntry()
+        {
+        }
+        
 
         /// <summary>
         /// Get the JSON string presentation of the object

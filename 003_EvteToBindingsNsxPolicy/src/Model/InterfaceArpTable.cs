@@ -18,7 +18,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="InterfaceArpTable" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public InterfaceArpTable() { }
+        public InterfaceArpTable()
+        {
+        }
+        
 
         /// <summary>
         /// Get the JSON string presentation of the object

@@ -18,7 +18,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="InterfaceArpTableInCsvFormat" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public InterfaceArpTableInCsvFormat() { }
+        public InterfaceArpTableInCsvFormat()
+        {
+        }
+        
 
         /// <summary>
         /// Get the JSON string presentation of the object

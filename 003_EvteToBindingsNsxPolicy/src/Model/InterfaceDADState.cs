@@ -18,7 +18,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="InterfaceDADState" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public InterfaceDADState() { }
+        public InterfaceDADState()
+        {
+        }
+        
 
         /// <summary>
         /// Get the JSON string presentation of the object

@@ -74,103 +74,210 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="LBHttpsMonitorProfile" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public LBHttpsMonitorProfile() : base() { }
-
+        public LBHttpsMonitorProfile() : base()
+        {
+        }
+        
         /// <summary>
         /// Gets or Sets RequestBody
         /// </summary>
         [DataMember(Name = "request_body", EmitDefaultValue = false)]
-        public string RequestBody { get { return _RequestBody; } set { _RequestBody = value; _flagRequestBody = true; } }
+        public string RequestBody
+        {
+            get { return _RequestBody; }
+            set
+            {
+                _RequestBody = value;
+                _flagRequestBody = true;
+            }
+        }
         private string _RequestBody;
-        private bool _flagRequestBody;
         /// <summary>
         /// Returns true if RequestBody has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeRequestBody() { return _flagRequestBody; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeRequestBody()
+        {
+            return _flagRequestBody;
+        }
 
+        private bool _flagRequestBody;
+        
         /// <summary>
         /// Gets or Sets RequestHeaders
         /// </summary>
         [DataMember(Name = "request_headers", EmitDefaultValue = false)]
-        public List<LbHttpRequestHeader> RequestHeaders { get { return _RequestHeaders; } set { _RequestHeaders = value; _flagRequestHeaders = true; } }
+        public List<LbHttpRequestHeader> RequestHeaders
+        {
+            get { return _RequestHeaders; }
+            set
+            {
+                _RequestHeaders = value;
+                _flagRequestHeaders = true;
+            }
+        }
         private List<LbHttpRequestHeader> _RequestHeaders;
-        private bool _flagRequestHeaders;
         /// <summary>
         /// Returns true if RequestHeaders has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeRequestHeaders() { return _flagRequestHeaders; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeRequestHeaders()
+        {
+            return _flagRequestHeaders;
+        }
 
+        private bool _flagRequestHeaders;
+        
         /// <summary>
         /// Gets or Sets RequestMethod
         /// </summary>
         [DataMember(Name = "request_method", EmitDefaultValue = true)]
-        public RequestMethodEnum RequestMethod { get { return _RequestMethod; } set { _RequestMethod = value; _flagRequestMethod = true; } }
+        public RequestMethodEnum RequestMethod
+        {
+            get { return _RequestMethod; }
+            set
+            {
+                _RequestMethod = value;
+                _flagRequestMethod = true;
+            }
+        }
         private RequestMethodEnum _RequestMethod;
-        private bool _flagRequestMethod;
         /// <summary>
         /// Returns true if RequestMethod has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeRequestMethod() { return _flagRequestMethod; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeRequestMethod()
+        {
+            return _flagRequestMethod;
+        }
 
+        private bool _flagRequestMethod;
+        
         /// <summary>
         /// Gets or Sets RequestUrl
         /// </summary>
         [DataMember(Name = "request_url", EmitDefaultValue = false)]
-        public string RequestUrl { get { return _RequestUrl; } set { _RequestUrl = value; _flagRequestUrl = true; } }
+        public string RequestUrl
+        {
+            get { return _RequestUrl; }
+            set
+            {
+                _RequestUrl = value;
+                _flagRequestUrl = true;
+            }
+        }
         private string _RequestUrl;
-        private bool _flagRequestUrl;
         /// <summary>
         /// Returns true if RequestUrl has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeRequestUrl() { return _flagRequestUrl; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeRequestUrl()
+        {
+            return _flagRequestUrl;
+        }
 
+        private bool _flagRequestUrl;
+        
         /// <summary>
         /// Gets or Sets RequestVersion
         /// </summary>
         [DataMember(Name = "request_version", EmitDefaultValue = true)]
-        public RequestVersionEnum RequestVersion { get { return _RequestVersion; } set { _RequestVersion = value; _flagRequestVersion = true; } }
+        public RequestVersionEnum RequestVersion
+        {
+            get { return _RequestVersion; }
+            set
+            {
+                _RequestVersion = value;
+                _flagRequestVersion = true;
+            }
+        }
         private RequestVersionEnum _RequestVersion;
-        private bool _flagRequestVersion;
         /// <summary>
         /// Returns true if RequestVersion has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeRequestVersion() { return _flagRequestVersion; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeRequestVersion()
+        {
+            return _flagRequestVersion;
+        }
 
+        private bool _flagRequestVersion;
+        
         /// <summary>
         /// Gets or Sets ResponseBody
         /// </summary>
         [DataMember(Name = "response_body", EmitDefaultValue = false)]
-        public string ResponseBody { get { return _ResponseBody; } set { _ResponseBody = value; _flagResponseBody = true; } }
+        public string ResponseBody
+        {
+            get { return _ResponseBody; }
+            set
+            {
+                _ResponseBody = value;
+                _flagResponseBody = true;
+            }
+        }
         private string _ResponseBody;
-        private bool _flagResponseBody;
         /// <summary>
         /// Returns true if ResponseBody has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeResponseBody() { return _flagResponseBody; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeResponseBody()
+        {
+            return _flagResponseBody;
+        }
 
+        private bool _flagResponseBody;
+        
         /// <summary>
         /// Gets or Sets ResponseStatusCodes
         /// </summary>
         [DataMember(Name = "response_status_codes", EmitDefaultValue = false)]
-        public List<int> ResponseStatusCodes { get { return _ResponseStatusCodes; } set { _ResponseStatusCodes = value; _flagResponseStatusCodes = true; } }
+        public List<int> ResponseStatusCodes
+        {
+            get { return _ResponseStatusCodes; }
+            set
+            {
+                _ResponseStatusCodes = value;
+                _flagResponseStatusCodes = true;
+            }
+        }
         private List<int> _ResponseStatusCodes;
-        private bool _flagResponseStatusCodes;
         /// <summary>
         /// Returns true if ResponseStatusCodes has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeResponseStatusCodes() { return _flagResponseStatusCodes; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeResponseStatusCodes()
+        {
+            return _flagResponseStatusCodes;
+        }
 
+        private bool _flagResponseStatusCodes;
+        
         /// <summary>
         /// Gets or Sets ServerSslProfileBinding
         /// </summary>
         [DataMember(Name = "server_ssl_profile_binding", EmitDefaultValue = false)]
-        public LBServerSslProfileBinding ServerSslProfileBinding { get { return _ServerSslProfileBinding; } set { _ServerSslProfileBinding = value; _flagServerSslProfileBinding = true; } }
+        public LBServerSslProfileBinding ServerSslProfileBinding
+        {
+            get { return _ServerSslProfileBinding; }
+            set
+            {
+                _ServerSslProfileBinding = value;
+                _flagServerSslProfileBinding = true;
+            }
+        }
         private LBServerSslProfileBinding _ServerSslProfileBinding;
-        private bool _flagServerSslProfileBinding;
         /// <summary>
         /// Returns true if ServerSslProfileBinding has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeServerSslProfileBinding() { return _flagServerSslProfileBinding; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeServerSslProfileBinding()
+        {
+            return _flagServerSslProfileBinding;
+        }
+
+        private bool _flagServerSslProfileBinding;
+        
 
         /// <summary>
         /// Get the JSON string presentation of the object

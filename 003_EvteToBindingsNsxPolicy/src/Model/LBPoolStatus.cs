@@ -18,7 +18,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="LBPoolStatus" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public LBPoolStatus() : base() { }
+        public LBPoolStatus() : base()
+        {
+        }
+        
 
         /// <summary>
         /// Get the JSON string presentation of the object

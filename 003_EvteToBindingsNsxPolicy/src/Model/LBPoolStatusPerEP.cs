@@ -18,19 +18,35 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="LBPoolStatusPerEP" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public LBPoolStatusPerEP() { }
-
+        public LBPoolStatusPerEP()
+        {
+        }
+        
         /// <summary>
         /// Gets or Sets ResourceType
         /// </summary>
         [DataMember(Name = "resource_type", EmitDefaultValue = false)]
-        public string ResourceType { get { return _ResourceType; } set { _ResourceType = value; _flagResourceType = true; } }
+        public string ResourceType
+        {
+            get { return _ResourceType; }
+            set
+            {
+                _ResourceType = value;
+                _flagResourceType = true;
+            }
+        }
         private string _ResourceType;
-        private bool _flagResourceType;
         /// <summary>
         /// Returns true if ResourceType has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeResourceType() { return _flagResourceType; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeResourceType()
+        {
+            return _flagResourceType;
+        }
+
+        private bool _flagResourceType;
+        
 
         /// <summary>
         /// Get the JSON string presentation of the object

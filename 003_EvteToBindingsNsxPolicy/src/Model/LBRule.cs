@@ -34,67 +34,135 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="LBRule" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public LBRule() { }
-
+        public LBRule()
+        {
+        }
+        
         /// <summary>
         /// Gets or Sets Actions
         /// </summary>
         [DataMember(Name = "actions", EmitDefaultValue = false)]
-        public List<LBRuleAction> Actions { get { return _Actions; } set { _Actions = value; _flagActions = true; } }
+        public List<LBRuleAction> Actions
+        {
+            get { return _Actions; }
+            set
+            {
+                _Actions = value;
+                _flagActions = true;
+            }
+        }
         private List<LBRuleAction> _Actions;
-        private bool _flagActions;
         /// <summary>
         /// Returns true if Actions has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeActions() { return _flagActions; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeActions()
+        {
+            return _flagActions;
+        }
 
+        private bool _flagActions;
+        
         /// <summary>
         /// Gets or Sets DisplayName
         /// </summary>
         [DataMember(Name = "display_name", EmitDefaultValue = false)]
-        public string DisplayName { get { return _DisplayName; } set { _DisplayName = value; _flagDisplayName = true; } }
+        public string DisplayName
+        {
+            get { return _DisplayName; }
+            set
+            {
+                _DisplayName = value;
+                _flagDisplayName = true;
+            }
+        }
         private string _DisplayName;
-        private bool _flagDisplayName;
         /// <summary>
         /// Returns true if DisplayName has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeDisplayName() { return _flagDisplayName; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeDisplayName()
+        {
+            return _flagDisplayName;
+        }
 
+        private bool _flagDisplayName;
+        
         /// <summary>
         /// Gets or Sets MatchConditions
         /// </summary>
         [DataMember(Name = "match_conditions", EmitDefaultValue = false)]
-        public List<LBRuleCondition> MatchConditions { get { return _MatchConditions; } set { _MatchConditions = value; _flagMatchConditions = true; } }
+        public List<LBRuleCondition> MatchConditions
+        {
+            get { return _MatchConditions; }
+            set
+            {
+                _MatchConditions = value;
+                _flagMatchConditions = true;
+            }
+        }
         private List<LBRuleCondition> _MatchConditions;
-        private bool _flagMatchConditions;
         /// <summary>
         /// Returns true if MatchConditions has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeMatchConditions() { return _flagMatchConditions; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeMatchConditions()
+        {
+            return _flagMatchConditions;
+        }
 
+        private bool _flagMatchConditions;
+        
         /// <summary>
         /// Gets or Sets MatchStrategy
         /// </summary>
         [DataMember(Name = "match_strategy", EmitDefaultValue = true)]
-        public MatchStrategyEnum MatchStrategy { get { return _MatchStrategy; } set { _MatchStrategy = value; _flagMatchStrategy = true; } }
+        public MatchStrategyEnum MatchStrategy
+        {
+            get { return _MatchStrategy; }
+            set
+            {
+                _MatchStrategy = value;
+                _flagMatchStrategy = true;
+            }
+        }
         private MatchStrategyEnum _MatchStrategy;
-        private bool _flagMatchStrategy;
         /// <summary>
         /// Returns true if MatchStrategy has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeMatchStrategy() { return _flagMatchStrategy; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeMatchStrategy()
+        {
+            return _flagMatchStrategy;
+        }
 
+        private bool _flagMatchStrategy;
+        
         /// <summary>
         /// Gets or Sets Phase
         /// </summary>
         [DataMember(Name = "phase", EmitDefaultValue = true)]
-        public PhaseEnum Phase { get { return _Phase; } set { _Phase = value; _flagPhase = true; } }
+        public PhaseEnum Phase
+        {
+            get { return _Phase; }
+            set
+            {
+                _Phase = value;
+                _flagPhase = true;
+            }
+        }
         private PhaseEnum _Phase;
-        private bool _flagPhase;
         /// <summary>
         /// Returns true if Phase has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializePhase() { return _flagPhase; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializePhase()
+        {
+            return _flagPhase;
+        }
+
+        private bool _flagPhase;
+        
 
         /// <summary>
         /// Get the JSON string presentation of the object

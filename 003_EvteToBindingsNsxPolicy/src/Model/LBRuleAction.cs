@@ -125,19 +125,35 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="LBRuleAction" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public LBRuleAction() { }
-
+        public LBRuleAction()
+        {
+        }
+        
         /// <summary>
         /// Gets or Sets Type
         /// </summary>
         [DataMember(Name = "type", EmitDefaultValue = true)]
-        public TypeEnum Type { get { return _Type; } set { _Type = value; _flagType = true; } }
+        public TypeEnum Type
+        {
+            get { return _Type; }
+            set
+            {
+                _Type = value;
+                _flagType = true;
+            }
+        }
         private TypeEnum _Type;
-        private bool _flagType;
         /// <summary>
         /// Returns true if Type has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeType() { return _flagType; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeType()
+        {
+            return _flagType;
+        }
+
+        private bool _flagType;
+        
 
         /// <summary>
         /// Get the JSON string presentation of the object

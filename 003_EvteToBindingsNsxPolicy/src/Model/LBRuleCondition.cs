@@ -118,31 +118,60 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="LBRuleCondition" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public LBRuleCondition() { }
-
+        public LBRuleCondition()
+        {
+        }
+        
         /// <summary>
         /// Gets or Sets Inverse
         /// </summary>
         [DataMember(Name = "inverse", EmitDefaultValue = true)]
-        public bool Inverse { get { return _Inverse; } set { _Inverse = value; _flagInverse = true; } }
+        public bool Inverse
+        {
+            get { return _Inverse; }
+            set
+            {
+                _Inverse = value;
+                _flagInverse = true;
+            }
+        }
         private bool _Inverse;
-        private bool _flagInverse;
         /// <summary>
         /// Returns true if Inverse has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeInverse() { return _flagInverse; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeInverse()
+        {
+            return _flagInverse;
+        }
 
+        private bool _flagInverse;
+        
         /// <summary>
         /// Gets or Sets Type
         /// </summary>
         [DataMember(Name = "type", EmitDefaultValue = true)]
-        public TypeEnum Type { get { return _Type; } set { _Type = value; _flagType = true; } }
+        public TypeEnum Type
+        {
+            get { return _Type; }
+            set
+            {
+                _Type = value;
+                _flagType = true;
+            }
+        }
         private TypeEnum _Type;
-        private bool _flagType;
         /// <summary>
         /// Returns true if Type has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeType() { return _flagType; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeType()
+        {
+            return _flagType;
+        }
+
+        private bool _flagType;
+        
 
         /// <summary>
         /// Get the JSON string presentation of the object

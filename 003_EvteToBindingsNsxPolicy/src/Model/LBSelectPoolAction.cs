@@ -18,19 +18,35 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="LBSelectPoolAction" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public LBSelectPoolAction() : base() { }
-
+        public LBSelectPoolAction() : base()
+        {
+        }
+        
         /// <summary>
         /// Gets or Sets PoolId
         /// </summary>
         [DataMember(Name = "pool_id", EmitDefaultValue = false)]
-        public string PoolId { get { return _PoolId; } set { _PoolId = value; _flagPoolId = true; } }
+        public string PoolId
+        {
+            get { return _PoolId; }
+            set
+            {
+                _PoolId = value;
+                _flagPoolId = true;
+            }
+        }
         private string _PoolId;
-        private bool _flagPoolId;
         /// <summary>
         /// Returns true if PoolId has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializePoolId() { return _flagPoolId; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializePoolId()
+        {
+            return _flagPoolId;
+        }
+
+        private bool _flagPoolId;
+        
 
         /// <summary>
         /// Get the JSON string presentation of the object

@@ -18,7 +18,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="MacDiscoveryProfile" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public MacDiscoveryProfile() { }
+        public MacDiscoveryProfile()
+        {
+        }
+        
 
         /// <summary>
         /// Get the JSON string presentation of the object

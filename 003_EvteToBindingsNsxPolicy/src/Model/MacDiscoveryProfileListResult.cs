@@ -18,7 +18,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="MacDiscoveryProfileListResult" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public MacDiscoveryProfileListResult() : base() { }
+        public MacDiscoveryProfileListResult() : base()
+        {
+        }
+        
 
         /// <summary>
         /// Get the JSON string presentation of the object

@@ -18,7 +18,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="MacLearningCounters" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public MacLearningCounters() { }
+        public MacLearningCounters()
+        {
+        }
+        
 
         /// <summary>
         /// Get the JSON string presentation of the object

@@ -18,7 +18,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="MacTableCsvRecord" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public MacTableCsvRecord() { }
+        public MacTableCsvRecord()
+        {
+        }
+        
 
         /// <summary>
         /// Get the JSON string presentation of the object

@@ -18,7 +18,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="MacTableEntry" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public MacTableEntry() { }
+        public MacTableEntry()
+        {
+        }
+        
 
         /// <summary>
         /// Get the JSON string presentation of the object

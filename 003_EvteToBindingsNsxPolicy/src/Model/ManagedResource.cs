@@ -20,68 +20,136 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="ManagedResource" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public ManagedResource() : base() { }
-
+        public ManagedResource() : base()
+        {
+        }
+        
         /// <summary>
         /// Gets or Sets Description
         /// </summary>
         [DataMember(Name = "description", EmitDefaultValue = false)]
-        public string Description { get { return _Description; } set { _Description = value; _flagDescription = true; } }
+        public string Description
+        {
+            get { return _Description; }
+            set
+            {
+                _Description = value;
+                _flagDescription = true;
+            }
+        }
         private string _Description;
-        private bool _flagDescription;
         /// <summary>
         /// Returns true if Description has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeDescription() { return _flagDescription; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeDescription()
+        {
+            return _flagDescription;
+        }
 
+        private bool _flagDescription;
+        
         /// <summary>
         /// Gets or Sets DisplayName
         /// </summary>
         [DataMember(Name = "display_name", EmitDefaultValue = false)]
-        public string DisplayName { get { return _DisplayName; } set { _DisplayName = value; _flagDisplayName = true; } }
+        public string DisplayName
+        {
+            get { return _DisplayName; }
+            set
+            {
+                _DisplayName = value;
+                _flagDisplayName = true;
+            }
+        }
         private string _DisplayName;
-        private bool _flagDisplayName;
         /// <summary>
         /// Returns true if DisplayName has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeDisplayName() { return _flagDisplayName; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeDisplayName()
+        {
+            return _flagDisplayName;
+        }
 
+        private bool _flagDisplayName;
+        
         /// <summary>
         /// Gets or Sets Id
         /// </summary>
         [DataMember(Name = "id", EmitDefaultValue = false)]
-        public string Id { get { return _Id; } set { _Id = value; _flagId = true; } }
+        public string Id
+        {
+            get { return _Id; }
+            set
+            {
+                _Id = value;
+                _flagId = true;
+            }
+        }
         private string _Id;
-        private bool _flagId;
         /// <summary>
         /// Returns true if Id has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeId() { return _flagId; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeId()
+        {
+            return _flagId;
+        }
 
+        private bool _flagId;
+        
         /// <summary>
         /// Gets or Sets ResourceType; internal (the module sets it, see InternalsVisibleTo above), so that a subclass
         /// declaring its own ResourceType carries only that one
         /// </summary>
         [DataMember(Name = "resource_type", EmitDefaultValue = false)]
-        internal string ResourceType { get { return _ResourceType; } set { _ResourceType = value; _flagResourceType = true; } }
+        internal string ResourceType
+        {
+            get { return _ResourceType; }
+            set
+            {
+                _ResourceType = value;
+                _flagResourceType = true;
+            }
+        }
         private string _ResourceType;
-        private bool _flagResourceType;
         /// <summary>
         /// Returns true if ResourceType has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeResourceType() { return _flagResourceType; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeResourceType()
+        {
+            return _flagResourceType;
+        }
 
+        private bool _flagResourceType;
+        
         /// <summary>
         /// Gets or Sets Tags
         /// </summary>
         [DataMember(Name = "tags", EmitDefaultValue = false)]
-        public List<Tag> Tags { get { return _Tags; } set { _Tags = value; _flagTags = true; } }
+        public List<Tag> Tags
+        {
+            get { return _Tags; }
+            set
+            {
+                _Tags = value;
+                _flagTags = true;
+            }
+        }
         private List<Tag> _Tags;
-        private bool _flagTags;
         /// <summary>
         /// Returns true if Tags has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeTags() { return _flagTags; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeTags()
+        {
+            return _flagTags;
+        }
+
+        private bool _flagTags;
+        
 
         /// <summary>
         /// Get the JSON string presentation of the object

@@ -18,7 +18,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="ManagementConfig" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public ManagementConfig() { }
+        public ManagementConfig()
+        {
+        }
+        
 
         /// <summary>
         /// Get the JSON string presentation of the object

@@ -26,91 +26,185 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="MetadataProxyConfig" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public MetadataProxyConfig() : base() { }
-
+        public MetadataProxyConfig() : base()
+        {
+        }
+        
         /// <summary>
         /// Gets or Sets CryptoProtocols
         /// </summary>
         [DataMember(Name = "crypto_protocols", EmitDefaultValue = false)]
-        public List<CryptoProtocolsEnum> CryptoProtocols { get { return _CryptoProtocols; } set { _CryptoProtocols = value; _flagCryptoProtocols = true; } }
+        public List<CryptoProtocolsEnum> CryptoProtocols
+        {
+            get { return _CryptoProtocols; }
+            set
+            {
+                _CryptoProtocols = value;
+                _flagCryptoProtocols = true;
+            }
+        }
         private List<CryptoProtocolsEnum> _CryptoProtocols;
-        private bool _flagCryptoProtocols;
         /// <summary>
         /// Returns true if CryptoProtocols has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeCryptoProtocols() { return _flagCryptoProtocols; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeCryptoProtocols()
+        {
+            return _flagCryptoProtocols;
+        }
 
+        private bool _flagCryptoProtocols;
+        
         /// <summary>
         /// Gets or Sets EdgeClusterPath
         /// </summary>
         [DataMember(Name = "edge_cluster_path", EmitDefaultValue = false)]
-        public string EdgeClusterPath { get { return _EdgeClusterPath; } set { _EdgeClusterPath = value; _flagEdgeClusterPath = true; } }
+        public string EdgeClusterPath
+        {
+            get { return _EdgeClusterPath; }
+            set
+            {
+                _EdgeClusterPath = value;
+                _flagEdgeClusterPath = true;
+            }
+        }
         private string _EdgeClusterPath;
-        private bool _flagEdgeClusterPath;
         /// <summary>
         /// Returns true if EdgeClusterPath has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeEdgeClusterPath() { return _flagEdgeClusterPath; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeEdgeClusterPath()
+        {
+            return _flagEdgeClusterPath;
+        }
 
+        private bool _flagEdgeClusterPath;
+        
         /// <summary>
         /// Gets or Sets EnableStandbyRelocation
         /// </summary>
         [DataMember(Name = "enable_standby_relocation", EmitDefaultValue = true)]
-        public bool EnableStandbyRelocation { get { return _EnableStandbyRelocation; } set { _EnableStandbyRelocation = value; _flagEnableStandbyRelocation = true; } }
+        public bool EnableStandbyRelocation
+        {
+            get { return _EnableStandbyRelocation; }
+            set
+            {
+                _EnableStandbyRelocation = value;
+                _flagEnableStandbyRelocation = true;
+            }
+        }
         private bool _EnableStandbyRelocation;
-        private bool _flagEnableStandbyRelocation;
         /// <summary>
         /// Returns true if EnableStandbyRelocation has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeEnableStandbyRelocation() { return _flagEnableStandbyRelocation; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeEnableStandbyRelocation()
+        {
+            return _flagEnableStandbyRelocation;
+        }
 
+        private bool _flagEnableStandbyRelocation;
+        
         /// <summary>
         /// Gets or Sets PreferredEdgePaths
         /// </summary>
         [DataMember(Name = "preferred_edge_paths", EmitDefaultValue = false)]
-        public List<string> PreferredEdgePaths { get { return _PreferredEdgePaths; } set { _PreferredEdgePaths = value; _flagPreferredEdgePaths = true; } }
+        public List<string> PreferredEdgePaths
+        {
+            get { return _PreferredEdgePaths; }
+            set
+            {
+                _PreferredEdgePaths = value;
+                _flagPreferredEdgePaths = true;
+            }
+        }
         private List<string> _PreferredEdgePaths;
-        private bool _flagPreferredEdgePaths;
         /// <summary>
         /// Returns true if PreferredEdgePaths has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializePreferredEdgePaths() { return _flagPreferredEdgePaths; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializePreferredEdgePaths()
+        {
+            return _flagPreferredEdgePaths;
+        }
 
+        private bool _flagPreferredEdgePaths;
+        
         /// <summary>
         /// Gets or Sets Secret
         /// </summary>
         [DataMember(Name = "secret", EmitDefaultValue = false)]
-        public string Secret { get { return _Secret; } set { _Secret = value; _flagSecret = true; } }
+        public string Secret
+        {
+            get { return _Secret; }
+            set
+            {
+                _Secret = value;
+                _flagSecret = true;
+            }
+        }
         private string _Secret;
-        private bool _flagSecret;
         /// <summary>
         /// Returns true if Secret has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeSecret() { return _flagSecret; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeSecret()
+        {
+            return _flagSecret;
+        }
 
+        private bool _flagSecret;
+        
         /// <summary>
         /// Gets or Sets ServerAddress
         /// </summary>
         [DataMember(Name = "server_address", EmitDefaultValue = false)]
-        public string ServerAddress { get { return _ServerAddress; } set { _ServerAddress = value; _flagServerAddress = true; } }
+        public string ServerAddress
+        {
+            get { return _ServerAddress; }
+            set
+            {
+                _ServerAddress = value;
+                _flagServerAddress = true;
+            }
+        }
         private string _ServerAddress;
-        private bool _flagServerAddress;
         /// <summary>
         /// Returns true if ServerAddress has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeServerAddress() { return _flagServerAddress; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeServerAddress()
+        {
+            return _flagServerAddress;
+        }
 
+        private bool _flagServerAddress;
+        
         /// <summary>
         /// Gets or Sets ServerCertificates
         /// </summary>
         [DataMember(Name = "server_certificates", EmitDefaultValue = false)]
-        public List<string> ServerCertificates { get { return _ServerCertificates; } set { _ServerCertificates = value; _flagServerCertificates = true; } }
+        public List<string> ServerCertificates
+        {
+            get { return _ServerCertificates; }
+            set
+            {
+                _ServerCertificates = value;
+                _flagServerCertificates = true;
+            }
+        }
         private List<string> _ServerCertificates;
-        private bool _flagServerCertificates;
         /// <summary>
         /// Returns true if ServerCertificates has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeServerCertificates() { return _flagServerCertificates; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeServerCertificates()
+        {
+            return _flagServerCertificates;
+        }
+
+        private bool _flagServerCertificates;
+        
 
         /// <summary>
         /// Get the JSON string presentation of the object

@@ -18,7 +18,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="MetadataProxyConfigListResult" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public MetadataProxyConfigListResult() : base() { }
+        public MetadataProxyConfigListResult() : base()
+        {
+        }
+        
 
         /// <summary>
         /// Get the JSON string presentation of the object

@@ -18,7 +18,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="MetadataProxyStatisticsPerSegment" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public MetadataProxyStatisticsPerSegment() { }
+        public MetadataProxyStatisticsPerSegment()
+        {
+        }
+        
 
         /// <summary>
         /// Get the JSON string presentation of the object

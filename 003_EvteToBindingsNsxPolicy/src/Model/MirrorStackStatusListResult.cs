@@ -18,7 +18,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="MirrorStackStatusListResult" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public MirrorStackStatusListResult() : base() { }
+        public MirrorStackStatusListResult() : base()
+        {
+        }
+        
 
         /// <summary>
         /// Get the JSON string presentation of the object

@@ -18,7 +18,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="MitreAttack" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public MitreAttack() { }
+        public MitreAttack()
+        {
+        }
+        
 
         /// <summary>
         /// Get the JSON string presentation of the object

@@ -18,7 +18,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="MonitoringInfo" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public MonitoringInfo() { }
+        public MonitoringInfo()
+        {
+        }
+        
 
         /// <summary>
         /// Get the JSON string presentation of the object

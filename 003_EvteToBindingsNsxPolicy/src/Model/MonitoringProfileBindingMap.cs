@@ -18,7 +18,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="MonitoringProfileBindingMap" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public MonitoringProfileBindingMap() : base() { }
+        public MonitoringProfileBindingMap() : base()
+        {
+        }
+        
 
         /// <summary>
         /// Get the JSON string presentation of the object

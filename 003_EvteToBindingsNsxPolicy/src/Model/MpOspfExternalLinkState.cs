@@ -18,7 +18,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="MpOspfExternalLinkState" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public MpOspfExternalLinkState() { }
+        public MpOspfExternalLinkState()
+        {
+        }
+        
 
         /// <summary>
         /// Get the JSON string presentation of the object

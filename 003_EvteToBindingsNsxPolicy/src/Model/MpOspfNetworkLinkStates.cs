@@ -18,7 +18,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="MpOspfNetworkLinkStates" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public MpOspfNetworkLinkStates() { }
+        public MpOspfNetworkLinkStates()
+        {
+        }
+        
 
         /// <summary>
         /// Get the JSON string presentation of the object

@@ -18,7 +18,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="MpOspfRouterLinkStates" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public MpOspfRouterLinkStates() { }
+        public MpOspfRouterLinkStates()
+        {
+        }
+        
 
         /// <summary>
         /// Get the JSON string presentation of the object

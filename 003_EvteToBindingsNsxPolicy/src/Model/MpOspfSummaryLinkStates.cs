@@ -18,7 +18,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="MpOspfSummaryLinkStates" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public MpOspfSummaryLinkStates() { }
+        public MpOspfSummaryLinkStates()
+        {
+        }
+        
 
         /// <summary>
         /// Get the JSON string presentation of the object

@@ -18,7 +18,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="NodeStatus" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public NodeStatus() { }
+        public NodeStatus()
+        {
+        }
+        
 
         /// <summary>
         /// Get the JSON string presentation of the object

@@ -18,7 +18,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="NvdsUpgradePrecheckId" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public NvdsUpgradePrecheckId() { }
+        public NvdsUpgradePrecheckId()
+        {
+        }
+        
 
         /// <summary>
         /// Get the JSON string presentation of the object

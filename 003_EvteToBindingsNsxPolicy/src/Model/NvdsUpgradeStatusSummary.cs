@@ -18,7 +18,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="NvdsUpgradeStatusSummary" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public NvdsUpgradeStatusSummary() { }
+        public NvdsUpgradeStatusSummary()
+        {
+        }
+        
 
         /// <summary>
         /// Get the JSON string presentation of the object

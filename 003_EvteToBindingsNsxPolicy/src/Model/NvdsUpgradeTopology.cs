@@ -18,43 +18,85 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="NvdsUpgradeTopology" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public NvdsUpgradeTopology() : base() { }
-
+        public NvdsUpgradeTopology() : base()
+        {
+        }
+        
         /// <summary>
         /// Gets or Sets ComputeManagerTopology
         /// </summary>
         [DataMember(Name = "compute_manager_topology", EmitDefaultValue = false)]
-        public List<ComputeManagerTopology> ComputeManagerTopology { get { return _ComputeManagerTopology; } set { _ComputeManagerTopology = value; _flagComputeManagerTopology = true; } }
+        public List<ComputeManagerTopology> ComputeManagerTopology
+        {
+            get { return _ComputeManagerTopology; }
+            set
+            {
+                _ComputeManagerTopology = value;
+                _flagComputeManagerTopology = true;
+            }
+        }
         private List<ComputeManagerTopology> _ComputeManagerTopology;
-        private bool _flagComputeManagerTopology;
         /// <summary>
         /// Returns true if ComputeManagerTopology has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeComputeManagerTopology() { return _flagComputeManagerTopology; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeComputeManagerTopology()
+        {
+            return _flagComputeManagerTopology;
+        }
 
+        private bool _flagComputeManagerTopology;
+        
         /// <summary>
         /// Gets or Sets NvdsId
         /// </summary>
         [DataMember(Name = "nvds_id", EmitDefaultValue = false)]
-        public string NvdsId { get { return _NvdsId; } set { _NvdsId = value; _flagNvdsId = true; } }
+        public string NvdsId
+        {
+            get { return _NvdsId; }
+            set
+            {
+                _NvdsId = value;
+                _flagNvdsId = true;
+            }
+        }
         private string _NvdsId;
-        private bool _flagNvdsId;
         /// <summary>
         /// Returns true if NvdsId has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeNvdsId() { return _flagNvdsId; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeNvdsId()
+        {
+            return _flagNvdsId;
+        }
 
+        private bool _flagNvdsId;
+        
         /// <summary>
         /// Gets or Sets NvdsName
         /// </summary>
         [DataMember(Name = "nvds_name", EmitDefaultValue = false)]
-        public string NvdsName { get { return _NvdsName; } set { _NvdsName = value; _flagNvdsName = true; } }
+        public string NvdsName
+        {
+            get { return _NvdsName; }
+            set
+            {
+                _NvdsName = value;
+                _flagNvdsName = true;
+            }
+        }
         private string _NvdsName;
-        private bool _flagNvdsName;
         /// <summary>
         /// Returns true if NvdsName has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeNvdsName() { return _flagNvdsName; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeNvdsName()
+        {
+            return _flagNvdsName;
+        }
+
+        private bool _flagNvdsName;
+        
 
         /// <summary>
         /// Get the JSON string presentation of the object

@@ -26,67 +26,135 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="ObjectRolePermissionGroup" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public ObjectRolePermissionGroup() : base() { }
-
+        public ObjectRolePermissionGroup() : base()
+        {
+        }
+        
         /// <summary>
         /// Gets or Sets InheritanceDisabled
         /// </summary>
         [DataMember(Name = "inheritance_disabled", EmitDefaultValue = true)]
-        public bool InheritanceDisabled { get { return _InheritanceDisabled; } set { _InheritanceDisabled = value; _flagInheritanceDisabled = true; } }
+        public bool InheritanceDisabled
+        {
+            get { return _InheritanceDisabled; }
+            set
+            {
+                _InheritanceDisabled = value;
+                _flagInheritanceDisabled = true;
+            }
+        }
         private bool _InheritanceDisabled;
-        private bool _flagInheritanceDisabled;
         /// <summary>
         /// Returns true if InheritanceDisabled has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeInheritanceDisabled() { return _flagInheritanceDisabled; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeInheritanceDisabled()
+        {
+            return _flagInheritanceDisabled;
+        }
 
+        private bool _flagInheritanceDisabled;
+        
         /// <summary>
         /// Gets or Sets Operation
         /// </summary>
         [DataMember(Name = "operation", EmitDefaultValue = true)]
-        public OperationEnum Operation { get { return _Operation; } set { _Operation = value; _flagOperation = true; } }
+        public OperationEnum Operation
+        {
+            get { return _Operation; }
+            set
+            {
+                _Operation = value;
+                _flagOperation = true;
+            }
+        }
         private OperationEnum _Operation;
-        private bool _flagOperation;
         /// <summary>
         /// Returns true if Operation has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeOperation() { return _flagOperation; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeOperation()
+        {
+            return _flagOperation;
+        }
 
+        private bool _flagOperation;
+        
         /// <summary>
         /// Gets or Sets PathPrefix
         /// </summary>
         [DataMember(Name = "path_prefix", EmitDefaultValue = false)]
-        public string PathPrefix { get { return _PathPrefix; } set { _PathPrefix = value; _flagPathPrefix = true; } }
+        public string PathPrefix
+        {
+            get { return _PathPrefix; }
+            set
+            {
+                _PathPrefix = value;
+                _flagPathPrefix = true;
+            }
+        }
         private string _PathPrefix;
-        private bool _flagPathPrefix;
         /// <summary>
         /// Returns true if PathPrefix has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializePathPrefix() { return _flagPathPrefix; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializePathPrefix()
+        {
+            return _flagPathPrefix;
+        }
 
+        private bool _flagPathPrefix;
+        
         /// <summary>
         /// Gets or Sets RoleName
         /// </summary>
         [DataMember(Name = "role_name", EmitDefaultValue = false)]
-        public string RoleName { get { return _RoleName; } set { _RoleName = value; _flagRoleName = true; } }
+        public string RoleName
+        {
+            get { return _RoleName; }
+            set
+            {
+                _RoleName = value;
+                _flagRoleName = true;
+            }
+        }
         private string _RoleName;
-        private bool _flagRoleName;
         /// <summary>
         /// Returns true if RoleName has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeRoleName() { return _flagRoleName; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeRoleName()
+        {
+            return _flagRoleName;
+        }
 
+        private bool _flagRoleName;
+        
         /// <summary>
         /// Gets or Sets RuleDisabled
         /// </summary>
         [DataMember(Name = "rule_disabled", EmitDefaultValue = true)]
-        public bool RuleDisabled { get { return _RuleDisabled; } set { _RuleDisabled = value; _flagRuleDisabled = true; } }
+        public bool RuleDisabled
+        {
+            get { return _RuleDisabled; }
+            set
+            {
+                _RuleDisabled = value;
+                _flagRuleDisabled = true;
+            }
+        }
         private bool _RuleDisabled;
-        private bool _flagRuleDisabled;
         /// <summary>
         /// Returns true if RuleDisabled has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeRuleDisabled() { return _flagRuleDisabled; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeRuleDisabled()
+        {
+            return _flagRuleDisabled;
+        }
+
+        private bool _flagRuleDisabled;
+        
 
         /// <summary>
         /// Get the JSON string presentation of the object

@@ -18,7 +18,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="ObjectRolePermissionGroupListResult" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public ObjectRolePermissionGroupListResult() : base() { }
+        public ObjectRolePermissionGroupListResult() : base()
+        {
+        }
+        
 
         /// <summary>
         /// Get the JSON string presentation of the object

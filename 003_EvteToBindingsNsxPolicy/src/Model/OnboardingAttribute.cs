@@ -18,7 +18,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="OnboardingAttribute" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public OnboardingAttribute() { }
+        public OnboardingAttribute()
+        {
+        }
+        
 
         /// <summary>
         /// Get the JSON string presentation of the object

@@ -69,115 +69,235 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="PolicyAttributes" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public PolicyAttributes() { }
-
+        public PolicyAttributes()
+        {
+        }
+        
         /// <summary>
         /// Gets or Sets AttributeSource
         /// </summary>
         [DataMember(Name = "attribute_source", EmitDefaultValue = true)]
-        public AttributeSourceEnum AttributeSource { get { return _AttributeSource; } set { _AttributeSource = value; _flagAttributeSource = true; } }
+        public AttributeSourceEnum AttributeSource
+        {
+            get { return _AttributeSource; }
+            set
+            {
+                _AttributeSource = value;
+                _flagAttributeSource = true;
+            }
+        }
         private AttributeSourceEnum _AttributeSource;
-        private bool _flagAttributeSource;
         /// <summary>
         /// Returns true if AttributeSource has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeAttributeSource() { return _flagAttributeSource; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeAttributeSource()
+        {
+            return _flagAttributeSource;
+        }
 
+        private bool _flagAttributeSource;
+        
         /// <summary>
         /// Gets or Sets CustomUrlPartialMatch
         /// </summary>
         [DataMember(Name = "custom_url_partial_match", EmitDefaultValue = true)]
-        public bool CustomUrlPartialMatch { get { return _CustomUrlPartialMatch; } set { _CustomUrlPartialMatch = value; _flagCustomUrlPartialMatch = true; } }
+        public bool CustomUrlPartialMatch
+        {
+            get { return _CustomUrlPartialMatch; }
+            set
+            {
+                _CustomUrlPartialMatch = value;
+                _flagCustomUrlPartialMatch = true;
+            }
+        }
         private bool _CustomUrlPartialMatch;
-        private bool _flagCustomUrlPartialMatch;
         /// <summary>
         /// Returns true if CustomUrlPartialMatch has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeCustomUrlPartialMatch() { return _flagCustomUrlPartialMatch; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeCustomUrlPartialMatch()
+        {
+            return _flagCustomUrlPartialMatch;
+        }
 
+        private bool _flagCustomUrlPartialMatch;
+        
         /// <summary>
         /// Gets or Sets Datatype
         /// </summary>
         [DataMember(Name = "datatype", EmitDefaultValue = true)]
-        public DatatypeEnum Datatype { get { return _Datatype; } set { _Datatype = value; _flagDatatype = true; } }
+        public DatatypeEnum Datatype
+        {
+            get { return _Datatype; }
+            set
+            {
+                _Datatype = value;
+                _flagDatatype = true;
+            }
+        }
         private DatatypeEnum _Datatype;
-        private bool _flagDatatype;
         /// <summary>
         /// Returns true if Datatype has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeDatatype() { return _flagDatatype; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeDatatype()
+        {
+            return _flagDatatype;
+        }
 
+        private bool _flagDatatype;
+        
         /// <summary>
         /// Gets or Sets Description
         /// </summary>
         [DataMember(Name = "description", EmitDefaultValue = false)]
-        public string Description { get { return _Description; } set { _Description = value; _flagDescription = true; } }
+        public string Description
+        {
+            get { return _Description; }
+            set
+            {
+                _Description = value;
+                _flagDescription = true;
+            }
+        }
         private string _Description;
-        private bool _flagDescription;
         /// <summary>
         /// Returns true if Description has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeDescription() { return _flagDescription; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeDescription()
+        {
+            return _flagDescription;
+        }
 
+        private bool _flagDescription;
+        
         /// <summary>
         /// Gets or Sets IsALGType
         /// </summary>
         [DataMember(Name = "is_alg_type", EmitDefaultValue = true)]
-        public bool IsALGType { get { return _IsALGType; } set { _IsALGType = value; _flagIsALGType = true; } }
+        public bool IsALGType
+        {
+            get { return _IsALGType; }
+            set
+            {
+                _IsALGType = value;
+                _flagIsALGType = true;
+            }
+        }
         private bool _IsALGType;
-        private bool _flagIsALGType;
         /// <summary>
         /// Returns true if IsALGType has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeIsALGType() { return _flagIsALGType; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeIsALGType()
+        {
+            return _flagIsALGType;
+        }
 
+        private bool _flagIsALGType;
+        
         /// <summary>
         /// Gets or Sets Key
         /// </summary>
         [DataMember(Name = "key", EmitDefaultValue = true)]
-        public KeyEnum Key { get { return _Key; } set { _Key = value; _flagKey = true; } }
+        public KeyEnum Key
+        {
+            get { return _Key; }
+            set
+            {
+                _Key = value;
+                _flagKey = true;
+            }
+        }
         private KeyEnum _Key;
-        private bool _flagKey;
         /// <summary>
         /// Returns true if Key has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeKey() { return _flagKey; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeKey()
+        {
+            return _flagKey;
+        }
 
+        private bool _flagKey;
+        
         /// <summary>
         /// Gets or Sets Metadata
         /// </summary>
         [DataMember(Name = "metadata", EmitDefaultValue = false)]
-        public List<ContextProfileAttributesMetadata> Metadata { get { return _Metadata; } set { _Metadata = value; _flagMetadata = true; } }
+        public List<ContextProfileAttributesMetadata> Metadata
+        {
+            get { return _Metadata; }
+            set
+            {
+                _Metadata = value;
+                _flagMetadata = true;
+            }
+        }
         private List<ContextProfileAttributesMetadata> _Metadata;
-        private bool _flagMetadata;
         /// <summary>
         /// Returns true if Metadata has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeMetadata() { return _flagMetadata; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeMetadata()
+        {
+            return _flagMetadata;
+        }
 
+        private bool _flagMetadata;
+        
         /// <summary>
         /// Gets or Sets SubAttributes
         /// </summary>
         [DataMember(Name = "sub_attributes", EmitDefaultValue = false)]
-        public List<PolicySubAttributes> SubAttributes { get { return _SubAttributes; } set { _SubAttributes = value; _flagSubAttributes = true; } }
+        public List<PolicySubAttributes> SubAttributes
+        {
+            get { return _SubAttributes; }
+            set
+            {
+                _SubAttributes = value;
+                _flagSubAttributes = true;
+            }
+        }
         private List<PolicySubAttributes> _SubAttributes;
-        private bool _flagSubAttributes;
         /// <summary>
         /// Returns true if SubAttributes has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeSubAttributes() { return _flagSubAttributes; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeSubAttributes()
+        {
+            return _flagSubAttributes;
+        }
 
+        private bool _flagSubAttributes;
+        
         /// <summary>
         /// Gets or Sets Value
         /// </summary>
         [DataMember(Name = "value", EmitDefaultValue = false)]
-        public List<string> Value { get { return _Value; } set { _Value = value; _flagValue = true; } }
+        public List<string> Value
+        {
+            get { return _Value; }
+            set
+            {
+                _Value = value;
+                _flagValue = true;
+            }
+        }
         private List<string> _Value;
-        private bool _flagValue;
         /// <summary>
         /// Returns true if Value has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeValue() { return _flagValue; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeValue()
+        {
+            return _flagValue;
+        }
+
+        private bool _flagValue;
+        
 
         /// <summary>
         /// Get the JSON string presentation of the object

@@ -18,19 +18,35 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="PolicyBasedIPSecVpnSession" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public PolicyBasedIPSecVpnSession() : base() { }
-
+        public PolicyBasedIPSecVpnSession() : base()
+        {
+        }
+        
         /// <summary>
         /// Gets or Sets Rules
         /// </summary>
         [DataMember(Name = "rules", EmitDefaultValue = false)]
-        public List<IPSecVpnRule> Rules { get { return _Rules; } set { _Rules = value; _flagRules = true; } }
+        public List<IPSecVpnRule> Rules
+        {
+            get { return _Rules; }
+            set
+            {
+                _Rules = value;
+                _flagRules = true;
+            }
+        }
         private List<IPSecVpnRule> _Rules;
-        private bool _flagRules;
         /// <summary>
         /// Returns true if Rules has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeRules() { return _flagRules; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeRules()
+        {
+            return _flagRules;
+        }
+
+        private bool _flagRules;
+        
 
         /// <summary>
         /// Get the JSON string presentation of the object

@@ -18,19 +18,35 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="PolicyBasedL3VpnSession" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public PolicyBasedL3VpnSession() : base() { }
-
+        public PolicyBasedL3VpnSession() : base()
+        {
+        }
+        
         /// <summary>
         /// Gets or Sets Rules
         /// </summary>
         [DataMember(Name = "rules", EmitDefaultValue = false)]
-        public List<L3VpnRule> Rules { get { return _Rules; } set { _Rules = value; _flagRules = true; } }
+        public List<L3VpnRule> Rules
+        {
+            get { return _Rules; }
+            set
+            {
+                _Rules = value;
+                _flagRules = true;
+            }
+        }
         private List<L3VpnRule> _Rules;
-        private bool _flagRules;
         /// <summary>
         /// Returns true if Rules has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeRules() { return _flagRules; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeRules()
+        {
+            return _flagRules;
+        }
+
+        private bool _flagRules;
+        
 
         /// <summary>
         /// Get the JSON string presentation of the object

@@ -18,7 +18,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="PolicyBgpNeighborsStatusListResult" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public PolicyBgpNeighborsStatusListResult() : base() { }
+        public PolicyBgpNeighborsStatusListResult() : base()
+        {
+        }
+        
 
         /// <summary>
         /// Get the JSON string presentation of the object

@@ -34,79 +34,160 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="SVMDeploymentSpec" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public SVMDeploymentSpec() { }
-
+        public SVMDeploymentSpec()
+        {
+        }
+        
         /// <summary>
         /// Gets or Sets HostType
         /// </summary>
         [DataMember(Name = "host_type", EmitDefaultValue = true)]
-        public HostTypeEnum HostType { get { return _HostType; } set { _HostType = value; _flagHostType = true; } }
+        public HostTypeEnum HostType
+        {
+            get { return _HostType; }
+            set
+            {
+                _HostType = value;
+                _flagHostType = true;
+            }
+        }
         private HostTypeEnum _HostType;
-        private bool _flagHostType;
         /// <summary>
         /// Returns true if HostType has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeHostType() { return _flagHostType; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeHostType()
+        {
+            return _flagHostType;
+        }
 
+        private bool _flagHostType;
+        
         /// <summary>
         /// Gets or Sets MinHostVersion
         /// </summary>
         [DataMember(Name = "min_host_version", EmitDefaultValue = false)]
-        public string MinHostVersion { get { return _MinHostVersion; } set { _MinHostVersion = value; _flagMinHostVersion = true; } }
+        public string MinHostVersion
+        {
+            get { return _MinHostVersion; }
+            set
+            {
+                _MinHostVersion = value;
+                _flagMinHostVersion = true;
+            }
+        }
         private string _MinHostVersion;
-        private bool _flagMinHostVersion;
         /// <summary>
         /// Returns true if MinHostVersion has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeMinHostVersion() { return _flagMinHostVersion; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeMinHostVersion()
+        {
+            return _flagMinHostVersion;
+        }
 
+        private bool _flagMinHostVersion;
+        
         /// <summary>
         /// Gets or Sets Name
         /// </summary>
         [DataMember(Name = "name", EmitDefaultValue = false)]
-        public string Name { get { return _Name; } set { _Name = value; _flagName = true; } }
+        public string Name
+        {
+            get { return _Name; }
+            set
+            {
+                _Name = value;
+                _flagName = true;
+            }
+        }
         private string _Name;
-        private bool _flagName;
         /// <summary>
         /// Returns true if Name has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeName() { return _flagName; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeName()
+        {
+            return _flagName;
+        }
 
+        private bool _flagName;
+        
         /// <summary>
         /// Gets or Sets OvfUrl
         /// </summary>
         [DataMember(Name = "ovf_url", EmitDefaultValue = false)]
-        public string OvfUrl { get { return _OvfUrl; } set { _OvfUrl = value; _flagOvfUrl = true; } }
+        public string OvfUrl
+        {
+            get { return _OvfUrl; }
+            set
+            {
+                _OvfUrl = value;
+                _flagOvfUrl = true;
+            }
+        }
         private string _OvfUrl;
-        private bool _flagOvfUrl;
         /// <summary>
         /// Returns true if OvfUrl has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeOvfUrl() { return _flagOvfUrl; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeOvfUrl()
+        {
+            return _flagOvfUrl;
+        }
 
+        private bool _flagOvfUrl;
+        
         /// <summary>
         /// Gets or Sets ServiceFormFactor
         /// </summary>
         [DataMember(Name = "service_form_factor", EmitDefaultValue = true)]
-        public ServiceFormFactorEnum ServiceFormFactor { get { return _ServiceFormFactor; } set { _ServiceFormFactor = value; _flagServiceFormFactor = true; } }
+        public ServiceFormFactorEnum ServiceFormFactor
+        {
+            get { return _ServiceFormFactor; }
+            set
+            {
+                _ServiceFormFactor = value;
+                _flagServiceFormFactor = true;
+            }
+        }
         private ServiceFormFactorEnum _ServiceFormFactor;
-        private bool _flagServiceFormFactor;
         /// <summary>
         /// Returns true if ServiceFormFactor has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeServiceFormFactor() { return _flagServiceFormFactor; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeServiceFormFactor()
+        {
+            return _flagServiceFormFactor;
+        }
 
+        private bool _flagServiceFormFactor;
+        
         /// <summary>
         /// Gets or Sets SvmVersion
         /// </summary>
         [DataMember(Name = "svm_version", EmitDefaultValue = false)]
-        public string SvmVersion { get { return _SvmVersion; } set { _SvmVersion = value; _flagSvmVersion = true; } }
+        public string SvmVersion
+        {
+            get { return _SvmVersion; }
+            set
+            {
+                _SvmVersion = value;
+                _flagSvmVersion = true;
+            }
+        }
         private string _SvmVersion;
-        private bool _flagSvmVersion;
         /// <summary>
         /// Returns true if SvmVersion has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeSvmVersion() { return _flagSvmVersion; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeSvmVersion()
+        {
+            return _flagSvmVersion;
+        }
+
+        private bool _flagSvmVersion;
+        
 
         /// <summary>
         /// Get the JSON string presentation of the object

@@ -18,55 +18,110 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="StatItem" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public StatItem() { }
-
+        public StatItem()
+        {
+        }
+        
         /// <summary>
         /// Gets or Sets DrilldownId
         /// </summary>
         [DataMember(Name = "drilldown_id", EmitDefaultValue = false)]
-        public string DrilldownId { get { return _DrilldownId; } set { _DrilldownId = value; _flagDrilldownId = true; } }
+        public string DrilldownId
+        {
+            get { return _DrilldownId; }
+            set
+            {
+                _DrilldownId = value;
+                _flagDrilldownId = true;
+            }
+        }
         private string _DrilldownId;
-        private bool _flagDrilldownId;
         /// <summary>
         /// Returns true if DrilldownId has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeDrilldownId() { return _flagDrilldownId; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeDrilldownId()
+        {
+            return _flagDrilldownId;
+        }
 
+        private bool _flagDrilldownId;
+        
         /// <summary>
         /// Gets or Sets Tooltip
         /// </summary>
         [DataMember(Name = "tooltip", EmitDefaultValue = false)]
-        public List<Tooltip> Tooltip { get { return _Tooltip; } set { _Tooltip = value; _flagTooltip = true; } }
+        public List<Tooltip> Tooltip
+        {
+            get { return _Tooltip; }
+            set
+            {
+                _Tooltip = value;
+                _flagTooltip = true;
+            }
+        }
         private List<Tooltip> _Tooltip;
-        private bool _flagTooltip;
         /// <summary>
         /// Returns true if Tooltip has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeTooltip() { return _flagTooltip; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeTooltip()
+        {
+            return _flagTooltip;
+        }
 
+        private bool _flagTooltip;
+        
         /// <summary>
         /// Gets or Sets Total
         /// </summary>
         [DataMember(Name = "total", EmitDefaultValue = false)]
-        public string Total { get { return _Total; } set { _Total = value; _flagTotal = true; } }
+        public string Total
+        {
+            get { return _Total; }
+            set
+            {
+                _Total = value;
+                _flagTotal = true;
+            }
+        }
         private string _Total;
-        private bool _flagTotal;
         /// <summary>
         /// Returns true if Total has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeTotal() { return _flagTotal; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeTotal()
+        {
+            return _flagTotal;
+        }
 
+        private bool _flagTotal;
+        
         /// <summary>
         /// Gets or Sets Value
         /// </summary>
         [DataMember(Name = "value", EmitDefaultValue = false)]
-        public string Value { get { return _Value; } set { _Value = value; _flagValue = true; } }
+        public string Value
+        {
+            get { return _Value; }
+            set
+            {
+                _Value = value;
+                _flagValue = true;
+            }
+        }
         private string _Value;
-        private bool _flagValue;
         /// <summary>
         /// Returns true if Value has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeValue() { return _flagValue; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeValue()
+        {
+            return _flagValue;
+        }
+
+        private bool _flagValue;
+        
 
         /// <summary>
         /// Get the JSON string presentation of the object

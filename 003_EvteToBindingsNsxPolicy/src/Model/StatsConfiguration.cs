@@ -26,67 +26,135 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="StatsConfiguration" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public StatsConfiguration() : base() { }
-
+        public StatsConfiguration() : base()
+        {
+        }
+        
         /// <summary>
         /// Gets or Sets Label
         /// </summary>
         [DataMember(Name = "label", EmitDefaultValue = false)]
-        public Label Label { get { return _Label; } set { _Label = value; _flagLabel = true; } }
+        public Label Label
+        {
+            get { return _Label; }
+            set
+            {
+                _Label = value;
+                _flagLabel = true;
+            }
+        }
         private Label _Label;
-        private bool _flagLabel;
         /// <summary>
         /// Returns true if Label has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeLabel() { return _flagLabel; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeLabel()
+        {
+            return _flagLabel;
+        }
 
+        private bool _flagLabel;
+        
         /// <summary>
         /// Gets or Sets Navigation
         /// </summary>
         [DataMember(Name = "navigation", EmitDefaultValue = false)]
-        public string Navigation { get { return _Navigation; } set { _Navigation = value; _flagNavigation = true; } }
+        public string Navigation
+        {
+            get { return _Navigation; }
+            set
+            {
+                _Navigation = value;
+                _flagNavigation = true;
+            }
+        }
         private string _Navigation;
-        private bool _flagNavigation;
         /// <summary>
         /// Returns true if Navigation has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeNavigation() { return _flagNavigation; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeNavigation()
+        {
+            return _flagNavigation;
+        }
 
+        private bool _flagNavigation;
+        
         /// <summary>
         /// Gets or Sets Sections
         /// </summary>
         [DataMember(Name = "sections", EmitDefaultValue = false)]
-        public List<DonutSection> Sections { get { return _Sections; } set { _Sections = value; _flagSections = true; } }
+        public List<DonutSection> Sections
+        {
+            get { return _Sections; }
+            set
+            {
+                _Sections = value;
+                _flagSections = true;
+            }
+        }
         private List<DonutSection> _Sections;
-        private bool _flagSections;
         /// <summary>
         /// Returns true if Sections has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeSections() { return _flagSections; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeSections()
+        {
+            return _flagSections;
+        }
 
+        private bool _flagSections;
+        
         /// <summary>
         /// Gets or Sets Stat
         /// </summary>
         [DataMember(Name = "stat", EmitDefaultValue = false)]
-        public StatItem Stat { get { return _Stat; } set { _Stat = value; _flagStat = true; } }
+        public StatItem Stat
+        {
+            get { return _Stat; }
+            set
+            {
+                _Stat = value;
+                _flagStat = true;
+            }
+        }
         private StatItem _Stat;
-        private bool _flagStat;
         /// <summary>
         /// Returns true if Stat has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeStat() { return _flagStat; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeStat()
+        {
+            return _flagStat;
+        }
 
+        private bool _flagStat;
+        
         /// <summary>
         /// Gets or Sets SubType
         /// </summary>
         [DataMember(Name = "sub_type", EmitDefaultValue = true)]
-        public SubTypeEnum SubType { get { return _SubType; } set { _SubType = value; _flagSubType = true; } }
+        public SubTypeEnum SubType
+        {
+            get { return _SubType; }
+            set
+            {
+                _SubType = value;
+                _flagSubType = true;
+            }
+        }
         private SubTypeEnum _SubType;
-        private bool _flagSubType;
         /// <summary>
         /// Returns true if SubType has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeSubType() { return _flagSubType; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeSubType()
+        {
+            return _flagSubType;
+        }
+
+        private bool _flagSubType;
+        
 
         /// <summary>
         /// Get the JSON string presentation of the object

@@ -18,7 +18,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="StatusCount" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public StatusCount() { }
+        public StatusCount()
+        {
+        }
+        
 
         /// <summary>
         /// Get the JSON string presentation of the object

@@ -18,7 +18,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="StorageClasses" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public StorageClasses() { }
+        public StorageClasses()
+        {
+        }
+        
 
         /// <summary>
         /// Get the JSON string presentation of the object

@@ -18,19 +18,35 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="StringArrayConstraintValue" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public StringArrayConstraintValue() : base() { }
-
+        public StringArrayConstraintValue() : base()
+        {
+        }
+        
         /// <summary>
         /// Gets or Sets Values
         /// </summary>
         [DataMember(Name = "values", EmitDefaultValue = false)]
-        public List<string> Values { get { return _Values; } set { _Values = value; _flagValues = true; } }
+        public List<string> Values
+        {
+            get { return _Values; }
+            set
+            {
+                _Values = value;
+                _flagValues = true;
+            }
+        }
         private List<string> _Values;
-        private bool _flagValues;
         /// <summary>
         /// Returns true if Values has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeValues() { return _flagValues; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeValues()
+        {
+            return _flagValues;
+        }
+
+        private bool _flagValues;
+        
 
         /// <summary>
         /// Get the JSON string presentation of the object

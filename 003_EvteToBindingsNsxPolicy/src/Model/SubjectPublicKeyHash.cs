@@ -18,31 +18,60 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="SubjectPublicKeyHash" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public SubjectPublicKeyHash() { }
-
+        public SubjectPublicKeyHash()
+        {
+        }
+        
         /// <summary>
         /// Gets or Sets PublicKeySha256Hashes
         /// </summary>
         [DataMember(Name = "public_key_sha256_hashes", EmitDefaultValue = false)]
-        public List<string> PublicKeySha256Hashes { get { return _PublicKeySha256Hashes; } set { _PublicKeySha256Hashes = value; _flagPublicKeySha256Hashes = true; } }
+        public List<string> PublicKeySha256Hashes
+        {
+            get { return _PublicKeySha256Hashes; }
+            set
+            {
+                _PublicKeySha256Hashes = value;
+                _flagPublicKeySha256Hashes = true;
+            }
+        }
         private List<string> _PublicKeySha256Hashes;
-        private bool _flagPublicKeySha256Hashes;
         /// <summary>
         /// Returns true if PublicKeySha256Hashes has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializePublicKeySha256Hashes() { return _flagPublicKeySha256Hashes; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializePublicKeySha256Hashes()
+        {
+            return _flagPublicKeySha256Hashes;
+        }
 
+        private bool _flagPublicKeySha256Hashes;
+        
         /// <summary>
         /// Gets or Sets Subject
         /// </summary>
         [DataMember(Name = "subject", EmitDefaultValue = false)]
-        public string Subject { get { return _Subject; } set { _Subject = value; _flagSubject = true; } }
+        public string Subject
+        {
+            get { return _Subject; }
+            set
+            {
+                _Subject = value;
+                _flagSubject = true;
+            }
+        }
         private string _Subject;
-        private bool _flagSubject;
         /// <summary>
         /// Returns true if Subject has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeSubject() { return _flagSubject; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeSubject()
+        {
+            return _flagSubject;
+        }
+
+        private bool _flagSubject;
+        
 
         /// <summary>
         /// Get the JSON string presentation of the object

@@ -18,31 +18,60 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="Tag" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public Tag() { }
-
+        public Tag()
+        {
+        }
+        
         /// <summary>
         /// Gets or Sets Scope
         /// </summary>
         [DataMember(Name = "scope", EmitDefaultValue = false)]
-        public string Scope { get { return _Scope; } set { _Scope = value; _flagScope = true; } }
+        public string Scope
+        {
+            get { return _Scope; }
+            set
+            {
+                _Scope = value;
+                _flagScope = true;
+            }
+        }
         private string _Scope;
-        private bool _flagScope;
         /// <summary>
         /// Returns true if Scope has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeScope() { return _flagScope; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeScope()
+        {
+            return _flagScope;
+        }
 
+        private bool _flagScope;
+        
         /// <summary>
         /// Gets or Sets Tag
         /// </summary>
         [DataMember(Name = "tag", EmitDefaultValue = false)]
-        public string _Tag { get { return __Tag; } set { __Tag = value; _flag_Tag = true; } }
+        public string _Tag
+        {
+            get { return __Tag; }
+            set
+            {
+                __Tag = value;
+                _flag_Tag = true;
+            }
+        }
         private string __Tag;
-        private bool _flag_Tag;
         /// <summary>
         /// Returns true if Tag has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerialize_Tag() { return _flag_Tag; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerialize_Tag()
+        {
+            return _flag_Tag;
+        }
+
+        private bool _flag_Tag;
+        
 
         /// <summary>
         /// Get the JSON string presentation of the object

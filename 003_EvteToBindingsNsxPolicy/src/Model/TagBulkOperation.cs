@@ -18,43 +18,85 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="TagBulkOperation" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public TagBulkOperation() : base() { }
-
+        public TagBulkOperation() : base()
+        {
+        }
+        
         /// <summary>
         /// Gets or Sets ApplyTo
         /// </summary>
         [DataMember(Name = "apply_to", EmitDefaultValue = false)]
-        public List<ResourceInfo> ApplyTo { get { return _ApplyTo; } set { _ApplyTo = value; _flagApplyTo = true; } }
+        public List<ResourceInfo> ApplyTo
+        {
+            get { return _ApplyTo; }
+            set
+            {
+                _ApplyTo = value;
+                _flagApplyTo = true;
+            }
+        }
         private List<ResourceInfo> _ApplyTo;
-        private bool _flagApplyTo;
         /// <summary>
         /// Returns true if ApplyTo has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeApplyTo() { return _flagApplyTo; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeApplyTo()
+        {
+            return _flagApplyTo;
+        }
 
+        private bool _flagApplyTo;
+        
         /// <summary>
         /// Gets or Sets RemoveFrom
         /// </summary>
         [DataMember(Name = "remove_from", EmitDefaultValue = false)]
-        public List<ResourceInfo> RemoveFrom { get { return _RemoveFrom; } set { _RemoveFrom = value; _flagRemoveFrom = true; } }
+        public List<ResourceInfo> RemoveFrom
+        {
+            get { return _RemoveFrom; }
+            set
+            {
+                _RemoveFrom = value;
+                _flagRemoveFrom = true;
+            }
+        }
         private List<ResourceInfo> _RemoveFrom;
-        private bool _flagRemoveFrom;
         /// <summary>
         /// Returns true if RemoveFrom has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeRemoveFrom() { return _flagRemoveFrom; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeRemoveFrom()
+        {
+            return _flagRemoveFrom;
+        }
 
+        private bool _flagRemoveFrom;
+        
         /// <summary>
         /// Gets or Sets Tag
         /// </summary>
         [DataMember(Name = "tag", EmitDefaultValue = false)]
-        public Tag Tag { get { return _Tag; } set { _Tag = value; _flagTag = true; } }
+        public Tag Tag
+        {
+            get { return _Tag; }
+            set
+            {
+                _Tag = value;
+                _flagTag = true;
+            }
+        }
         private Tag _Tag;
-        private bool _flagTag;
         /// <summary>
         /// Returns true if Tag has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeTag() { return _flagTag; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeTag()
+        {
+            return _flagTag;
+        }
+
+        private bool _flagTag;
+        
 
         /// <summary>
         /// Get the JSON string presentation of the object

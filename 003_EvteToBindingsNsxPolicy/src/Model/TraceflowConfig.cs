@@ -18,67 +18,135 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="TraceflowConfig" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public TraceflowConfig() : base() { }
-
+        public TraceflowConfig() : base()
+        {
+        }
+        
         /// <summary>
         /// Gets or Sets IsTransient
         /// </summary>
         [DataMember(Name = "is_transient", EmitDefaultValue = true)]
-        public bool IsTransient { get { return _IsTransient; } set { _IsTransient = value; _flagIsTransient = true; } }
+        public bool IsTransient
+        {
+            get { return _IsTransient; }
+            set
+            {
+                _IsTransient = value;
+                _flagIsTransient = true;
+            }
+        }
         private bool _IsTransient;
-        private bool _flagIsTransient;
         /// <summary>
         /// Returns true if IsTransient has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeIsTransient() { return _flagIsTransient; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeIsTransient()
+        {
+            return _flagIsTransient;
+        }
 
+        private bool _flagIsTransient;
+        
         /// <summary>
         /// Gets or Sets Packet
         /// </summary>
         [DataMember(Name = "packet", EmitDefaultValue = false)]
-        public PacketData Packet { get { return _Packet; } set { _Packet = value; _flagPacket = true; } }
+        public PacketData Packet
+        {
+            get { return _Packet; }
+            set
+            {
+                _Packet = value;
+                _flagPacket = true;
+            }
+        }
         private PacketData _Packet;
-        private bool _flagPacket;
         /// <summary>
         /// Returns true if Packet has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializePacket() { return _flagPacket; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializePacket()
+        {
+            return _flagPacket;
+        }
 
+        private bool _flagPacket;
+        
         /// <summary>
         /// Gets or Sets SegmentPortPath
         /// </summary>
         [DataMember(Name = "segment_port_path", EmitDefaultValue = false)]
-        public string SegmentPortPath { get { return _SegmentPortPath; } set { _SegmentPortPath = value; _flagSegmentPortPath = true; } }
+        public string SegmentPortPath
+        {
+            get { return _SegmentPortPath; }
+            set
+            {
+                _SegmentPortPath = value;
+                _flagSegmentPortPath = true;
+            }
+        }
         private string _SegmentPortPath;
-        private bool _flagSegmentPortPath;
         /// <summary>
         /// Returns true if SegmentPortPath has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeSegmentPortPath() { return _flagSegmentPortPath; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeSegmentPortPath()
+        {
+            return _flagSegmentPortPath;
+        }
 
+        private bool _flagSegmentPortPath;
+        
         /// <summary>
         /// Gets or Sets SourceId
         /// </summary>
         [DataMember(Name = "source_id", EmitDefaultValue = false)]
-        public string SourceId { get { return _SourceId; } set { _SourceId = value; _flagSourceId = true; } }
+        public string SourceId
+        {
+            get { return _SourceId; }
+            set
+            {
+                _SourceId = value;
+                _flagSourceId = true;
+            }
+        }
         private string _SourceId;
-        private bool _flagSourceId;
         /// <summary>
         /// Returns true if SourceId has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeSourceId() { return _flagSourceId; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeSourceId()
+        {
+            return _flagSourceId;
+        }
 
+        private bool _flagSourceId;
+        
         /// <summary>
         /// Gets or Sets Timeout
         /// </summary>
         [DataMember(Name = "timeout", EmitDefaultValue = true)]
-        public long Timeout { get { return _Timeout; } set { _Timeout = value; _flagTimeout = true; } }
+        public long Timeout
+        {
+            get { return _Timeout; }
+            set
+            {
+                _Timeout = value;
+                _flagTimeout = true;
+            }
+        }
         private long _Timeout;
-        private bool _flagTimeout;
         /// <summary>
         /// Returns true if Timeout has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeTimeout() { return _flagTimeout; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeTimeout()
+        {
+            return _flagTimeout;
+        }
+
+        private bool _flagTimeout;
+        
 
         /// <summary>
         /// Get the JSON string presentation of the object

@@ -18,7 +18,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="TraceflowConfigListResult" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public TraceflowConfigListResult() : base() { }
+        public TraceflowConfigListResult() : base()
+        {
+        }
+        
 
         /// <summary>
         /// Get the JSON string presentation of the object

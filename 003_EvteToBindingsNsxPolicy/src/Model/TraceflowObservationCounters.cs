@@ -18,7 +18,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="TraceflowObservationCounters" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public TraceflowObservationCounters() { }
+        public TraceflowObservationCounters()
+        {
+        }
+        
 
         /// <summary>
         /// Get the JSON string presentation of the object

@@ -18,19 +18,35 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="VersionList" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public VersionList() : base() { }
-
+        public VersionList() : base()
+        {
+        }
+        
         /// <summary>
         /// Gets or Sets AcceptableVersions
         /// </summary>
         [DataMember(Name = "acceptable_versions", EmitDefaultValue = false)]
-        public List<string> AcceptableVersions { get { return _AcceptableVersions; } set { _AcceptableVersions = value; _flagAcceptableVersions = true; } }
+        public List<string> AcceptableVersions
+        {
+            get { return _AcceptableVersions; }
+            set
+            {
+                _AcceptableVersions = value;
+                _flagAcceptableVersions = true;
+            }
+        }
         private List<string> _AcceptableVersions;
-        private bool _flagAcceptableVersions;
         /// <summary>
         /// Returns true if AcceptableVersions has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeAcceptableVersions() { return _flagAcceptableVersions; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeAcceptableVersions()
+        {
+            return _flagAcceptableVersions;
+        }
+
+        private bool _flagAcceptableVersions;
+        
 
         /// <summary>
         /// Get the JSON string presentation of the object

@@ -18,7 +18,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="VidmInfoListResult" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public VidmInfoListResult() : base() { }
+        public VidmInfoListResult() : base()
+        {
+        }
+        
 
         /// <summary>
         /// Get the JSON string presentation of the object

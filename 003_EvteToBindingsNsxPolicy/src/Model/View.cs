@@ -18,67 +18,135 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="View" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public View() : base() { }
-
+        public View() : base()
+        {
+        }
+        
         /// <summary>
         /// Gets or Sets ExcludeRoles
         /// </summary>
         [DataMember(Name = "exclude_roles", EmitDefaultValue = false)]
-        public string ExcludeRoles { get { return _ExcludeRoles; } set { _ExcludeRoles = value; _flagExcludeRoles = true; } }
+        public string ExcludeRoles
+        {
+            get { return _ExcludeRoles; }
+            set
+            {
+                _ExcludeRoles = value;
+                _flagExcludeRoles = true;
+            }
+        }
         private string _ExcludeRoles;
-        private bool _flagExcludeRoles;
         /// <summary>
         /// Returns true if ExcludeRoles has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeExcludeRoles() { return _flagExcludeRoles; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeExcludeRoles()
+        {
+            return _flagExcludeRoles;
+        }
 
+        private bool _flagExcludeRoles;
+        
         /// <summary>
         /// Gets or Sets IncludeRoles
         /// </summary>
         [DataMember(Name = "include_roles", EmitDefaultValue = false)]
-        public string IncludeRoles { get { return _IncludeRoles; } set { _IncludeRoles = value; _flagIncludeRoles = true; } }
+        public string IncludeRoles
+        {
+            get { return _IncludeRoles; }
+            set
+            {
+                _IncludeRoles = value;
+                _flagIncludeRoles = true;
+            }
+        }
         private string _IncludeRoles;
-        private bool _flagIncludeRoles;
         /// <summary>
         /// Returns true if IncludeRoles has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeIncludeRoles() { return _flagIncludeRoles; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeIncludeRoles()
+        {
+            return _flagIncludeRoles;
+        }
 
+        private bool _flagIncludeRoles;
+        
         /// <summary>
         /// Gets or Sets Shared
         /// </summary>
         [DataMember(Name = "shared", EmitDefaultValue = true)]
-        public bool Shared { get { return _Shared; } set { _Shared = value; _flagShared = true; } }
+        public bool Shared
+        {
+            get { return _Shared; }
+            set
+            {
+                _Shared = value;
+                _flagShared = true;
+            }
+        }
         private bool _Shared;
-        private bool _flagShared;
         /// <summary>
         /// Returns true if Shared has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeShared() { return _flagShared; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeShared()
+        {
+            return _flagShared;
+        }
 
+        private bool _flagShared;
+        
         /// <summary>
         /// Gets or Sets Weight
         /// </summary>
         [DataMember(Name = "weight", EmitDefaultValue = true)]
-        public int Weight { get { return _Weight; } set { _Weight = value; _flagWeight = true; } }
+        public int Weight
+        {
+            get { return _Weight; }
+            set
+            {
+                _Weight = value;
+                _flagWeight = true;
+            }
+        }
         private int _Weight;
-        private bool _flagWeight;
         /// <summary>
         /// Returns true if Weight has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeWeight() { return _flagWeight; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeWeight()
+        {
+            return _flagWeight;
+        }
 
+        private bool _flagWeight;
+        
         /// <summary>
         /// Gets or Sets Widgets
         /// </summary>
         [DataMember(Name = "widgets", EmitDefaultValue = false)]
-        public List<WidgetItem> Widgets { get { return _Widgets; } set { _Widgets = value; _flagWidgets = true; } }
+        public List<WidgetItem> Widgets
+        {
+            get { return _Widgets; }
+            set
+            {
+                _Widgets = value;
+                _flagWidgets = true;
+            }
+        }
         private List<WidgetItem> _Widgets;
-        private bool _flagWidgets;
         /// <summary>
         /// Returns true if Widgets has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeWidgets() { return _flagWidgets; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeWidgets()
+        {
+            return _flagWidgets;
+        }
+
+        private bool _flagWidgets;
+        
 
         /// <summary>
         /// Get the JSON string presentation of the object

@@ -18,7 +18,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="ViewList" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public ViewList() { }
+        public ViewList()
+        {
+        }
+        
 
         /// <summary>
         /// Get the JSON string presentation of the object

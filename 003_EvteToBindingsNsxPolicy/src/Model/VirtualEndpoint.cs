@@ -18,19 +18,35 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="VirtualEndpoint" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public VirtualEndpoint() : base() { }
-
+        public VirtualEndpoint() : base()
+        {
+        }
+        
         /// <summary>
         /// Gets or Sets ServiceNames
         /// </summary>
         [DataMember(Name = "service_names", EmitDefaultValue = false)]
-        public List<string> ServiceNames { get { return _ServiceNames; } set { _ServiceNames = value; _flagServiceNames = true; } }
+        public List<string> ServiceNames
+        {
+            get { return _ServiceNames; }
+            set
+            {
+                _ServiceNames = value;
+                _flagServiceNames = true;
+            }
+        }
         private List<string> _ServiceNames;
-        private bool _flagServiceNames;
         /// <summary>
         /// Returns true if ServiceNames has been set and should be serialized.
         /// </summary>
-        public bool ShouldSerializeServiceNames() { return _flagServiceNames; }
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeServiceNames()
+        {
+            return _flagServiceNames;
+        }
+
+        private bool _flagServiceNames;
+        
 
         /// <summary>
         /// Get the JSON string presentation of the object

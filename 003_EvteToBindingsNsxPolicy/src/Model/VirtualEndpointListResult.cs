@@ -18,7 +18,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="VirtualEndpointListResult" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public VirtualEndpointListResult() : base() { }
+        public VirtualEndpointListResult() : base()
+        {
+        }
+        
 
         /// <summary>
         /// Get the JSON string presentation of the object

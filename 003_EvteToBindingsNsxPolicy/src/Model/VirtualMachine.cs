@@ -18,7 +18,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="VirtualMachine" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public VirtualMachine() { }
+        public VirtualMachine()
+        {
+        }
+        
 
         /// <summary>
         /// Get the JSON string presentation of the object

@@ -18,7 +18,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Initializes a new instance of the <see cref="VirtualMachineDetails" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public VirtualMachineDetails() { }
+        public VirtualMachineDetails()
+        {
+        }
+        
 
         /// <summary>
         /// Get the JSON string presentation of the object
