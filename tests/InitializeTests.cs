@@ -49,5 +49,19 @@ namespace Tests
 
             Assert.Equal("Condition", (string)JsonNode.Parse(json)["ResourceType"]);
         }
+
+        // Issue 16: cmdlets whose classes differ only in case both run in one session, in turn.
+        [Fact]
+        public void InitializeCmdletsOfModelsDifferingInCase_BothRunInOneSession()
+        {
+            var types = f.Run("(Initialize-IpInfo2 -DstIp 10.0.0.1 -SrcIp 10.0.0.2).GetType().Name;" +
+                " (Initialize-IPInfo -IpAddresses 10.0.0.0 -PrefixLength 24).GetType().Name;" +
+                " (Initialize-IPSecVpnPolicyTrafficStatistics).GetType().Name; (Initialize-IpSecVpnPolicyTrafficStatistics2).GetType().Name;" +
+                " (Initialize-IpSecVpnTunnelTrafficStatistics2).GetType().Name; (Initialize-IPSecVpnTunnelTrafficStatistics).GetType().Name")
+                .Select(o => (string)o.BaseObject);
+
+            Assert.Equal(new[] { "IpInfo", "IPInfo", "IPSecVpnPolicyTrafficStatistics", "IpSecVpnPolicyTrafficStatistics",
+                "IpSecVpnTunnelTrafficStatistics", "IPSecVpnTunnelTrafficStatistics" }, types);
+        }
     }
 }

@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// </summary>
     [Cmdlet(VerbsData.Initialize, "IpInfo2")]
     [OutputType(new System.Type[]{typeof(EvteTo.Bindings.Nsx.Policy.Model.IpInfo)})]
-    public class InitializeIpInfo : PSCmdlet
+    public class InitializeIpInfo2 : PSCmdlet
     {
         /// <summary>
         /// Destination IP address

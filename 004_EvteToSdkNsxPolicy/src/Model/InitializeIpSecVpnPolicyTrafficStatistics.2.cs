@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// </summary>
     [Cmdlet("Initialize", "IpSecVpnPolicyTrafficStatistics2", ConfirmImpact=ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.IpSecVpnPolicyTrafficStatistics))]
-    public class InitializeIpSecVpnPolicyTrafficStatistics : PSCmdlet{
+    public class InitializeIpSecVpnPolicyTrafficStatistics2 : PSCmdlet{
         private EvteTo.Bindings.Nsx.Policy.Model.IPSecVpnTrafficCounters _AggregateTrafficCounters;
         private Boolean _AggregateTrafficCountersSpecified;
         /// <summary>

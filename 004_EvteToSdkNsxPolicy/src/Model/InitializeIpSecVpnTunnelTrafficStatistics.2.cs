@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// </summary>
     [CmdletAttribute(VerbsData.Initialize, "IpSecVpnTunnelTrafficStatistics2", ConfirmImpact = ConfirmImpact.None)]
     [OutputTypeAttribute(typeof(IpSecVpnTunnelTrafficStatistics))]
-    public class InitializeIpSecVpnTunnelTrafficStatistics : PSCmdlet
+    public class InitializeIpSecVpnTunnelTrafficStatistics2 : PSCmdlet
     {
         /// <summary>
         /// No parameters; the model is built from defaults and validated unchanged.
