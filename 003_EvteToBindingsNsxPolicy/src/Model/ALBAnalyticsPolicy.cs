@@ -274,9 +274,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     hashCode = (hashCode * 59) + this.ClientInsightsSampling.GetHashCode();
                 }
                 if (this.ClientLogFilters != null) {
-                    // Hashes the list reference, not its contents; instances equal by
-                    // SequenceEqual may still hash differently.
-                    hashCode = (hashCode * 59) + this.ClientLogFilters.GetHashCode();
+                    // Hashes each filter in order, matching the SequenceEqual comparison in Equals.
+                    foreach (var filter in this.ClientLogFilters) {
+                        hashCode = (hashCode * 59) + (filter == null ? 0 : filter.GetHashCode());
+                    }
                 }
                 if (this.FullClientLogs != null) {
                     hashCode = (hashCode * 59) + this.FullClientLogs.GetHashCode();
