@@ -142,7 +142,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Index of the rule. Index 0 indicates the first rule that is applied.
         /// </summary>
         /// <value>Index of the rule. Index 0 indicates the first rule that is applied.</value>
-        [DataMember(Name = "index", IsRequired = true, EmitDefaultValue = false)]
+        [DataMember(Name = "index", IsRequired = true, EmitDefaultValue = true)]
         public long Index
         {
             get { return _Index; }
