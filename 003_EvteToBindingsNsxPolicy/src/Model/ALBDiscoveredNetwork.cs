@@ -151,11 +151,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 				int hashCode = 41;
 				if (this.NetworkName != null)
 					hashCode = (hashCode * 59) + this.NetworkName.GetHashCode();
-				// The list itself contributes its hash here, not its elements.
+				// Each list contributes the hashes of its elements, in order.
 				if (this.Subnet != null)
-					hashCode = (hashCode * 59) + this.Subnet.GetHashCode();
+					foreach (var item in this.Subnet)
+						hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
 				if (this.Subnet6 != null)
-					hashCode = (hashCode * 59) + this.Subnet6.GetHashCode();
+					foreach (var item in this.Subnet6)
+						hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
 				return hashCode;
 			}
 		}
