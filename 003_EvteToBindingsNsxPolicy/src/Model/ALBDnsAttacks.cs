@@ -139,7 +139,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 			{
 				int hashCode = 41;
 				if (this.Attacks != null)
-					hashCode = (hashCode * 59) + this.Attacks.GetHashCode();
+					foreach (var attack in this.Attacks)
+						hashCode = (hashCode * 59) + (attack == null ? 0 : attack.GetHashCode());
 				// A null nullable enum hashes to 0, so this step runs even when OperMode is unset.
 				hashCode = (hashCode * 59) + this.OperMode.GetHashCode();
 				return hashCode;
