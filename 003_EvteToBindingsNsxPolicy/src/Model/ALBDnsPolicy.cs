@@ -151,12 +151,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 int hashCode = base.GetHashCode();
                 if (this.CreatedBy != null)
                     hashCode = (hashCode * 59) + this.CreatedBy.GetHashCode();
-                // List.GetHashCode is reference-based, so two equal lists with different instances
-                // hash differently here, while Equals compares them element by element.
+                // Lists are hashed element by element in order, matching how Equals compares them.
                 if (this.Markers != null)
-                    hashCode = (hashCode * 59) + this.Markers.GetHashCode();
+                    hashCode = (hashCode * 59) + this.Markers.Aggregate(0, (h, m) => (h * 31) + (m == null ? 0 : m.GetHashCode()));
                 if (this.Rule != null)
-                    hashCode = (hashCode * 59) + this.Rule.GetHashCode();
+                    hashCode = (hashCode * 59) + this.Rule.Aggregate(0, (h, r) => (h * 31) + (r == null ? 0 : r.GetHashCode()));
                 return hashCode;
             }
         }
