@@ -174,10 +174,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             unchecked // Overflow is fine, just wrap
             {
                 var hashCode = 41;
-                // The list hash is by reference, so equal lists held in different instances
-                // usually hash differently.
+                // The list hash follows its elements in order, so equal lists held in different
+                // instances hash alike.
                 if (this.FallbackSiteNames != null)
-                    hashCode = hashCode * 59 + this.FallbackSiteNames.GetHashCode();
+                    foreach (var name in this.FallbackSiteNames)
+                        hashCode = hashCode * 59 + (name != null ? name.GetHashCode() : 0);
                 hashCode = hashCode * 59 + this.IsSitePreferred.GetHashCode();
                 if (this.SiteName != null)
                     hashCode = hashCode * 59 + this.SiteName.GetHashCode();
