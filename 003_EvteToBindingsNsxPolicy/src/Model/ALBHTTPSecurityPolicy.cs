@@ -108,10 +108,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         public override int GetHashCode()
         {
             int hashCode = 41;
-            // The list's own GetHashCode is folded in here rather than a hash computed from its
-            // elements.
+            // A hash computed from the list's elements, in order, is folded in here.
             if (this.Rules != null)
-                hashCode = hashCode * 59 + Rules.GetHashCode();
+                foreach (var rule in this.Rules)
+                    hashCode = hashCode * 59 + (rule == null ? 0 : rule.GetHashCode());
                         return hashCode;
         }
         ///<summary>
