@@ -437,12 +437,14 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
           hashCode = (hashCode * 59) + this.HttpRequestBody.GetHashCode();
         if (this.HttpResponse != null)
           hashCode = (hashCode * 59) + this.HttpResponse.GetHashCode();
-        // List hashes come from List.GetHashCode, which is by reference. Two lists that
-        // SequenceEqual treats as equal can give different hashes.
+        // List hashes are built from the elements in order, so lists that SequenceEqual
+        // treats as equal give the same hash.
         if (this.HttpResponseCode != null)
-          hashCode = (hashCode * 59) + this.HttpResponseCode.GetHashCode();
+          foreach (var code in this.HttpResponseCode)
+            hashCode = (hashCode * 59) + code.GetHashCode();
         if (this.MaintenanceCode != null)
-          hashCode = (hashCode * 59) + this.MaintenanceCode.GetHashCode();
+          foreach (var code in this.MaintenanceCode)
+            hashCode = (hashCode * 59) + code.GetHashCode();
         if (this.MaintenanceResponse != null)
           hashCode = (hashCode * 59) + this.MaintenanceResponse.GetHashCode();
         hashCode = (hashCode * 59) + this.ResponseSize.GetHashCode();
