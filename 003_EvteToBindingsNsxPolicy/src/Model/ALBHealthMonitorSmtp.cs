@@ -229,10 +229,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                         hashCode = hashCode * 59 + this.Domainname.GetHashCode();
                     if (this.MailData != null)
                         hashCode = hashCode * 59 + this.MailData.GetHashCode();
-                    // Uses the list reference hash, so two lists equal by SequenceEqual can hash
-                    // differently.
+                    // Hashes the list elements in order, matching the SequenceEqual comparison.
                     if (this.RecipientsIds != null)
-                        hashCode = hashCode * 59 + this.RecipientsIds.GetHashCode();
+                        foreach (var recipient in this.RecipientsIds)
+                            hashCode = hashCode * 59 + (recipient != null ? recipient.GetHashCode() : 0);
                     if (this.SenderId != null)
                         hashCode = hashCode * 59 + this.SenderId.GetHashCode();
                     if (this.SslAttributes != null)
