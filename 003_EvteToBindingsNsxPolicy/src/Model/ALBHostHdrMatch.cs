@@ -242,9 +242,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
                     hashCode = hashCode * 59 + this.MatchCase.GetHashCode();
                     hashCode = hashCode * 59 + this.MatchCriteria.GetHashCode();
-                    // Reference hash of the list, so sequence-equal lists can hash apart.
+                    // Hash of the list's elements, so sequence-equal lists hash alike.
                     if (this.Value != null)
-                        hashCode = hashCode * 59 + this.Value.GetHashCode();
+                        foreach (var item in this.Value)
+                            hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }
