@@ -188,15 +188,17 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             unchecked //overflow is fine
             {
-                // The lists fold in their reference hash, not their contents, so two equal
-                // instances with separate lists usually hash differently.
+                // The lists fold in their contents element by element, so two equal
+                // instances with separate lists hash alike.
                 int hash = 41;
                 // Suitable nullity checks etc, of course :)
                     hash = hash * 59 + this.MatchCriteria.GetHashCode();
                     if (this.PortRanges != null)
-                    hash = hash * 59 + this.PortRanges.GetHashCode();
+                    foreach (var range in this.PortRanges)
+                    hash = hash * 59 + (range == null ? 0 : range.GetHashCode());
                     if (this.Ports != null)
-                    hash = hash * 59 + this.Ports.GetHashCode();
+                    foreach (var port in this.Ports)
+                    hash = hash * 59 + port.GetHashCode();
                 return hash;
             }
         }
