@@ -265,10 +265,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 int hashCode = 41;
                 // MatchCriteria
                     hashCode = (hashCode * 59) + this.MatchCriteria.GetHashCode();
-                // List<T>.GetHashCode is reference based, so two equal lists with different
-                // instances usually give different hashes, and equal objects may not share a hash.
+                // Methods is hashed element by element, in order, so that it agrees with Equals.
                 if (this.Methods != null)
-                    hashCode = (hashCode * 59) + this.Methods.GetHashCode();
+                    foreach (var method in this.Methods)
+                        hashCode = (hashCode * 59) + method.GetHashCode();
                 return hashCode;
             }
         }
