@@ -483,11 +483,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = hashCode * 59 + this.ClientIp.GetHashCode();
                 if (this.Cookie != null)
                     hashCode = hashCode * 59 + this.Cookie.GetHashCode();
-                // The list contributes its reference hash, not a hash of its elements. Two target
-                // objects whose lists hold equal elements can be equal yet hash differently. Do
-                // not use them as dictionary keys without accounting for this.
+                // The list contributes a hash of its elements, matching the element-wise
+                // comparison in Equals.
                 if (this.Hdrs != null)
-                    hashCode = hashCode * 59 + this.Hdrs.GetHashCode();
+                    hashCode = hashCode * 59 + this.Hdrs.Aggregate(17, (h, e) => unchecked(h * 31 + (e == null ? 0 : e.GetHashCode())));
                 if (this.HostHdr != null)
                     hashCode = hashCode * 59 + this.HostHdr.GetHashCode();
                 if (this.LocHdr != null)
@@ -500,10 +499,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = hashCode * 59 + this.Protocol.GetHashCode();
                 if (this.Query != null)
                     hashCode = hashCode * 59 + this.Query.GetHashCode();
-                // Same as Hdrs: this is the identity hash of the RspHdrs list, so mutating the
-                // list leaves the hash unchanged.
+                // Same as Hdrs: the RspHdrs list contributes a hash of its elements.
                 if (this.RspHdrs != null)
-                    hashCode = hashCode * 59 + this.RspHdrs.GetHashCode();
+                    hashCode = hashCode * 59 + this.RspHdrs.Aggregate(17, (h, e) => unchecked(h * 31 + (e == null ? 0 : e.GetHashCode())));
                 if (this.Status != null)
                     hashCode = hashCode * 59 + this.Status.GetHashCode();
                 if (this._Version != null)
