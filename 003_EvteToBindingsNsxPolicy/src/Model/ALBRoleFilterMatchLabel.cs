@@ -127,10 +127,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 int hashCode = 41;
                 if (this.Key != null)
                     hashCode = hashCode * 59 + this.Key.GetHashCode();
-                // Uses the list's reference hash, so equal labels holding distinct but equal lists
-                // usually get different hash codes.
+                // Hashes the list's elements in order, matching the ordered comparison in Equals.
                 if (this.Values != null)
-                    hashCode = hashCode * 59 + this.Values.GetHashCode();
+                    foreach (var value in this.Values)
+                        hashCode = hashCode * 59 + (value == null ? 0 : value.GetHashCode());
                 return hashCode;
             }
         }
