@@ -369,9 +369,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     // No null check is needed, because an empty Nullable returns 0 from
                     // GetHashCode. An unset SamlEntityType still multiplies by 59 and adds 0.
                     hashCode = hashCode * 59 + this.SamlEntityType.GetHashCode();
-                // This uses the list object's own GetHashCode, not a hash of its elements.
+                // This combines the hashes of the list's elements in order.
                 if (this.SpNodes != null)
-                    hashCode = hashCode * 59 + this.SpNodes.GetHashCode();
+                    foreach (var node in this.SpNodes)
+                        hashCode = hashCode * 59 + (node == null ? 0 : node.GetHashCode());
                 if (this.TechContactEmail != null)
                     hashCode = hashCode * 59 + this.TechContactEmail.GetHashCode();
                 if (this.TechContactName != null)
