@@ -487,7 +487,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // Null members are skipped instead of adding a fixed value. As a result, a null
                 // member and one whose hash contributes nothing can produce the same code.
                 if (this.Markers != null)
-                    hashCode = (hashCode * 59) + this.Markers.GetHashCode();
+                    foreach (var marker in this.Markers)
+                        hashCode = (hashCode * 59) + (marker == null ? 0 : marker.GetHashCode());
                 hashCode = (hashCode * 59) + this.MaxScaleinAdjustmentStep.GetHashCode();
                 hashCode = (hashCode * 59) + this.MaxScaleoutAdjustmentStep.GetHashCode();
                 if (this.MaxSize != null)
