@@ -393,26 +393,35 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             int hashCode = base.GetHashCode();
                 // This runs without an unchecked block, so it overflows silently unless the
                 // project enables overflow checking, in which case it throws. List hashes come
-                // from the List reference, not its contents.
+                // from the items in order, matching the element-by-element comparison in Equals.
                 if (this.BgpPeerLabels != null)
-                    hashCode = hashCode * 59 + this.BgpPeerLabels.GetHashCode();
+                    hashCode = hashCode * 59 + ListHashCode(this.BgpPeerLabels);
                 if (this.CloudName != null)
                     hashCode = hashCode * 59 + this.CloudName.GetHashCode();
                 if (this.DnsInfo != null)
-                    hashCode = hashCode * 59 + this.DnsInfo.GetHashCode();
+                    hashCode = hashCode * 59 + ListHashCode(this.DnsInfo);
                 hashCode = hashCode * 59 + this.EastWestPlacement.GetHashCode();
                 if (this.Markers != null)
-                    hashCode = hashCode * 59 + this.Markers.GetHashCode();
+                    hashCode = hashCode * 59 + ListHashCode(this.Markers);
                 if (this.Tier1Path != null)
                     hashCode = hashCode * 59 + this.Tier1Path.GetHashCode();
                 hashCode = hashCode * 59 + this.UseStandardAlb.GetHashCode();
                 if (this.Vip != null)
-                    hashCode = hashCode * 59 + this.Vip.GetHashCode();
+                    hashCode = hashCode * 59 + ListHashCode(this.Vip);
                 if (this.VrfContextName != null)
                     hashCode = hashCode * 59 + this.VrfContextName.GetHashCode();
                 if (this.VsvipCloudConfigCksum != null)
                     hashCode = hashCode * 59 + this.VsvipCloudConfigCksum.GetHashCode();
                 return hashCode;
+        }
+
+        private static int ListHashCode<T>(List<T> list) {
+            unchecked {
+                int h = 0;
+                foreach (var item in list)
+                    h = h * 59 + (item == null ? 0 : item.GetHashCode());
+                return h;
+            }
         }
 
         /// <summary>
