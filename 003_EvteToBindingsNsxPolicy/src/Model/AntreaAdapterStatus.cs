@@ -134,7 +134,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 // from.
                 int hashCode = 41;
                 if (this.Conditions != null)
-                    hashCode = hashCode * 59 + this.Conditions.GetHashCode();
+                    foreach (var item in this.Conditions)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     // Status is hashed even when null, which adds 0 in that case.
                     hashCode = hashCode * 59 + this.Status.GetHashCode();
                 return hashCode;
