@@ -32,7 +32,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// if present, it points to the resource to be used for the request...  set to null if you would like to clear the previous resource assignment
         /// </summary>
         /// <value>if present, it points to the resource to be used for the request...  set to null if you would like to clear the previous resource assignment</value>
-        [DataMember(Name = "resource_pointer", IsRequired = true, EmitDefaultValue = false)]
+        [DataMember(Name = "resource_pointer", IsRequired = true, EmitDefaultValue = true)]
         public string ResourcePointer
         {
             get { return _ResourcePointer; }
