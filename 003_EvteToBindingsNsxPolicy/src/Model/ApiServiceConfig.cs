@@ -499,10 +499,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
             // RedirectHost (string) pattern
             Regex regexRedirectHost = new Regex(@"^(?=.{1,255}$)[0-9A-Za-z](?:(?:[0-9A-Za-z]|-){0,61}[0-9A-Za-z])?(?:\.[0-9A-Za-z](?:(?:[0-9A-Za-z]|-){0,61}[0-9A-Za-z])?)*\.?$|^$", RegexOptions.CultureInvariant);
-            // Regex.Match throws ArgumentNullException on null. Once the flag is set, assigning
-            // null to RedirectHost makes enumeration of the results throw instead of reporting a
-            // failure.
-            if(_flagRedirectHost && false == regexRedirectHost.Match(this.RedirectHost).Success)
+            // Regex.Match throws ArgumentNullException on null, so a null RedirectHost is skipped,
+            // like a null value in the numeric checks above.
+            if(_flagRedirectHost && this.RedirectHost != null && false == regexRedirectHost.Match(this.RedirectHost).Success)
             {
                 // The message shows the pattern text, because Regex.ToString returns the pattern.
                 yield return new ValidationResult("Invalid value for RedirectHost, must match a pattern of " + regexRedirectHost, new [] { "RedirectHost" });
