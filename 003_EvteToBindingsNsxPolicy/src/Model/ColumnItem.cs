@@ -479,12 +479,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.Navigation != null)
                     hashCode = (hashCode * 59) + this.Navigation.GetHashCode();
                 if (this.RenderConfiguration != null)
-                    hashCode = (hashCode * 59) + this.RenderConfiguration.GetHashCode();
+                    hashCode = (hashCode * 59) + this.RenderConfiguration.Aggregate(0, (h, x) => (h * 59) + (x == null ? 0 : x.GetHashCode()));
                     hashCode = (hashCode * 59) + this.SortAscending.GetHashCode();
                 if (this.SortKey != null)
                     hashCode = (hashCode * 59) + this.SortKey.GetHashCode();
                 if (this.Tooltip != null)
-                    hashCode = (hashCode * 59) + this.Tooltip.GetHashCode();
+                    hashCode = (hashCode * 59) + this.Tooltip.Aggregate(0, (h, x) => (h * 59) + (x == null ? 0 : x.GetHashCode()));
                     hashCode = (hashCode * 59) + this.Type.GetHashCode();
                 return hashCode;
             }
