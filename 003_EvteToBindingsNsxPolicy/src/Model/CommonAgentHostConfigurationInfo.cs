@@ -322,19 +322,30 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.IngressCertificate != null)
                     hashCode = (hashCode * 59) + this.IngressCertificate.GetHashCode();
                 if (this.IngressEndpoint != null)
-                    hashCode = (hashCode * 59) + this.IngressEndpoint.GetHashCode();
+                    hashCode = (hashCode * 59) + ListHash(this.IngressEndpoint);
                 if (this.KafkaCertificate != null)
                     hashCode = (hashCode * 59) + this.KafkaCertificate.GetHashCode();
                 if (this.KafkaEndpoint != null)
-                    hashCode = (hashCode * 59) + this.KafkaEndpoint.GetHashCode();
+                    hashCode = (hashCode * 59) + ListHash(this.KafkaEndpoint);
                 if (this.NsxClusterId != null)
                     hashCode = (hashCode * 59) + this.NsxClusterId.GetHashCode();
                 if (this.PrivateIpRange != null)
-                    hashCode = (hashCode * 59) + this.PrivateIpRange.GetHashCode();
+                    hashCode = (hashCode * 59) + ListHash(this.PrivateIpRange);
                 if (this.Truststore != null)
                     hashCode = (hashCode * 59) + this.Truststore.GetHashCode();
                 // Null reference fields are skipped rather than mixed in as zero.
                 return hashCode;
+            }
+        }
+
+        private static int ListHash<T>(List<T> list)
+        {
+            unchecked
+            {
+                int h = 41;
+                foreach (var item in list)
+                    h = (h * 59) + (item == null ? 0 : item.GetHashCode());
+                return h;
             }
         }
         /// <summary>
