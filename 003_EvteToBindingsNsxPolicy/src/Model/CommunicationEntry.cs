@@ -415,10 +415,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // overflow wraps and does not throw.
             int hashCode = base.GetHashCode();
                 hashCode = (hashCode * 59) + this.Action.GetHashCode();
-                // List hashes are taken from the reference, not the contents, so two entries equal
-                // by SequenceEqual can still hash differently.
+                // List hashes are taken from the contents, matching the SequenceEqual test in Equals.
                 if (this.DestinationGroups != null)
-                    hashCode = (hashCode * 59) + this.DestinationGroups.GetHashCode();
+                    hashCode = (hashCode * 59) + ListHashCode(this.DestinationGroups);
                     // Value-type fields are always mixed in; a null nullable enum adds 0.
                     hashCode = (hashCode * 59) + this.Direction.GetHashCode();
                     hashCode = (hashCode * 59) + this.Disabled.GetHashCode();
@@ -426,15 +425,23 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.Notes != null)
                     hashCode = (hashCode * 59) + this.Notes.GetHashCode();
                 if (this.Scope != null)
-                    hashCode = (hashCode * 59) + this.Scope.GetHashCode();
+                    hashCode = (hashCode * 59) + ListHashCode(this.Scope);
                     hashCode = (hashCode * 59) + this.SequenceNumber.GetHashCode();
                 if (this.Services != null)
-                    hashCode = (hashCode * 59) + this.Services.GetHashCode();
+                    hashCode = (hashCode * 59) + ListHashCode(this.Services);
                 if (this.SourceGroups != null)
-                    hashCode = (hashCode * 59) + this.SourceGroups.GetHashCode();
+                    hashCode = (hashCode * 59) + ListHashCode(this.SourceGroups);
                 if (this.Tag != null)
                     hashCode = (hashCode * 59) + this.Tag.GetHashCode();
             return hashCode;
+        }
+
+        private static int ListHashCode(List<string> list)
+        {
+            int h = 0;
+            foreach (var s in list)
+                h = unchecked((h * 59) + (s != null ? s.GetHashCode() : 0));
+            return h;
         }
 
         /// <summary>
