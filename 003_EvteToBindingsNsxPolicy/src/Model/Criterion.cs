@@ -97,10 +97,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
-                // The hash uses the list reference, so two equal lists with different instances
-                // can hash differently.
+                // The hash combines each element's hash in order, matching the sequence
+                // comparison used by Equals.
                 if (this.Evaluations != null)
-                    hashCode = (hashCode * 59) + this.Evaluations.GetHashCode();
+                    foreach (var evaluation in this.Evaluations)
+                        hashCode = (hashCode * 59) + (evaluation == null ? 0 : evaluation.GetHashCode());
                 return hashCode;
             }
         }
