@@ -204,9 +204,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 int hashCode = base.GetHashCode();
                 if (this.EventLogServers != null)
-                    hashCode = (hashCode * 59) + this.EventLogServers.GetHashCode();
+                    hashCode = (hashCode * 59) + this.EventLogServers.Aggregate(0, (h, x) => unchecked((h * 59) + (x == null ? 0 : x.GetHashCode())));
                 if (this.LdapServers != null)
-                    hashCode = (hashCode * 59) + this.LdapServers.GetHashCode();
+                    hashCode = (hashCode * 59) + this.LdapServers.Aggregate(0, (h, x) => unchecked((h * 59) + (x == null ? 0 : x.GetHashCode())));
                 if (this.Name != null)
                     hashCode = (hashCode * 59) + this.Name.GetHashCode();
                 // The enum is hashed unconditionally; an unset instance contributes the hash of 0.
