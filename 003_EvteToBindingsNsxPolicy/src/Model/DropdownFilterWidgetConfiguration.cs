@@ -280,7 +280,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (this.StaticFilterCondition != null)
                 hashCode = hashCode * 59 + this.StaticFilterCondition.GetHashCode();
             if (this.StaticFilters != null)
-                hashCode = hashCode * 59 + this.StaticFilters.GetHashCode();
+                foreach (var item in this.StaticFilters)
+                    hashCode = hashCode * 59 + (item != null ? item.GetHashCode() : 0);
 
             // Arithmetic is unchecked by default, so overflow in the multiplications wraps around.
             return hashCode;
