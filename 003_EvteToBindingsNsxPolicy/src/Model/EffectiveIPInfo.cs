@@ -123,14 +123,15 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The list adds its own GetHashCode, while Equals compares the contents.
+            // The list adds the hash of each element in order, matching how Equals compares the contents.
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
                 
                 if (this.EffectiveIps != null)
                 
-                    hashCode = (hashCode * 59) + this.EffectiveIps.GetHashCode();
+                    foreach (var ip in this.EffectiveIps)
+                        hashCode = (hashCode * 59) + (ip == null ? 0 : ip.GetHashCode());
                 
                 if (this.SiteId != null)
                 
