@@ -100,9 +100,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
-                // The hash is based on the list reference, not its contents.
+                // The hash is based on the list contents, in order.
                 if (this.UserInputList != null)
-                    hashCode = hashCode * 59 + this.UserInputList.GetHashCode();
+                    foreach (var item in this.UserInputList)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }
