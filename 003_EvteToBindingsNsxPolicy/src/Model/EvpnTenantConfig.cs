@@ -160,7 +160,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 // hash * 59 + field hash. A null field leaves the running value unchanged.
                 int hashCode = base.GetHashCode();
                 if (this.Mappings != null)
-                    hashCode = (hashCode * 59) + this.Mappings.GetHashCode();
+                    hashCode = (hashCode * 59) + this.Mappings.Aggregate(0, (h, m) => (h * 59) + (m != null ? m.GetHashCode() : 0));
                 if (this.TransportZonePath != null)
                     hashCode = (hashCode * 59) + this.TransportZonePath.GetHashCode();
                 if (this.VniPoolPath != null)
