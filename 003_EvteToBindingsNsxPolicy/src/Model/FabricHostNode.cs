@@ -463,7 +463,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         if (this.HostCredential != null)
           hashCode = hashCode * 59 + this.HostCredential.GetHashCode();
         if (this.IpAddresses != null)
-          hashCode = hashCode * 59 + this.IpAddresses.GetHashCode();
+          hashCode = hashCode * 59 + this.IpAddresses.Aggregate(0, (h, s) => h * 31 + (s == null ? 0 : s.GetHashCode()));
         // A nullable enum with no value hashes to 0, so no null check is needed here.
         hashCode = hashCode * 59 + this.MaintenanceModeState.GetHashCode();
         if (this.ManagedByServer != null)
