@@ -149,7 +149,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         // Status gives 2419.
         int hashCode = 41;
         if (this.Details != null)
-          hashCode = hashCode * 59 + this.Details.GetHashCode();
+          foreach (var item in this.Details)
+            hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
         if (this.Feature != null)
           hashCode = hashCode * 59 + this.Feature.GetHashCode();
         // A Status with no value contributes 0 but still applies the *59 step.
