@@ -218,7 +218,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             unchecked // Overflow is fine, just wrap
             {
                 if (this.Errors != null)
-                    hashCode = (hashCode * 59) + this.Errors.GetHashCode();
+                    foreach (var error in this.Errors)
+                        hashCode = (hashCode * 59) + (error == null ? 0 : error.GetHashCode());
                 if (this.FullSyncId != null)
                     hashCode = (hashCode * 59) + this.FullSyncId.GetHashCode();
                 // The nullable enum hashes to 0 when null and is always included in the hash.
