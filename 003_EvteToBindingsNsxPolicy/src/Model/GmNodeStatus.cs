@@ -318,15 +318,15 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 var hashCode = 41;
                     // The times and Status are always mixed in. A null Status hashes to 0.
                     hashCode = (hashCode * 59) + this.EndTime.GetHashCode();
-                // Lists hash per instance, not per content.
+                // Lists hash by content, in order.
                 if (this.Errors != null)
-                    hashCode = (hashCode * 59) + this.Errors.GetHashCode();
+                    hashCode = (hashCode * 59) + this.Errors.Aggregate(0, (h, e) => (h * 59) + (e == null ? 0 : e.GetHashCode()));
                 if (this.NodeId != null)
                     hashCode = (hashCode * 59) + this.NodeId.GetHashCode();
                     hashCode = (hashCode * 59) + this.StartTime.GetHashCode();
                     hashCode = (hashCode * 59) + this.Status.GetHashCode();
                 if (this.Warnings != null)
-                    hashCode = (hashCode * 59) + this.Warnings.GetHashCode();
+                    hashCode = (hashCode * 59) + this.Warnings.Aggregate(0, (h, e) => (h * 59) + (e == null ? 0 : e.GetHashCode()));
                 return hashCode;
             }
         }
