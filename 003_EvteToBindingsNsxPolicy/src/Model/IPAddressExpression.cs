@@ -92,7 +92,8 @@ public class IPAddressExpression : Expression, IEquatable<IPAddressExpression>, 
         unchecked {
             int hashCode = base.GetHashCode();
             if (this.IpAddresses != null)
-                hashCode = hashCode * 59 + this.IpAddresses.GetHashCode();
+                foreach (var address in this.IpAddresses)
+                    hashCode = hashCode * 59 + (address == null ? 0 : address.GetHashCode());
             return hashCode;
         }
     }
