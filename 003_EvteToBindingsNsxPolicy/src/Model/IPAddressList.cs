@@ -87,7 +87,8 @@ public class IPAddressList : IEquatable<IPAddressList>, IValidatableObject {
         unchecked {
             int hashCode = 41;
             if (this.IpAddresses != null)
-                hashCode = hashCode * 59 + this.IpAddresses.GetHashCode();
+                foreach (var address in this.IpAddresses)
+                    hashCode = hashCode * 59 + (address == null ? 0 : address.GetHashCode());
             return hashCode;
         }
     }
