@@ -102,11 +102,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // The hash starts from a fixed seed of 41, and the list is added only when it is
-            // non-null.
+            // The hash starts from a fixed seed of 41, and the list's elements are added only when
+            // it is non-null.
             int hashCode = 41;
             if (this._IpAddresses != null)
-                hashCode = hashCode * 59 + this._IpAddresses.GetHashCode();
+                foreach (var item in this._IpAddresses)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             return hashCode;
         }
 
