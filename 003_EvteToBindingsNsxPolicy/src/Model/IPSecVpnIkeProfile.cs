@@ -389,14 +389,14 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = base.GetHashCode();
-                // A null list adds nothing to the hash. A non-null list contributes its own list
-                // hash, not its elements.
+                // A null list adds nothing to the hash. A non-null list contributes a hash of
+                // its elements in order.
                 if (this.DhGroups != null)
-                    hashCode = hashCode * 59 + this.DhGroups.GetHashCode();
+                    hashCode = hashCode * 59 + this.DhGroups.Aggregate(0, (h, e) => h * 31 + e.GetHashCode());
                 if (this.DigestAlgorithms != null)
-                    hashCode = hashCode * 59 + this.DigestAlgorithms.GetHashCode();
+                    hashCode = hashCode * 59 + this.DigestAlgorithms.Aggregate(0, (h, e) => h * 31 + e.GetHashCode());
                 if (this.EncryptionAlgorithms != null)
-                    hashCode = hashCode * 59 + this.EncryptionAlgorithms.GetHashCode();
+                    hashCode = hashCode * 59 + this.EncryptionAlgorithms.Aggregate(0, (h, e) => h * 31 + e.GetHashCode());
                 // A null version hashes to 0, and SaLifeTime is always mixed in.
                 hashCode = hashCode * 59 + this.IkeVersion.GetHashCode();
                 hashCode = hashCode * 59 + this.SaLifeTime.GetHashCode();
