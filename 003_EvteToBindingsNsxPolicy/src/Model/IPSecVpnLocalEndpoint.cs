@@ -260,9 +260,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 if (this.Scope != null)
                     hashCode = hashCode * 59 + this.Scope.GetHashCode();
                 if (this.TrustCaPaths != null)
-                    hashCode = hashCode * 59 + this.TrustCaPaths.GetHashCode();
+                    hashCode = hashCode * 59 + this.TrustCaPaths.Aggregate(0, (h, s) => h * 59 + (s == null ? 0 : s.GetHashCode()));
                 if (this.TrustCrlPaths != null)
-                    hashCode = hashCode * 59 + this.TrustCrlPaths.GetHashCode();
+                    hashCode = hashCode * 59 + this.TrustCrlPaths.Aggregate(0, (h, s) => h * 59 + (s == null ? 0 : s.GetHashCode()));
             return hashCode;
         }
 
