@@ -244,10 +244,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     // A long hashes by value, so a 0 timestamp still shifts the hash.
                     hashCode = hashCode * 59 + this.LastUpdateTimestamp.GetHashCode();
                 
-                    // This hashes the list reference, not its contents, which can differ for lists
-                    // that Equals treats as equal.
+                    // This hashes the list contents, so lists that Equals treats as equal hash
+                    // alike.
                     if (this.PolicyStatistics != null)
-                    hashCode = hashCode * 59 + this.PolicyStatistics.GetHashCode();
+                    foreach (var item in this.PolicyStatistics)
+                    hashCode = hashCode * 59 + (item != null ? item.GetHashCode() : 0);
                 
                 return hashCode;
             }
