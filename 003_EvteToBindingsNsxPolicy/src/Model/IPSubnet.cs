@@ -131,10 +131,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
-                // The list's GetHashCode is reference-based, so two lists that Equals treats as
-                // equal can hash differently. A null list adds nothing.
+                // The list's elements are hashed in order, so two lists that Equals treats as
+                // equal hash the same. A null list adds nothing.
                 if (this.IpAddresses != null)
-                    hashCode = (hashCode * 59) + this.IpAddresses.GetHashCode();
+                    foreach (var ipAddress in this.IpAddresses)
+                        hashCode = (hashCode * 59) + (ipAddress == null ? 0 : ipAddress.GetHashCode());
                 hashCode = (hashCode * 59) + this.PrefixLength.GetHashCode();
                 return hashCode;
             }
