@@ -269,10 +269,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         int hashCode = 41;
         if (this.BindIdentity != null)
           hashCode = hashCode * 59 + this.BindIdentity.GetHashCode();
-        // This hashes the list reference, so equal instances with separate certificate lists can
-        // hash differently.
+        // This hashes each certificate in order, so equal instances with separate certificate lists
+        // hash the same.
         if (this.Certificates != null)
-          hashCode = hashCode * 59 + this.Certificates.GetHashCode();
+          foreach (var certificate in this.Certificates)
+            hashCode = hashCode * 59 + (certificate != null ? certificate.GetHashCode() : 0);
         // Bools are always hashed, so with every reference field null the result is 41*59*59
         // combined with the two bool hashes.
         hashCode = hashCode * 59 + this.Enabled.GetHashCode();
