@@ -145,13 +145,14 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // trigger.
             unchecked // Overflow is fine, just wrap
             {
-                // Starts at 41 and mixes each non-null field by times 59 plus its hash; e.g. a
-                // null id leaves 41 before the list step.
+                // Starts at 41 and mixes each non-null field (a list element by element) by times
+                // 59 plus its hash; e.g. a null id leaves 41 before the list step.
                 int hashCode = 41;
                 if (this.TransportNodeId != null)
                     hashCode = hashCode * 59 + this.TransportNodeId.GetHashCode();
                 if (this.TransportNodeStatus != null)
-                    hashCode = hashCode * 59 + this.TransportNodeStatus.GetHashCode();
+                    foreach (var item in this.TransportNodeStatus)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }
