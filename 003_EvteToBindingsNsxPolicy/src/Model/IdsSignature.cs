@@ -1121,13 +1121,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 if (this.AttackTarget != null)
                     hashCode = hashCode * 59 + this.AttackTarget.GetHashCode();
                 if (this.Categories != null)
-                    hashCode = hashCode * 59 + this.Categories.GetHashCode();
+                    hashCode = hashCode * 59 + ListHashCode(this.Categories);
                 if (this.ClassType != null)
                     hashCode = hashCode * 59 + this.ClassType.GetHashCode();
                 if (this.Confidence != null)
                     hashCode = hashCode * 59 + this.Confidence.GetHashCode();
                 if (this.Cves != null)
-                    hashCode = hashCode * 59 + this.Cves.GetHashCode();
+                    hashCode = hashCode * 59 + ListHashCode(this.Cves);
                 // Cvss is a nullable value, so GetHashCode works even with no value. Null gives 0,
                 // which still applies the multiplier of 59 to the total.
                 hashCode = hashCode * 59 + this.Cvss.GetHashCode();
@@ -1149,13 +1149,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 if (this.MalwareFamily != null)
                     hashCode = hashCode * 59 + this.MalwareFamily.GetHashCode();
                 if (this.MitreAttack != null)
-                    hashCode = hashCode * 59 + this.MitreAttack.GetHashCode();
+                    hashCode = hashCode * 59 + ListHashCode(this.MitreAttack);
                 if (this.Name != null)
                     hashCode = hashCode * 59 + this.Name.GetHashCode();
                 if (this.PerformanceImpact != null)
                     hashCode = hashCode * 59 + this.PerformanceImpact.GetHashCode();
                 if (this.Policy != null)
-                    hashCode = hashCode * 59 + this.Policy.GetHashCode();
+                    hashCode = hashCode * 59 + ListHashCode(this.Policy);
                 if (this.ProductAffected != null)
                     hashCode = hashCode * 59 + this.ProductAffected.GetHashCode();
                 if (this.Protocol != null)
@@ -1173,12 +1173,20 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 if (this.SignatureSeverity != null)
                     hashCode = hashCode * 59 + this.SignatureSeverity.GetHashCode();
                 if (this.Tag != null)
-                    hashCode = hashCode * 59 + this.Tag.GetHashCode();
+                    hashCode = hashCode * 59 + ListHashCode(this.Tag);
                 if (this.Type != null)
-                    hashCode = hashCode * 59 + this.Type.GetHashCode();
+                    hashCode = hashCode * 59 + ListHashCode(this.Type);
                 if (this.Urls != null)
-                    hashCode = hashCode * 59 + this.Urls.GetHashCode();
+                    hashCode = hashCode * 59 + ListHashCode(this.Urls);
                 return hashCode;
+        }
+
+        private static int ListHashCode<T>(List<T> list)
+        {
+            int hash = 0;
+            foreach (var item in list)
+                hash = hash * 59 + (item == null ? 0 : item.GetHashCode());
+            return hash;
         }
         /// <summary>
         /// To validate all properties of the instance
