@@ -97,9 +97,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         public override int GetHashCode() {
             unchecked { // Overflow is fine, just wrap
                 int hashCode = base.GetHashCode();
-                // Reference hash of the list, not its contents.
+                // Hash of the list contents, in order.
                 if (this.PeerCodes != null)
-                    hashCode = hashCode * 59 + this.PeerCodes.GetHashCode();
+                    foreach (var peerCode in this.PeerCodes)
+                        hashCode = hashCode * 59 + (peerCode == null ? 0 : peerCode.GetHashCode());
 
                 return hashCode;
             }
