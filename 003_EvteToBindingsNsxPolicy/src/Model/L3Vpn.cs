@@ -639,17 +639,17 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 var hashCode = base.GetHashCode();
                 if (this.DhGroups != null)
                 {
-                    hashCode = (hashCode * 59) + this.DhGroups.GetHashCode();
+                    hashCode = (hashCode * 59) + SequenceHash(this.DhGroups);
                 }
                 hashCode = (hashCode * 59) + this.EnablePerfectForwardSecrecy.GetHashCode();
                 hashCode = (hashCode * 59) + this.Enabled.GetHashCode();
                 if (this.IkeDigestAlgorithms != null)
                 {
-                    hashCode = (hashCode * 59) + this.IkeDigestAlgorithms.GetHashCode();
+                    hashCode = (hashCode * 59) + SequenceHash(this.IkeDigestAlgorithms);
                 }
                 if (this.IkeEncryptionAlgorithms != null)
                 {
-                    hashCode = (hashCode * 59) + this.IkeEncryptionAlgorithms.GetHashCode();
+                    hashCode = (hashCode * 59) + SequenceHash(this.IkeEncryptionAlgorithms);
                 }
                 hashCode = (hashCode * 59) + this.IkeVersion.GetHashCode();
                 if (this.L3vpnSession != null)
@@ -662,7 +662,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 }
                 if (this.Passphrases != null)
                 {
-                    hashCode = (hashCode * 59) + this.Passphrases.GetHashCode();
+                    hashCode = (hashCode * 59) + SequenceHash(this.Passphrases);
                 }
                 if (this.RemotePrivateAddress != null)
                 {
@@ -674,13 +674,26 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 }
                 if (this.TunnelDigestAlgorithms != null)
                 {
-                    hashCode = (hashCode * 59) + this.TunnelDigestAlgorithms.GetHashCode();
+                    hashCode = (hashCode * 59) + SequenceHash(this.TunnelDigestAlgorithms);
                 }
                 if (this.TunnelEncryptionAlgorithms != null)
                 {
-                    hashCode = (hashCode * 59) + this.TunnelEncryptionAlgorithms.GetHashCode();
+                    hashCode = (hashCode * 59) + SequenceHash(this.TunnelEncryptionAlgorithms);
                 }
                 return hashCode;
+            }
+        }
+
+        private static int SequenceHash<T>(IEnumerable<T> items)
+        {
+            unchecked
+            {
+                int hash = 17;
+                foreach (var item in items)
+                {
+                    hash = (hash * 59) + (item == null ? 0 : item.GetHashCode());
+                }
+                return hash;
             }
         }
 
