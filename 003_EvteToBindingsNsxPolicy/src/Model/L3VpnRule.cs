@@ -224,20 +224,22 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Lists add their reference hash, not one built from their contents, so two rules that
-            // compare equal with separate but identical lists can still hash differently.
+            // Lists add a hash built from their contents, so two rules that compare equal with
+            // separate but identical lists hash alike.
             int hashCode = base.GetHashCode();
 
                 // A null Action adds 0, because GetHashCode on an empty nullable returns 0.
                 hashCode = (hashCode * 59) + this.Action.GetHashCode();
             
                 if (this.Destinations != null)
-                    hashCode = (hashCode * 59) + this.Destinations.GetHashCode();
+                    foreach (var item in this.Destinations)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
 
                 hashCode = (hashCode * 59) + this.SequenceNumber.GetHashCode();
             
                 if (this.Sources != null)
-                    hashCode = (hashCode * 59) + this.Sources.GetHashCode();
+                    foreach (var item in this.Sources)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
 
             return hashCode;
         }
