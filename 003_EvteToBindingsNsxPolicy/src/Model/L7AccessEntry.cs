@@ -263,10 +263,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 
                 hashCode = (hashCode * 59) + this.Action.GetHashCode();
             
-                // The attribute list adds its reference hash, not its contents, so equal entries
-                // with separate lists can hash differently.
+                // The attribute list adds the hash of each of its elements, in order.
                 if (this.Attributes != null)
-                    hashCode = (hashCode * 59) + this.Attributes.GetHashCode();
+                    foreach (var attribute in this.Attributes)
+                        hashCode = (hashCode * 59) + (attribute == null ? 0 : attribute.GetHashCode());
 
                 hashCode = (hashCode * 59) + this.Disabled.GetHashCode();
 
