@@ -108,10 +108,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = base.GetHashCode();
-                // This mixes in the list's reference hash, not its contents, so two equal result
-                // pages with distinct lists may hash differently.
+                // This mixes in each profile's hash in order, so equal result pages hash alike.
                 if (this.Results != null)
-                    hashCode = (hashCode * 59) + this.Results.GetHashCode();
+                    foreach (var item in this.Results)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }
