@@ -190,11 +190,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         public override int GetHashCode() {
             unchecked { // Overflow is fine, just wrap
                 int hashCode = 41;
-                // List.GetHashCode is based on reference, not contents. Two lists that are
-                // SequenceEqual can therefore hash differently, so equal objects may not share a
-                // hash.
+                // The list is hashed element by element, in order, to match the SequenceEqual
+                // used in Equals.
                 if (this.InstanceDetails != null)
-                    hashCode = hashCode * 59 + this.InstanceDetails.GetHashCode();
+                    foreach (var item in this.InstanceDetails)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 hashCode = (hashCode * 59) + this.InstanceNumber.GetHashCode();
                 // A null Status contributes 0 here instead of being skipped, as the reference
                 // fields are.
