@@ -124,10 +124,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         public override int GetHashCode() {
             unchecked { // Overflow is fine, just wrap
                 int hashCode = 41;
-                // The list hash depends on the reference, not on the elements, so this hash is not
-                // aligned with the content-based Equals.
+                // The list hash is built from its elements, so this hash is aligned with the
+                // content-based Equals.
                 if (this.InstanceDetailPerStatus != null)
-                    hashCode = hashCode * 59 + this.InstanceDetailPerStatus.GetHashCode();
+                    foreach (var item in this.InstanceDetailPerStatus)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.TransportNodeId != null)
                     hashCode = hashCode * 59 + this.TransportNodeId.GetHashCode();
                 return hashCode;
