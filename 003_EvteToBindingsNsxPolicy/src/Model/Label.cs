@@ -189,7 +189,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
           hashCode = hashCode * 59 + this.Condition.GetHashCode();
           hashCode = hashCode * 59 + this.Hover.GetHashCode();
         if (this.Icons != null)
-          hashCode = hashCode * 59 + this.Icons.GetHashCode();
+          foreach (var icon in this.Icons)
+            hashCode = hashCode * 59 + (icon != null ? icon.GetHashCode() : 0);
         if (this.Navigation != null)
           hashCode = hashCode * 59 + this.Navigation.GetHashCode();
         if (this.Text != null)
