@@ -319,7 +319,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
           hashCode = hashCode * 59 + this.NumberOfUplinks.GetHashCode();
           hashCode = hashCode * 59 + this.TimeoutType.GetHashCode();
         if (this.Uplinks != null)
-          hashCode = hashCode * 59 + this.Uplinks.GetHashCode();
+          foreach (var uplink in this.Uplinks)
+            hashCode = hashCode * 59 + (uplink == null ? 0 : uplink.GetHashCode());
         return hashCode;
       }
     }
