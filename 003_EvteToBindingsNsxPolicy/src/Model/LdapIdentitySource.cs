@@ -255,16 +255,18 @@ namespace EvteTo.Bindings.Nsx.Policy.Model{
             // Overflow from the multiply-by-59 chain is allowed to wrap in this unchecked block.
             unchecked {
                 int hashCode = base.GetHashCode();
-                // The list's reference hash is used here, not a hash of its contents. Two lists
-                // with equal contents can be equal yet hash differently.
+                // Each list contributes the hashes of its elements, so two lists with equal
+                // contents hash alike.
                 if (this.AlternativeDomainNames != null)
-                    hashCode = (hashCode * 59) + this.AlternativeDomainNames.GetHashCode();
+                    foreach (var item in this.AlternativeDomainNames)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.BaseDn != null)
                     hashCode = (hashCode * 59) + this.BaseDn.GetHashCode();
                 if (this.DomainName != null)
                     hashCode = (hashCode * 59) + this.DomainName.GetHashCode();
                 if (this.LdapServers != null)
-                    hashCode = (hashCode * 59) + this.LdapServers.GetHashCode();
+                    foreach (var item in this.LdapServers)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 // ResourceType always takes part in the hash, even when it is unset and holds 0.
                 hashCode = (hashCode * 59) + this.ResourceType.GetHashCode();
                 return hashCode;
