@@ -93,9 +93,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model{
         public override int GetHashCode() {
             unchecked {
                 int hashCode = base.GetHashCode();
-                // The list's reference identity feeds the hash, not its contents.
+                // The list's contents feed the hash, item by item, in order.
                 if (this.Results != null)
-                    hashCode = (hashCode * 59) + this.Results.GetHashCode();
+                    foreach (var item in this.Results)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }
