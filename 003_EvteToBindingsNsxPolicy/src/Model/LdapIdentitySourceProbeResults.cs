@@ -90,10 +90,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model{
         public override int GetHashCode() {
             unchecked {
                 int hashCode = base.GetHashCode();
-                // Hashing uses the list reference, so two equal instances may still produce
-                // different hash codes.
+                // Hashing uses the list elements in order, so equal instances produce
+                // equal hash codes.
                 if (this.Results != null)
-                    hashCode = (hashCode * 59) + this.Results.GetHashCode();
+                    foreach (var result in this.Results)
+                        hashCode = (hashCode * 59) + (result == null ? 0 : result.GetHashCode());
                 return hashCode;
             }
         }
