@@ -100,11 +100,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // The Results hash is the list reference hash, so equal lists from two
-            // deserializations will usually hash differently.
+            // The Results hash combines the item hashes in order, so equal lists from two
+            // deserializations hash alike.
             int hashCode = base.GetHashCode();
                 if (this.Results != null)
-                    hashCode = hashCode * 59 + this.Results.GetHashCode();
+                    foreach (var item in this.Results)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             return hashCode;
         }
 
