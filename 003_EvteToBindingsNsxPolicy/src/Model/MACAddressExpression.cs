@@ -105,10 +105,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // Starts from the base hash. The addresses add only their list reference.
+                // Starts from the base hash. The addresses add the hash of each entry in order.
                 int hashCode = base.GetHashCode();
                 if (this.MacAddresses != null)
-                    hashCode = (hashCode * 59) + this.MacAddresses.GetHashCode();
+                    foreach (var mac in this.MacAddresses)
+                        hashCode = (hashCode * 59) + (mac == null ? 0 : mac.GetHashCode());
                 return hashCode;
             }
         }
