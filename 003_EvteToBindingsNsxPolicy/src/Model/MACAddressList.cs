@@ -101,10 +101,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
-                // The list reference feeds the hash, so equal lists in different instances usually
-                // hash differently.
+                // Each address feeds the hash in order, so equal lists in different instances
+                // hash alike.
                 if (this.MacAddresses != null)
-                    hashCode = (hashCode * 59) + this.MacAddresses.GetHashCode();
+                    foreach (var address in this.MacAddresses)
+                        hashCode = (hashCode * 59) + (address == null ? 0 : address.GetHashCode());
                 return hashCode;
             }
         }
