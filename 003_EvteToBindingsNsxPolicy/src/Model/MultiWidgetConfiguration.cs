@@ -157,7 +157,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.Navigation != null)
                     hashCode = hashCode * 59 + this.Navigation.GetHashCode();
                 if (this.Widgets != null)
-                    hashCode = hashCode * 59 + this.Widgets.GetHashCode();
+                    foreach (var item in this.Widgets)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }
