@@ -158,7 +158,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.EdgePath != null)
                     hashCode = hashCode * 59 + this.EdgePath.GetHashCode();
                 if (this.McastForwarding != null)
-                    hashCode = hashCode * 59 + this.McastForwarding.GetHashCode();
+                    foreach (var item in this.McastForwarding)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }
