@@ -163,7 +163,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.Id != null)
                     hashCode = hashCode * 59 + this.Id.GetHashCode();
                 if (this.Pods != null)
-                    hashCode = hashCode * 59 + this.Pods.GetHashCode();
+                    foreach (var pod in this.Pods)
+                        hashCode = hashCode * 59 + (pod != null ? pod.GetHashCode() : 0);
                 return hashCode;
             }
         }
