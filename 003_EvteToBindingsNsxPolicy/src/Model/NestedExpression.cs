@@ -108,7 +108,8 @@ public class NestedExpression : Expression, IEquatable<NestedExpression>, IValid
                 // The seed comes from the base hash, so base fields take part before the list.
                 int hashCode = base.GetHashCode();
                 if (this.Expressions != null)
-                    hashCode = hashCode * 59 + this.Expressions.GetHashCode();
+                    foreach (var e in this.Expressions)
+                        hashCode = hashCode * 59 + (e == null ? 0 : e.GetHashCode());
                 return hashCode;
             }
         }
