@@ -134,7 +134,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         if (this.EdgePath != null)
           hashCode = hashCode * 59 + this.EdgePath.GetHashCode();
         if (this.PimRpMappings != null)
-          hashCode = hashCode * 59 + this.PimRpMappings.GetHashCode();
+          foreach (var item in this.PimRpMappings)
+            hashCode = hashCode * 59 + (item != null ? item.GetHashCode() : 0);
         return hashCode;
     }
 
