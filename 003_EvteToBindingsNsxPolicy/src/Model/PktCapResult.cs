@@ -238,10 +238,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     public override int GetHashCode()
     {
         int hashCode = 41;
-        // Hashes the list reference, so equal results holding separate list instances can land in
-        // different buckets.
+        // Hashes the list elements in order, so equal results holding separate list instances land
+        // in the same bucket.
         if (this.PktcapResourceList != null)
-          hashCode = hashCode * 59 + this.PktcapResourceList.GetHashCode();
+          hashCode = hashCode * 59 + this.PktcapResourceList.Aggregate(0, (h, e) => h * 31 + (e == null ? 0 : e.GetHashCode()));
         if (this.TransportNodeId != null)
           hashCode = hashCode * 59 + this.TransportNodeId.GetHashCode();
           // Always applied; an unset node type gives 0 for this step.
