@@ -389,15 +389,18 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
                 hashCode = hashCode * 59 + this.Key.GetHashCode();
 
-                // List fields add their reference hash, not their contents.
+                // List fields add the hash of each item, so lists with equal contents hash the same.
                 if (this.Metadata != null)
-                    hashCode = hashCode * 59 + this.Metadata.GetHashCode();
+                    foreach (var item in this.Metadata)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 
                 if (this.SubAttributes != null)
-                    hashCode = hashCode * 59 + this.SubAttributes.GetHashCode();
+                    foreach (var item in this.SubAttributes)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 
                 if (this.Value != null)
-                    hashCode = hashCode * 59 + this.Value.GetHashCode();
+                    foreach (var item in this.Value)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 
                 return hashCode;
             }
