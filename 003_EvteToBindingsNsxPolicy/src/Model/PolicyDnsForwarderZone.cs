@@ -168,18 +168,20 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // Adds list references, not contents, so equal zones with separate lists may hash
-                // apart.
+                // Adds list contents element by element, so equal zones with separate lists hash
+                // alike.
                 int hashCode = base.GetHashCode();
 
                 if (this.DnsDomainNames != null)
-                    hashCode = hashCode * 59 + this.DnsDomainNames.GetHashCode();
+                    foreach (var name in this.DnsDomainNames)
+                        hashCode = hashCode * 59 + (name != null ? name.GetHashCode() : 0);
 
                 if (this.SourceIp != null)
                     hashCode = hashCode * 59 + this.SourceIp.GetHashCode();
 
                 if (this.UpstreamServers != null)
-                    hashCode = hashCode * 59 + this.UpstreamServers.GetHashCode();
+                    foreach (var server in this.UpstreamServers)
+                        hashCode = hashCode * 59 + (server != null ? server.GetHashCode() : 0);
 
                 return hashCode;
             }
