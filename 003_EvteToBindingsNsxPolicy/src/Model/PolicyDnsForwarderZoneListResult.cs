@@ -100,10 +100,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         public override int GetHashCode() {
             int hashCode = base.GetHashCode();
             if (Results != null) {
-                // This hashes the list reference, not its contents, so two instances that Equals
-                // calls equal can still produce different hash codes when their lists are distinct
-                // objects.
-                hashCode = (hashCode * 59) + Results.GetHashCode();
+                // This hashes the list contents in order, so two instances that Equals calls equal
+                // produce the same hash code even when their lists are distinct objects.
+                foreach (var item in Results) {
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
+                }
             }
             return hashCode;
         }
