@@ -110,9 +110,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 int hashCode = 41;
                 hashCode = (hashCode * 59) + this.Count.GetHashCode();
                 // A null UserList adds nothing, so the hash then depends on Count alone. A
-                // non-null list adds its reference hash, not its contents.
+                // non-null list adds the hash of each element in order.
                 if (this.UserList != null)
-                    hashCode = (hashCode * 59) + this.UserList.GetHashCode();
+                    foreach (var user in this.UserList)
+                        hashCode = (hashCode * 59) + (user == null ? 0 : user.GetHashCode());
                 return hashCode;
             }
         }
