@@ -84,11 +84,14 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hashes the list reference, not its entries.
+            // This hashes the list entries in order.
             int hashCode = base.GetHashCode();
             if (this.Results != null)
             {
-                hashCode = (hashCode * 59) + this.Results.GetHashCode();
+                foreach (var item in this.Results)
+                {
+                    hashCode = (hashCode * 59) + (item != null ? item.GetHashCode() : 0);
+                }
             }
             return hashCode;
         }
