@@ -110,7 +110,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 hashCode = (hashCode * 59) + this.Count.GetHashCode();
                 // A null VmList leaves the hash as 41*59 plus Count's hash.
                 if (this.VmList != null)
-                    hashCode = (hashCode * 59) + this.VmList.GetHashCode();
+                    foreach (var item in this.VmList)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }
