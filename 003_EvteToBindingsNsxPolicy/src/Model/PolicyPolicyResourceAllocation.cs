@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// <summary>
         /// Gets or Sets Limit
         /// </summary>
-        [DataMember(Name = "limit", IsRequired = true, EmitDefaultValue = false)]
+        [DataMember(Name = "limit", IsRequired = true, EmitDefaultValue = true)]
         public decimal Limit {
             get{ return _Limit;}
             // Assigning any value, the type's default included, marks the field as set. Setting
@@ -42,7 +42,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// <summary>
         /// Gets or Sets Reservation
         /// </summary>
-        [DataMember(Name = "reservation", IsRequired = true, EmitDefaultValue = false)]
+        [DataMember(Name = "reservation", IsRequired = true, EmitDefaultValue = true)]
         public decimal Reservation {
             get{ return _Reservation;}
             set {
@@ -62,7 +62,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// <summary>
         /// Gets or Sets Shares
         /// </summary>
-        [DataMember(Name = "shares", IsRequired = true, EmitDefaultValue = false)]
+        [DataMember(Name = "shares", IsRequired = true, EmitDefaultValue = true)]
         public int Shares {
             get{ return _Shares;}
             set {
