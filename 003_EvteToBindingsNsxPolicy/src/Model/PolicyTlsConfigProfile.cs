@@ -48,15 +48,15 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Size of SSL cache, cache is disabled if value is equal to 0. 
         /// </summary>
         /// <value>Size of SSL cache, cache is disabled if value is equal to 0. </value>
-        [DataMember(Name = "ssl_cache_size", EmitDefaultValue = false)]
+        [DataMember(Name = "ssl_cache_size", EmitDefaultValue = true)]
         public long SslCacheSize
         {
             get
             {
                 return _SslCacheSize;
             }
-            // Per the description, 0 disables the cache. Because EmitDefaultValue is false, an
-            // assigned 0 is not written, so it cannot be sent explicitly.
+            // Per the description, 0 disables the cache. Because EmitDefaultValue is true, an
+            // assigned 0 is written, so it can be sent explicitly.
             set
             {
                 _SslCacheSize = value;
@@ -65,7 +65,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         }
 
         /// <summary>
-        /// The flag gates output, but the value 0 is still dropped by EmitDefaultValue=false.
+        /// The flag gates output, and an assigned value 0 is written as well.
         /// </summary>
         public bool ShouldSerializeSslCacheSize()
         {
