@@ -483,7 +483,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     // ContextType is included here to stay consistent with Equals.
                     hashCode = (hashCode * 59) + this.ContextType.GetHashCode();
                     if (this.EvpnVlans != null)
-                        hashCode = (hashCode * 59) + this.EvpnVlans.GetHashCode();
+                        hashCode = (hashCode * 59) + this.EvpnVlans.Aggregate(0, (h, s) => unchecked((h * 59) + (s != null ? s.GetHashCode() : 0)));
                     hashCode = (hashCode * 59) + this.HyperbusMode.GetHashCode();
                     if (this.Id != null)
                         hashCode = (hashCode * 59) + this.Id.GetHashCode();
