@@ -129,9 +129,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // The base hash is extended only by the lists that are non-null.
             int hashCode = base.GetHashCode();
                 if (this.Actions != null)
-                    hashCode = hashCode * 59 + this.Actions.GetHashCode();
+                    hashCode = hashCode * 59 + this.Actions.Aggregate(0, (h, a) => h * 59 + (a == null ? 0 : a.GetHashCode()));
                 if (this.Events != null)
-                    hashCode = hashCode * 59 + this.Events.GetHashCode();
+                    hashCode = hashCode * 59 + this.Events.Aggregate(0, (h, e) => h * 59 + (e == null ? 0 : e.GetHashCode()));
                 return hashCode;
         }
 
