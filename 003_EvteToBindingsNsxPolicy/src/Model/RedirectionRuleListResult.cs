@@ -101,11 +101,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash starts from the base hash and folds in the list as hash * 59 + list hash. A
+            // The hash starts from the base hash and folds in each rule as hash * 59 + rule hash. A
             // null Results leaves the base hash unchanged.
             int hashCode = base.GetHashCode();
             if (this.Results != null)
-                hashCode = (hashCode * 59) + this.Results.GetHashCode();
+                foreach (var rule in this.Results)
+                    hashCode = (hashCode * 59) + (rule == null ? 0 : rule.GetHashCode());
             return hashCode;
         }
 
