@@ -168,7 +168,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // hash.
                 int hashCode = 41;
                 if (this.Roles != null)
-                    hashCode = (hashCode * 59) + this.Roles.GetHashCode();
+                    hashCode = (hashCode * 59) + this.Roles.Aggregate(17, (h, r) => (h * 59) + (r == null ? 0 : r.GetHashCode()));
                 if (this.Token != null)
                     hashCode = (hashCode * 59) + this.Token.GetHashCode();
                 if (this.User != null)
