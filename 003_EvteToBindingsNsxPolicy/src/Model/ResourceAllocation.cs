@@ -29,7 +29,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Maximum: 100.0What is the maximum proportion of resource that will be available. -1 is for no limit.
         /// Gets or Sets Limit
         /// </summary>
-        [DataMember(Name = "limit", IsRequired = true, EmitDefaultValue = false)]
+        [DataMember(Name = "limit", IsRequired = true, EmitDefaultValue = true)]
         public decimal Limit { get { return _Limit; } set { _Limit = value; _flagLimit = true; } }
         /// <summary>
         /// Returns true if Limit has been set and should be serialized.
@@ -47,7 +47,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Maximum: 75Percent of total resource guaranteed for traffic type.
         /// Gets or Sets Reservation
         /// </summary>
-        [DataMember(Name = "reservation", IsRequired = true, EmitDefaultValue = false)]
+        [DataMember(Name = "reservation", IsRequired = true, EmitDefaultValue = true)]
         public decimal Reservation { get { return _Reservation; } set { _Reservation = value; _flagReservation = true; } }
         /// <summary>
         /// Returns true if Reservation has been set and should be serialized.
