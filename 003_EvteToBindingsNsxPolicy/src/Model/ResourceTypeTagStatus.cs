@@ -126,9 +126,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
-                // Hashes the list reference, not its contents.
+                // Hashes the list contents in order.
                 if (this.ResourceTagStatus != null)
-                    hashCode = (hashCode * 59) + this.ResourceTagStatus.GetHashCode();
+                    foreach (var item in this.ResourceTagStatus)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.ResourceType != null)
                     hashCode = (hashCode * 59) + this.ResourceType.GetHashCode();
                 return hashCode;
