@@ -238,13 +238,14 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 int hashCode = 41;
                 hashCode = (hashCode * 59) + this.Action.GetHashCode();
-                // List hashes use the list reference, not its contents, so two entries that are
-                // Equal can give different hash codes; avoid using them as dictionary keys or in
-                // hash sets.
+                // List hashes combine the hashes of their elements in order, so two entries that
+                // are Equal give the same hash code.
                 if (this.CommunityListMatches != null)
-                    hashCode = (hashCode * 59) + this.CommunityListMatches.GetHashCode();
+                    foreach (var item in this.CommunityListMatches)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.PrefixListMatches != null)
-                    hashCode = (hashCode * 59) + this.PrefixListMatches.GetHashCode();
+                    foreach (var item in this.PrefixListMatches)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.Set != null)
                     hashCode = (hashCode * 59) + this.Set.GetHashCode();
                 return hashCode;
