@@ -154,10 +154,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // The timestamp is always mixed in, since a long cannot be null.
             int hashCode = 41;
             if (this.InterSiteForwarderStatus != null)
-                hashCode = hashCode * 59 + this.InterSiteForwarderStatus.GetHashCode();
+                hashCode = hashCode * 59 + this.InterSiteForwarderStatus.Aggregate(17, (h, e) => h * 31 + (e == null ? 0 : e.GetHashCode()));
                 hashCode = hashCode * 59 + this.LastUpdateTimestamp.GetHashCode();
             if (this.RemoteMacsPerSite != null)
-                hashCode = hashCode * 59 + this.RemoteMacsPerSite.GetHashCode();
+                hashCode = hashCode * 59 + this.RemoteMacsPerSite.Aggregate(17, (h, e) => h * 31 + (e == null ? 0 : e.GetHashCode()));
             if (this.SegmentPath != null)
                 hashCode = hashCode * 59 + this.SegmentPath.GetHashCode();
             return hashCode;
