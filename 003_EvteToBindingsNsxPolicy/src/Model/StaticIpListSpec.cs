@@ -150,9 +150,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 var hashCode = base.GetHashCode();
                 if (this.DefaultGateway != null)
                     hashCode = hashCode * 59 + this.DefaultGateway.GetHashCode();
-                // This hashes the list object itself, not the addresses it holds.
+                // This hashes the addresses the list holds, not the list object itself.
                 if (this.IpList != null)
-                    hashCode = hashCode * 59 + this.IpList.GetHashCode();
+                    foreach (var ip in this.IpList)
+                        hashCode = hashCode * 59 + (ip == null ? 0 : ip.GetHashCode());
                 if (this.SubnetMask != null)
                     hashCode = hashCode * 59 + this.SubnetMask.GetHashCode();
                 return hashCode;
