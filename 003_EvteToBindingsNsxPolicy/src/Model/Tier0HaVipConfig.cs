@@ -136,9 +136,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // hashes the same as an assigned false.
                 hashCode = hashCode * 59 + this.Enabled.GetHashCode();
                 if (this.ExternalInterfacePaths != null)
-                    hashCode = hashCode * 59 + this.ExternalInterfacePaths.GetHashCode();
+                    hashCode = hashCode * 59 + this.ExternalInterfacePaths.Aggregate(17, (h, e) => h * 31 + (e == null ? 0 : e.GetHashCode()));
                 if (this.VipSubnets != null)
-                    hashCode = hashCode * 59 + this.VipSubnets.GetHashCode();
+                    hashCode = hashCode * 59 + this.VipSubnets.Aggregate(17, (h, e) => h * 31 + (e == null ? 0 : e.GetHashCode()));
                 return hashCode;
             }
         }
