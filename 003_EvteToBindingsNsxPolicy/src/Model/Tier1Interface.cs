@@ -301,7 +301,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // Null lists and null strings are skipped, leaving the running hash unchanged for
                 // that field.
                 if (this.Ipv6ProfilePaths != null)
-                    hashCode = (hashCode * 59) + this.Ipv6ProfilePaths.GetHashCode();
+                    foreach (var item in this.Ipv6ProfilePaths)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 // Integer
                 hashCode = (hashCode * 59) + this.Mtu.GetHashCode();
                 if (this.SegmentPath != null)
