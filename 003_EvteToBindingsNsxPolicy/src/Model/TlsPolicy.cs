@@ -109,7 +109,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             int hashCode = base.GetHashCode();
                 // A null Rules list adds nothing to the hash.
                 if (this.Rules != null)
-                    hashCode = (hashCode * 59) + this.Rules.GetHashCode();
+                    foreach (var rule in this.Rules)
+                        hashCode = (hashCode * 59) + (rule == null ? 0 : rule.GetHashCode());
                 return hashCode;
         }
 
