@@ -131,9 +131,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             {
                 int result = 41;
                 if (this.IpAddresses != null) {
-                    // The list's reference hash is used, so equal subnets with distinct list
-                    // instances can hash differently.
-                    result = (result * 59) + this.IpAddresses.GetHashCode();
+                    // Element hashes are combined in order, matching the sequence comparison in
+                    // Equals.
+                    foreach (var ip in this.IpAddresses) {
+                        result = (result * 59) + (ip == null ? 0 : ip.GetHashCode());
+                    }
                 }
                 result = (result * 59) + this.PrefixLength.GetHashCode();
                 return result;
