@@ -174,12 +174,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // The Hops term uses the list's reference hash, while Equals compares the
-                // elements, so two equal paths with separate lists can hash differently.
+                // The Hops term combines the hashes of the elements in order, matching how
+                // Equals compares them.
                 int hashCode = 41;
                 // Suitable nullity checks etc, of course :)
                 if (this.Hops != null)
-                    hashCode = hashCode * 59 + this.Hops.GetHashCode();
+                    foreach (var hop in this.Hops)
+                        hashCode = hashCode * 59 + (hop == null ? 0 : hop.GetHashCode());
                 hashCode = hashCode * 59 + this.HostCrossCount.GetHashCode();
                 hashCode = hashCode * 59 + this.InMaintenanceMode.GetHashCode();
                 hashCode = hashCode * 59 + this.IsActive.GetHashCode();
