@@ -113,12 +113,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // The list adds its reference hash, so equal topologies held in different list
-                // instances can hash differently.
+                // The list adds the hash of each entry in order, so equal topologies held in
+                // different list instances hash the same.
                 int hashCode = 41;
                 // Suitable nullity checks etc, of course :)
                 if (this.Topology != null)
-                    hashCode = hashCode * 59 + this.Topology.GetHashCode();
+                    foreach (var item in this.Topology)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }
