@@ -228,11 +228,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // The hash chains from the PolicyConfigResource hash code.
             int hashCode = base.GetHashCode();
                 if (this.Groups != null)
-                    hashCode = hashCode * 59 + this.Groups.GetHashCode();
+                    hashCode = hashCode * 59 + this.Groups.Aggregate(0, (h, s) => h * 31 + (s == null ? 0 : s.GetHashCode()));
                 if (this.ProtectedSite != null)
                     hashCode = hashCode * 59 + this.ProtectedSite.GetHashCode();
                 if (this.RecoverySites != null)
-                    hashCode = hashCode * 59 + this.RecoverySites.GetHashCode();
+                    hashCode = hashCode * 59 + this.RecoverySites.Aggregate(0, (h, s) => h * 31 + (s == null ? 0 : s.GetHashCode()));
                 // A null VmMatchCriteria hashes to 0, so it needs no null guard.
                 hashCode = hashCode * 59 + this.VmMatchCriteria.GetHashCode();
             return hashCode;
