@@ -655,13 +655,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.ComputeId != null)
                     hashCode = (hashCode * 59) + this.ComputeId.GetHashCode();
                 if (this.DefaultGatewayAddresses != null)
-                    hashCode = (hashCode * 59) + this.DefaultGatewayAddresses.GetHashCode();
+                    hashCode = (hashCode * 59) + SequenceHash(this.DefaultGatewayAddresses);
                 if (this.DefaultIpv6GatewayAddresses != null)
-                    hashCode = (hashCode * 59) + this.DefaultIpv6GatewayAddresses.GetHashCode();
+                    hashCode = (hashCode * 59) + SequenceHash(this.DefaultIpv6GatewayAddresses);
                 // A nullable enum with no value contributes 0 here without throwing.
                 hashCode = (hashCode * 59) + this.DiskProvisioning.GetHashCode();
                 if (this.DnsServers != null)
-                    hashCode = (hashCode * 59) + this.DnsServers.GetHashCode();
+                    hashCode = (hashCode * 59) + SequenceHash(this.DnsServers);
                 hashCode = (hashCode * 59) + this.EnableSsh.GetHashCode();
                 if (this.FolderId != null)
                     hashCode = (hashCode * 59) + this.FolderId.GetHashCode();
@@ -672,18 +672,32 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.ManagementNetworkId != null)
                     hashCode = (hashCode * 59) + this.ManagementNetworkId.GetHashCode();
                 if (this.ManagementPortIpv6Subnets != null)
-                    hashCode = (hashCode * 59) + this.ManagementPortIpv6Subnets.GetHashCode();
+                    hashCode = (hashCode * 59) + SequenceHash(this.ManagementPortIpv6Subnets);
                 if (this.ManagementPortSubnets != null)
-                    hashCode = (hashCode * 59) + this.ManagementPortSubnets.GetHashCode();
+                    hashCode = (hashCode * 59) + SequenceHash(this.ManagementPortSubnets);
                 if (this.NtpServers != null)
-                    hashCode = (hashCode * 59) + this.NtpServers.GetHashCode();
+                    hashCode = (hashCode * 59) + SequenceHash(this.NtpServers);
                 if (this.SearchDomains != null)
-                    hashCode = (hashCode * 59) + this.SearchDomains.GetHashCode();
+                    hashCode = (hashCode * 59) + SequenceHash(this.SearchDomains);
                 if (this.StorageId != null)
                     hashCode = (hashCode * 59) + this.StorageId.GetHashCode();
                 if (this.VcId != null)
                     hashCode = (hashCode * 59) + this.VcId.GetHashCode();
                 return hashCode;
+            }
+        }
+
+        /// <summary>
+        /// Hashes the items of a list in order, matching the SequenceEqual comparison.
+        /// </summary>
+        private static int SequenceHash<T>(List<T> list)
+        {
+            unchecked
+            {
+                int hash = 17;
+                foreach (T item in list)
+                    hash = (hash * 59) + (item == null ? 0 : item.GetHashCode());
+                return hash;
             }
         }
 
