@@ -182,7 +182,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // Each present member folds in as hash*59 + value. Null members are skipped, so an
                 // unset hour and an unset minute leave the hash unchanged.
                 if (this.DaysOfWeek != null)
-                    hashCode = (hashCode * 59) + this.DaysOfWeek.GetHashCode();
+                    hashCode = (hashCode * 59) + this.DaysOfWeek.Aggregate(0, (h, d) => unchecked((h * 31) + d.GetHashCode()));
                 if (this.HourOfDay != null)
                     hashCode = (hashCode * 59) + this.HourOfDay.GetHashCode();
                 if (this.MinuteOfDay != null)
