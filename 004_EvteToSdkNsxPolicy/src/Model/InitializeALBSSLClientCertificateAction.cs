@@ -60,6 +60,16 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
         }
 
         /// <summary>
+        /// Parameters bound on the command line, before any pipeline record.
+        /// </summary>
+        private List<string> _commandLineParameters;
+
+        protected override void BeginProcessing()
+        {
+            _commandLineParameters = MyInvocation.BoundParameters.Keys.ToList();
+        }
+
+        /// <summary>
         /// PowerShell calls this once per pipeline input, so each piped record yields its own new
         /// object built only from the parameters bound for it.
         /// </summary>
@@ -70,12 +80,12 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
 
             var Response = new EvteTo.Bindings.Nsx.Policy.Model.ALBSSLClientCertificateAction();
             // Copy only parameters that were bound; an explicit false is still copied because the
-            // flag, not the value, decides.
-            if (_CloseConnectionSpecified) {
+            // flag and the binding, not the value, decide.
+            if (_CloseConnectionSpecified && MyInvocation.BoundParameters.ContainsKey(nameof(CloseConnection))) {
                 Response.CloseConnection = CloseConnection;
             }
             // An explicitly passed null list is copied as null, since binding still sets the flag.
-            if (_HeadersSpecified) {
+            if (_HeadersSpecified && MyInvocation.BoundParameters.ContainsKey(nameof(Headers))) {
                 Response.Headers = Headers;
             }
 
@@ -97,6 +107,10 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
             {
                 this.WriteObject(Response);
             }
+            // PowerShell keeps a record's pipeline-bound parameters in BoundParameters, reset to
+            // their defaults, when the next record comes; forget them so each record copies its own.
+            foreach (var name in MyInvocation.BoundParameters.Keys.Except(_commandLineParameters).ToList())
+                MyInvocation.BoundParameters.Remove(name);
         }
 
     }
