@@ -60,6 +60,16 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
         }
 
         /// <summary>
+        /// Parameters bound on the command line, before any pipeline record.
+        /// </summary>
+        private List<string> _commandLineParameters;
+
+        protected override void BeginProcessing()
+        {
+            _commandLineParameters = MyInvocation.BoundParameters.Keys.ToList();
+        }
+
+        /// <summary>
         /// Builds a fresh object per pipeline record; properties whose parameters were not bound
         /// keep the model's own defaults.
         /// </summary>
@@ -69,10 +79,10 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
 
 
             var Response = new EvteTo.Bindings.Nsx.Policy.Model.ALBSSLClientRequestHeader();
-            if (_RequestHeaderSpecified) {
+            if (_RequestHeaderSpecified && this.MyInvocation.BoundParameters.ContainsKey("RequestHeader")) {
                 Response.RequestHeader = RequestHeader;
             }
-            if (_RequestHeaderValueSpecified) {
+            if (_RequestHeaderValueSpecified && this.MyInvocation.BoundParameters.ContainsKey("RequestHeaderValue")) {
                 Response.RequestHeaderValue = RequestHeaderValue;
             }
 
@@ -92,6 +102,10 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
             {
                 this.WriteObject(Response);
             }
+            // PowerShell keeps a record's pipeline-bound parameters in BoundParameters, reset to
+            // their defaults, when the next record comes; forget them so each record copies its own.
+            foreach (var name in MyInvocation.BoundParameters.Keys.Except(_commandLineParameters).ToList())
+                MyInvocation.BoundParameters.Remove(name);
         }
 
     }
