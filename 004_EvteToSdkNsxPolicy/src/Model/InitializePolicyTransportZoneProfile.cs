@@ -119,6 +119,16 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
 
 
         /// <summary>
+        /// Parameters bound on the command line, before any pipeline record.
+        /// </summary>
+        private List<string> _commandLineParameters;
+
+        protected override void BeginProcessing()
+        {
+            _commandLineParameters = MyInvocation.BoundParameters.Keys.ToList();
+        }
+
+        /// <summary>
         /// Runs once per piped input object. Each record builds a fresh model holding only the
         /// bound values; anything not bound keeps whatever default the model constructor gives it.
         /// </summary>
@@ -128,43 +138,43 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
             var result = new PolicyTransportZoneProfile();
             // Only flagged values are copied. Assigning every property would overwrite model
             // defaults with C# zero values and nulls the user never chose.
-            if (_SelfSpecified)
+            if (_SelfSpecified && MyInvocation.BoundParameters.ContainsKey("Self"))
             {
                 result.Self = Self;
             }
-            if(_RevisionSpecified)
+            if(_RevisionSpecified && MyInvocation.BoundParameters.ContainsKey("Revision"))
             {
                 result.Revision = Revision;
             }
-            if(_DescriptionSpecified)
+            if(_DescriptionSpecified && MyInvocation.BoundParameters.ContainsKey("Description"))
             {
                 result.Description = Description;
             }
-            if(_DisplayNameSpecified)
+            if(_DisplayNameSpecified && MyInvocation.BoundParameters.ContainsKey("DisplayName"))
             {
                 result.DisplayName = DisplayName;
             }
-            if(_IdSpecified)
+            if(_IdSpecified && MyInvocation.BoundParameters.ContainsKey("Id"))
             {
                 result.Id = Id;
             }
-            if(_ResourceTypeSpecified)
+            if(_ResourceTypeSpecified && MyInvocation.BoundParameters.ContainsKey("ResourceType"))
             {
                 result.ResourceType = ResourceType;
             }
-            if(_TagsSpecified)
+            if(_TagsSpecified && MyInvocation.BoundParameters.ContainsKey("Tags"))
             {
                 result.Tags = Tags;
             }
-            if(_ChildrenSpecified)
+            if(_ChildrenSpecified && MyInvocation.BoundParameters.ContainsKey("Children"))
             {
                 result.Children = Children;
             }
-            if(_BfdConfigSpecified)
+            if(_BfdConfigSpecified && MyInvocation.BoundParameters.ContainsKey("BfdConfig"))
             {
                 result.BfdConfig = BfdConfig;
             }
-            if(_TzProfileTypeSpecified)
+            if(_TzProfileTypeSpecified && MyInvocation.BoundParameters.ContainsKey("TzProfileType"))
             {
                 result.TzProfileType = TzProfileType;
             }
@@ -190,6 +200,10 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
             // Reached only when validation found nothing, and writes exactly one object per input
             // record.
             WriteObject(result);
+            // PowerShell keeps a record's pipeline-bound parameters in BoundParameters, reset to
+            // their defaults, when the next record comes; forget them so each record copies its own.
+            foreach (var name in MyInvocation.BoundParameters.Keys.Except(_commandLineParameters).ToList())
+                MyInvocation.BoundParameters.Remove(name);
         }
     }
 }
