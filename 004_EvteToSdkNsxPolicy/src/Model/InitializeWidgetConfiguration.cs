@@ -25,7 +25,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
       public EvteTo.Bindings.Nsx.Policy.Model.SelfResourceLink Self { get{ return _Self; } set { _Self = value; _SelfSpecified = true; } }
       private EvteTo.Bindings.Nsx.Policy.Model.SelfResourceLink _Self;
       /// <summary>
-      /// Each parameter has a matching Specified flag, set only by its setter. This separates "not
+      /// Each parameter has a matching Specified flag, set by its setter and refreshed per record from
+      /// the bound parameters. This separates "not
       /// given" from "given as the type's default" (false, 0 or null).
       /// </summary>
       private bool _SelfSpecified;
@@ -246,6 +247,16 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
       private bool _WeightSpecified;
 
       /// <summary>
+      /// Parameters bound on the command line, before any pipeline record.
+      /// </summary>
+      private List<string> _commandLineParameters;
+
+      protected override void BeginProcessing()
+      {
+         _commandLineParameters = MyInvocation.BoundParameters.Keys.ToList();
+      }
+
+      /// <summary>
       /// PowerShell can call ProcessRecord once per pipeline input. Each call creates a new object,
       /// so values from one record never leak into the next.
       /// </summary>
@@ -253,6 +264,31 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
       {
          this.WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy => EvteTo.Bindings.Nsx.Policy.Model.WidgetConfiguration");
          var obj = new EvteTo.Bindings.Nsx.Policy.Model.WidgetConfiguration();
+         var bound = this.MyInvocation.BoundParameters;
+         _SelfSpecified = bound.ContainsKey("Self");
+         _RevisionSpecified = bound.ContainsKey("Revision");
+         _DescriptionSpecified = bound.ContainsKey("Description");
+         _DisplayNameSpecified = bound.ContainsKey("DisplayName");
+         _IdSpecified = bound.ContainsKey("Id");
+         _TagsSpecified = bound.ContainsKey("Tags");
+         _ConditionSpecified = bound.ContainsKey("Condition");
+         _DatasourcesSpecified = bound.ContainsKey("Datasources");
+         _DefaultFilterValueSpecified = bound.ContainsKey("DefaultFilterValue");
+         _DrilldownIdSpecified = bound.ContainsKey("DrilldownId");
+         _FeatureSetSpecified = bound.ContainsKey("FeatureSet");
+         _FilterSpecified = bound.ContainsKey("Filter");
+         _FilterValueRequiredSpecified = bound.ContainsKey("FilterValueRequired");
+         _FiltersSpecified = bound.ContainsKey("Filters");
+         _FooterSpecified = bound.ContainsKey("Footer");
+         _IconsSpecified = bound.ContainsKey("Icons");
+         _IsDrilldownSpecified = bound.ContainsKey("IsDrilldown");
+         _LegendSpecified = bound.ContainsKey("Legend");
+         _PlotConfigsSpecified = bound.ContainsKey("PlotConfigs");
+         _RowspanSpecified = bound.ContainsKey("Rowspan");
+         _SharedSpecified = bound.ContainsKey("Shared");
+         _ShowHeaderSpecified = bound.ContainsKey("ShowHeader");
+         _SpanSpecified = bound.ContainsKey("Span");
+         _WeightSpecified = bound.ContainsKey("Weight");
          // Only parameters the caller actually supplied are copied. Anything left out keeps
          // whatever default the WidgetConfiguration constructor gives it.
          if (_SelfSpecified)
@@ -373,6 +409,10 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
          }
          // The object is written only when validation found nothing.
          this.WriteObject(obj);
+         // PowerShell keeps a record's pipeline-bound parameters in BoundParameters, reset to
+         // their defaults, when the next record comes; forget them so each record copies its own.
+         foreach (var name in MyInvocation.BoundParameters.Keys.Except(_commandLineParameters).ToList())
+            MyInvocation.BoundParameters.Remove(name);
       }
    }
 }
