@@ -42,9 +42,8 @@ namespace EvteTo.Sdk.Nsx.Policy
         {
             if(IsRegex(filter))
             {
-                filter = NormalizePattern(filter);
-                // Without anchors this pattern match behaves like Match; anchoring is left to
-                // AnchorStartAndEndOfRegex.
+                filter = AnchorStartAndEndOfRegex(NormalizePattern(filter));
+                // Anchored at both ends, so the pattern must match the whole input, not a part.
                 return Regex.IsMatch(input, filter, RegexOptions.IgnoreCase);
             }
             else
