@@ -2584,10 +2584,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = (hashCode * 59) + this.ExcludeDnsPolicyDropAsSignificant.GetHashCode();
                 if (this.ExcludeGsDownAsError != null)
                     hashCode = (hashCode * 59) + this.ExcludeGsDownAsError.GetHashCode();
-                // For lists, the List's own GetHashCode is used here, which Equals above does not
-                // mirror; Equals compares the lists element by element instead.
+                // Lists are hashed item by item, in order, as Equals compares them.
                 if (this.ExcludeHttpErrorCodes != null)
-                    hashCode = (hashCode * 59) + this.ExcludeHttpErrorCodes.GetHashCode();
+                    foreach (var item in this.ExcludeHttpErrorCodes)
+                        hashCode = (hashCode * 59) + item.GetHashCode();
                 if (this.ExcludeInvalidDnsDomainAsError != null)
                     hashCode = (hashCode * 59) + this.ExcludeInvalidDnsDomainAsError.GetHashCode();
                 if (this.ExcludeInvalidDnsQueryAsError != null)
@@ -2607,7 +2607,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.ExcludeServerTcpResetAsError != null)
                     hashCode = (hashCode * 59) + this.ExcludeServerTcpResetAsError.GetHashCode();
                 if (this.ExcludeSipErrorCodes != null)
-                    hashCode = (hashCode * 59) + this.ExcludeSipErrorCodes.GetHashCode();
+                    foreach (var item in this.ExcludeSipErrorCodes)
+                        hashCode = (hashCode * 59) + item.GetHashCode();
                 if (this.ExcludeStaleOcspResponsesAsError != null)
                     hashCode = (hashCode * 59) + this.ExcludeStaleOcspResponsesAsError.GetHashCode();
                 if (this.ExcludeSynRetransmitAsError != null)
@@ -2677,13 +2678,16 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.HsSecurityWeakSignatureAlgoPenalty != null)
                     hashCode = (hashCode * 59) + this.HsSecurityWeakSignatureAlgoPenalty.GetHashCode();
                 if (this.Markers != null)
-                    hashCode = (hashCode * 59) + this.Markers.GetHashCode();
+                    foreach (var item in this.Markers)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.OndemandMetricsIdleTimeout != null)
                     hashCode = (hashCode * 59) + this.OndemandMetricsIdleTimeout.GetHashCode();
                 if (this.Ranges != null)
-                    hashCode = (hashCode * 59) + this.Ranges.GetHashCode();
+                    foreach (var item in this.Ranges)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.RespCodeBlock != null)
-                    hashCode = (hashCode * 59) + this.RespCodeBlock.GetHashCode();
+                    foreach (var item in this.RespCodeBlock)
+                        hashCode = (hashCode * 59) + item.GetHashCode();
                 if (this.SensitiveLogProfile != null)
                     hashCode = (hashCode * 59) + this.SensitiveLogProfile.GetHashCode();
                 if (this.SipLogDepth != null)

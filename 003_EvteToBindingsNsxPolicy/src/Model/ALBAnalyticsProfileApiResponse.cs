@@ -142,10 +142,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // Count is always mixed into the hash, whether or not it was set, which matches
                 // Equals ignoring the set flags.
                 hashCode = (hashCode * 59) + this.Count.GetHashCode();
-                // The hash uses the list's own GetHashCode, which is by reference, so two lists
-                // that are equal item for item can hash differently.
+                // Lists are hashed item by item, in order, as Equals compares them.
                 if (this.Results != null)
-                    hashCode = (hashCode * 59) + this.Results.GetHashCode();
+                    foreach (var item in this.Results)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -416,11 +416,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.IpPersistenceProfile != null)
                     hashCode = (hashCode * 59) + this.IpPersistenceProfile.GetHashCode();
                 hashCode = (hashCode * 59) + this.IsFederated.GetHashCode();
-                // The hash uses the list's own GetHashCode, which is by reference, so two lists
-                // that are equal item for item can hash differently even though Equals treats them
-                // as equal.
+                // Lists are hashed item by item, in order, as Equals compares them.
                 if (this.Markers != null)
-                    hashCode = (hashCode * 59) + this.Markers.GetHashCode();
+                    foreach (var item in this.Markers)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 hashCode = (hashCode * 59) + this.PersistenceType.GetHashCode();
                 // A null ServerHmDownRecovery hashes to 0 and adds no extra value, so null and
                 // "never set" hash the same.

@@ -484,7 +484,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     if (this.HttpProfile != null)
                     hashCode = hashCode * 59 + this.HttpProfile.GetHashCode();
                     if (this.Markers != null)
-                    hashCode = hashCode * 59 + this.Markers.GetHashCode();
+                    foreach (var item in this.Markers)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     // The bools are always folded in. In .NET, true hashes to 1 and false to 0.
                     hashCode = hashCode * 59 + this.PreserveClientIp.GetHashCode();
                     hashCode = hashCode * 59 + this.PreserveClientPort.GetHashCode();

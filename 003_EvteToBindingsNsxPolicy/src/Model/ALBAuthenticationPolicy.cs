@@ -124,11 +124,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // The list contributes the hash of its reference, not of its items.
+            // Lists are hashed item by item, in order, as Equals compares them.
             unchecked { // Overflow is fine, just wrap
                 int hashCode = 41;
                 if (this.AuthnRules != null)
-                    hashCode = hashCode * 59 + this.AuthnRules.GetHashCode();
+                    foreach (var item in this.AuthnRules)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.DefaultAuthProfilePath != null)
                     hashCode = hashCode * 59 + this.DefaultAuthProfilePath.GetHashCode();
                 return hashCode;

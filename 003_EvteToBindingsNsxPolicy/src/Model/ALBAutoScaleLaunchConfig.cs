@@ -192,7 +192,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.ImageId != null)
                     hashCode = hashCode * 59 + this.ImageId.GetHashCode();
                 if (this.Markers != null)
-                    hashCode = hashCode * 59 + this.Markers.GetHashCode();
+                    foreach (var item in this.Markers)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Mesos != null)
                     hashCode = hashCode * 59 + this.Mesos.GetHashCode();
                 if (this.Openstack != null)

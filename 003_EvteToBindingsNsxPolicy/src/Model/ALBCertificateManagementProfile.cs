@@ -115,9 +115,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // Starts from the base hash. Each non-null list is folded in with factor 59.
                 int hashCode = base.GetHashCode();
                 if (this.Markers != null)
-                    hashCode = hashCode * 59 + this.Markers.GetHashCode();
+                    foreach (var item in this.Markers)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.ScriptParams != null)
-                    hashCode = hashCode * 59 + this.ScriptParams.GetHashCode();
+                    foreach (var item in this.ScriptParams)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -147,10 +147,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 int hashCode = 41;
                 hashCode = (hashCode * 59) + this.Format.GetHashCode();
-                // This hashes the list reference rather than its contents, so lists that are
-                // SequenceEqual can still hash differently.
+                // Lists are hashed item by item, in order, as Equals compares them.
                 if (this.IncludedFields != null)
-                    hashCode = (hashCode * 59) + this.IncludedFields.GetHashCode();
+                    foreach (var item in this.IncludedFields)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -421,14 +421,16 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.DevicesPath != null)
                     hashCode = (hashCode * 59) + this.DevicesPath.GetHashCode();
                 hashCode = (hashCode * 59) + this.Index.GetHashCode();
-                // The lists add their reference hash rather than a hash of their contents, so
-                // equal contents in different lists may hash differently.
+                // Lists are hashed item by item, in order, as Equals compares them.
                 if (this.IpAddrPrefixes != null)
-                    hashCode = (hashCode * 59) + this.IpAddrPrefixes.GetHashCode();
+                    foreach (var item in this.IpAddrPrefixes)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.IpAddrRanges != null)
-                    hashCode = (hashCode * 59) + this.IpAddrRanges.GetHashCode();
+                    foreach (var item in this.IpAddrRanges)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.IpAddrs != null)
-                    hashCode = (hashCode * 59) + this.IpAddrs.GetHashCode();
+                    foreach (var item in this.IpAddrs)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.IpAddrsPath != null)
                     hashCode = (hashCode * 59) + this.IpAddrsPath.GetHashCode();
                 hashCode = (hashCode * 59) + this.Level.GetHashCode();
@@ -437,7 +439,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.Name != null)
                     hashCode = (hashCode * 59) + this.Name.GetHashCode();
                 if (this.UserAgent != null)
-                    hashCode = (hashCode * 59) + this.UserAgent.GetHashCode();
+                    foreach (var item in this.UserAgent)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -232,7 +232,8 @@ public class ALBCompressionProfile: IEquatable<ALBCompressionProfile>, IValidata
                 hashCode = hashCode * 59 + this.CompressibleContentPath.GetHashCode();
             hashCode = hashCode * 59 + this.Compression.GetHashCode();
             if (this.Filter != null)
-                hashCode = hashCode * 59 + this.Filter.GetHashCode();
+                foreach (var item in this.Filter)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             hashCode = hashCode * 59 + this.RemoveAcceptEncodingHeader.GetHashCode();
             hashCode = hashCode * 59 + this.Type.GetHashCode();
             return hashCode;

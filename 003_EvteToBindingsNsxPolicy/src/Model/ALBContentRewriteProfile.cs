@@ -149,10 +149,10 @@ public class ALBContentRewriteProfile: IEquatable<ALBContentRewriteProfile>, IVa
             hashCode = hashCode * 59 + this.ResponseRewriteEnabled.GetHashCode();
             if (this.RewritableContentPath != null)
                 hashCode = hashCode * 59 + this.RewritableContentPath.GetHashCode();
-            // This is a reference hash of the list, which can disagree with the content-based
-            // Equals.
+            // Lists are hashed item by item, in order, as Equals compares them.
             if (this.RspMatchReplacePair != null)
-                hashCode = hashCode * 59 + this.RspMatchReplacePair.GetHashCode();
+                foreach (var item in this.RspMatchReplacePair)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             return hashCode;
         }
     }

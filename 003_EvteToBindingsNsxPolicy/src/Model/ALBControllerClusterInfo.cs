@@ -257,10 +257,10 @@ public class ALBControllerClusterInfo: IEquatable<ALBControllerClusterInfo>, IVa
                 hashCode = hashCode * 59 + this.ClusterUuid.GetHashCode();
             if (this.Error != null)
                 hashCode = hashCode * 59 + this.Error.GetHashCode();
-            // The list hash is by reference, so equal Nodes content does not guarantee equal hash
-            // codes.
+            // Lists are hashed item by item, in order, as Equals compares them.
             if (this.Nodes != null)
-                hashCode = hashCode * 59 + this.Nodes.GetHashCode();
+                foreach (var item in this.Nodes)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.Reason != null)
                 hashCode = hashCode * 59 + this.Reason.GetHashCode();
             if (this._Version != null)

@@ -257,13 +257,15 @@ public class ALBControllerConfiguration: IEquatable<ALBControllerConfiguration>,
             if (this.ClusterIp != null)
                 hashCode = hashCode * 59 + this.ClusterIp.GetHashCode();
             if (this.DnsServers != null)
-                hashCode = hashCode * 59 + this.DnsServers.GetHashCode();
+                foreach (var item in this.DnsServers)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.InfraAdminPassword != null)
                 hashCode = hashCode * 59 + this.InfraAdminPassword.GetHashCode();
             if (this.InfraAdminUsername != null)
                 hashCode = hashCode * 59 + this.InfraAdminUsername.GetHashCode();
             if (this.NtpServers != null)
-                hashCode = hashCode * 59 + this.NtpServers.GetHashCode();
+                foreach (var item in this.NtpServers)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             // OwnedBy is always folded in, including the unassigned value 0.
             hashCode = hashCode * 59 + this.OwnedBy.GetHashCode();
             return hashCode;

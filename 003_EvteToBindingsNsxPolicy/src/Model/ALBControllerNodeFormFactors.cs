@@ -104,7 +104,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 int hashCode = 41;
                 if (this.FormFactors != null)
                 {
-                    hashCode = (hashCode * 59) + this.FormFactors.GetHashCode();
+                    foreach (var item in this.FormFactors)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 return hashCode;
             }

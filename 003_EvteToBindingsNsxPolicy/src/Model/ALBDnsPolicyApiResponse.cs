@@ -120,10 +120,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // Starts from the base hash so that inherited paging fields count.
                 int hashCode = base.GetHashCode();
                     hashCode = (hashCode * 59) + this.Count.GetHashCode();
-                // List.GetHashCode is reference-based, so equal lists held in different instances
-                // give different hashes.
+                // Lists are hashed item by item, in order, as Equals compares them.
                 if (this.Results != null)
-                    hashCode = (hashCode * 59) + this.Results.GetHashCode();
+                    foreach (var item in this.Results)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

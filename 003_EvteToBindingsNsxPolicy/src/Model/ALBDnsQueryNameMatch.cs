@@ -222,12 +222,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // Seed 41; MatchCriteria is always mixed in, as 0 when unset.
                 int hashCode = 41;
                     hashCode = (hashCode * 59) + this.MatchCriteria.GetHashCode();
-                // List hashes depend on the reference, so they can differ even when Equals is
-                // true.
+                // Lists are hashed item by item, in order, as Equals compares them.
                 if (this.QueryDomainNames != null)
-                    hashCode = (hashCode * 59) + this.QueryDomainNames.GetHashCode();
+                    foreach (var item in this.QueryDomainNames)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.StringGroupPaths != null)
-                    hashCode = (hashCode * 59) + this.StringGroupPaths.GetHashCode();
+                    foreach (var item in this.StringGroupPaths)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

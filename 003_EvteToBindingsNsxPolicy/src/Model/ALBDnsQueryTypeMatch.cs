@@ -237,7 +237,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 s = s * 59 + this.MatchCriteria.GetHashCode();
                 // A null list is skipped, so it adds nothing to the hash.
                 if (this.QueryType != null)
-                    s = s * 59 + this.QueryType.GetHashCode();
+                    foreach (var item in this.QueryType)
+                        s = s * 59 + item.GetHashCode();
                 return s;
             }
         }

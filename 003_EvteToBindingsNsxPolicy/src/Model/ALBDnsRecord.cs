@@ -662,26 +662,33 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.Description != null)
                     s = s * 59 + this.Description.GetHashCode();
                 if (this.Fqdn != null)
-                    s = s * 59 + this.Fqdn.GetHashCode();
+                    foreach (var item in this.Fqdn)
+                        s = s * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Ip6Address != null)
-                    s = s * 59 + this.Ip6Address.GetHashCode();
+                    foreach (var item in this.Ip6Address)
+                        s = s * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.IpAddress != null)
-                    s = s * 59 + this.IpAddress.GetHashCode();
+                    foreach (var item in this.IpAddress)
+                        s = s * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Metadata != null)
                     s = s * 59 + this.Metadata.GetHashCode();
                 if (this.MxRecords != null)
-                    s = s * 59 + this.MxRecords.GetHashCode();
+                    foreach (var item in this.MxRecords)
+                        s = s * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Ns != null)
-                    s = s * 59 + this.Ns.GetHashCode();
+                    foreach (var item in this.Ns)
+                        s = s * 59 + (item == null ? 0 : item.GetHashCode());
                 // Null is skipped here, while 0 is hashed as a value, so the two give different
                 // hashes.
                 if (this.NumRecordsInResponse != null)
                     s = s * 59 + this.NumRecordsInResponse.GetHashCode();
                 if (this.ServiceLocator != null)
-                    s = s * 59 + this.ServiceLocator.GetHashCode();
+                    foreach (var item in this.ServiceLocator)
+                        s = s * 59 + (item == null ? 0 : item.GetHashCode());
                 s = s * 59 + this.Ttl.GetHashCode();
                 if (this.TxtRecords != null)
-                    s = s * 59 + this.TxtRecords.GetHashCode();
+                    foreach (var item in this.TxtRecords)
+                        s = s * 59 + (item == null ? 0 : item.GetHashCode());
                 s = s * 59 + this.Type.GetHashCode();
                 s = s * 59 + this.WildcardMatch.GetHashCode();
                 return s;

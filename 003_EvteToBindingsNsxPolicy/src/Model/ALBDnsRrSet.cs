@@ -414,15 +414,16 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = hashCode * 59 + this.Cname.GetHashCode();
                 if (this.Fqdn != null)
                     hashCode = hashCode * 59 + this.Fqdn.GetHashCode();
-                // List hashes come from the List reference, not its contents, so two objects that
-                // Equals calls equal can still hash differently when their lists are distinct
-                // instances.
+                // Lists are hashed item by item, in order, as Equals compares them.
                 if (this.Ip6Addresses != null)
-                    hashCode = hashCode * 59 + this.Ip6Addresses.GetHashCode();
+                    foreach (var item in this.Ip6Addresses)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.IpAddresses != null)
-                    hashCode = hashCode * 59 + this.IpAddresses.GetHashCode();
+                    foreach (var item in this.IpAddresses)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Nses != null)
-                    hashCode = hashCode * 59 + this.Nses.GetHashCode();
+                    foreach (var item in this.Nses)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Ttl != null)
                     hashCode = hashCode * 59 + this.Ttl.GetHashCode();
                 hashCode = hashCode * 59 + this.Type.GetHashCode();

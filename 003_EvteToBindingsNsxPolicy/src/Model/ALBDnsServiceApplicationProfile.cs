@@ -583,11 +583,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = hashCode * 59 + this.AdminEmail.GetHashCode();
                 
                 hashCode = hashCode * 59 + this.DnsOverTcpEnabled.GetHashCode();
-                // This uses the list's own GetHashCode, not a hash of its elements.
+                // Lists are hashed item by item, in order, as Equals compares them.
                 if (this.DnsZones != null)
-                    hashCode = hashCode * 59 + this.DnsZones.GetHashCode();
+                    foreach (var item in this.DnsZones)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.DomainNames != null)
-                    hashCode = hashCode * 59 + this.DomainNames.GetHashCode();
+                    foreach (var item in this.DomainNames)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 
                 hashCode = hashCode * 59 + this.EcsStrippingEnabled.GetHashCode();
                 

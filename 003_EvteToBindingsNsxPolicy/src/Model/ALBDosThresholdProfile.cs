@@ -146,9 +146,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
-                // The list contributes its own GetHashCode, not hashes of its elements.
+                // Lists are hashed item by item, in order, as Equals compares them.
                 if (this.ThreshInfo != null)
-                    hashCode = hashCode * 59 + this.ThreshInfo.GetHashCode();
+                    foreach (var item in this.ThreshInfo)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 hashCode = hashCode * 59 + this.ThreshPeriod.GetHashCode();
                 return hashCode;
             }

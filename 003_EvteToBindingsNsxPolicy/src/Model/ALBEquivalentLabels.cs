@@ -107,7 +107,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 int hashCode = 41;
                 // A null list leaves the hash at its seed of 41.
                 if (this.Labels != null)
-                    hashCode = hashCode * 59 + this.Labels.GetHashCode();
+                    foreach (var item in this.Labels)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -133,9 +133,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 int hashCode = base.GetHashCode();
                 // Null lists are skipped, so a null ErrorPages leaves the running hash unchanged.
                 if (this.ErrorPages != null)
-                    hashCode = hashCode * 59 + this.ErrorPages.GetHashCode();
+                    foreach (var item in this.ErrorPages)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Markers != null)
-                    hashCode = hashCode * 59 + this.Markers.GetHashCode();
+                    foreach (var item in this.Markers)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
            }
         }

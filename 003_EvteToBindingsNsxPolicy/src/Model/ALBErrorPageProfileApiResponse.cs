@@ -131,7 +131,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // count adds 0 after the multiply.
                 hashCode = hashCode * 59 + this.Count.GetHashCode();
                 if (this.Results != null)
-                    hashCode = hashCode * 59 + this.Results.GetHashCode();
+                    foreach (var item in this.Results)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
            }
         }

@@ -260,9 +260,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                         hashCode = hashCode * 59 + this.CryptoUserName.GetHashCode();
                     if (this.CryptoUserPassword != null)
                         hashCode = hashCode * 59 + this.CryptoUserPassword.GetHashCode();
-                    // Reference hash of the list, so sequence-equal lists can hash differently.
+                    // Lists are hashed item by item, in order, as Equals compares them.
                     if (this.HsmIp != null)
-                        hashCode = hashCode * 59 + this.HsmIp.GetHashCode();
+                        foreach (var item in this.HsmIp)
+                            hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     if (this.MgmtConfig != null)
                         hashCode = hashCode * 59 + this.MgmtConfig.GetHashCode();
                 return hashCode;

@@ -186,12 +186,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 int hashCode = 41;
                 hashCode = hashCode * 59 + this.HaGroupNum.GetHashCode();
                 hashCode = hashCode * 59 + this.IsHa.GetHashCode();
-                // Lists hash by reference, not by content, so two equal instances with separate
-                // but equal lists can give different hash codes.
+                // Lists are hashed item by item, in order, as Equals compares them.
                 if (this.NodeInfo != null)
-                    hashCode = hashCode * 59 + this.NodeInfo.GetHashCode();
+                    foreach (var item in this.NodeInfo)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Server != null)
-                    hashCode = hashCode * 59 + this.Server.GetHashCode();
+                    foreach (var item in this.Server)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.ServerPem != null)
                     hashCode = hashCode * 59 + this.ServerPem.GetHashCode();
                 hashCode = hashCode * 59 + this.UseDedicatedNetwork.GetHashCode();

@@ -84,7 +84,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 int hashCode = 41;
                 if (this.Rules != null)
-                    hashCode = hashCode * 59 + this.Rules.GetHashCode();
+                    foreach (var item in this.Rules)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

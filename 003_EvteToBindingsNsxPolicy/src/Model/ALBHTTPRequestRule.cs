@@ -423,10 +423,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 int hashCode = 41;
                     hashCode = (hashCode * 59) + this.AllHeaders.GetHashCode();
                     hashCode = (hashCode * 59) + this.Enable.GetHashCode();
-                // This adds the list's reference hash, not a hash of its contents, while Equals
-                // compares the lists element by element.
+                // Lists are hashed item by item, in order, as Equals compares them.
                 if (this.HdrAction != null)
-                    hashCode = (hashCode * 59) + this.HdrAction.GetHashCode();
+                    foreach (var item in this.HdrAction)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                     hashCode = (hashCode * 59) + this.Index.GetHashCode();
                     hashCode = (hashCode * 59) + this.Log.GetHashCode();
                 if (this.Match != null)

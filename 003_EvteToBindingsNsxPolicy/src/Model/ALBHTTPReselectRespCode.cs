@@ -191,19 +191,22 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Overflow wraps by design; each non-null list adds its reference hash, not one built
-            // from its elements.
+            // Overflow wraps by design. Lists are hashed item by item, in order, as Equals compares
+            // them.
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
                 // A null list is skipped rather than hashed as zero, so which lists are null
                 // changes the result.
                 if (this.Codes != null)
-                    hashCode = (hashCode * 59) + this.Codes.GetHashCode();
+                    foreach (var item in this.Codes)
+                        hashCode = (hashCode * 59) + item.GetHashCode();
                 if (this.Ranges != null)
-                    hashCode = (hashCode * 59) + this.Ranges.GetHashCode();
+                    foreach (var item in this.Ranges)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.RespCodeBlock != null)
-                    hashCode = (hashCode * 59) + this.RespCodeBlock.GetHashCode();
+                    foreach (var item in this.RespCodeBlock)
+                        hashCode = (hashCode * 59) + item.GetHashCode();
                 return hashCode;
             }
         }

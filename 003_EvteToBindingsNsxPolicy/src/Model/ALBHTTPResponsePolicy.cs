@@ -104,10 +104,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
-                // The list reference is hashed, not its contents; a null list leaves the hash at
-                // 41.
+                // A null list leaves the hash at 41. Lists are hashed item by item, in order, as
+                // Equals compares them.
                 if (this.Rules != null)
-                    hashCode = (hashCode * 59) + this.Rules.GetHashCode();
+                    foreach (var item in this.Rules)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -344,10 +344,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 int hashCode = 41;
                     hashCode = (hashCode * 59) + this.AllHeaders.GetHashCode();
                     hashCode = (hashCode * 59) + this.Enable.GetHashCode();
-                // Lists add their reference hash, so two equal rules holding separate but equal
-                // lists normally hash differently.
+                // Lists are hashed item by item, in order, as Equals compares them.
                 if (this.HdrAction != null)
-                    hashCode = (hashCode * 59) + this.HdrAction.GetHashCode();
+                    foreach (var item in this.HdrAction)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                     hashCode = (hashCode * 59) + this.Index.GetHashCode();
                 if (this.LocHdrAction != null)
                     hashCode = (hashCode * 59) + this.LocHdrAction.GetHashCode();

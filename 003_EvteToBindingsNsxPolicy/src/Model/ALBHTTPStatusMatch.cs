@@ -189,12 +189,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             int hashCode = 41;
             
                 hashCode = hashCode * 59 + this.MatchCriteria.GetHashCode();
-            // The lists contribute their own GetHashCode values, not hashes computed from their
-            // contents.
+            // Lists are hashed item by item, in order, as Equals compares them.
             if (this.Ranges != null)
-                hashCode = hashCode * 59 + Ranges.GetHashCode();
+                foreach (var item in Ranges)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     if (this.StatusCodes != null)
-                hashCode = hashCode * 59 + StatusCodes.GetHashCode();
+                foreach (var item in StatusCodes)
+                    hashCode = hashCode * 59 + item.GetHashCode();
                         return hashCode;
         }
         ///<summary>

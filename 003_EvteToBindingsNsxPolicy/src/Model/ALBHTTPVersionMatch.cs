@@ -197,12 +197,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
-                // Versions is hashed through List.GetHashCode, which is reference identity. Two
-                // instances that are equal by sequence can therefore give different hashes, so the
-                // hash must not be relied on to group equal values.
+                // Lists are hashed item by item, in order, as Equals compares them.
                 hashCode = (hashCode * 59) + this.MatchCriteria.GetHashCode();
                 if (this.Versions != null)
-                    hashCode = (hashCode * 59) + this.Versions.GetHashCode();
+                    foreach (var item in this.Versions)
+                        hashCode = (hashCode * 59) + item.GetHashCode();
                 return hashCode;
             }
         }

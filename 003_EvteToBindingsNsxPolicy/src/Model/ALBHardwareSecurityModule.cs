@@ -233,7 +233,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.Cloudhsm != null)
                     hashCode = hashCode * 59 + this.Cloudhsm.GetHashCode();
                 if (this.Nethsm != null)
-                    hashCode = hashCode * 59 + this.Nethsm.GetHashCode();
+                    foreach (var item in this.Nethsm)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Rfs != null)
                     hashCode = hashCode * 59 + this.Rfs.GetHashCode();
                 if (this.Sluna != null)

@@ -129,7 +129,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.Hsm != null)
                     hashCode = hashCode * 59 + this.Hsm.GetHashCode();
                 if (this.Markers != null)
-                    hashCode = hashCode * 59 + this.Markers.GetHashCode();
+                    foreach (var item in this.Markers)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
            }
         }

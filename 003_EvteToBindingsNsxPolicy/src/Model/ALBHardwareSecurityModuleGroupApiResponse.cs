@@ -132,13 +132,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             unchecked // Overflow is fine
             {
-                // Seeded from the base hash so ListResult fields take part. Results hashes by list
-                // reference, so two equal lists with different instances usually give different
-                // hash codes.
+                // Seeded from the base hash so ListResult fields take part. Lists are hashed item
+                // by item, in order, as Equals compares them.
                 int hashCode = base.GetHashCode();
                 hashCode = (hashCode * 59) + this.Count.GetHashCode();
                 if (this.Results != null)
-                    hashCode = hashCode * 59 + this.Results.GetHashCode();
+                    foreach (var item in this.Results)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -279,10 +279,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = hashCode * 59 + this.Hdr.GetHashCode();
                 hashCode = (hashCode * 59) + this.MatchCase.GetHashCode();
                 hashCode = (hashCode * 59) + this.MatchCriteria.GetHashCode();
-                // The list adds its reference hash, not a hash of its contents, so lists that
-                // compare equal can still hash differently.
+                // Lists are hashed item by item, in order, as Equals compares them.
                 if (this.Value != null)
-                    hashCode = hashCode * 59 + this.Value.GetHashCode();
+                    foreach (var item in this.Value)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

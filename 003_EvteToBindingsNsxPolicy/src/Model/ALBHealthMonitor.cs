@@ -1058,10 +1058,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
             
             hashCode = hashCode * 59 + this.IsFederated.GetHashCode();
-            // This uses the hash of the List reference, not of its items, so two lists that are
-            // equal by SequenceEqual can give different hash codes.
+            // Lists are hashed item by item, in order, as Equals compares them.
             if (this.Markers != null)
-                hashCode = hashCode * 59 + this.Markers.GetHashCode();
+                foreach (var item in this.Markers)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 
             if (this.MonitorPort != null)
                 hashCode = hashCode * 59 + this.MonitorPort.GetHashCode();

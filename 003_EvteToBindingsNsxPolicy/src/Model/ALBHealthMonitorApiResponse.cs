@@ -141,10 +141,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             int hashCode = base.GetHashCode();
             
             hashCode = hashCode * 59 + this.Count.GetHashCode();
-            // This hashes the list reference rather than its contents, the same as Markers in
-            // ALBHealthMonitor.
+            // Lists are hashed item by item, in order, as Equals compares them.
             if (this.Results != null)
-                hashCode = hashCode * 59 + this.Results.GetHashCode();
+                foreach (var item in this.Results)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 
             return hashCode;
         }

@@ -644,17 +644,19 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = (hashCode * 59) + this.IgnoreRequestCacheControl.GetHashCode();
                     hashCode = (hashCode * 59) + this.MaxCacheSize.GetHashCode();
                     hashCode = (hashCode * 59) + this.MaxObjectSize.GetHashCode();
-                // The lists contribute their reference hash, not a hash of their contents. Two
-                // configs that are equal by SequenceEqual but hold separate list instances will
-                // usually hash differently.
+                // Lists are hashed item by item, in order, as Equals compares them.
                 if (this.MimeTypesBlockGroupPaths != null)
-                    hashCode = (hashCode * 59) + this.MimeTypesBlockGroupPaths.GetHashCode();
+                    foreach (var item in this.MimeTypesBlockGroupPaths)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.MimeTypesBlockLists != null)
-                    hashCode = (hashCode * 59) + this.MimeTypesBlockLists.GetHashCode();
+                    foreach (var item in this.MimeTypesBlockLists)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.MimeTypesGroupPaths != null)
-                    hashCode = (hashCode * 59) + this.MimeTypesGroupPaths.GetHashCode();
+                    foreach (var item in this.MimeTypesGroupPaths)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.MimeTypesList != null)
-                    hashCode = (hashCode * 59) + this.MimeTypesList.GetHashCode();
+                    foreach (var item in this.MimeTypesList)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                     hashCode = (hashCode * 59) + this.MinObjectSize.GetHashCode();
                     hashCode = (hashCode * 59) + this.QueryCacheable.GetHashCode();
                 if (this.UriNonCacheable != null)

@@ -240,11 +240,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = (hashCode * 59) + this.CookieName.GetHashCode();
                 if (this.EncryptionKey != null)
                     hashCode = (hashCode * 59) + this.EncryptionKey.GetHashCode();
-                // The Key list contributes its reference hash. Profiles that are equal by
-                // SequenceEqual can therefore hash differently when their lists are separate
-                // instances.
+                // Lists are hashed item by item, in order, as Equals compares them.
                 if (this.Key != null)
-                    hashCode = (hashCode * 59) + this.Key.GetHashCode();
+                    foreach (var item in this.Key)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.Timeout != null)
                     hashCode = (hashCode * 59) + this.Timeout.GetHashCode();
                 return hashCode;

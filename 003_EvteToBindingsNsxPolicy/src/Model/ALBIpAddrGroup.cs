@@ -423,29 +423,34 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // The hash is seeded from the base hash so that the base fields contribute. The
-                // list fields are hashed by reference, so groups that are equal by sequence may
-                // still hash differently.
+                // The hash is seeded from the base hash so that the base fields contribute. Lists
+                // are hashed item by item, in order, as Equals compares them.
                 int hashCode = base.GetHashCode();
                 if (this.Addrs != null)
-                    hashCode = (hashCode * 59) + this.Addrs.GetHashCode();
+                    foreach (var item in this.Addrs)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.ApicEpgName != null)
                     hashCode = (hashCode * 59) + this.ApicEpgName.GetHashCode();
                 if (this.CountryCodes != null)
-                    hashCode = (hashCode * 59) + this.CountryCodes.GetHashCode();
+                    foreach (var item in this.CountryCodes)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.IpPorts != null)
-                    hashCode = (hashCode * 59) + this.IpPorts.GetHashCode();
+                    foreach (var item in this.IpPorts)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.MarathonAppName != null)
                     hashCode = (hashCode * 59) + this.MarathonAppName.GetHashCode();
                 // A value type is always mixed in, even when it was never set, which keeps the
                 // hash consistent with Equals comparing the raw value.
                 hashCode = (hashCode * 59) + this.MarathonServicePort.GetHashCode();
                 if (this.Markers != null)
-                    hashCode = (hashCode * 59) + this.Markers.GetHashCode();
+                    foreach (var item in this.Markers)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.Prefixes != null)
-                    hashCode = (hashCode * 59) + this.Prefixes.GetHashCode();
+                    foreach (var item in this.Prefixes)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.Ranges != null)
-                    hashCode = (hashCode * 59) + this.Ranges.GetHashCode();
+                    foreach (var item in this.Ranges)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -143,12 +143,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // Count is always folded in; Results contributes only its reference hash, so
-                // responses that are equal by value may still hash differently.
+                // Count is always folded in. Lists are hashed item by item, in order, as Equals
+                // compares them.
                 int hashCode = base.GetHashCode();
                 hashCode = (hashCode * 59) + this.Count.GetHashCode();
                 if (this.Results != null)
-                    hashCode = (hashCode * 59) + this.Results.GetHashCode();
+                    foreach (var item in this.Results)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

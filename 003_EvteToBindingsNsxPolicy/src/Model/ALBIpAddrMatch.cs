@@ -282,17 +282,20 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
-                // The four list fields hash by reference, so equal matches built from separate
-                // lists usually get different hashes.
+                // Lists are hashed item by item, in order, as Equals compares them.
                 if (this.Addrs != null)
-                    hashCode = (hashCode * 59) + this.Addrs.GetHashCode();
+                    foreach (var item in this.Addrs)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.GroupPaths != null)
-                    hashCode = (hashCode * 59) + this.GroupPaths.GetHashCode();
+                    foreach (var item in this.GroupPaths)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 hashCode = (hashCode * 59) + this.MatchCriteria.GetHashCode();
                 if (this.Prefixes != null)
-                    hashCode = (hashCode * 59) + this.Prefixes.GetHashCode();
+                    foreach (var item in this.Prefixes)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.Ranges != null)
-                    hashCode = (hashCode * 59) + this.Ranges.GetHashCode();
+                    foreach (var item in this.Ranges)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -102,7 +102,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // A null Rules leaves the hash at the seed, 41.
                 int hashCode = 41;
                 if (this.Rules != null)
-                    hashCode = hashCode * 59 + this.Rules.GetHashCode();
+                    foreach (var item in this.Rules)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -218,7 +218,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.L4ConnectionPolicy != null)
                     hashCode = hashCode * 59 + this.L4ConnectionPolicy.GetHashCode();
                 if (this.Markers != null)
-                    hashCode = hashCode * 59 + this.Markers.GetHashCode();
+                    foreach (var item in this.Markers)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

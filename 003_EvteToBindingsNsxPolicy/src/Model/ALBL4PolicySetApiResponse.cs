@@ -141,7 +141,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // 3 before Results is added.
                 hashCode = hashCode * 59 + this.Count.GetHashCode();
                 if (this.Results != null)
-                    hashCode = hashCode * 59 + this.Results.GetHashCode();
+                    foreach (var item in this.Results)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

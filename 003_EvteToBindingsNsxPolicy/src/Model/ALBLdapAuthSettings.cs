@@ -382,10 +382,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     // A null SecurityMode hashes to 0 through Nullable.GetHashCode instead of
                     // throwing.
                     hash = hash * 59 + this.SecurityMode.GetHashCode();
-                    // The server list contributes its reference hash, so equal contents held in
-                    // different lists usually give different hashes.
+                    // Lists are hashed item by item, in order, as Equals compares them.
                     if (this.Server != null)
-                    hash = hash * 59 + this.Server.GetHashCode();
+                    foreach (var item in this.Server)
+                        hash = hash * 59 + (item == null ? 0 : item.GetHashCode());
                     if (this.Settings != null)
                     hash = hash * 59 + this.Settings.GetHashCode();
                     if (this.UserBind != null)

@@ -492,9 +492,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = hashCode * 59 + this.IgnoreReferrals.GetHashCode();
                 if (this.Password != null)
                     hashCode = hashCode * 59 + this.Password.GetHashCode();
-                // This uses the list's own GetHashCode, not one computed from its elements.
+                // Lists are hashed item by item, in order, as Equals compares them.
                 if (this.UserAttributes != null)
-                    hashCode = hashCode * 59 + this.UserAttributes.GetHashCode();
+                    foreach (var item in this.UserAttributes)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.UserIdAttribute != null)
                     hashCode = hashCode * 59 + this.UserIdAttribute.GetHashCode();
                 if (this.UserSearchDn != null)

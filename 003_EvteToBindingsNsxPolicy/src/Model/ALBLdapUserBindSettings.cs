@@ -185,9 +185,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = hashCode * 59 + this.DnTemplate.GetHashCode();
                 if (this.Token != null)
                     hashCode = hashCode * 59 + this.Token.GetHashCode();
-                // This takes the list's own hash, not one built from its elements.
+                // Lists are hashed item by item, in order, as Equals compares them.
                 if (this.UserAttributes != null)
-                    hashCode = hashCode * 59 + this.UserAttributes.GetHashCode();
+                    foreach (var item in this.UserAttributes)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.UserIdAttribute != null)
                     hashCode = hashCode * 59 + this.UserIdAttribute.GetHashCode();
                 return hashCode;

@@ -332,9 +332,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = hashCode * 59 + this.ClientIp.GetHashCode();
                 if (this.Cookie != null)
                     hashCode = hashCode * 59 + this.Cookie.GetHashCode();
-                // This uses the list's own GetHashCode rather than one built from its elements.
+                // Lists are hashed item by item, in order, as Equals compares them.
                 if (this.Hdrs != null)
-                    hashCode = hashCode * 59 + this.Hdrs.GetHashCode();
+                    foreach (var item in this.Hdrs)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.HostHdr != null)
                     hashCode = hashCode * 59 + this.HostHdr.GetHashCode();
                 if (this.Method != null)

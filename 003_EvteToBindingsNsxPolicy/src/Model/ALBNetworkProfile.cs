@@ -173,10 +173,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 int hashCode = base.GetHashCode();
                 // ConnectionMirror
                     hashCode = (hashCode * 59) + this.ConnectionMirror.GetHashCode();
-                // This is a reference-based list hash; equal marker lists in separate instances
-                // usually hash differently.
+                // Lists are hashed item by item, in order, as Equals compares them.
                 if (this.Markers != null)
-                    hashCode = (hashCode * 59) + this.Markers.GetHashCode();
+                    foreach (var item in this.Markers)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.Profile != null)
                     hashCode = (hashCode * 59) + this.Profile.GetHashCode();
                 return hashCode;

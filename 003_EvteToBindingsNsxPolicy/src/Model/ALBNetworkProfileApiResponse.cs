@@ -127,10 +127,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 int hashCode = base.GetHashCode();
                 // Count
                     hashCode = (hashCode * 59) + this.Count.GetHashCode();
-                // This is a reference hash of the list, so it can differ between objects that
-                // compare equal.
+                // Lists are hashed item by item, in order, as Equals compares them.
                 if (this.Results != null)
-                    hashCode = (hashCode * 59) + this.Results.GetHashCode();
+                    foreach (var item in this.Results)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

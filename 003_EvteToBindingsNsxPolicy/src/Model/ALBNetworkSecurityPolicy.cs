@@ -205,12 +205,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = (hashCode * 59) + this.CloudConfigCksum.GetHashCode();
                 if (this.CreatedBy != null)
                     hashCode = (hashCode * 59) + this.CreatedBy.GetHashCode();
-                // Lists hash by reference, so equal policies built from different list instances
-                // usually hash differently.
+                // Lists are hashed item by item, in order, as Equals compares them.
                 if (this.Markers != null)
-                    hashCode = (hashCode * 59) + this.Markers.GetHashCode();
+                    foreach (var item in this.Markers)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.Rules != null)
-                    hashCode = (hashCode * 59) + this.Rules.GetHashCode();
+                    foreach (var item in this.Rules)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

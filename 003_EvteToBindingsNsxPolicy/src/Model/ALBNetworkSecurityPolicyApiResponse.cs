@@ -141,7 +141,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 if (this.Results != null) {
                     // A null Results adds nothing to the hash, so it hashes the same as if the
                     // field were absent.
-                    hashCode = (hashCode * 59) + this.Results.GetHashCode();
+                    foreach (var item in this.Results)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 return hashCode;
             }

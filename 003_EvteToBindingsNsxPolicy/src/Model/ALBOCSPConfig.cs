@@ -262,7 +262,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 hashCode = (hashCode * 59) + this.OcspReqInterval.GetHashCode();
                 hashCode = (hashCode * 59) + this.OcspRespTimeout.GetHashCode();
                 if (this.ResponderUrlLists != null) {
-                    hashCode = (hashCode * 59) + this.ResponderUrlLists.GetHashCode();
+                    foreach (var item in this.ResponderUrlLists)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 // A null UrlAction still contributes to the hash, as the hash of an empty
                 // Nullable.

@@ -314,17 +314,20 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         // Equals.
         int hashCode = base.GetHashCode();
         if (this.CaCerts != null)
-        hashCode = hashCode * 59 + this.CaCerts.GetHashCode();
+        foreach (var item in this.CaCerts)
+            hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
         if (this.CreatedBy != null)
         hashCode = hashCode * 59 + this.CreatedBy.GetHashCode();
         // Each bool adds its own hash even when unset, so unset and false give the same hash.
         hashCode = hashCode * 59 + this.CrlCheck.GetHashCode();
         if (this.Crls != null)
-        hashCode = hashCode * 59 + this.Crls.GetHashCode();
+        foreach (var item in this.Crls)
+            hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
         hashCode = hashCode * 59 + this.IgnorePeerChain.GetHashCode();
         hashCode = hashCode * 59 + this.IsFederated.GetHashCode();
         if (this.Markers != null)
-        hashCode = hashCode * 59 + this.Markers.GetHashCode();
+        foreach (var item in this.Markers)
+            hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
         hashCode = hashCode * 59 + this.ValidateOnlyLeafCrl.GetHashCode();
         return hashCode;
       }

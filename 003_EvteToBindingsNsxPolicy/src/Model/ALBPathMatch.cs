@@ -263,10 +263,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 hashCode = (hashCode * 59) + this.MatchCase.GetHashCode();
                 hashCode = (hashCode * 59) + this.MatchCriteria.GetHashCode();
                 if (this.MatchStr != null) {
-                    hashCode = (hashCode * 59) + this.MatchStr.GetHashCode();
+                    foreach (var item in this.MatchStr)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.StringGroupPaths != null) {
-                    hashCode = (hashCode * 59) + this.StringGroupPaths.GetHashCode();
+                    foreach (var item in this.StringGroupPaths)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 return hashCode;
             }

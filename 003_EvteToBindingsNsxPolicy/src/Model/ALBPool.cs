@@ -1980,7 +1980,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (this.AutoscaleLaunchConfigPath != null)
                 hashCode = hashCode * 59 + this.AutoscaleLaunchConfigPath.GetHashCode();
             if (this.AutoscaleNetworks != null)
-                hashCode = hashCode * 59 + this.AutoscaleNetworks.GetHashCode();
+                foreach (var item in this.AutoscaleNetworks)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.AutoscalePolicyPath != null)
                 hashCode = hashCode * 59 + this.AutoscalePolicyPath.GetHashCode();
             // Non-nullable value types such as bool and long are always folded in, whether or not
@@ -2003,21 +2004,25 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             hashCode = hashCode * 59 + this.DefaultServerPort.GetHashCode();
             hashCode = hashCode * 59 + this.DeleteServerOnDnsRefresh.GetHashCode();
             if (this.DomainName != null)
-                hashCode = hashCode * 59 + this.DomainName.GetHashCode();
+                foreach (var item in this.DomainName)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             hashCode = hashCode * 59 + this.EastWest.GetHashCode();
             hashCode = hashCode * 59 + this.EnableHttp2.GetHashCode();
             hashCode = hashCode * 59 + this.Enabled.GetHashCode();
             if (this.ExternalAutoscaleGroups != null)
-                hashCode = hashCode * 59 + this.ExternalAutoscaleGroups.GetHashCode();
+                foreach (var item in this.ExternalAutoscaleGroups)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.FailAction != null)
                 hashCode = hashCode * 59 + this.FailAction.GetHashCode();
             hashCode = hashCode * 59 + this.FewestTasksFeedbackDelay.GetHashCode();
             hashCode = hashCode * 59 + this.GracefulDisableTimeout.GetHashCode();
             if (this.GroupPaths != null)
-                hashCode = hashCode * 59 + this.GroupPaths.GetHashCode();
+                foreach (var item in this.GroupPaths)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             hashCode = hashCode * 59 + this.GslbSpEnabled.GetHashCode();
             if (this.HealthMonitorPaths != null)
-                hashCode = hashCode * 59 + this.HealthMonitorPaths.GetHashCode();
+                foreach (var item in this.HealthMonitorPaths)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             hashCode = hashCode * 59 + this.HostCheckEnabled.GetHashCode();
             hashCode = hashCode * 59 + this.IgnoreServerPort.GetHashCode();
             hashCode = hashCode * 59 + this.InlineHealthMonitor.GetHashCode();
@@ -2035,18 +2040,21 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             hashCode = hashCode * 59 + this.LbAlgorithmHash.GetHashCode();
             hashCode = hashCode * 59 + this.LookupServerByName.GetHashCode();
             if (this.Markers != null)
-                hashCode = hashCode * 59 + this.Markers.GetHashCode();
+                foreach (var item in this.Markers)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             hashCode = hashCode * 59 + this.MaxConcurrentConnectionsPerServer.GetHashCode();
             if (this.MaxConnRatePerServer != null)
                 hashCode = hashCode * 59 + this.MaxConnRatePerServer.GetHashCode();
             hashCode = hashCode * 59 + this.MinHealthMonitorsUp.GetHashCode();
             hashCode = hashCode * 59 + this.MinServersUp.GetHashCode();
             if (this.Networks != null)
-                hashCode = hashCode * 59 + this.Networks.GetHashCode();
+                foreach (var item in this.Networks)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.PkiProfilePath != null)
                 hashCode = hashCode * 59 + this.PkiProfilePath.GetHashCode();
             if (this.PlacementNetworks != null)
-                hashCode = hashCode * 59 + this.PlacementNetworks.GetHashCode();
+                foreach (var item in this.PlacementNetworks)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             hashCode = hashCode * 59 + this.RequestQueueDepth.GetHashCode();
             hashCode = hashCode * 59 + this.RequestQueueEnabled.GetHashCode();
             hashCode = hashCode * 59 + this.RewriteHostHeaderToServerName.GetHashCode();
@@ -2059,7 +2067,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (this.ServerTimeout != null)
                 hashCode = hashCode * 59 + this.ServerTimeout.GetHashCode();
             if (this.Servers != null)
-                hashCode = hashCode * 59 + this.Servers.GetHashCode();
+                foreach (var item in this.Servers)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.ServiceMetadata != null)
                 hashCode = hashCode * 59 + this.ServiceMetadata.GetHashCode();
             hashCode = hashCode * 59 + this.SniEnabled.GetHashCode();

@@ -156,10 +156,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 hashCode = (hashCode * 59) + this.Count.GetHashCode();
                 if (this.Results != null)
                 {
-                    // This hash uses the list's reference, not its contents. Two responses that
-                    // Equals treats as equal can therefore hash differently when they hold
-                    // separate list instances.
-                    hashCode = (hashCode * 59) + this.Results.GetHashCode();
+                    // Lists are hashed item by item, in order, as Equals compares them.
+                    foreach (var item in this.Results)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 return hashCode;
             }

@@ -609,13 +609,14 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 hashCode = (hashCode * 59) + this.ImplicitPriorityLabels.GetHashCode();
                 if (this.Markers != null)
                 {
-                    // Hashes the list reference. Equal groups that hold distinct list instances
-                    // can therefore hash differently, so avoid using them as dictionary keys.
-                    hashCode = (hashCode * 59) + this.Markers.GetHashCode();
+                    // Lists are hashed item by item, in order, as Equals compares them.
+                    foreach (var item in this.Markers)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.Members != null)
                 {
-                    hashCode = (hashCode * 59) + this.Members.GetHashCode();
+                    foreach (var item in this.Members)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.MinServers != null)
                 {

@@ -151,9 +151,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 hashCode = (hashCode * 59) + this.Count.GetHashCode();
                 if (this.Results != null)
                 {
-                    // This is a reference hash and does not agree with the content-based Equals
-                    // for separate list instances.
-                    hashCode = (hashCode * 59) + this.Results.GetHashCode();
+                    // Lists are hashed item by item, in order, as Equals compares them.
+                    foreach (var item in this.Results)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 return hashCode;
             }

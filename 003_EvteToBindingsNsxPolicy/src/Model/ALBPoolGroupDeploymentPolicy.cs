@@ -412,13 +412,14 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 hashCode = (hashCode * 59) + this.EvaluationDuration.GetHashCode();
                 if (this.Markers != null)
                 {
-                    // Reference hashes for the lists. Equal policies can hash differently if their
-                    // lists are distinct instances.
-                    hashCode = (hashCode * 59) + this.Markers.GetHashCode();
+                    // Lists are hashed item by item, in order, as Equals compares them.
+                    foreach (var item in this.Markers)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.Rules != null)
                 {
-                    hashCode = (hashCode * 59) + this.Rules.GetHashCode();
+                    foreach (var item in this.Rules)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 // A null Scheme adds 0, so null and an unset scheme hash alike.
                 hashCode = (hashCode * 59) + this.Scheme.GetHashCode();

@@ -136,7 +136,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 int hashCode = 41;
                 hashCode = (hashCode * 59) + this.MatchCriteria.GetHashCode();
                 if (this.Ports != null)
-                    hashCode = (hashCode * 59) + this.Ports.GetHashCode();
+                    foreach (var item in this.Ports)
+                        hashCode = (hashCode * 59) + item.GetHashCode();
                 return hashCode;
             }
         }

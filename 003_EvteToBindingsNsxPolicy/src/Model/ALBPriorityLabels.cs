@@ -143,15 +143,17 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         {
             unchecked // Overflow is fine, just wrap
             {
-                // Starts from the base hash so base fields take part; the list terms hash by
-                // reference.
+                // Starts from the base hash so base fields take part. Lists are hashed item by
+                // item, in order, as Equals compares them.
                 int hashCode = base.GetHashCode();
                 if (this.CloudName != null)
                     hashCode = (hashCode * 59) + this.CloudName.GetHashCode();
                 if (this.EquivalentLabels != null)
-                    hashCode = (hashCode * 59) + this.EquivalentLabels.GetHashCode();
+                    foreach (var item in this.EquivalentLabels)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.Markers != null)
-                    hashCode = (hashCode * 59) + this.Markers.GetHashCode();
+                    foreach (var item in this.Markers)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -117,7 +117,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 // order.
                 int hashCode = base.GetHashCode();
                 if (this.Markers != null)
-                    hashCode = (hashCode * 59) + this.Markers.GetHashCode();
+                    foreach (var item in this.Markers)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.ParserCode != null)
                     hashCode = (hashCode * 59) + this.ParserCode.GetHashCode();
                 return hashCode;

@@ -267,11 +267,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             int hashCode = 41;
                 hashCode = hashCode * 59 + this.MatchCase.GetHashCode();
                 hashCode = hashCode * 59 + this.MatchCriteria.GetHashCode();
-                // For lists this adds the hash of the list object itself, not of its contents.
+                // Lists are hashed item by item, in order, as Equals compares them.
                 if (this.MatchStr != null)
-                    hashCode = hashCode * 59 + this.MatchStr.GetHashCode();
+                    foreach (var item in this.MatchStr)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.StringGroupPaths != null)
-                    hashCode = hashCode * 59 + this.StringGroupPaths.GetHashCode();
+                    foreach (var item in this.StringGroupPaths)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
         }
 

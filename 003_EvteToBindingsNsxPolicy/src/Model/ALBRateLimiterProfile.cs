@@ -520,7 +520,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // This adds the list object's own hash code rather than one built from its
                 // elements.
                 if (this.HttpHeaderRateLimits != null)
-                    hashCode = hashCode * 59 + this.HttpHeaderRateLimits.GetHashCode();
+                    foreach (var item in this.HttpHeaderRateLimits)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.UriFailedRequestsRateLimit != null)
                     hashCode = hashCode * 59 + this.UriFailedRequestsRateLimit.GetHashCode();
                 if (this.UriRequestsRateLimit != null)

@@ -419,7 +419,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             return _flagSubject;
         }
         /// <summary>
-        /// Compared by sequence in Equals, but hashed by the list reference.
+        /// Compared by sequence in Equals, and hashed item by item in GetHashCode.
         /// </summary>
         private List<string> _SubjectAltNames;
         private bool _flagSubjectAltNames;
@@ -656,7 +656,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 if (this.Subject != null)
                     hashCode = (hashCode * 59) + this.Subject.GetHashCode();
                 if (this.SubjectAltNames != null)
-                    hashCode = (hashCode * 59) + this.SubjectAltNames.GetHashCode();
+                    foreach (var item in this.SubjectAltNames)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.Text != null)
                     hashCode = (hashCode * 59) + this.Text.GetHashCode();
                 if (this._Version != null)

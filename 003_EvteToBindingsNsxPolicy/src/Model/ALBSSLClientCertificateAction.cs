@@ -118,7 +118,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 int hashCode = 41;
                 hashCode = (hashCode * 59) + this.CloseConnection.GetHashCode();
                 if (this.Headers != null)
-                    hashCode = (hashCode * 59) + this.Headers.GetHashCode();
+                    foreach (var item in this.Headers)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -711,16 +711,16 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This is meant to agree with Equals. Note that lists feed in their reference hash,
-            // not their contents, so lists that SequenceEqual treats as equal can still hash
-            // differently.
+            // This is meant to agree with Equals. Lists are hashed item by item, in order, as
+            // Equals compares them.
             unchecked // Overflow is fine, just wrap
             {
                 // Each field folds in as hash * 59 + field. For example, a base hash of 1 followed
                 // by a field hash of 2 gives 61. Null reference fields are skipped entirely.
                 int hashCode = base.GetHashCode();
                 if (this.CaCerts != null)
-                    hashCode = hashCode * 59 + this.CaCerts.GetHashCode();
+                    foreach (var item in this.CaCerts)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Certificate != null)
                     hashCode = hashCode * 59 + this.Certificate.GetHashCode();
                 
@@ -730,7 +730,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.CreatedBy != null)
                     hashCode = hashCode * 59 + this.CreatedBy.GetHashCode();
                 if (this.DynamicParams != null)
-                    hashCode = hashCode * 59 + this.DynamicParams.GetHashCode();
+                    foreach (var item in this.DynamicParams)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 
                     hashCode = hashCode * 59 + this.EnableOcspStapling.GetHashCode();
                 if (this.EnckeyBase64 != null)
@@ -750,7 +751,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.KeyPassphrase != null)
                     hashCode = hashCode * 59 + this.KeyPassphrase.GetHashCode();
                 if (this.Markers != null)
-                    hashCode = hashCode * 59 + this.Markers.GetHashCode();
+                    foreach (var item in this.Markers)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.OcspConfig != null)
                     hashCode = hashCode * 59 + this.OcspConfig.GetHashCode();
                 

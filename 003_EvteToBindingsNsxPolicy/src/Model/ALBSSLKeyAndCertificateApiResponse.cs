@@ -135,13 +135,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // Results adds its reference hash, so equal-content lists from separate
-                // deserializations usually hash apart.
+                // Lists are hashed item by item, in order, as Equals compares them.
                 int hashCode = base.GetHashCode();
                 
                     hashCode = hashCode * 59 + this.Count.GetHashCode();
                 if (this.Results != null)
-                    hashCode = hashCode * 59 + this.Results.GetHashCode();
+                    foreach (var item in this.Results)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -485,17 +485,21 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.AcceptedCiphers != null)
                     hashCode = hashCode * 59 + this.AcceptedCiphers.GetHashCode();
                 if (this.AcceptedVersions != null)
-                    hashCode = hashCode * 59 + this.AcceptedVersions.GetHashCode();
+                    foreach (var item in this.AcceptedVersions)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AviTags != null)
-                    hashCode = hashCode * 59 + this.AviTags.GetHashCode();
+                    foreach (var item in this.AviTags)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.CipherEnums != null)
-                    hashCode = hashCode * 59 + this.CipherEnums.GetHashCode();
+                    foreach (var item in this.CipherEnums)
+                        hashCode = hashCode * 59 + item.GetHashCode();
                 if (this.Ciphersuites != null)
                     hashCode = hashCode * 59 + this.Ciphersuites.GetHashCode();
                     hashCode = hashCode * 59 + this.EnableEarlyData.GetHashCode();
                     hashCode = hashCode * 59 + this.EnableSslSessionReuse.GetHashCode();
                 if (this.Markers != null)
-                    hashCode = hashCode * 59 + this.Markers.GetHashCode();
+                    foreach (var item in this.Markers)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     hashCode = hashCode * 59 + this.PreferClientCipherOrdering.GetHashCode();
                     hashCode = hashCode * 59 + this.SendCloseNotify.GetHashCode();
                 if (this.SslRating != null)

@@ -217,8 +217,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashes combine as hash * 59 + field. The lists add their reference hash, so two
-            // lists that are equal by SequenceEqual can still give different hash codes.
+            // Hashes combine as hash * 59 + field. Lists are hashed item by item, in order, as
+            // Equals compares them.
             int hashCode = base.GetHashCode();
             unchecked // Overflow is fine, just wrap
             {
@@ -227,7 +227,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.AuthorizationPolicy != null)
                     hashCode = hashCode * 59 + this.AuthorizationPolicy.GetHashCode();
                 if (this.Markers != null)
-                    hashCode = hashCode * 59 + this.Markers.GetHashCode();
+                    foreach (var item in this.Markers)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     // Type is hashed even when null. A nullable enum with no value hashes to 0.
                     hashCode = hashCode * 59 + this.Type.GetHashCode();
                 return hashCode;

@@ -128,11 +128,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             int hashCode = base.GetHashCode();
             unchecked // Overflow is fine, just wrap
             {
-                // Count is always part of the hash. Results contributes only its reference hash,
-                // so lists that compare equal can hash differently.
+                // Count is always part of the hash. Lists are hashed item by item, in order, as
+                // Equals compares them.
                 hashCode = hashCode * 59 + this.Count.GetHashCode();
                 if (this.Results != null)
-                    hashCode = hashCode * 59 + this.Results.GetHashCode();
+                    foreach (var item in this.Results)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

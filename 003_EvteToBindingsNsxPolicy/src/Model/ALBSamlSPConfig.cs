@@ -335,9 +335,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = hashCode * 59 + this.CookieTimeout.GetHashCode();
                 if (this.EntityId != null)
                     hashCode = hashCode * 59 + this.EntityId.GetHashCode();
-                // This adds the list's reference hash, not a hash of the keys it holds.
+                // Lists are hashed item by item, in order, as Equals compares them.
                 if (this.Key != null)
-                    hashCode = hashCode * 59 + this.Key.GetHashCode();
+                    foreach (var item in this.Key)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.SigningSslKeyAndCertificatePath != null)
                     hashCode = hashCode * 59 + this.SigningSslKeyAndCertificatePath.GetHashCode();
                 if (this.SingleSignonUrl != null)

@@ -263,7 +263,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.DnsPolicyIndex != null)
                     hashCode = hashCode * 59 + this.DnsPolicyIndex.GetHashCode();
                 if (this.Markers != null)
-                    hashCode = hashCode * 59 + this.Markers.GetHashCode();
+                    foreach (var item in this.Markers)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.NetworkSecurityPolicyIndex != null)
                     hashCode = hashCode * 59 + this.NetworkSecurityPolicyIndex.GetHashCode();
                     // No null check is needed, because an empty Nullable hashes to 0. An unset

@@ -180,18 +180,19 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 int hashCode = 41;
                 if (this.HeaderFieldRules != null)
                 {
-                    // List<T>.GetHashCode is by reference, so two profiles that Equals calls equal
-                    // through SequenceEqual on separate lists can get different hash codes; keep
-                    // this in mind before using the type as a dictionary or set key.
-                    hashCode = (hashCode * 59) + this.HeaderFieldRules.GetHashCode();
+                    // Lists are hashed item by item, in order, as Equals compares them.
+                    foreach (var item in this.HeaderFieldRules)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.UriQueryFieldRules != null)
                 {
-                    hashCode = (hashCode * 59) + this.UriQueryFieldRules.GetHashCode();
+                    foreach (var item in this.UriQueryFieldRules)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.WafFieldRules != null)
                 {
-                    hashCode = (hashCode * 59) + this.WafFieldRules.GetHashCode();
+                    foreach (var item in this.WafFieldRules)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 return hashCode;
             }

@@ -723,9 +723,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 }
                 if (this.DiscoveredNetworks != null)
                 {
-                    // This uses the list's reference hash, so equal servers with separate but
-                    // equal network lists can hash differently.
-                    hashCode = (hashCode * 59) + this.DiscoveredNetworks.GetHashCode();
+                    // Lists are hashed item by item, in order, as Equals compares them.
+                    foreach (var item in this.DiscoveredNetworks)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 // Value-typed fields always take part in the hash, even when unset, so the count
                 // of folded terms depends only on which reference fields are null.

@@ -140,14 +140,14 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // The hash is built from the base ListResult hash, then Count, then the Results
-                // list reference. A null Results list is skipped.
+                // A null Results list is skipped. Lists are hashed item by item, in order, as
+                // Equals compares them.
                 int hashCode = base.GetHashCode();
                 hashCode = (hashCode * 59) + this.Count.GetHashCode();
-                // List.GetHashCode depends on the instance, so the hash can differ between
-                // responses that are equal in content.
+                // Lists are hashed item by item, in order, as Equals compares them.
                 if (this.Results != null)
-                    hashCode = (hashCode * 59) + this.Results.GetHashCode();
+                    foreach (var item in this.Results)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -137,9 +137,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             unchecked // Overflow is fine
             {
                 int hashCode = 41;
-                // This mixes in the list's own GetHashCode, not a hash of its elements.
+                // Lists are hashed item by item, in order, as Equals compares them.
                 if (this.Ip != null)
-                    hashCode = (hashCode * 59) + this.Ip.GetHashCode();
+                    foreach (var item in this.Ip)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.SidebandMaxRequestBodySize != null)
                     hashCode = (hashCode * 59) + this.SidebandMaxRequestBodySize.GetHashCode();
                 return hashCode;

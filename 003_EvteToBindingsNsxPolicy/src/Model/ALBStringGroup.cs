@@ -213,18 +213,19 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The lists add their reference hash, so groups that compare equal can still have
-            // different hash codes.
+            // Lists are hashed item by item, in order, as Equals compares them.
             int hashCode = base.GetHashCode();
             unchecked // Overflow is fine, just wrap
             {
                 if (this.Kv != null)
-                    hashCode = hashCode * 59 + this.Kv.GetHashCode();
+                    foreach (var item in this.Kv)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 // A bool is never null, so LongestMatch always contributes to the hash.
                 if (this.LongestMatch != null)
                     hashCode = hashCode * 59 + this.LongestMatch.GetHashCode();
                 if (this.Markers != null)
-                    hashCode = hashCode * 59 + this.Markers.GetHashCode();
+                    foreach (var item in this.Markers)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     // Type is always hashed, including the unassigned default of 0.
                     hashCode = hashCode * 59 + this.Type.GetHashCode();
                 return hashCode;

@@ -223,15 +223,17 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The seed is 41, and each term adds hash * 59. The lists add their reference hash, so
-            // equal instances can hash differently. This block has no unchecked, so overflow
-            // behaviour depends on the compiler setting.
+            // The seed is 41, and each term adds hash * 59. This block has no unchecked, so
+            // overflow behaviour depends on the compiler setting. Lists are hashed item by item, in
+            // order, as Equals compares them.
             int hashCode = 41;
                 hashCode = hashCode * 59 + this.MatchCriteria.GetHashCode();
                 if (this.MatchStr != null)
-                    hashCode = hashCode * 59 + this.MatchStr.GetHashCode();
+                    foreach (var item in this.MatchStr)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.StringGroupPaths != null)
-                    hashCode = hashCode * 59 + this.StringGroupPaths.GetHashCode();
+                    foreach (var item in this.StringGroupPaths)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             return hashCode;
         }
 

@@ -283,17 +283,17 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The list fields hash by reference while Equals compares their contents, so two equal
-            // instances with separate lists usually hash differently; avoid using these as
-            // dictionary or set keys.
+            // Lists are hashed item by item, in order, as Equals compares them.
             int hashCode = 41;
                         if (this.AuthorizationAttrs != null)
-                        hashCode = (hashCode * 59) + this.AuthorizationAttrs.GetHashCode();
+                        foreach (var item in this.AuthorizationAttrs)
+                            hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                         if (this.Password != null)
                         hashCode = (hashCode * 59) + this.Password.GetHashCode();
                         hashCode = (hashCode * 59) + this.Port.GetHashCode();
                         if (this.Server != null)
-                        hashCode = (hashCode * 59) + this.Server.GetHashCode();
+                        foreach (var item in this.Server)
+                            hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                         // Nullable GetHashCode returns 0 for null, so no null check is needed
                         // here.
                         hashCode = (hashCode * 59) + this.Service.GetHashCode();

@@ -216,11 +216,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             {
                 int hashCode = base.GetHashCode();
                 if (this.CloneServers != null)
-                    hashCode = hashCode * 59 + this.CloneServers.GetHashCode();
+                    foreach (var item in this.CloneServers)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.CloudName != null)
                     hashCode = hashCode * 59 + this.CloudName.GetHashCode();
                 if (this.Markers != null)
-                    hashCode = hashCode * 59 + this.Markers.GetHashCode();
+                    foreach (var item in this.Markers)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 // The flag fields are not hashed or compared, so a set false and an unset value
                 // look the same to Equals and GetHashCode.
                 hashCode = hashCode * 59 + this.PreserveClientIp.GetHashCode();

@@ -136,10 +136,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = base.GetHashCode();
-                // Count is always hashed, while Results adds a reference hash only when not null.
+                // Lists are hashed item by item, in order, as Equals compares them.
                 hashCode = hashCode * 59 + this.Count.GetHashCode();
                 if (this.Results != null)
-                    hashCode = hashCode * 59 + this.Results.GetHashCode();
+                    foreach (var item in this.Results)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -138,7 +138,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             {
                 int hashCode = 41;
                 if (this.Tokens != null)
-                    hashCode = hashCode * 59 + this.Tokens.GetHashCode();
+                    foreach (var item in this.Tokens)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     hashCode = hashCode * 59 + this.Type.GetHashCode();
                 return hashCode;
             }

@@ -281,28 +281,35 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Lists add their reference hash, not their contents. Sets that are equal item by item
-            // may therefore hash differently, so this type is unreliable as a dictionary key or
-            // HashSet member. Null lists are skipped.
+            // Null lists are skipped. Lists are hashed item by item, in order, as Equals compares
+            // them.
             int hashCode = base.GetHashCode();
             if (this.CreatedBy != null)
                 hashCode = hashCode * 59 + this.CreatedBy.GetHashCode();
             if (this.Datascript != null)
-                hashCode = hashCode * 59 + this.Datascript.GetHashCode();
+                foreach (var item in this.Datascript)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.IpgroupPaths != null)
-                hashCode = hashCode * 59 + this.IpgroupPaths.GetHashCode();
+                foreach (var item in this.IpgroupPaths)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.Markers != null)
-                hashCode = hashCode * 59 + this.Markers.GetHashCode();
+                foreach (var item in this.Markers)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.PoolGroupPaths != null)
-                hashCode = hashCode * 59 + this.PoolGroupPaths.GetHashCode();
+                foreach (var item in this.PoolGroupPaths)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.PoolPaths != null)
-                hashCode = hashCode * 59 + this.PoolPaths.GetHashCode();
+                foreach (var item in this.PoolPaths)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.ProtocolParserPaths != null)
-                hashCode = hashCode * 59 + this.ProtocolParserPaths.GetHashCode();
+                foreach (var item in this.ProtocolParserPaths)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.RateLimiters != null)
-                hashCode = hashCode * 59 + this.RateLimiters.GetHashCode();
+                foreach (var item in this.RateLimiters)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.StringGroupPaths != null)
-                hashCode = hashCode * 59 + this.StringGroupPaths.GetHashCode();
+                foreach (var item in this.StringGroupPaths)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             return hashCode;
         }
 

@@ -112,12 +112,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash uses the Results list reference, so equal responses held in separate list
-            // instances may hash differently.
+            // Lists are hashed item by item, in order, as Equals compares them.
             int hashCode = base.GetHashCode();
             hashCode = hashCode * 59 + this.Count.GetHashCode();
             if (this.Results != null)
-                hashCode = hashCode * 59 + this.Results.GetHashCode();
+                foreach (var item in this.Results)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             return hashCode;
         }
 

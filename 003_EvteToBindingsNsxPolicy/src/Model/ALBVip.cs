@@ -788,10 +788,10 @@ public virtual string ToJson() {
                     hashCode = (hashCode * 59) + this.AvailabilityZone.GetHashCode();
                     hashCode = (hashCode * 59) + this.AviAllocatedFip.GetHashCode();
                     hashCode = (hashCode * 59) + this.AviAllocatedVip.GetHashCode();
-                // List.GetHashCode is by reference while Equals uses SequenceEqual, so two equal
-                // lists from different instances usually hash differently.
+                // Lists are hashed item by item, in order, as Equals compares them.
                 if (this.DiscoveredNetworks != null)
-                    hashCode = (hashCode * 59) + this.DiscoveredNetworks.GetHashCode();
+                    foreach (var item in this.DiscoveredNetworks)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                     hashCode = (hashCode * 59) + this.Enabled.GetHashCode();
                 if (this.FloatingIp != null)
                     hashCode = (hashCode * 59) + this.FloatingIp.GetHashCode();
@@ -809,9 +809,10 @@ public virtual string ToJson() {
                     hashCode = (hashCode * 59) + this.IpamNetworkSubnet.GetHashCode();
                 if (this.NetworkName != null)
                     hashCode = (hashCode * 59) + this.NetworkName.GetHashCode();
-                // Same reference-based hashing as DiscoveredNetworks.
+                // Hashed item by item, like DiscoveredNetworks.
                 if (this.PlacementNetworks != null)
-                    hashCode = (hashCode * 59) + this.PlacementNetworks.GetHashCode();
+                    foreach (var item in this.PlacementNetworks)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.PortUuid != null)
                     hashCode = (hashCode * 59) + this.PortUuid.GetHashCode();
                 // Guard kept alongside the nullable's own null handling; result matches skipping a

@@ -121,13 +121,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Results adds its list reference hash, not a hash of its items. Two responses that
-            // are Equal by SequenceEqual but hold different list instances can give different hash
-            // codes, so hashed collections may not treat them as equal.
+            // Lists are hashed item by item, in order, as Equals compares them.
             int hashCode = base.GetHashCode();
             hashCode = hashCode * 59 + this.Count.GetHashCode();
             if (this.Results != null)
-                hashCode = hashCode * 59 + this.Results.GetHashCode();
+                foreach (var item in this.Results)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             return hashCode;
         }
 

@@ -163,14 +163,16 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             // h.
             int hashCode = 41;
             // The unchecked block lets the multiply wrap around instead of throwing under checked
-            // builds. Lists add their reference hash, not a hash of their contents.
+            // builds. Lists are hashed item by item, in order, as Equals compares them.
             unchecked {
                 if (this.RuleOverrides != null)
-                    hashCode = hashCode * 59 + this.RuleOverrides.GetHashCode();
+                    foreach (var item in this.RuleOverrides)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.RulesetVersion != null)
                     hashCode = hashCode * 59 + this.RulesetVersion.GetHashCode();
                 if (this.SelectedApplications != null)
-                    hashCode = hashCode * 59 + this.SelectedApplications.GetHashCode();
+                    foreach (var item in this.SelectedApplications)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             }
             return hashCode;
         }

@@ -210,11 +210,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 int hashCode = base.GetHashCode();
                 if (this.Groups != null)
-                    hashCode = (hashCode * 59) + this.Groups.GetHashCode();
+                    foreach (var item in this.Groups)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.Integrity != null)
                     hashCode = (hashCode * 59) + this.Integrity.GetHashCode();
                 if (this.Markers != null)
-                    hashCode = (hashCode * 59) + this.Markers.GetHashCode();
+                    foreach (var item in this.Markers)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.ReleaseDate != null)
                     hashCode = (hashCode * 59) + this.ReleaseDate.GetHashCode();
                 if (this._Version != null)

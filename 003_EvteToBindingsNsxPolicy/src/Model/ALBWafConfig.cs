@@ -982,13 +982,16 @@ namespace EvteTo.Bindings.Nsx.Policy.Model{
                 // Null properties add nothing to the hash. A null list and an unset one give the
                 // same result.
                 if (this.AllowedHttpVersions != null)
-                    hashCode = hashCode * 59 + this.AllowedHttpVersions.GetHashCode();
+                    foreach (var item in this.AllowedHttpVersions)
+                        hashCode = hashCode * 59 + item.GetHashCode();
                 // Folds in the hash that the list object itself returns.
                 if (this.AllowedMethods != null)
-                    hashCode = hashCode * 59 + this.AllowedMethods.GetHashCode();
+                    foreach (var item in this.AllowedMethods)
+                        hashCode = hashCode * 59 + item.GetHashCode();
                 // Folds in the hash that the list object itself returns.
                 if (this.AllowedRequestContentTypes != null)
-                    hashCode = hashCode * 59 + this.AllowedRequestContentTypes.GetHashCode();
+                    foreach (var item in this.AllowedRequestContentTypes)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 // String hash, based on the characters.
                 if (this.ArgumentSeparator != null)
                     hashCode = hashCode * 59 + this.ArgumentSeparator.GetHashCode();
@@ -1018,15 +1021,18 @@ namespace EvteTo.Bindings.Nsx.Policy.Model{
                     hashCode = hashCode * 59 + this.ResponseHdrDefaultAction.GetHashCode();
                 // Folds in the hash that the list object itself returns.
                 if (this.RestrictedExtensions != null)
-                    hashCode = hashCode * 59 + this.RestrictedExtensions.GetHashCode();
+                    foreach (var item in this.RestrictedExtensions)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 // Folds in the hash that the list object itself returns.
                 if (this.RestrictedHeaders != null)
-                    hashCode = hashCode * 59 + this.RestrictedHeaders.GetHashCode();
+                    foreach (var item in this.RestrictedHeaders)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     // Always folded in.
                     hashCode = hashCode * 59 + this.ServerResponseMaxBodySize.GetHashCode();
                 // Folds in the hash that the list object itself returns.
                 if (this.StaticExtensions != null)
-                    hashCode = hashCode * 59 + this.StaticExtensions.GetHashCode();
+                    foreach (var item in this.StaticExtensions)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     // No null check here. A nullable with no value hashes to 0, so the step still
                     // runs and only multiplies by 59.
                     hashCode = hashCode * 59 + this.StatusCodeForRejectedRequests.GetHashCode();

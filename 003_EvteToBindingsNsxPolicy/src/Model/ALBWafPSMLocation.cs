@@ -214,7 +214,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.Name != null)
                     hashCode = (hashCode * 59) + this.Name.GetHashCode();
                 if (this.Rules != null)
-                    hashCode = (hashCode * 59) + this.Rules.GetHashCode();
+                    foreach (var item in this.Rules)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

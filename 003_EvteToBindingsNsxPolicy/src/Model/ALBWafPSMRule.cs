@@ -509,9 +509,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 hashCode = hashCode * 59 + this.Enable.GetHashCode();
                 hashCode = hashCode * 59 + this.Index.GetHashCode();
                 hashCode = hashCode * 59 + this.MatchCase.GetHashCode();
-                // This mixes in the list object's own hash, not a hash of its elements.
+                // Lists are hashed item by item, in order, as Equals compares them.
                 if (this.MatchElements != null)
-                    hashCode = hashCode * 59 + this.MatchElements.GetHashCode();
+                    foreach (var item in this.MatchElements)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 hashCode = hashCode * 59 + this.MatchValueMaxLength.GetHashCode();
                 if (this.MatchValuePattern != null)
                     hashCode = hashCode * 59 + this.MatchValuePattern.GetHashCode();

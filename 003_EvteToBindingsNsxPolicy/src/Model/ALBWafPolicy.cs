@@ -777,7 +777,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.CreatedBy != null)
                 hashCode = (hashCode * 59) + this.CreatedBy.GetHashCode();
                 if (this.CrsOverrides != null)
-                hashCode = (hashCode * 59) + this.CrsOverrides.GetHashCode();
+                foreach (var item in this.CrsOverrides)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 hashCode = (hashCode * 59) + this.EnableAppLearning.GetHashCode();
                 hashCode = (hashCode * 59) + this.EnableAutoRuleUpdates.GetHashCode();
                 // A null nullable enum hashes to 0, so an unset FailureMode still multiplies the
@@ -786,16 +787,19 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.LearningParams != null)
                 hashCode = (hashCode * 59) + this.LearningParams.GetHashCode();
                 if (this.Markers != null)
-                hashCode = (hashCode * 59) + this.Markers.GetHashCode();
+                foreach (var item in this.Markers)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 hashCode = (hashCode * 59) + this.MinConfidence.GetHashCode();
                 hashCode = (hashCode * 59) + this.Mode.GetHashCode();
                 hashCode = (hashCode * 59) + this.ParanoiaLevel.GetHashCode();
                 if (this.PositiveSecurityModel != null)
                 hashCode = (hashCode * 59) + this.PositiveSecurityModel.GetHashCode();
                 if (this.PostCrsGroups != null)
-                hashCode = (hashCode * 59) + this.PostCrsGroups.GetHashCode();
+                foreach (var item in this.PostCrsGroups)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.PreCrsGroups != null)
-                hashCode = (hashCode * 59) + this.PreCrsGroups.GetHashCode();
+                foreach (var item in this.PreCrsGroups)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.WafCrsPath != null)
                 hashCode = (hashCode * 59) + this.WafCrsPath.GetHashCode();
                 if (this.WafProfilePath != null)

@@ -134,7 +134,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // Worked example: base 0 and Count 3 give 0*59 + 3 = 3.
                 hashCode = (hashCode * 59) + this.Count.GetHashCode();
                 if (this.Results != null)
-                hashCode = (hashCode * 59) + this.Results.GetHashCode();
+                foreach (var item in this.Results)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             return hashCode;
         }
 

@@ -332,12 +332,14 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 hashCode = (hashCode * 59) + this.Enable.GetHashCode();
                 hashCode = (hashCode * 59) + this.HitAction.GetHashCode();
                 hashCode = (hashCode * 59) + this.IsLearningGroup.GetHashCode();
-                // A null list contributes nothing, so a null list adds no step at all. A non-null
-                // list adds its own GetHashCode, which for List<T> is based on the instance.
+                // A null list contributes nothing, so a null list adds no step at all. Lists are
+                // hashed item by item, in order, as Equals compares them.
                 if (this.Locations != null)
-                hashCode = (hashCode * 59) + this.Locations.GetHashCode();
+                foreach (var item in this.Locations)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.Markers != null)
-                hashCode = (hashCode * 59) + this.Markers.GetHashCode();
+                foreach (var item in this.Markers)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 hashCode = (hashCode * 59) + this.MissAction.GetHashCode();
             return hashCode;
         }

@@ -89,7 +89,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 int hashCode = 41;
                 if (this.GroupPaths != null)
-                    hashCode = (hashCode * 59) + this.GroupPaths.GetHashCode();
+                    foreach (var item in this.GroupPaths)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

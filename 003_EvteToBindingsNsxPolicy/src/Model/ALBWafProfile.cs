@@ -152,9 +152,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.Config != null)
                     hashCode = (hashCode * 59) + this.Config.GetHashCode();
                 if (this.Files != null)
-                    hashCode = (hashCode * 59) + this.Files.GetHashCode();
+                    foreach (var item in this.Files)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.Markers != null)
-                    hashCode = (hashCode * 59) + this.Markers.GetHashCode();
+                    foreach (var item in this.Markers)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -447,12 +447,14 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // The hash starts at 41 and each field is mixed in as hash * 59 + field. For
                 // example, the first step yields 2419 plus the tags list's hash.
                 int hashCode = 41;
-                // The lists contribute their own object hash, not their contents.
+                // Lists are hashed item by item, in order, as Equals compares them.
                 if (this.AviTags != null)
-                    hashCode = hashCode * 59 + this.AviTags.GetHashCode();
+                    foreach (var item in this.AviTags)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 hashCode = hashCode * 59 + this.Enable.GetHashCode();
                 if (this.ExcludeList != null)
-                    hashCode = hashCode * 59 + this.ExcludeList.GetHashCode();
+                    foreach (var item in this.ExcludeList)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 hashCode = hashCode * 59 + this.Index.GetHashCode();
                 hashCode = hashCode * 59 + this.IsSensitive.GetHashCode();
                 hashCode = hashCode * 59 + this.Mode.GetHashCode();

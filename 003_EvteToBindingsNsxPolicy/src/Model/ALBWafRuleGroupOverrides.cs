@@ -251,14 +251,16 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 int hashCode = 41;
                 hashCode = hashCode * 59 + this.Enable.GetHashCode();
                 if (this.ExcludeList != null)
-                    hashCode = hashCode * 59 + this.ExcludeList.GetHashCode();
+                    foreach (var item in this.ExcludeList)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 // An unset Mode still contributes, since a null nullable hashes to 0.
                 hashCode = hashCode * 59 + this.Mode.GetHashCode();
                 if (this.Name != null)
                     hashCode = hashCode * 59 + this.Name.GetHashCode();
-                // The list contributes its own object hash, not its contents.
+                // Lists are hashed item by item, in order, as Equals compares them.
                 if (this.RuleOverrides != null)
-                    hashCode = hashCode * 59 + this.RuleOverrides.GetHashCode();
+                    foreach (var item in this.RuleOverrides)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -223,10 +223,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             unchecked {
                 int hashCode = 41;
                 hashCode = hashCode * 59 + this.Enable.GetHashCode();
-                // This adds the list's reference hash, not a hash of its items, so two lists that
-                // are equal under Equals can hash differently.
+                // Lists are hashed item by item, in order, as Equals compares them.
                 if (this.ExcludeList != null)
-                    hashCode = hashCode * 59 + this.ExcludeList.GetHashCode();
+                    foreach (var item in this.ExcludeList)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     // Mode is hashed even when null, because a null Nullable hashes to 0.
                     hashCode = hashCode * 59 + this.Mode.GetHashCode();
                 if (this.RuleId != null)

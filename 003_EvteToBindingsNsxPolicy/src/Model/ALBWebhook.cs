@@ -168,10 +168,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 // position in the sequence does not matter for nulls.
                 if (this.CallbackUrl != null)
                     hashCode = hashCode * 59 + this.CallbackUrl.GetHashCode();
-                // This uses the list's reference hash, so webhooks that Equals treats as the same
-                // may still get different hash codes.
+                // Lists are hashed item by item, in order, as Equals compares them.
                 if (this.Markers != null)
-                    hashCode = hashCode * 59 + this.Markers.GetHashCode();
+                    foreach (var item in this.Markers)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.VerificationToken != null)
                     hashCode = hashCode * 59 + this.VerificationToken.GetHashCode();
                 return hashCode;

@@ -133,10 +133,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 // Count is hashed whether or not it was set, so an unset value hashes the same as
                 // 0.
                 hashCode = hashCode * 59 + this.Count.GetHashCode();
-                // A null Results adds nothing to the hash, and a non-null one adds its reference
-                // hash.
+                // Lists are hashed item by item, in order, as Equals compares them.
                 if (this.Results != null)
-                    hashCode = hashCode * 59 + this.Results.GetHashCode();
+                    foreach (var item in this.Results)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -227,11 +227,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 int hashCode = base.GetHashCode();
                 // Alg is always hashed; an unset Alg hashes as 0.
                 hashCode = hashCode * 59 + this.Alg.GetHashCode();
-                // The list reference hash is used here, not a hash of its items.
+                // Lists are hashed item by item, in order, as Equals compares them.
                 if (this.DestinationPorts != null)
-                    hashCode = hashCode * 59 + this.DestinationPorts.GetHashCode();
+                    foreach (var item in this.DestinationPorts)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.SourcePorts != null)
-                    hashCode = hashCode * 59 + this.SourcePorts.GetHashCode();
+                    foreach (var item in this.SourcePorts)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

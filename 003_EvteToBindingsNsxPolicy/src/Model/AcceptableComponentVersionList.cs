@@ -86,11 +86,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashes the list reference, not its contents, so two lists that SequenceEqual can
-            // still give different hash codes.
+            // Lists are hashed item by item, in order, as Equals compares them.
             int hashCode = 41;
             if (this.Results != null)
-                hashCode = hashCode * 59 + this.Results.GetHashCode();
+                foreach (var item in this.Results)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             return hashCode;
         }
 

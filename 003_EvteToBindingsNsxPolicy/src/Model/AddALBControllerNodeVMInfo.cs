@@ -85,11 +85,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Starts at 41 when the list is null; otherwise folds in the list's reference hash,
-            // not its elements.
+            // Starts at 41 when the list is null. Lists are hashed item by item, in order, as
+            // Equals compares them.
             int hashCode = 41;
             if (this.DeploymentRequests != null)
-                hashCode = hashCode * 59 + this.DeploymentRequests.GetHashCode();
+                foreach (var item in this.DeploymentRequests)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             return hashCode;
         }
 

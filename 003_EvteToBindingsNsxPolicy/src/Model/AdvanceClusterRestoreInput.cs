@@ -105,12 +105,14 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Null fields add nothing; the resources list hashes by reference, not by content.
+            // Null fields add nothing. Lists are hashed item by item, in order, as Equals compares
+            // them.
             int hashCode = 41;
             if (this.Id != null)
                 hashCode = hashCode * 59 + this.Id.GetHashCode();
             if (this.Resources != null)
-                hashCode = hashCode * 59 + this.Resources.GetHashCode();
+                foreach (var item in this.Resources)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             return hashCode;
         }
 

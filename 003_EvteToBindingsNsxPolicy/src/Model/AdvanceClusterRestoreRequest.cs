@@ -83,10 +83,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Reference hash of the list; equal-content requests may hash differently.
+            // Lists are hashed item by item, in order, as Equals compares them.
             int hashCode = 41;
             if (this.Data != null)
-                hashCode = hashCode * 59 + this.Data.GetHashCode();
+                foreach (var item in this.Data)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             return hashCode;
         }
 

@@ -223,10 +223,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 int hashCode = 41;
                 if (this.Agents != null)
-                    hashCode = hashCode * 59 + this.Agents.GetHashCode();
+                    foreach (var item in this.Agents)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     hashCode = hashCode * 59 + this.DownCount.GetHashCode();
                 if (this.SmartnicAgents != null)
-                    hashCode = hashCode * 59 + this.SmartnicAgents.GetHashCode();
+                    foreach (var item in this.SmartnicAgents)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     hashCode = hashCode * 59 + this.Status.GetHashCode();
                     hashCode = hashCode * 59 + this.UpCount.GetHashCode();
                 return hashCode;

@@ -118,7 +118,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.IntentPath != null)
                     hashCode = hashCode * 59 + this.IntentPath.GetHashCode();
                 if (this.StatisticsPerEnforcementPoint != null)
-                    hashCode = hashCode * 59 + this.StatisticsPerEnforcementPoint.GetHashCode();
+                    foreach (var item in this.StatisticsPerEnforcementPoint)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -64,10 +64,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         public override int GetHashCode() {
             int hashCode = base.GetHashCode();
             if (this.Results != null) {
-                // Hashes the list reference rather than its contents, so two instances that are
-                // equal by SequenceEqual can still give different hash codes; beware using this
-                // type as a dictionary key or in a set.
-                hashCode = (hashCode * 59) + this.Results.GetHashCode();
+                // Lists are hashed item by item, in order, as Equals compares them.
+                foreach (var item in this.Results)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
             return hashCode;
         }

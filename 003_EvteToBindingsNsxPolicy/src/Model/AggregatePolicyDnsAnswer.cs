@@ -91,9 +91,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 int hashCode = 41;
                 // Suitable nullity checks etc, of course :)
                 if (this.DnsAnswerPerEnforcementPoint != null) {
-                    // Uses the list reference, so equal-content lists from separate objects
-                    // usually hash differently.
-                    hashCode = (hashCode * 59) + this.DnsAnswerPerEnforcementPoint.GetHashCode();
+                    // Lists are hashed item by item, in order, as Equals compares them.
+                    foreach (var item in this.DnsAnswerPerEnforcementPoint)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.IntentPath != null) {
                     hashCode = (hashCode * 59) + this.IntentPath.GetHashCode();

@@ -540,18 +540,18 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 int hashCode = base.GetHashCode();
                 if (this.ComputeId != null)
                     hashCode = hashCode * 59 + this.ComputeId.GetHashCode();
-                // Lists add their reference hash here. Two lists with the same items therefore
-                // usually hash differently, even though Equals treats them as equal, so these
-                // objects should not be relied on as dictionary keys.
+                // Lists are hashed item by item, in order, as Equals compares them.
                 if (this.DefaultGatewayAddresses != null)
-                    hashCode = hashCode * 59 + this.DefaultGatewayAddresses.GetHashCode();
+                    foreach (var item in this.DefaultGatewayAddresses)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 // A nullable enum with no value hashes to 0, so this line runs unconditionally
                 // without a null check.
                 hashCode = hashCode * 59 + this.DiskProvisioning.GetHashCode();
                 if (this.DisplayName != null)
                     hashCode = hashCode * 59 + this.DisplayName.GetHashCode();
                 if (this.DnsServers != null)
-                    hashCode = hashCode * 59 + this.DnsServers.GetHashCode();
+                    foreach (var item in this.DnsServers)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.HostId != null)
                     hashCode = hashCode * 59 + this.HostId.GetHashCode();
                 if (this.Hostname != null)
@@ -559,9 +559,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.ManagementNetworkId != null)
                     hashCode = hashCode * 59 + this.ManagementNetworkId.GetHashCode();
                 if (this.ManagementPortSubnets != null)
-                    hashCode = hashCode * 59 + this.ManagementPortSubnets.GetHashCode();
+                    foreach (var item in this.ManagementPortSubnets)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.NtpServers != null)
-                    hashCode = hashCode * 59 + this.NtpServers.GetHashCode();
+                    foreach (var item in this.NtpServers)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.StorageId != null)
                     hashCode = hashCode * 59 + this.StorageId.GetHashCode();
                 if (this.StoragePolicyId != null)

@@ -318,10 +318,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model{
                         // throwing, so no null check is needed here.
                         hashCode = hashCode * 59 + this.Rcode.GetHashCode();
                     
-                // This uses the list's reference hash, not a hash of its contents. Two lists with
-                // the same elements that Equals treats as equal will usually hash differently.
+                // Lists are hashed item by item, in order, as Equals compares them.
                 if (this.ResourceRecordSets != null)
-                    hashCode = hashCode * 59 + this.ResourceRecordSets.GetHashCode();
+                    foreach (var item in this.ResourceRecordSets)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     
                     hashCode = hashCode * 59 + this.Truncation.GetHashCode();
                     

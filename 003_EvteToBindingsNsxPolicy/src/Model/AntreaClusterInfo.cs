@@ -194,8 +194,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
             unchecked {
-                // Nested hashes come from the child types, so child lists contribute their
-                // reference hashes.
+                // Lists are hashed item by item, in order, as Equals compares them.
                 int hashCode = base.GetHashCode();
                 if (this.AgentInfo != null)
                     hashCode = hashCode * 59 + this.AgentInfo.GetHashCode();

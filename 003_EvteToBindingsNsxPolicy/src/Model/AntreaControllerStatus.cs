@@ -153,7 +153,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             unchecked {
                 int hashCode = 41;
                 if (this.Conditions != null)
-                    hashCode = hashCode * 59 + this.Conditions.GetHashCode();
+                    foreach (var item in this.Conditions)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     // The count is always hashed, so 0 and an absent count hash the same.
                     hashCode = hashCode * 59 + this.ConnectedAgentNum.GetHashCode();
                     hashCode = hashCode * 59 + this.Status.GetHashCode();

@@ -107,11 +107,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         {
             int hashCode = base.GetHashCode();
 
-                // This uses the list's reference hash, not its contents. Two lists that are equal
-                // by SequenceEqual can hash differently, so dictionary lookups by value are
-                // unreliable.
+                // Lists are hashed item by item, in order, as Equals compares them.
                 if (this.Results != null)
-                    hashCode =  hashCode * 59 + this.Results.GetHashCode();
+                    foreach (var item in this.Results)
+                        hashCode =  hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             
 
             return hashCode;

@@ -105,10 +105,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         {
             int hashCode = base.GetHashCode();
 
-                // Reference hash of the list. Value-equal lists may hash differently, which breaks
-                // hash-based lookups that rely on equality.
+                // Lists are hashed item by item, in order, as Equals compares them.
                 if (this.Results != null)
-                    hashCode =  hashCode * 59 + this.Results.GetHashCode();
+                    foreach (var item in this.Results)
+                        hashCode =  hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             
 
             return hashCode;

@@ -101,10 +101,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         {
             int hashCode = base.GetHashCode();
 
-                // Reference hash. Value-equal lists can hash differently, so do not rely on this
-                // hash across separate instances.
+                // Lists are hashed item by item, in order, as Equals compares them.
                 if (this.Results != null)
-                    hashCode =  hashCode * 59 + this.Results.GetHashCode();
+                    foreach (var item in this.Results)
+                        hashCode =  hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             
 
             return hashCode;

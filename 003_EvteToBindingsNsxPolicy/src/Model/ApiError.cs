@@ -96,10 +96,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             {
                 // Starts from the base hash so base fields take part in the result.
                 int hashCode = base.GetHashCode();
-                // List.GetHashCode is reference-based, so two ApiErrors that are equal by
-                // SequenceEqual can hash differently.
+                // Lists are hashed item by item, in order, as Equals compares them.
                 if (this.RelatedErrors != null)
-                    hashCode = (hashCode * 59) + this.RelatedErrors.GetHashCode();
+                    foreach (var item in this.RelatedErrors)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

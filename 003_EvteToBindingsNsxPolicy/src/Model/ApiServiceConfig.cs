@@ -428,12 +428,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // fields are skipped rather than mixed in as zero.
             int hashCode = base.GetHashCode();
                 hashCode = hashCode * 59 + this.BasicAuthenticationEnabled.GetHashCode();
-                // Lists add their reference hash, not a hash of their contents. Two instances that
-                // Equals reports as equal can therefore hash differently when they hold separate
-                // but identical lists. Keep this in mind before using these objects as dictionary
-                // keys.
+                // Lists are hashed item by item, in order, as Equals compares them.
                 if (this.CipherSuites != null)
-                    hashCode = hashCode * 59 + this.CipherSuites.GetHashCode();
+                    foreach (var item in this.CipherSuites)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.ClientApiConcurrencyLimit != null)
                     hashCode = hashCode * 59 + this.ClientApiConcurrencyLimit.GetHashCode();
                 if (this.ClientApiRateLimit != null)
@@ -444,9 +442,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.GlobalApiConcurrencyLimit != null)
                     hashCode = hashCode * 59 + this.GlobalApiConcurrencyLimit.GetHashCode();
                 if (this.LockoutImmuneAddresses != null)
-                    hashCode = hashCode * 59 + this.LockoutImmuneAddresses.GetHashCode();
+                    foreach (var item in this.LockoutImmuneAddresses)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.ProtocolVersions != null)
-                    hashCode = hashCode * 59 + this.ProtocolVersions.GetHashCode();
+                    foreach (var item in this.ProtocolVersions)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.RedirectHost != null)
                     hashCode = hashCode * 59 + this.RedirectHost.GetHashCode();
                 if (this.SessionTimeout != null)

@@ -188,13 +188,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // LatencyData adds its list reference hash, not a hash of its items. Equal instances
-            // holding separate lists can therefore hash differently.
+            // Lists are hashed item by item, in order, as Equals compares them.
             int hashCode = base.GetHashCode();
                 if (this.Id != null)
                     hashCode = hashCode * 59 + this.Id.GetHashCode();
                 if (this.LatencyData != null)
-                    hashCode = hashCode * 59 + this.LatencyData.GetHashCode();
+                    foreach (var item in this.LatencyData)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Name != null)
                     hashCode = hashCode * 59 + this.Name.GetHashCode();
                 hashCode = hashCode * 59 + this.Timestamp.GetHashCode();

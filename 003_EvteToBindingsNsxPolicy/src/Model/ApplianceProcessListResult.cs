@@ -94,11 +94,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hashes the list reference, so equal objects that hold different list instances
-            // can give different hash codes.
+            // Lists are hashed item by item, in order, as Equals compares them.
             int hashCode = base.GetHashCode();
             if (this.Results != null)
-                hashCode = (hashCode * 59) + this.Results.GetHashCode();
+                foreach (var item in this.Results)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             return hashCode;
         }
 

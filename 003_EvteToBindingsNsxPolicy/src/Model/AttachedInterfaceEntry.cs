@@ -180,8 +180,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hashes the list reference, so equal entries with separate list instances can
-            // hash differently.
+            // Lists are hashed item by item, in order, as Equals compares them.
             int hashCode = 41;
                 if (this.AppIntfName != null)
                     hashCode = (hashCode * 59) + this.AppIntfName.GetHashCode();
@@ -190,7 +189,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.MigrateIntf != null)
                     hashCode = (hashCode * 59) + this.MigrateIntf.GetHashCode();
                 if (this.RoutingTable != null)
-                    hashCode = (hashCode * 59) + this.RoutingTable.GetHashCode();
+                    foreach (var item in this.RoutingTable)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             return hashCode;
         }
 

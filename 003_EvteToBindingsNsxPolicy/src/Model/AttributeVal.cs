@@ -179,7 +179,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 hashCode = (hashCode * 59) + this.Key.GetHashCode();
             hashCode = (hashCode * 59) + this.Multivalue.GetHashCode();
             if (this.Values != null)
-                hashCode = (hashCode * 59) + this.Values.GetHashCode();
+                foreach (var item in this.Values)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             return hashCode;
         }
 

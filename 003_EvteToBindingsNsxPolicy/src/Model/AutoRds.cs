@@ -108,7 +108,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // stays 41.
             int hashCode = 41;
             if (this.L2AutoRds != null)
-                hashCode = (hashCode * 59) + this.L2AutoRds.GetHashCode();
+                foreach (var item in this.L2AutoRds)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             if (this.L3AutoRd != null)
                 hashCode = (hashCode * 59) + this.L3AutoRd.GetHashCode();
             return hashCode;

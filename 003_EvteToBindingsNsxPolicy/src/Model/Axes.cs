@@ -197,15 +197,19 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (this.XLabel != null)
                 hashCode = (hashCode * 59) + this.XLabel.GetHashCode();
             if (this.XLabels != null)
-                hashCode = (hashCode * 59) + this.XLabels.GetHashCode();
+                foreach (var item in this.XLabels)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             if (this.YAxisUnitLabels != null)
-                hashCode = (hashCode * 59) + this.YAxisUnitLabels.GetHashCode();
+                foreach (var item in this.YAxisUnitLabels)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             if (this.YAxisUnits != null)
-                hashCode = (hashCode * 59) + this.YAxisUnits.GetHashCode();
+                foreach (var item in this.YAxisUnits)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             if (this.YLabel != null)
                 hashCode = (hashCode * 59) + this.YLabel.GetHashCode();
             if (this.YLabels != null)
-                hashCode = (hashCode * 59) + this.YLabels.GetHashCode();
+                foreach (var item in this.YLabels)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             return hashCode;
         }
 

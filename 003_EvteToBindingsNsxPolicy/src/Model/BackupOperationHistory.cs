@@ -131,15 +131,16 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // one field with hash 7 gives 41 * 59 + 7 = 2426. Null fields are skipped, not
                 // mixed in as zero.
                 int hashCode = 41;
-                // The hash uses the list reference, not its contents, so two histories that Equals
-                // calls equal can still give different hash codes; avoid using these objects as
-                // dictionary or set keys.
+                // Lists are hashed item by item, in order, as Equals compares them.
                 if (this.ClusterBackupStatuses != null)
-                    hashCode = hashCode * 59 + this.ClusterBackupStatuses.GetHashCode();
+                    foreach (var item in this.ClusterBackupStatuses)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.InventoryBackupStatuses != null)
-                    hashCode = hashCode * 59 + this.InventoryBackupStatuses.GetHashCode();
+                    foreach (var item in this.InventoryBackupStatuses)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.NodeBackupStatuses != null)
-                    hashCode = hashCode * 59 + this.NodeBackupStatuses.GetHashCode();
+                    foreach (var item in this.NodeBackupStatuses)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

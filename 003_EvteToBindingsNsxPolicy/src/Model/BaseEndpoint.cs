@@ -133,7 +133,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 int hashCode = base.GetHashCode();
                 hashCode = hashCode * 59 + this.ResourceType.GetHashCode();
                 if (this.TargetIps != null)
-                    hashCode = hashCode * 59 + this.TargetIps.GetHashCode();
+                    foreach (var item in this.TargetIps)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -654,11 +654,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = base.GetHashCode();
-                // List hashes come from List.GetHashCode, which depends on the reference, not the
-                // contents; two rules that are equal through SequenceEqual with separate lists can
-                // therefore hash differently.
+                // Lists are hashed item by item, in order, as Equals compares them.
                 if (this.DestinationGroups != null)
-                    hashCode = (hashCode * 59) + this.DestinationGroups.GetHashCode();
+                    foreach (var item in this.DestinationGroups)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 hashCode = (hashCode * 59) + this.DestinationsExcluded.GetHashCode();
                 hashCode = (hashCode * 59) + this.Direction.GetHashCode();
                 hashCode = (hashCode * 59) + this.Disabled.GetHashCode();
@@ -668,21 +667,26 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.Notes != null)
                     hashCode = (hashCode * 59) + this.Notes.GetHashCode();
                 if (this.Profiles != null)
-                    hashCode = (hashCode * 59) + this.Profiles.GetHashCode();
+                    foreach (var item in this.Profiles)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 hashCode = (hashCode * 59) + this.RuleId.GetHashCode();
                 if (this.Scope != null)
-                    hashCode = (hashCode * 59) + this.Scope.GetHashCode();
+                    foreach (var item in this.Scope)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 // A nullable with no value is skipped here, while the enum fields above add 0 in
                 // the same case; both ways leave a rule with every field unset at the base hash
                 // times a power of 59.
                 if (this.SequenceNumber != null)
                     hashCode = (hashCode * 59) + this.SequenceNumber.GetHashCode();
                 if (this.ServiceEntries != null)
-                    hashCode = (hashCode * 59) + this.ServiceEntries.GetHashCode();
+                    foreach (var item in this.ServiceEntries)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.Services != null)
-                    hashCode = (hashCode * 59) + this.Services.GetHashCode();
+                    foreach (var item in this.Services)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.SourceGroups != null)
-                    hashCode = (hashCode * 59) + this.SourceGroups.GetHashCode();
+                    foreach (var item in this.SourceGroups)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 hashCode = (hashCode * 59) + this.SourcesExcluded.GetHashCode();
                 if (this.Tag != null)
                     hashCode = (hashCode * 59) + this.Tag.GetHashCode();

@@ -135,10 +135,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 int hashCode = base.GetHashCode();
                 if (this.DhcpRelayPath != null)
                     hashCode = (hashCode * 59) + this.DhcpRelayPath.GetHashCode();
-                // The hash uses the list reference, so it can differ for interfaces that Equals
-                // treats as equal.
+                // Lists are hashed item by item, in order, as Equals compares them.
                 if (this.Subnets != null)
-                    hashCode = (hashCode * 59) + this.Subnets.GetHashCode();
+                    foreach (var item in this.Subnets)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

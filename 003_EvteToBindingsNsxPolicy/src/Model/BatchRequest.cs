@@ -140,7 +140,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 int hashCode = 41;
                 hashCode = (hashCode * 59) + this.ContinueOnError.GetHashCode();
                 if (this.Requests != null)
-                    hashCode = (hashCode * 59) + this.Requests.GetHashCode();
+                    foreach (var item in this.Requests)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

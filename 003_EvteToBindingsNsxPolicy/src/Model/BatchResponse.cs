@@ -136,7 +136,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 				if (this.HasErrors != null)
 					hashCode = hashCode * 59 + this.HasErrors.GetHashCode();
 				if (this.Results != null)
-					hashCode = hashCode * 59 + this.Results.GetHashCode();
+					foreach (var item in this.Results)
+						hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 				if (this.RolledBack != null)
 					hashCode = hashCode * 59 + this.RolledBack.GetHashCode();
 				return hashCode;

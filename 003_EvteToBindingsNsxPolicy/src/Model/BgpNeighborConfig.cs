@@ -543,21 +543,25 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 hashCode = (hashCode * 59) + this.GracefulRestartMode.GetHashCode();
                 hashCode = (hashCode * 59) + this.HoldDownTime.GetHashCode();
                 if (this.InRouteFilters != null)
-                    hashCode = (hashCode * 59) + this.InRouteFilters.GetHashCode();
+                    foreach (var item in this.InRouteFilters)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 hashCode = (hashCode * 59) + this.KeepAliveTime.GetHashCode();
                 hashCode = (hashCode * 59) + this.MaximumHopLimit.GetHashCode();
                 if (this.NeighborAddress != null)
                     hashCode = (hashCode * 59) + this.NeighborAddress.GetHashCode();
                 if (this.OutRouteFilters != null)
-                    hashCode = (hashCode * 59) + this.OutRouteFilters.GetHashCode();
+                    foreach (var item in this.OutRouteFilters)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.Password != null)
                     hashCode = (hashCode * 59) + this.Password.GetHashCode();
                 if (this.RemoteAsNum != null)
                     hashCode = (hashCode * 59) + this.RemoteAsNum.GetHashCode();
                 if (this.RouteFiltering != null)
-                    hashCode = (hashCode * 59) + this.RouteFiltering.GetHashCode();
+                    foreach (var item in this.RouteFiltering)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.SourceAddresses != null)
-                    hashCode = (hashCode * 59) + this.SourceAddresses.GetHashCode();
+                    foreach (var item in this.SourceAddresses)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
         }
 

@@ -141,9 +141,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // h gives 41*59+h = 2419+h.
             int hashCode = 41;
                 if (this.EdgeNodeRoutes != null)
-                    hashCode = (hashCode * 59) + this.EdgeNodeRoutes.GetHashCode();
+                    foreach (var item in this.EdgeNodeRoutes)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.EgdeNodeRoutes != null)
-                    hashCode = (hashCode * 59) + this.EgdeNodeRoutes.GetHashCode();
+                    foreach (var item in this.EgdeNodeRoutes)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.EnforcementPointPath != null)
                     hashCode = (hashCode * 59) + this.EnforcementPointPath.GetHashCode();
                 if (this.NeighborPath != null)

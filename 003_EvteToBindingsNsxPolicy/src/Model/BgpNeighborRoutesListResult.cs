@@ -110,9 +110,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             int hashCode = base.GetHashCode();
             if (this.Results != null)
             {
-                // The hash uses the list reference, not its contents, so two instances that Equals
-                // reports as equal can still produce different hash codes.
-                hashCode = (hashCode * 59) + this.Results.GetHashCode();
+                // Lists are hashed item by item, in order, as Equals compares them.
+                foreach (var item in this.Results)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
             return hashCode;
         }

@@ -291,15 +291,16 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             hashCode = (hashCode * 59) + this.Enabled.GetHashCode();
             if (this.InRouteFilters != null)
             {
-                // This uses the list reference, so lists equal by SequenceEqual in Equals may
-                // still hash differently.
-                hashCode = (hashCode * 59) + this.InRouteFilters.GetHashCode();
+                // Lists are hashed item by item, in order, as Equals compares them.
+                foreach (var item in this.InRouteFilters)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
             
             hashCode = (hashCode * 59) + this.MaximumRoutes.GetHashCode();
             if (this.OutRouteFilters != null)
             {
-                hashCode = (hashCode * 59) + this.OutRouteFilters.GetHashCode();
+                foreach (var item in this.OutRouteFilters)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
             return hashCode;
         }

@@ -385,8 +385,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             hashCode = (hashCode * 59) + this.MultipathRelax.GetHashCode();
             if (this.RouteAggregations != null)
             {
-                // Uses the list reference, so lists with equal contents may give different hashes.
-                hashCode = (hashCode * 59) + this.RouteAggregations.GetHashCode();
+                // Lists are hashed item by item, in order, as Equals compares them.
+                foreach (var item in this.RouteAggregations)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
             return hashCode;
         }

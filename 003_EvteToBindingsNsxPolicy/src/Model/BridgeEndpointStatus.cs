@@ -130,8 +130,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             int hashCode = 41;
             if (this.ActiveNodes != null)
             {
-                // Hashes the list reference, not its items.
-                hashCode = (hashCode * 59) + this.ActiveNodes.GetHashCode();
+                // Lists are hashed item by item, in order, as Equals compares them.
+                foreach (var item in this.ActiveNodes)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
             if (this.EndpointId != null)
             {

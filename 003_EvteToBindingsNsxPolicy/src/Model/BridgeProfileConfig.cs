@@ -233,8 +233,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             }
             if (this.VlanIds != null)
             {
-                // Uses the list reference, so equal lists may hash differently.
-                hashCode = (hashCode * 59) + this.VlanIds.GetHashCode();
+                // Lists are hashed item by item, in order, as Equals compares them.
+                foreach (var item in this.VlanIds)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
             if (this.VlanTransportZonePath != null)
             {

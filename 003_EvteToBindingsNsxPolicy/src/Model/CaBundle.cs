@@ -163,14 +163,15 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// </summary>
     /// <returns>Hash code</returns>
     public override int GetHashCode() {
-      // Lists add their reference hash here while Equals compares their contents. Two equal
-      // bundles with separate list instances can therefore hash differently.
+      // Lists are hashed item by item, in order, as Equals compares them.
       int hashCode = base.GetHashCode();
         if (this.Certificates != null)
-        hashCode = hashCode * 59 + this.Certificates.GetHashCode();
+        foreach (var item in this.Certificates)
+            hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             hashCode = hashCode * 59 + this.EarliestNotAfter.GetHashCode();
         if (this.NotAfterList != null)
-        hashCode = hashCode * 59 + this.NotAfterList.GetHashCode();
+        foreach (var item in this.NotAfterList)
+            hashCode = hashCode * 59 + item.GetHashCode();
         if (this.PemEncoded != null)
           hashCode = hashCode * 59 + this.PemEncoded.GetHashCode();
         return hashCode;

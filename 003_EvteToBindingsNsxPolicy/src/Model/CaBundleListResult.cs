@@ -97,10 +97,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// <returns>Hash code</returns>
     public override int GetHashCode() {
       int hashCode = base.GetHashCode();
-        // The list reference is hashed instead of its items. Two equal results built with distinct
-        // lists may produce different hash codes.
+        // Lists are hashed item by item, in order, as Equals compares them.
         if (this.Results != null)
-        hashCode = hashCode * 59 + this.Results.GetHashCode();
+        foreach (var item in this.Results)
+            hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
         return hashCode;
     }
 

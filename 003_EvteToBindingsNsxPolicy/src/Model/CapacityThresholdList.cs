@@ -95,11 +95,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// </summary>
     /// <returns>Hash code</returns>
     public override int GetHashCode() {
-      // The list is hashed by reference, so equal lists stored in different instances hash
-      // differently.
+      // Lists are hashed item by item, in order, as Equals compares them.
       int hashCode = base.GetHashCode();
         if (this.CapacityThresholds != null)
-        hashCode = hashCode * 59 + this.CapacityThresholds.GetHashCode();
+        foreach (var item in this.CapacityThresholds)
+            hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
         return hashCode;
     }
 

@@ -158,15 +158,17 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// </summary>
     /// <returns>Hash code</returns>
     public override int GetHashCode() {
-      // The three fields are combined in order onto the base hash. The lists add their reference
-      // hashes.
+      // The three fields are combined in order onto the base hash. Lists are hashed item by item,
+      // in order, as Equals compares them.
       int hashCode = base.GetHashCode();
         if (this.CapacityUsage != null)
-        hashCode = hashCode * 59 + this.CapacityUsage.GetHashCode();
+        foreach (var item in this.CapacityUsage)
+            hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
         if (this.MetaInfo != null)
         hashCode = hashCode * 59 + this.MetaInfo.GetHashCode();
         if (this.UnreportedUsageTypes != null)
-        hashCode = hashCode * 59 + this.UnreportedUsageTypes.GetHashCode();
+        foreach (var item in this.UnreportedUsageTypes)
+            hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
         return hashCode;
     }
 

@@ -122,11 +122,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         public override int GetHashCode() {
             unchecked // Overflow is fine, just wrap
             {
-                // List.GetHashCode is based on the list's identity rather than its contents, so
-                // two equal lists with different instances can give different hashes.
+                // Lists are hashed item by item, in order, as Equals compares them.
                 int hashCode = base.GetHashCode();
                 if (this.Children != null)
-                    hashCode = hashCode * 59 + this.Children.GetHashCode();
+                    foreach (var item in this.Children)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.TargetType != null)
                     hashCode = hashCode * 59 + this.TargetType.GetHashCode();
                 return hashCode;

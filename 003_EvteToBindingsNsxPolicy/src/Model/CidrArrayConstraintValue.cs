@@ -102,10 +102,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             int hashCode = base.GetHashCode();
 
-            // Uses the hash of the List reference, not of its contents. Two lists that
-            // SequenceEqual treats as equal can therefore hash differently.
+            // Lists are hashed item by item, in order, as Equals compares them.
             if (this.Values != null)
-                hashCode = hashCode * 59 + this.Values.GetHashCode();
+                foreach (var item in this.Values)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             return hashCode;
         }
 

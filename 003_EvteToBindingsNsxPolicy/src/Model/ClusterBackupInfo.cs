@@ -151,10 +151,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 hashCode = hashCode * 59 + this.IpAddress.GetHashCode();
             if (this.NodeId != null)
                 hashCode = hashCode * 59 + this.NodeId.GetHashCode();
-            // Hashes the list reference, not its contents. Equal lists held in different List
-            // instances give different hashes.
+            // Lists are hashed item by item, in order, as Equals compares them.
             if (this.RestoreType != null)
-                hashCode = hashCode * 59 + this.RestoreType.GetHashCode();
+                foreach (var item in this.RestoreType)
+                    hashCode = hashCode * 59 + item.GetHashCode();
             // Timestamp is a long, so it is always added, even when it is 0.
             hashCode = hashCode * 59 + this.Timestamp.GetHashCode();
             return hashCode;

@@ -82,10 +82,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             int hashCode = base.GetHashCode();
 
-            // The list reference is hashed here, not its elements. Equal results held in separate
-            // lists usually hash differently.
+            // Lists are hashed item by item, in order, as Equals compares them.
             if (this.Results != null)
-                hashCode = hashCode * 59 + this.Results.GetHashCode();
+                foreach (var item in this.Results)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             return hashCode;
         }
 

@@ -213,7 +213,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = (hashCode * 59) + this.DeploymentConfig.GetHashCode();
                 hashCode = (hashCode * 59) + this.FormFactor.GetHashCode();
                 if (this.Roles != null)
-                    hashCode = (hashCode * 59) + this.Roles.GetHashCode();
+                    foreach (var item in this.Roles)
+                        hashCode = (hashCode * 59) + item.GetHashCode();
                 if (this.UserSettings != null)
                     hashCode = (hashCode * 59) + this.UserSettings.GetHashCode();
                 return hashCode;

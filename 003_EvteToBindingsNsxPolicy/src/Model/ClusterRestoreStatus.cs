@@ -324,13 +324,16 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 
                     hashCode = (hashCode * 59) + this.BackupTimestamp.GetHashCode();
                 if (this.Endpoints != null)
-                    hashCode = (hashCode * 59) + this.Endpoints.GetHashCode();
+                    foreach (var item in this.Endpoints)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.Id != null)
                     hashCode = (hashCode * 59) + this.Id.GetHashCode();
                 if (this.Instructions != null)
-                    hashCode = (hashCode * 59) + this.Instructions.GetHashCode();
+                    foreach (var item in this.Instructions)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.NotAllowedActions != null)
-                    hashCode = (hashCode * 59) + this.NotAllowedActions.GetHashCode();
+                    foreach (var item in this.NotAllowedActions)
+                        hashCode = (hashCode * 59) + item.GetHashCode();
                     hashCode = (hashCode * 59) + this.RestoreEndTime.GetHashCode();
                     hashCode = (hashCode * 59) + this.RestoreStartTime.GetHashCode();
                 if (this.Status != null)

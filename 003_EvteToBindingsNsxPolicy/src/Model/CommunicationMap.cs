@@ -148,9 +148,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             int hashCode = base.GetHashCode();
                 if (this.Category != null)
                     hashCode = (hashCode * 59) + this.Category.GetHashCode();
-                // The entry list adds its reference hash, not the hash of its contents.
+                // Lists are hashed item by item, in order, as Equals compares them.
                 if (this.CommunicationEntries != null)
-                    hashCode = (hashCode * 59) + this.CommunicationEntries.GetHashCode();
+                    foreach (var item in this.CommunicationEntries)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                     hashCode = (hashCode * 59) + this.Precedence.GetHashCode();
             return hashCode;
         }

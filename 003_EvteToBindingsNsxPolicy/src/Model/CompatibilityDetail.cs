@@ -124,12 +124,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // build.
             unchecked // Overflow is okay, just wrap
             {
-                // Attributes adds the hash of the list reference, not of its items, so two
-                // instances that Equals reports equal through SequenceEqual can still hash
-                // differently.
+                // Lists are hashed item by item, in order, as Equals compares them.
                 int hashCode = 41;
                 if (this.Attributes != null)
-                    hashCode = (hashCode * 59) + this.Attributes.GetHashCode();            
+                    foreach (var item in this.Attributes)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 // StatusCode is a value type and is always mixed in, even when it is zero.
                 hashCode = (hashCode * 59) + this.StatusCode.GetHashCode();
                 if (this.StatusMessage != null)

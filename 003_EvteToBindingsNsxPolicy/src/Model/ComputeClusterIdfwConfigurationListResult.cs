@@ -99,9 +99,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 // The hash is seeded with the base hash so the inherited fields count too.
                 int hashCode = base.GetHashCode();
-                // Only the list reference is hashed, not its items.
+                // Lists are hashed item by item, in order, as Equals compares them.
                 if (this.Results != null)
-                    hashCode = (hashCode * 59) + this.Results.GetHashCode();
+                    foreach (var item in this.Results)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -135,10 +135,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 int hashCode = 41;
                 if (this.ComputeManagerId != null)
                     hashCode = (hashCode * 59) + this.ComputeManagerId.GetHashCode();
-                // This hashes the list reference, so equal lists held in different objects can
-                // give different hashes.
+                // Lists are hashed item by item, in order, as Equals compares them.
                 if (this.Dvswitch != null)
-                    hashCode = (hashCode * 59) + this.Dvswitch.GetHashCode();
+                    foreach (var item in this.Dvswitch)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -219,9 +219,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     // Operator is a non-nullable enum and is always mixed in.
                     hashCode = (hashCode * 59) + this.Operator.GetHashCode();
 
-                // This hashes the list reference, not the strings it holds.
+                // Lists are hashed item by item, in order, as Equals compares them.
                 if (this.RhsValue != null)
-                    hashCode = (hashCode * 59) + this.RhsValue.GetHashCode();
+                    foreach (var item in this.RhsValue)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.RhsValueWithType != null)
                     hashCode = (hashCode * 59) + this.RhsValueWithType.GetHashCode();
                 if (this.ValueConstraint != null)

@@ -303,10 +303,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     // Status and Timestamp enter the hash even when they are null or 0.
                     hashCode = hashCode * 59 + this.Status.GetHashCode();
                 if (this.SupportedFeatures != null)
-                    hashCode = hashCode * 59 + this.SupportedFeatures.GetHashCode();
+                    foreach (var item in this.SupportedFeatures)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     hashCode = hashCode * 59 + this.Timestamp.GetHashCode();
                 if (this.UnsupportedFeatures != null)
-                    hashCode = hashCode * 59 + this.UnsupportedFeatures.GetHashCode();
+                    foreach (var item in this.UnsupportedFeatures)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

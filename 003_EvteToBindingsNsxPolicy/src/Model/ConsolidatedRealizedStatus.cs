@@ -206,10 +206,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 int hashCode = base.GetHashCode();
                 if (this.ConsolidatedStatus != null)
                     hashCode = hashCode * 59 + this.ConsolidatedStatus.GetHashCode();
-                // Reference hash of the list, so two instances equal by content may still hash
-                // differently.
+                // Lists are hashed item by item, in order, as Equals compares them.
                 if (this.ConsolidatedStatusPerEnforcementPoint != null)
-                    hashCode = hashCode * 59 + this.ConsolidatedStatusPerEnforcementPoint.GetHashCode();
+                    foreach (var item in this.ConsolidatedStatusPerEnforcementPoint)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.IntentVersion != null)
                     hashCode = hashCode * 59 + this.IntentVersion.GetHashCode();
                 // Always folded in, including the unset value 0.

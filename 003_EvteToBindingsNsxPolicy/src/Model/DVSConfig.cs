@@ -293,13 +293,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         public override int GetHashCode() {
             int hashCode = 41;
             if(HostInfraTrafficRes != null) {
-                // List.GetHashCode is reference based, so two lists that are equal by
-                // SequenceEqual can hash differently. Don't rely on hashing these objects in sets
-                // or dictionaries when lists are filled.
-                hashCode = (hashCode * 59) + this.HostInfraTrafficRes.GetHashCode();
+                // Lists are hashed item by item, in order, as Equals compares them.
+                foreach (var item in this.HostInfraTrafficRes)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
             if(LacpGroupConfigs != null) {
-                hashCode = (hashCode * 59) + this.LacpGroupConfigs.GetHashCode();
+                foreach (var item in this.LacpGroupConfigs)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
             // Value fields are always mixed in, so an unset Mtu contributes the same as an
             // explicit 0.
@@ -309,7 +309,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 hashCode = (hashCode * 59) + this.Name.GetHashCode();
             }
             if(UplinkPortNames != null) {
-                hashCode = (hashCode * 59) + this.UplinkPortNames.GetHashCode();
+                foreach (var item in this.UplinkPortNames)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
             if(Uuid != null) {
                 hashCode = (hashCode * 59) + this.Uuid.GetHashCode();

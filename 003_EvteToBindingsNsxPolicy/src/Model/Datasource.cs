@@ -153,7 +153,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.KeystoreInfo != null)
                     hashCode = (hashCode * 59) + this.KeystoreInfo.GetHashCode();
                 if (this.Urls != null)
-                    hashCode = (hashCode * 59) + this.Urls.GetHashCode();
+                    foreach (var item in this.Urls)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -119,7 +119,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 int hashCode = 41;
                 if (this.Attributes != null)
-                    hashCode = (hashCode * 59) + this.Attributes.GetHashCode();
+                    foreach (var item in this.Attributes)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.Name != null)
                     hashCode = (hashCode * 59) + this.Name.GetHashCode();
                 return hashCode;

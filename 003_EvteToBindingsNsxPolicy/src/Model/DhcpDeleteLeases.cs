@@ -105,10 +105,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
-                // The list adds its reference hash here, while Equals compares elements, so two
-                // equal instances holding separate lists can give different hash codes.
+                // Lists are hashed item by item, in order, as Equals compares them.
                 if (this.Leases != null)
-                    hashCode = hashCode * 59 + this.Leases.GetHashCode();
+                    foreach (var item in this.Leases)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

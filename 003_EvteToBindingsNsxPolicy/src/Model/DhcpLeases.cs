@@ -155,10 +155,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 int hashCode = base.GetHashCode();
                 if (this.DhcpServerId != null)
                     hashCode = hashCode * 59 + this.DhcpServerId.GetHashCode();
-                // The list is hashed by reference, so equal lease lists held in separate instances
-                // can hash differently.
+                // Lists are hashed item by item, in order, as Equals compares them.
                 if (this.Leases != null)
-                    hashCode = hashCode * 59 + this.Leases.GetHashCode();
+                    foreach (var item in this.Leases)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 hashCode = hashCode * 59 + this.Timestamp.GetHashCode();
                 return hashCode;
             }

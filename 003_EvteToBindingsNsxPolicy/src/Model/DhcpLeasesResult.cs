@@ -97,8 +97,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // The hash extends the DhcpLeases hash, so it inherits that class's use of the
-                // list reference for Leases.
+                // Lists are hashed item by item, in order, as Equals compares them.
                 int hashCode = base.GetHashCode();
                 if (this.ConnectivityPath != null)
                     hashCode = hashCode * 59 + this.ConnectivityPath.GetHashCode();

@@ -99,10 +99,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
-                // The list reference is hashed, not its contents, so this hash does not follow the
-                // element-wise Equals.
+                // Lists are hashed item by item, in order, as Equals compares them.
                 if (this.StaticRoutes != null)
-                    hashCode = hashCode * 59 + this.StaticRoutes.GetHashCode();
+                    foreach (var item in this.StaticRoutes)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

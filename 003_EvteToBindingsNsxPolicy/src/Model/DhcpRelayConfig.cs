@@ -99,10 +99,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // The hash starts from the PolicyConfigResource hash and adds the list reference.
+                // Lists are hashed item by item, in order, as Equals compares them.
                 int hashCode = base.GetHashCode();
                 if (this.ServerAddresses != null)
-                    hashCode = hashCode * 59 + this.ServerAddresses.GetHashCode();
+                    foreach (var item in this.ServerAddresses)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

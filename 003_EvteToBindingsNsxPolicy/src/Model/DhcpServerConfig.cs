@@ -241,11 +241,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // bool and long are hashed unconditionally because they always have a value.
                 hashCode = hashCode * 59 + this.LeaseTime.GetHashCode();
                 if (this.PreferredEdgePaths != null)
-                    hashCode = hashCode * 59 + this.PreferredEdgePaths.GetHashCode();
+                    foreach (var item in this.PreferredEdgePaths)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.ServerAddress != null)
                     hashCode = hashCode * 59 + this.ServerAddress.GetHashCode();
                 if (this.ServerAddresses != null)
-                    hashCode = hashCode * 59 + this.ServerAddresses.GetHashCode();
+                    foreach (var item in this.ServerAddresses)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -103,9 +103,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             {
                 if (this.Results != null)
                 {
-                    // This uses the list's reference hash, so two instances that compare equal
-                    // through SequenceEqual can still hash differently.
-                    hashCode = (hashCode* 59) + this.Results.GetHashCode();
+                    // Lists are hashed item by item, in order, as Equals compares them.
+                    foreach (var item in this.Results)
+                        hashCode = (hashCode* 59) + (item == null ? 0 : item.GetHashCode());
                 }
 
                 return hashCode;

@@ -105,9 +105,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             {
                 if (this.Results != null)
                 {
-                    // This is a reference hash, so equal contents in separate lists usually give
-                    // different hashes.
-                    hashCode = (hashCode* 59) + this.Results.GetHashCode();
+                    // Lists are hashed item by item, in order, as Equals compares them.
+                    foreach (var item in this.Results)
+                        hashCode = (hashCode* 59) + (item == null ? 0 : item.GetHashCode());
                 }
 
                 return hashCode;

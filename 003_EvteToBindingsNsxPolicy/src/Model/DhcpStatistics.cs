@@ -493,9 +493,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 hashCode = (hashCode* 59) + this.Informs.GetHashCode();
                 if (this.IpPoolStats != null)
                 {
-                    // A reference hash for the list, which can disagree with the element-wise
-                    // equality above.
-                    hashCode = (hashCode* 59) + this.IpPoolStats.GetHashCode();
+                    // Lists are hashed item by item, in order, as Equals compares them.
+                    foreach (var item in this.IpPoolStats)
+                        hashCode = (hashCode* 59) + (item == null ? 0 : item.GetHashCode());
                 }
 
                 hashCode = (hashCode* 59) + this.Nacks.GetHashCode();

@@ -143,9 +143,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 
                 if (this.Others != null)
                 {
-                    // A reference hash, so two equal option lists held in different instances
-                    // usually hash differently.
-                    hashCode = (hashCode* 59) + this.Others.GetHashCode();
+                    // Lists are hashed item by item, in order, as Equals compares them.
+                    foreach (var item in this.Others)
+                        hashCode = (hashCode* 59) + (item == null ? 0 : item.GetHashCode());
                 }
 
                 return hashCode;

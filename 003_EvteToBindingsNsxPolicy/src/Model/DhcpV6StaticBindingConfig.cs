@@ -297,15 +297,17 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // List hash codes are reference-based, so two instances that Equals calls equal
-                // through SequenceEqual can still hash differently.
+                // Lists are hashed item by item, in order, as Equals compares them.
                 int hashCode = base.GetHashCode();
                 if (this.DnsNameservers != null)
-                    hashCode = (hashCode * 59) + this.DnsNameservers.GetHashCode();
+                    foreach (var item in this.DnsNameservers)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.DomainNames != null)
-                    hashCode = (hashCode * 59) + this.DomainNames.GetHashCode();
+                    foreach (var item in this.DomainNames)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.IpAddresses != null)
-                    hashCode = (hashCode * 59) + this.IpAddresses.GetHashCode();
+                    foreach (var item in this.IpAddresses)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 // Value-type fields are mixed in unconditionally; the unset default 0 contributes
                 // like any other value.
                 hashCode = (hashCode * 59) + this.LeaseTime.GetHashCode();
@@ -313,7 +315,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = (hashCode * 59) + this.MacAddress.GetHashCode();
                 hashCode = (hashCode * 59) + this.PreferredTime.GetHashCode();
                 if (this.SntpServers != null)
-                    hashCode = (hashCode * 59) + this.SntpServers.GetHashCode();
+                    foreach (var item in this.SntpServers)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -1125,7 +1125,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             int hashCode = base.GetHashCode(); 
             if (this.Results != null)
             {
-                hashCode = (hashCode * 59) + this.Results.GetHashCode();
+                foreach (var item in this.Results)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
             return hashCode;
         }
@@ -1243,7 +1244,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             int hashCode = base.GetHashCode(); 
             if (this.Results != null)
             {
-                hashCode = (hashCode * 59) + this.Results.GetHashCode();
+                foreach (var item in this.Results)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
             return hashCode;
         }
@@ -1552,7 +1554,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             int hashCode = base.GetHashCode(); 
             if (this.Results != null)
             {
-                hashCode = (hashCode * 59) + this.Results.GetHashCode();
+                foreach (var item in this.Results)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
             return hashCode;
         }
@@ -1668,7 +1671,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             int hashCode = base.GetHashCode(); 
             if (this.Results != null)
             {
-                hashCode = (hashCode * 59) + this.Results.GetHashCode();
+                foreach (var item in this.Results)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
             return hashCode;
         }

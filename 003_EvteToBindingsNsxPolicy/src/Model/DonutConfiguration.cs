@@ -254,7 +254,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (this.Navigation != null)
                 hashCode = hashCode * 59 + this.Navigation.GetHashCode();
             if (this.Sections != null)
-                hashCode = hashCode * 59 + this.Sections.GetHashCode();
+                foreach (var item in this.Sections)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 
             // Arithmetic is unchecked by default in C#, so the repeated multiplications wrap
             // around rather than throw.

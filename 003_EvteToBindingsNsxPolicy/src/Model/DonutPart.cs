@@ -341,11 +341,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 hashCode = hashCode * 59 + this.Label.GetHashCode();
             if (this.Navigation != null)
                 hashCode = hashCode * 59 + this.Navigation.GetHashCode();
-            // The lists contribute through their own GetHashCode.
+            // Lists are hashed item by item, in order, as Equals compares them.
             if (this.RenderConfiguration != null)
-                hashCode = hashCode * 59 + this.RenderConfiguration.GetHashCode();
+                foreach (var item in this.RenderConfiguration)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.Tooltip != null)
-                hashCode = hashCode * 59 + this.Tooltip.GetHashCode();
+                foreach (var item in this.Tooltip)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 
             // Arithmetic is unchecked by default, so overflow in the multiplications wraps around
             // silently.

@@ -166,7 +166,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // overflow wraps.
             int hashCode = 41;
             if (this.Parts != null)
-                hashCode = hashCode * 59 + this.Parts.GetHashCode();
+                foreach (var item in this.Parts)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.RowListField != null)
                 hashCode = hashCode * 59 + this.RowListField.GetHashCode();
             // Template is a bool, so it always contributes, with no null check.

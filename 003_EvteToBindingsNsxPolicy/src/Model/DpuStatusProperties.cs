@@ -212,7 +212,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (this.DpuId != null)
                 hashCode = hashCode * 59 + this.DpuId.GetHashCode();
             if (this.LoadAverage != null)
-                hashCode = hashCode * 59 + this.LoadAverage.GetHashCode();
+                foreach (var item in this.LoadAverage)
+                    hashCode = hashCode * 59 + item.GetHashCode();
             // The three memory figures are longs, so they always contribute with no null check.
             hashCode = hashCode * 59 + this.MemCache.GetHashCode();
             hashCode = hashCode * 59 + this.MemTotal.GetHashCode();

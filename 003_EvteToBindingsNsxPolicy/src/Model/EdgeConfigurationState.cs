@@ -82,8 +82,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         public override int GetHashCode() {
             int hashCode = base.GetHashCode();
             if(PendingChangeList != null) {
-                // The hash is reference based, as in the other list fields here.
-                hashCode = (hashCode * 59) + this.PendingChangeList.GetHashCode();
+                // Lists are hashed item by item, in order, as Equals compares them.
+                foreach (var item in this.PendingChangeList)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
             return hashCode;
         }

@@ -174,12 +174,14 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             int hashCode = 41;
             hashCode = (hashCode * 59) + this.DatapathHeapUsage.GetHashCode();
             if(DatapathMemPoolsUsage != null) {
-                // Reference hashing of a list; equal contents can still hash differently.
-                hashCode = (hashCode * 59) + this.DatapathMemPoolsUsage.GetHashCode();
+                // Lists are hashed item by item, in order, as Equals compares them.
+                foreach (var item in this.DatapathMemPoolsUsage)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
             hashCode = (hashCode * 59) + this.HighestDatapathMemPoolUsage.GetHashCode();
             if(HighestDatapathMemPoolUsageNames != null) {
-                hashCode = (hashCode * 59) + this.HighestDatapathMemPoolUsageNames.GetHashCode();
+                foreach (var item in this.HighestDatapathMemPoolUsageNames)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
             return hashCode;
         }

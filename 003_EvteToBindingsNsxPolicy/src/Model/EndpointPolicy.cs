@@ -132,7 +132,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 
                 if (this.EndpointRules != null)
                 
-                    hashCode = (hashCode * 59) + this.EndpointRules.GetHashCode();
+                    foreach (var item in this.EndpointRules)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 
                 if (this.SequenceNumber != null)
                 

@@ -163,7 +163,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 
                 if (this.Groups != null)
                 
-                    hashCode = (hashCode * 59) + this.Groups.GetHashCode();
+                    foreach (var item in this.Groups)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 
                 if (this.SequenceNumber != null)
                 
@@ -171,7 +172,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 
                 if (this.ServiceProfiles != null)
                 
-                    hashCode = (hashCode * 59) + this.ServiceProfiles.GetHashCode();
+                    foreach (var item in this.ServiceProfiles)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
 
                 return hashCode;
             }

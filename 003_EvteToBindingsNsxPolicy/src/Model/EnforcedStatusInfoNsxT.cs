@@ -137,7 +137,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model{
           if (this.EnforcedStatus != null)
           hashCode = hashCode * 59 + this.EnforcedStatus.GetHashCode();
           if (this.EnforcedStatusPerScope != null)
-          hashCode = hashCode * 59 + this.EnforcedStatusPerScope.GetHashCode();
+          foreach (var item in this.EnforcedStatusPerScope)
+              hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
       return hashCode;
     }
 

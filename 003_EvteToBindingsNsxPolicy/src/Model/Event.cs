@@ -133,9 +133,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
-                // The hash uses the Criteria list reference, not its elements.
+                // Lists are hashed item by item, in order, as Equals compares them.
                 if (this.Criteria != null)
-                    hashCode = hashCode * 59 + this.Criteria.GetHashCode();
+                    foreach (var item in this.Criteria)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Source != null)
                     hashCode = hashCode * 59 + this.Source.GetHashCode();
                 return hashCode;

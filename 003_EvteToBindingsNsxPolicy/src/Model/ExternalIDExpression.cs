@@ -163,7 +163,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 // it is not null, and MemberType is always folded in.
                 int hashCode = base.GetHashCode();
                 if (this.ExternalIds != null)
-                    hashCode = (hashCode * 59) + this.ExternalIds.GetHashCode();
+                    foreach (var item in this.ExternalIds)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                     hashCode = (hashCode * 59) + this.MemberType.GetHashCode();
                 return hashCode;
         }

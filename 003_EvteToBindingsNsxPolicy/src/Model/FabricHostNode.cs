@@ -455,7 +455,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         if (this.ComputeCollectionId != null)
           hashCode = hashCode * 59 + this.ComputeCollectionId.GetHashCode();
         if (this.DiscoveredIpAddresses != null)
-          hashCode = hashCode * 59 + this.DiscoveredIpAddresses.GetHashCode();
+          foreach (var item in this.DiscoveredIpAddresses)
+              hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
         if (this.DiscoveredNodeId != null)
           hashCode = hashCode * 59 + this.DiscoveredNodeId.GetHashCode();
         if (this.Fqdn != null)

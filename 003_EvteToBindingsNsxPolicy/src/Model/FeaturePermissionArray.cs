@@ -93,7 +93,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         // With no list this returns 41; otherwise 41*59 plus the list's own hash.
         int hashCode = 41;
         if (this.FeaturePermissions != null)
-          hashCode = hashCode * 59 + this.FeaturePermissions.GetHashCode();
+          foreach (var item in this.FeaturePermissions)
+              hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
         return hashCode;
       }
     }

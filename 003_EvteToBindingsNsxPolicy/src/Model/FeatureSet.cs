@@ -126,7 +126,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         // it is 2419.
         int hashCode = 41;
         if (this.FeatureList != null)
-          hashCode = hashCode * 59 + this.FeatureList.GetHashCode();
+          foreach (var item in this.FeatureList)
+              hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
         hashCode = hashCode * 59 + this.RequireAllPermissions.GetHashCode();
         return hashCode;
       }

@@ -183,7 +183,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
                 int hashCode = base.GetHashCode();
                 if (this.Checks != null)
-                    hashCode = (hashCode * 59) + this.Checks.GetHashCode();
+                    foreach (var item in this.Checks)
+                        hashCode = (hashCode * 59) + item.GetHashCode();
                 hashCode = (hashCode * 59) + this.Operator.GetHashCode();
                 return hashCode;
         }

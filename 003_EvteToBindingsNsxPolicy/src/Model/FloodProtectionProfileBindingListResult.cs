@@ -95,12 +95,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // List.GetHashCode is based on reference, so two lists with equal contents usually
-            // hash differently even when Equals returns true.
+            // Lists are hashed item by item, in order, as Equals compares them.
             int hashCode = base.GetHashCode();
                 // A null Results adds nothing to the hash.
                 if (this.Results != null)
-                    hashCode = (hashCode * 59) + this.Results.GetHashCode();
+                    foreach (var item in this.Results)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             return hashCode;
         }
 

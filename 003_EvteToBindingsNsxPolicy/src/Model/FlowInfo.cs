@@ -229,10 +229,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 hashCode = (hashCode * 59) + this.FlowType.GetHashCode();
                 if (this.Id != null)
                     hashCode = (hashCode * 59) + this.Id.GetHashCode();
-                // Hashes the list reference, so lists with equal contents usually give different
-                // hashes.
+                // Lists are hashed item by item, in order, as Equals compares them.
                 if (this.QueueInfos != null)
-                    hashCode = (hashCode * 59) + this.QueueInfos.GetHashCode();
+                    foreach (var item in this.QueueInfos)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             return hashCode;
         }
 

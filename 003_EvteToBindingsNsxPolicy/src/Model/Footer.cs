@@ -127,10 +127,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         public override int GetHashCode() {
             // Starts from 41 because Footer has no base class whose hash it extends.
             int hashCode = 41;
-                // The hash uses the list reference, so footers that are equal by content may hash
-                // differently.
+                // Lists are hashed item by item, in order, as Equals compares them.
                 if (this.Actions != null)
-                    hashCode = (hashCode * 59) + this.Actions.GetHashCode();
+                    foreach (var item in this.Actions)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.Condition != null)
                     hashCode = (hashCode * 59) + this.Condition.GetHashCode();
             return hashCode;

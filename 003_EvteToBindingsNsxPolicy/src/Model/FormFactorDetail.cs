@@ -138,10 +138,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 int hashCode = 41;
                 if (this.NodeResources != null)
                     hashCode = (hashCode * 59) + this.NodeResources.GetHashCode();
-                // This hashes the list reference, not its contents, so two lists that
-                // SequenceEqual treats as equal can hash differently.
+                // Lists are hashed item by item, in order, as Equals compares them.
                 if (this.SupportedFeatures != null)
-                    hashCode = (hashCode * 59) + this.SupportedFeatures.GetHashCode();
+                    foreach (var item in this.SupportedFeatures)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -103,11 +103,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // Starts from the base hash so inherited fields take part; Rules adds its list
-                // reference, not its contents.
+                // Starts from the base hash so inherited fields take part. Lists are hashed item by
+                // item, in order, as Equals compares them.
                 int hashCode = base.GetHashCode();
                 if (this.Rules != null)
-                    hashCode = (hashCode * 59) + this.Rules.GetHashCode();
+                    foreach (var item in this.Rules)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -113,11 +113,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // Results is hashed by reference, so equal per-rule statistics in separate lists
-                // can hash differently.
+                // Lists are hashed item by item, in order, as Equals compares them.
                 int hashCode = base.GetHashCode();
                 if (this.Results != null)
-                    hashCode = (hashCode * 59) + this.Results.GetHashCode();
+                    foreach (var item in this.Results)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.SectionId != null)
                     hashCode = (hashCode * 59) + this.SectionId.GetHashCode();
                 return hashCode;

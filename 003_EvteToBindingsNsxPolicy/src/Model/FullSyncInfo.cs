@@ -693,11 +693,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = (hashCode * 59) + this.DataStreamingFromSourceProgress.GetHashCode();
                 hashCode = (hashCode * 59) + this.DataStreamingFromSourceStartTime.GetHashCode();
                 hashCode = (hashCode * 59) + this.EndTime.GetHashCode();
-                // The list's own reference hash is used, not a hash of its elements, so two
-                // objects that Equals considers equal because their lists hold the same items can
-                // still hash differently.
+                // Lists are hashed item by item, in order, as Equals compares them.
                 if (this.Errors != null)
-                    hashCode = (hashCode * 59) + this.Errors.GetHashCode();
+                    foreach (var item in this.Errors)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.FullSyncId != null)
                     hashCode = (hashCode * 59) + this.FullSyncId.GetHashCode();
                 if (this.Reason != null)
@@ -714,7 +713,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 hashCode = (hashCode * 59) + this.StartTime.GetHashCode();
                 hashCode = (hashCode * 59) + this.Status.GetHashCode();
                 if (this.Warnings != null)
-                    hashCode = (hashCode * 59) + this.Warnings.GetHashCode();
+                    foreach (var item in this.Warnings)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }
@@ -822,10 +822,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             int hashCode = base.GetHashCode();
             unchecked // Overflow is fine, just wrap
             {
-                // The list reference is hashed, so two equal results holding separate lists
-                // usually produce different hash codes.
+                // Lists are hashed item by item, in order, as Equals compares them.
                 if (this.Results != null)
-                    hashCode = (hashCode * 59) + this.Results.GetHashCode();                
+                    foreach (var item in this.Results)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -101,9 +101,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             int hashCode = base.GetHashCode();
             if (this.Rules != null)
             {
-                // Uses the list's reference hash, so two equal policies holding distinct but equal
-                // lists can hash differently.
-                hashCode = (hashCode * 59) + this.Rules.GetHashCode();
+                // Lists are hashed item by item, in order, as Equals compares them.
+                foreach (var item in this.Rules)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
             return hashCode;
         }

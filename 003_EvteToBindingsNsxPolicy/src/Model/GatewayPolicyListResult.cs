@@ -101,9 +101,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             int hashCode = base.GetHashCode();
             if (this.Results != null)
             {
-                // The list's own reference hash is used, so this hash does not follow the
-                // element-wise equality above.
-                hashCode = (hashCode * 59) + this.Results.GetHashCode();
+                // Lists are hashed item by item, in order, as Equals compares them.
+                foreach (var item in this.Results)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
             return hashCode;
         }

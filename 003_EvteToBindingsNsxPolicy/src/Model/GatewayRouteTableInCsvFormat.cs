@@ -121,9 +121,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             hashCode = (hashCode * 59) + this.LastUpdateTimestamp.GetHashCode();
             if (this.Results != null)
             {
-                // Hashes the list reference, so this hash does not follow the row-by-row equality
-                // above.
-                hashCode = (hashCode * 59) + this.Results.GetHashCode();
+                // Lists are hashed item by item, in order, as Equals compares them.
+                foreach (var item in this.Results)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
             return hashCode;
         }

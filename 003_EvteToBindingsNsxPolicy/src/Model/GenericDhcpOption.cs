@@ -131,8 +131,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             }
             if (this.Values != null)
             {
-                // Hashes the list reference, not its contents.
-                hashCode = (hashCode * 59) + this.Values.GetHashCode();
+                // Lists are hashed item by item, in order, as Equals compares them.
+                foreach (var item in this.Values)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
             return hashCode;
         }

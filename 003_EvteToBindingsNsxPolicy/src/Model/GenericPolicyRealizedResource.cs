@@ -190,9 +190,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (this.EntityType != null)
                 hashCode = hashCode * 59 + this.EntityType.GetHashCode();
             if (this.ExtendedAttributes != null)
-                hashCode = hashCode * 59 + this.ExtendedAttributes.GetHashCode();
+                foreach (var item in this.ExtendedAttributes)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.IntentPaths != null)
-                hashCode = hashCode * 59 + this.IntentPaths.GetHashCode();
+                foreach (var item in this.IntentPaths)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.SitePath != null)
                 hashCode = hashCode * 59 + this.SitePath.GetHashCode();
             return hashCode;

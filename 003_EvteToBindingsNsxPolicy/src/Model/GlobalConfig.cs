@@ -626,7 +626,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (this.Mtu != null)
                 hashCode = hashCode * 59 + this.Mtu.GetHashCode();
             if (this.OperationCollectors != null)
-                hashCode = hashCode * 59 + this.OperationCollectors.GetHashCode();
+                foreach (var item in this.OperationCollectors)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.PhysicalUplinkMtu != null)
                 hashCode = hashCode * 59 + this.PhysicalUplinkMtu.GetHashCode();
             if (this.RemoteTunnelPhysicalMtu != null)

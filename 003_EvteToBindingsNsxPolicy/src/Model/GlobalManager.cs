@@ -297,9 +297,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = base.GetHashCode();
-                // Lists hash by reference, so equal-content lists may give different hashes.
+                // Lists are hashed item by item, in order, as Equals compares them.
                 if (this.ConnectionInfo != null)
-                    hashCode = (hashCode * 59) + this.ConnectionInfo.GetHashCode();
+                    foreach (var item in this.ConnectionInfo)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                     hashCode = (hashCode * 59) + this.FailIfRttExceeded.GetHashCode();
                 if (this.FederationId != null)
                     hashCode = (hashCode * 59) + this.FederationId.GetHashCode();

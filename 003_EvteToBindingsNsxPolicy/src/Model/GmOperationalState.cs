@@ -413,12 +413,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 hashCode = hashCode * 59 + this.ConsolidatedProgress.GetHashCode();
                 if (this.EndTime != null)
                     hashCode = hashCode * 59 + this.EndTime.GetHashCode();
-                // Lists hash by reference while Equals compares their contents, so equal states
-                // holding distinct but equal lists can give different hash codes.
+                // Lists are hashed item by item, in order, as Equals compares them.
                 if (this.Errors != null)
-                    hashCode = hashCode * 59 + this.Errors.GetHashCode();
+                    foreach (var item in this.Errors)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.NodeStatuses != null)
-                    hashCode = hashCode * 59 + this.NodeStatuses.GetHashCode();
+                    foreach (var item in this.NodeStatuses)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.SiteManagerRef != null)
                     hashCode = hashCode * 59 + this.SiteManagerRef.GetHashCode();
                 if (this.StartTime != null)
@@ -426,7 +427,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 if (this.Status != null)
                     hashCode = hashCode * 59 + this.Status.GetHashCode();
                 if (this.Warnings != null)
-                    hashCode = hashCode * 59 + this.Warnings.GetHashCode();
+                    foreach (var item in this.Warnings)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -452,14 +452,16 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     hashCode = hashCode * 59 + this.Axes.GetHashCode();
                 if (this.DisplayXValue != null)
                     hashCode = hashCode * 59 + this.DisplayXValue.GetHashCode();
-                // List fields hash by reference while Equals compares their contents, so equal
-                // instances with distinct lists can give different hash codes.
+                // Lists are hashed item by item, in order, as Equals compares them.
                 if (this.Graphs != null)
-                    hashCode = hashCode * 59 + this.Graphs.GetHashCode();
+                    foreach (var item in this.Graphs)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.GraphsColors != null)
-                    hashCode = hashCode * 59 + this.GraphsColors.GetHashCode();
+                    foreach (var item in this.GraphsColors)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.LineChartPlotConfigs != null)
-                    hashCode = hashCode * 59 + this.LineChartPlotConfigs.GetHashCode();
+                    foreach (var item in this.LineChartPlotConfigs)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Navigation != null)
                     hashCode = hashCode * 59 + this.Navigation.GetHashCode();
                 // Nullable enums with no value hash to zero, so these three always take part in

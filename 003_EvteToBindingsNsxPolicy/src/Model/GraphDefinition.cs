@@ -242,10 +242,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     hashCode = hashCode * 59 + this.Label.GetHashCode();
                 if (this.PointDefinition != null)
                     hashCode = hashCode * 59 + this.PointDefinition.GetHashCode();
-                // This list hashes by reference while Equals compares its contents, so equal
-                // definitions can give different hash codes.
+                // Lists are hashed item by item, in order, as Equals compares them.
                 if (this.RenderConfiguration != null)
-                    hashCode = hashCode * 59 + this.RenderConfiguration.GetHashCode();
+                    foreach (var item in this.RenderConfiguration)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.RowListField != null)
                     hashCode = hashCode * 59 + this.RowListField.GetHashCode();
                 return hashCode;

@@ -172,13 +172,14 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             {
                 int hashCode = base.GetHashCode();
                 if (this.Columns != null)
-                    hashCode = hashCode * 59 + this.Columns.GetHashCode();
-                // PageSize is never null, so it always adds to the hash, while the lists hash by
-                // reference and can differ between equal instances.
+                    foreach (var item in this.Columns)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
+                // Lists are hashed item by item, in order, as Equals compares them.
                 if (this.PageSize != null)
                     hashCode = hashCode * 59 + this.PageSize.GetHashCode();
                 if (this.RowListFields != null)
-                    hashCode = hashCode * 59 + this.RowListFields.GetHashCode();
+                    foreach (var item in this.RowListFields)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -258,14 +258,16 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         public override int GetHashCode()
         {
             int hashCode = base.GetHashCode();
-                // Lists hash by reference, so two Groups that compare equal through SequenceEqual
-                // can still hash differently.
+                // Lists are hashed item by item, in order, as Equals compares them.
                 if (this.Expression != null)
-                    hashCode = hashCode * 59 + this.Expression.GetHashCode();
+                    foreach (var item in this.Expression)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.ExtendedExpression != null)
-                    hashCode = hashCode * 59 + this.ExtendedExpression.GetHashCode();
+                    foreach (var item in this.ExtendedExpression)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.GroupType != null)
-                    hashCode = hashCode * 59 + this.GroupType.GetHashCode();
+                    foreach (var item in this.GroupType)
+                        hashCode = hashCode * 59 + item.GetHashCode();
                     // Reference and State are always mixed in; a null State contributes the hash
                     // of a null Nullable value.
                     hashCode = hashCode * 59 + this.Reference.GetHashCode();

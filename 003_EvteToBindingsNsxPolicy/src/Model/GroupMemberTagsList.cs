@@ -120,9 +120,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             int hashCode = 41;
                 if (this.MemberType != null)
                     hashCode = hashCode * 59 + this.MemberType.GetHashCode();
-                // The Tags list hashes by reference, not by the tags it holds.
+                // Lists are hashed item by item, in order, as Equals compares them.
                 if (this.Tags != null)
-                    hashCode = hashCode * 59 + this.Tags.GetHashCode();
+                    foreach (var item in this.Tags)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             return hashCode;
         }
 

@@ -214,7 +214,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // A long is always mixed in; a 0 count still changes the hash.
                 hashCode = hashCode * 59 + this.ResultCount.GetHashCode();
                 if (this.Results != null)
-                    hashCode = hashCode * 59 + this.Results.GetHashCode();
+                    foreach (var item in this.Results)
+                        hashCode = hashCode * 59 + item.GetHashCode();
             return hashCode;
         }
 

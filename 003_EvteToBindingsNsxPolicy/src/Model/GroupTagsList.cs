@@ -113,7 +113,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // A null Results leaves the hash at 41. An instance with nothing set therefore always
             // hashes to 41.
             if (this.Results != null)
-                hashCode = hashCode * 59 + this.Results.GetHashCode();
+                foreach (var item in this.Results)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             return hashCode;
         }
 

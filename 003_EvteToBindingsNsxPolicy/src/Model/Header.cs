@@ -246,11 +246,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // This line runs on every call; only the line above depends on the Condition null
                 // check. A null ContentAlignment contributes 0 as its hash.
                 hashCode = hashCode * 59 + this.ContentAlignment.GetHashCode();
-            // The list steps use the hash of the List object itself, not of its items.
+            // Lists are hashed item by item, in order, as Equals compares them.
             if (this.SubHeaderWidgets != null)
-                hashCode = hashCode * 59 + this.SubHeaderWidgets.GetHashCode();
+                foreach (var item in this.SubHeaderWidgets)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.SubHeaders != null)
-                hashCode = hashCode * 59 + this.SubHeaders.GetHashCode();
+                foreach (var item in this.SubHeaders)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             return hashCode;
         }
 

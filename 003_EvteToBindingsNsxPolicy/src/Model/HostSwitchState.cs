@@ -184,14 +184,16 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             {
                 int hashCode = 41;
                 if (this.Endpoints != null)
-                    hashCode = hashCode * 59 + this.Endpoints.GetHashCode();
+                    foreach (var item in this.Endpoints)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.HostSwitchId != null)
                     hashCode = hashCode * 59 + this.HostSwitchId.GetHashCode();
                 if (this.HostSwitchName != null)
                     hashCode = hashCode * 59 + this.HostSwitchName.GetHashCode();
                 hashCode = hashCode * 59 + this.HostSwitchType.GetHashCode();
                 if (this.TransportZoneIds != null)
-                    hashCode = hashCode * 59 + this.TransportZoneIds.GetHashCode();
+                    foreach (var item in this.TransportZoneIds)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -96,11 +96,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// </summary>
     /// <returns>Hash code</returns>
     public override int GetHashCode() {
-      // The Results contribution comes from the List object's own GetHashCode.
+      // Lists are hashed item by item, in order, as Equals compares them.
       unchecked {
         int hashCode = base.GetHashCode();
         if (this.Results != null)
-          hashCode = (hashCode * 59) + this.Results.GetHashCode();
+          foreach (var item in this.Results)
+              hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
         return hashCode;
       }
     }

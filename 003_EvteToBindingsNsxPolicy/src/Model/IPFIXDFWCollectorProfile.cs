@@ -97,11 +97,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// </summary>
     /// <returns>Hash code</returns>
     public override int GetHashCode() {
-      // The list contributes through List.GetHashCode, and a null list adds nothing.
+      // Lists are hashed item by item, in order, as Equals compares them.
       unchecked {
         int hashCode = base.GetHashCode();
         if (this.IpfixDfwCollectors != null)
-          hashCode = (hashCode * 59) + this.IpfixDfwCollectors.GetHashCode();
+          foreach (var item in this.IpfixDfwCollectors)
+              hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
         return hashCode;
       }
     }

@@ -97,9 +97,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         public override int GetHashCode() {
             int hashCode = base.GetHashCode();
             if (this.IpfixL2Collectors != null) {
-                // Hashes the list instance rather than its items, so two profiles that compare
-                // equal by content can still give different hash codes.
-                hashCode = (hashCode * 59) + this.IpfixL2Collectors.GetHashCode();
+                // Lists are hashed item by item, in order, as Equals compares them.
+                foreach (var item in this.IpfixL2Collectors)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
             return hashCode;
         }

@@ -121,9 +121,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             // There is no base class here, so the hash starts from the fixed seed 41.
             int hashCode = 41;
             if (this.IpAddresses != null) {
-                // The list's hash is reference-based, so two instances that are equal by content
-                // can hash differently.
-                hashCode = (hashCode * 59) + this.IpAddresses.GetHashCode();
+                // Lists are hashed item by item, in order, as Equals compares them.
+                foreach (var item in this.IpAddresses)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
             hashCode = hashCode * 59 + this.PrefixLength.GetHashCode();
             return hashCode;

@@ -140,7 +140,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 if (this.RulePath != null)
                     hashCode = hashCode * 59 + this.RulePath.GetHashCode();
                 if (this.TunnelStatistics != null)
-                    hashCode = hashCode * 59 + this.TunnelStatistics.GetHashCode();
+                    foreach (var item in this.TunnelStatistics)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             return hashCode;
         }
 

@@ -210,7 +210,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             // contributes 0 times the factor.
             int hashCode = base.GetHashCode();
                 if (this.BypassRules != null)
-                    hashCode = hashCode * 59 + this.BypassRules.GetHashCode();
+                    foreach (var item in this.BypassRules)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 hashCode = hashCode * 59 + this.Enabled.GetHashCode();
                 hashCode = hashCode * 59 + this.HaSync.GetHashCode();
                 hashCode = hashCode * 59 + this.IkeLogLevel.GetHashCode();

@@ -731,10 +731,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 
                     hashCode = hashCode * 59 + this.ResourceType.GetHashCode();
                 
-                    // This uses the list's reference hash, while Equals compares contents, so two
-                    // equal objects with distinct but equal lists can hash differently.
+                    // Lists are hashed item by item, in order, as Equals compares them.
                     if (this.SiteOverrides != null)
-                    hashCode = hashCode * 59 + this.SiteOverrides.GetHashCode();
+                    foreach (var item in this.SiteOverrides)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 
                     if (this.TcpMssClamping != null)
                     hashCode = hashCode * 59 + this.TcpMssClamping.GetHashCode();

@@ -103,10 +103,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 int hashCode = base.GetHashCode();
                 
-                    // This hashes the list reference, not its contents, so equal result lists held
-                    // in different list instances can hash differently.
+                    // Lists are hashed item by item, in order, as Equals compares them.
                     if (this.Results != null)
-                    hashCode = hashCode * 59 + this.Results.GetHashCode();
+                    foreach (var item in this.Results)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 
                 return hashCode;
             }

@@ -219,10 +219,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 
                     hashCode = hashCode * 59 + this.LastUpdateTimestamp.GetHashCode();
                 
-                    // This hashes the list reference while Equals compares contents, so equal
-                    // objects can still hash differently.
+                    // Lists are hashed item by item, in order, as Equals compares them.
                     if (this.PolicyStatistics != null)
-                    hashCode = hashCode * 59 + this.PolicyStatistics.GetHashCode();
+                    foreach (var item in this.PolicyStatistics)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 
                 return hashCode;
             }

@@ -112,10 +112,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         public override int GetHashCode()
         {
                 int hashCode = base.GetHashCode();
-                // List<T>.GetHashCode is per reference, so lists equal under SequenceEqual can
-                // hash differently.
+                // Lists are hashed item by item, in order, as Equals compares them.
                 if (this.IpSubnets != null)
-                    hashCode = (hashCode * 59) + this.IpSubnets.GetHashCode();
+                    foreach (var item in this.IpSubnets)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
         }
 

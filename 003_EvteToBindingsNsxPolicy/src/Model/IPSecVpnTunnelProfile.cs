@@ -549,21 +549,25 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 int hashCode = base.GetHashCode();
                 // A null DfPolicy contributes 0, since an empty Nullable hashes to 0.
                 hashCode = (hashCode * 59) + this.DfPolicy.GetHashCode();
-                // Null lists are skipped rather than hashed. The list contributes its own
-                // GetHashCode, not a hash of its elements.
+                // Null lists are skipped rather than hashed. Lists are hashed item by item, in
+                // order, as Equals compares them.
                 if (this.DhGroups != null)
-                    hashCode = (hashCode * 59) + this.DhGroups.GetHashCode();
+                    foreach (var item in this.DhGroups)
+                        hashCode = (hashCode * 59) + item.GetHashCode();
                 // Skipped when null, same as DhGroups.
                 if (this.DigestAlgorithms != null)
-                    hashCode = (hashCode * 59) + this.DigestAlgorithms.GetHashCode();
+                    foreach (var item in this.DigestAlgorithms)
+                        hashCode = (hashCode * 59) + item.GetHashCode();
                 // Bool hash: 1 for true, 0 for false.
                 hashCode = (hashCode * 59) + this.EnablePerfectForwardSecrecy.GetHashCode();
                 // Skipped when null.
                 if (this.EncryptionAlgorithms != null)
-                    hashCode = (hashCode * 59) + this.EncryptionAlgorithms.GetHashCode();
+                    foreach (var item in this.EncryptionAlgorithms)
+                        hashCode = (hashCode * 59) + item.GetHashCode();
                 // Read-only list from the server. Skipped when null.
                 if (this.ExtendedAttributes != null)
-                    hashCode = (hashCode * 59) + this.ExtendedAttributes.GetHashCode();
+                    foreach (var item in this.ExtendedAttributes)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 // Included even when unset, as 0.
                 hashCode = (hashCode * 59) + this.SaLifeTime.GetHashCode();
                 // Each step is hash * 59 + field, for example (h * 59 + a) * 59 + b, wrapping on

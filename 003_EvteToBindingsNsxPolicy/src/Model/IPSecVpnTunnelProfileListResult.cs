@@ -119,9 +119,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 // Starts from the ListResult hash so paging fields count.
                 int hashCode = base.GetHashCode();
-                // Uses the list object's own hash, not one built from its elements.
+                // Lists are hashed item by item, in order, as Equals compares them.
                 if (this.Results != null)
-                    hashCode = (hashCode * 59) + this.Results.GetHashCode();
+                    foreach (var item in this.Results)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

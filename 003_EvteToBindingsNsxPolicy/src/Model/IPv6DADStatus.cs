@@ -169,7 +169,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = (hashCode * 59) + this.IpAddress.GetHashCode();
                     hashCode = (hashCode * 59) + this.Status.GetHashCode();
                 if (this.TransportNode != null)
-                    hashCode = (hashCode * 59) + this.TransportNode.GetHashCode();
+                    foreach (var item in this.TransportNode)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -223,10 +223,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.ConnectedSegmentPath != null)
                     hashCode = hashCode * 59 + this.ConnectedSegmentPath.GetHashCode();
 
-                // This uses the list reference's hash, not its items, so it is not in step with
-                // the SequenceEqual used in Equals.
+                // Lists are hashed item by item, in order, as Equals compares them.
                 if (this.DadStatuses != null)
-                    hashCode = hashCode * 59 + this.DadStatuses.GetHashCode();
+                    foreach (var item in this.DadStatuses)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 
                 if (this.InterfaceId != null)
                     hashCode = hashCode * 59 + this.InterfaceId.GetHashCode();

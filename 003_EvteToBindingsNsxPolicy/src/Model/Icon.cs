@@ -254,7 +254,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 hashCode = (hashCode * 59) + this.Size.GetHashCode();
                 hashCode = (hashCode * 59) + this.SizeUnit.GetHashCode();
                 if (this.Tooltip != null)
-                    hashCode = (hashCode * 59) + this.Tooltip.GetHashCode();
+                    foreach (var item in this.Tooltip)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.Type != null)
                     hashCode = (hashCode * 59) + this.Type.GetHashCode();
                 return hashCode;

@@ -242,7 +242,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.BaseDistinguishedName != null)
                     hashCode = (hashCode * 59) + this.BaseDistinguishedName.GetHashCode();
                 if (this.LdapServers != null)
-                    hashCode = (hashCode * 59) + this.LdapServers.GetHashCode();
+                    foreach (var item in this.LdapServers)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.Name != null)
                     hashCode = (hashCode * 59) + this.Name.GetHashCode();
                 if (this.NetbiosName != null)

@@ -161,7 +161,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 int hashCode = base.GetHashCode();
                 if (this.LdapServers != null)
-                    hashCode = (hashCode * 59) + this.LdapServers.GetHashCode();
+                    foreach (var item in this.LdapServers)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.Name != null)
                     hashCode = (hashCode * 59) + this.Name.GetHashCode();
                 hashCode = (hashCode * 59) + this.ResourceType.GetHashCode();

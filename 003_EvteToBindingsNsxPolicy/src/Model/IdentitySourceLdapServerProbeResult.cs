@@ -181,7 +181,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
       {
         int hashCode = 41;
         if (this.Errors != null)
-          hashCode = hashCode * 59 + this.Errors.GetHashCode();
+          foreach (var item in this.Errors)
+              hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
         // A null Result is hashed as 0 here, since the nullable's GetHashCode returns 0 when it
         // holds no value.
         hashCode = hashCode * 59 + this.Result.GetHashCode();

@@ -132,7 +132,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         if (this.ComputeCollectionId != null)
           hashCode = hashCode * 59 + this.ComputeCollectionId.GetHashCode();
         if (this.ComputeCollectionStatus != null)
-          hashCode = hashCode * 59 + this.ComputeCollectionStatus.GetHashCode();
+          foreach (var item in this.ComputeCollectionStatus)
+              hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
         return hashCode;
       }
     }

@@ -175,15 +175,17 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // Each non-null list mixes in its reference hash, so equal contents in distinct
-                // lists need not hash equally.
+                // Lists are hashed item by item, in order, as Equals compares them.
                 int hashCode = 41;
                 if (this.ActiveUserSessions != null)
-                    hashCode = hashCode * 59 + this.ActiveUserSessions.GetHashCode();
+                    foreach (var item in this.ActiveUserSessions)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.ArchivedUserSessions != null)
-                    hashCode = hashCode * 59 + this.ArchivedUserSessions.GetHashCode();
+                    foreach (var item in this.ArchivedUserSessions)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.DirGroupToUserSessionDataMappings != null)
-                    hashCode = hashCode * 59 + this.DirGroupToUserSessionDataMappings.GetHashCode();
+                    foreach (var item in this.DirGroupToUserSessionDataMappings)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -158,13 +158,14 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // Lists contribute reference hashes, so hashing is weaker than the content
-                // equality above.
+                // Lists are hashed item by item, in order, as Equals compares them.
                 int hashCode = 41;
                 if (this.ActiveSessions != null)
-                    hashCode = hashCode * 59 + this.ActiveSessions.GetHashCode();
+                    foreach (var item in this.ActiveSessions)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.ArchivedSessions != null)
-                    hashCode = hashCode * 59 + this.ArchivedSessions.GetHashCode();
+                    foreach (var item in this.ArchivedSessions)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.UserId != null)
                     hashCode = hashCode * 59 + this.UserId.GetHashCode();
                 return hashCode;

@@ -139,13 +139,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // The list contributes its reference hash, so content-equal instances may hash
-                // differently.
+                // Lists are hashed item by item, in order, as Equals compares them.
                 int hashCode = 41;
                 if (this.VmId != null)
                     hashCode = hashCode * 59 + this.VmId.GetHashCode();
                 if (this.VmStatus != null)
-                    hashCode = hashCode * 59 + this.VmStatus.GetHashCode();
+                    foreach (var item in this.VmStatus)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -112,7 +112,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 int hashCode = base.GetHashCode();
                 if (this.Rules != null)
-                    hashCode = hashCode * 59 + this.Rules.GetHashCode();
+                    foreach (var item in this.Rules)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -180,7 +180,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 int hashCode = base.GetHashCode();
                 if (this.IgnoreSignatures != null)
-                    hashCode = (hashCode * 59) + this.IgnoreSignatures.GetHashCode();
+                    foreach (var item in this.IgnoreSignatures)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 hashCode = (hashCode * 59) + this.Severity.GetHashCode();
                 return hashCode;
             }

@@ -146,7 +146,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.ProfilePath != null)
                     hashCode = (hashCode * 59) + this.ProfilePath.GetHashCode();
                 if (this.Signatures != null)
-                    hashCode = (hashCode * 59) + this.Signatures.GetHashCode();
+                    foreach (var item in this.Signatures)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -166,7 +166,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 int hashCode = base.GetHashCode();
                 hashCode = (hashCode * 59) + this.Action.GetHashCode();
                 if (this.IdsProfiles != null)
-                    hashCode = (hashCode * 59) + this.IdsProfiles.GetHashCode();
+                    foreach (var item in this.IdsProfiles)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

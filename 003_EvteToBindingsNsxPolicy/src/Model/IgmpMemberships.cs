@@ -118,13 +118,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The list adds its reference hash, not one built from its items, so hash-based lookup
-            // can miss lists that compare equal.
+            // Lists are hashed item by item, in order, as Equals compares them.
             int hashCode = base.GetHashCode();
                 if (this.GatewayPath != null)
                     hashCode = hashCode * 59 + this.GatewayPath.GetHashCode();
                 if (this.IgmpMembershipsPerEdge != null)
-                    hashCode = hashCode * 59 + this.IgmpMembershipsPerEdge.GetHashCode();
+                    foreach (var item in this.IgmpMembershipsPerEdge)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
         }
 

@@ -117,12 +117,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash takes the list reference and not its entries.
+            // Lists are hashed item by item, in order, as Equals compares them.
             int hashCode = base.GetHashCode();
                 if (this.EdgePath != null)
                     hashCode = hashCode * 59 + this.EdgePath.GetHashCode();
                 if (this.IgmpMemberships != null)
-                    hashCode = hashCode * 59 + this.IgmpMemberships.GetHashCode();
+                    foreach (var item in this.IgmpMemberships)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
         }
 

@@ -102,10 +102,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             // Starts from the base hash so that the inherited fields count too.
             int hashCode = base.GetHashCode();
-                // This uses the list's reference hash, not its contents, so two Infra objects that
-                // are equal can still get different hashes.
+                // Lists are hashed item by item, in order, as Equals compares them.
                 if (this.Domains != null)
-                    hashCode = hashCode * 59 + this.Domains.GetHashCode();
+                    foreach (var item in this.Domains)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             return hashCode;
         }
 

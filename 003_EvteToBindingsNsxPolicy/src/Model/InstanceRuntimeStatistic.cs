@@ -158,10 +158,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // Seed 41.
             int hashCode = 41;
 
-                // This uses the list's reference hash, so equal instances holding different lists
-                // can hash differently.
+                // Lists are hashed item by item, in order, as Equals compares them.
                 if (this.InterfaceStatistics != null)
-                    hashCode = hashCode * 59 + this.InterfaceStatistics.GetHashCode();
+                    foreach (var item in this.InterfaceStatistics)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 // This check is always true for a bool.
                 if (this.PrimaryRuntimeStats != null)
                     hashCode = hashCode * 59 + this.PrimaryRuntimeStats.GetHashCode();

@@ -90,7 +90,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 int hashCode = base.GetHashCode();
                 if (this.Values != null)
-                    hashCode = (hashCode * 59) + this.Values.GetHashCode();
+                    foreach (var item in this.Values)
+                        hashCode = (hashCode * 59) + item.GetHashCode();
                 return hashCode;
             }
         }

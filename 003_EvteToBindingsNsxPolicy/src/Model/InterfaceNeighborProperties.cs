@@ -165,7 +165,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (this.Name != null)
                 hashCode = hashCode * 59 + this.Name.GetHashCode();
             if (this.Neighbors != null)
-                hashCode = hashCode * 59 + this.Neighbors.GetHashCode();
+                foreach (var item in this.Neighbors)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             return hashCode;
         }
 

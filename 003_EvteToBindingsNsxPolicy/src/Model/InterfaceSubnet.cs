@@ -137,7 +137,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             // wraps around silently in the default unchecked context.
             int hashCode = 41;
             if (this.IpAddresses != null)
-                hashCode = hashCode * 59 + this.IpAddresses.GetHashCode();
+                foreach (var item in this.IpAddresses)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             hashCode = hashCode * 59 + this.PrefixLen.GetHashCode();
             return hashCode;
         }

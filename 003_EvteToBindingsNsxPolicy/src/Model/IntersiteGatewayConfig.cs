@@ -196,7 +196,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             // the epoch is always included, even at 0.
             int hashCode = 41;
             if (this.FallbackSites != null)
-                hashCode = hashCode * 59 + this.FallbackSites.GetHashCode();
+                foreach (var item in this.FallbackSites)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.IntersiteTransitSubnet != null)
                 hashCode = hashCode * 59 + this.IntersiteTransitSubnet.GetHashCode();
             hashCode = hashCode * 59 + this.LastAdminActiveEpoch.GetHashCode();

@@ -131,7 +131,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 hashCode = hashCode * 59 + this.Category.GetHashCode();
             hashCode = hashCode * 59 + this.ResourceCount.GetHashCode();
             if (this.ResourceSummaryDetails != null)
-                hashCode = hashCode * 59 + this.ResourceSummaryDetails.GetHashCode();
+                foreach (var item in this.ResourceSummaryDetails)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             return hashCode;
         }
 

@@ -110,7 +110,8 @@ public class IpAddressInfo : IEquatable<IpAddressInfo>, IValidatableObject {
         unchecked {
             int hashCode = 41;
             if (this.IpAddresses != null)
-                hashCode = hashCode * 59 + this.IpAddresses.GetHashCode();
+                foreach (var item in this.IpAddresses)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             // A null Source is mixed in too; the hash of an empty Nullable is 0, so it still
             // multiplies by 59.
             hashCode = hashCode * 59 + this.Source.GetHashCode();

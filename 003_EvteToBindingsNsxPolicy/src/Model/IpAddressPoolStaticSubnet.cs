@@ -200,13 +200,16 @@ public class IpAddressPoolStaticSubnet : IpAddressPoolSubnet, IEquatable<IpAddre
     public override int GetHashCode() {
         unchecked {
             int hashCode = base.GetHashCode();
-            // Each field is skipped when it is null; the lists add their reference-based hashes.
+            // Each field is skipped when it is null. Lists are hashed item by item, in order, as
+            // Equals compares them.
             if (this.AllocationRanges != null)
-                hashCode = hashCode * 59 + this.AllocationRanges.GetHashCode();
+                foreach (var item in this.AllocationRanges)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.Cidr != null)
                 hashCode = hashCode * 59 + this.Cidr.GetHashCode();
             if (this.DnsNameservers != null)
-                hashCode = hashCode * 59 + this.DnsNameservers.GetHashCode();
+                foreach (var item in this.DnsNameservers)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.DnsSuffix != null)
                 hashCode = hashCode * 59 + this.DnsSuffix.GetHashCode();
             if (this.GatewayIp != null)

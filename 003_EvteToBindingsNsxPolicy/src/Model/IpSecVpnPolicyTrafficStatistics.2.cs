@@ -159,7 +159,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 if (this.TunnelInterfacePath != null)
                     hashCode = hashCode * 59 + this.TunnelInterfacePath.GetHashCode();
                 if (this.TunnelStatistics != null)
-                    hashCode = hashCode * 59 + this.TunnelStatistics.GetHashCode();
+                    foreach (var item in this.TunnelStatistics)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             return hashCode;
         }
 

@@ -108,10 +108,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // the project's overflow-checking setting.
             int hashCode = base.GetHashCode();
 
-            // This hashes the List reference, not its contents, so two equal instances holding
-            // different list objects can give different hash codes.
+            // Lists are hashed item by item, in order, as Equals compares them.
             if (this.Results != null)
-                hashCode = hashCode * 59 + this.Results.GetHashCode();
+                foreach (var item in this.Results)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 
             return hashCode;
         }

@@ -142,10 +142,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.Issuer != null)
                     hashCode = hashCode * 59 + this.Issuer.GetHashCode();
 
-                // Hashes the list reference, so equal contents held in separate list objects
-                // usually hash differently.
+                // Lists are hashed item by item, in order, as Equals compares them.
                 if (this.SerialNumbers != null)
-                    hashCode = hashCode * 59 + this.SerialNumbers.GetHashCode();
+                    foreach (var item in this.SerialNumbers)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 
                 return hashCode;
             }

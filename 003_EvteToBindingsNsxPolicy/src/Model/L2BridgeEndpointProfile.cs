@@ -208,7 +208,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 int hashCode = base.GetHashCode();
 
                 if (this.EdgePaths != null)
-                    hashCode = hashCode * 59 + this.EdgePaths.GetHashCode();
+                    foreach (var item in this.EdgePaths)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 
                 // The hash of a null Nullable enum is 0, so null and unset mix in the same way;
                 // the enum values 1 and 2 contribute their own hashes.

@@ -181,7 +181,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 if (this.L2vpnPath != null)
                     hashCode = hashCode * 59 + this.L2vpnPath.GetHashCode();
                 if (this.L2vpnPaths != null)
-                    hashCode = hashCode * 59 + this.L2vpnPaths.GetHashCode();
+                    foreach (var item in this.L2vpnPaths)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.LocalEgress != null)
                     hashCode = hashCode * 59 + this.LocalEgress.GetHashCode();
                 // TunnelId always adds to the hash, so an unset 0 and an explicit 0 hash alike,

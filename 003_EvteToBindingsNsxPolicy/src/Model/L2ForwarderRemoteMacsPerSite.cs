@@ -172,13 +172,16 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             unchecked { // Overflow is fine, just wrap
                 int hashCode = 41;
                 if (this.RemoteActiveIps != null)
-                    hashCode = hashCode * 59 + this.RemoteActiveIps.GetHashCode();
+                    foreach (var item in this.RemoteActiveIps)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.RemoteMacAddresses != null)
-                    hashCode = hashCode * 59 + this.RemoteMacAddresses.GetHashCode();
+                    foreach (var item in this.RemoteMacAddresses)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.RemoteSite != null)
                     hashCode = hashCode * 59 + this.RemoteSite.GetHashCode();
                 if (this.RemoteStandbyIps != null)
-                    hashCode = hashCode * 59 + this.RemoteStandbyIps.GetHashCode();
+                    foreach (var item in this.RemoteStandbyIps)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 // Always adds to the hash, even when the value is left at its default of 0.
                 hashCode = hashCode * 59 + this.RtepGroupId.GetHashCode();
 

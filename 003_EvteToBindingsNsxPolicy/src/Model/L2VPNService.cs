@@ -187,7 +187,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 int hashCode = base.GetHashCode();
                 hashCode = hashCode * 59 + this.EnableHub.GetHashCode();
                 if (this.EncapIpPool != null)
-                    hashCode = hashCode * 59 + this.EncapIpPool.GetHashCode();
+                    foreach (var item in this.EncapIpPool)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 hashCode = hashCode * 59 + this.Mode.GetHashCode();
                 return hashCode;
             }

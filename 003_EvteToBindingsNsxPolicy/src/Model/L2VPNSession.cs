@@ -205,7 +205,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.TcpMssClamping != null)
                     hashCode = hashCode * 59 + this.TcpMssClamping.GetHashCode();
                 if (this.TransportTunnels != null)
-                    hashCode = hashCode * 59 + this.TransportTunnels.GetHashCode();
+                    foreach (var item in this.TransportTunnels)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.TunnelEncapsulation != null)
                     hashCode = hashCode * 59 + this.TunnelEncapsulation.GetHashCode();
                 return hashCode;

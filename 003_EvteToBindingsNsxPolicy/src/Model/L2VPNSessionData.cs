@@ -206,7 +206,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = hashCode * 59 + this.DisplayName.GetHashCode();
                 hashCode = hashCode * 59 + this.Enabled.GetHashCode();
                 if (this.TransportTunnels != null)
-                    hashCode = hashCode * 59 + this.TransportTunnels.GetHashCode();
+                    foreach (var item in this.TransportTunnels)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

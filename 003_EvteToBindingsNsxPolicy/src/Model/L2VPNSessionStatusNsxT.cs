@@ -152,7 +152,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     // hashes as 0, so the running value becomes hash*59.
                     hashCode = hashCode * 59 + this.RuntimeStatus.GetHashCode();
                 if (this.TransportTunnels != null)
-                    hashCode = hashCode * 59 + this.TransportTunnels.GetHashCode();
+                    foreach (var item in this.TransportTunnels)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

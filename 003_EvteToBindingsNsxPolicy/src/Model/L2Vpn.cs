@@ -124,7 +124,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 int hashCode = base.GetHashCode();
                 hashCode = hashCode * 59 + this.Enabled.GetHashCode();
                 if (this.TransportTunnels != null)
-                    hashCode = hashCode * 59 + this.TransportTunnels.GetHashCode();
+                    foreach (var item in this.TransportTunnels)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 
                 return hashCode;
             }

@@ -92,10 +92,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         public override int GetHashCode() {
             unchecked { // Overflow is fine, just wrap
                 int hashCode = base.GetHashCode();
-                // The hash depends on the list instance, not its items, so equal lists held in
-                // separate instances can hash differently.
+                // Lists are hashed item by item, in order, as Equals compares them.
                 if (this.Results != null)
-                    hashCode = hashCode * 59 + this.Results.GetHashCode();
+                    foreach (var item in this.Results)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 
                 return hashCode;
             }

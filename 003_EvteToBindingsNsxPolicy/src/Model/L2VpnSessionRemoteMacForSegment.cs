@@ -122,7 +122,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 int hashCode = 41;
                 if (this.RemoteMacAddresses != null)
-                    hashCode = hashCode * 59 + this.RemoteMacAddresses.GetHashCode();
+                    foreach (var item in this.RemoteMacAddresses)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.SegmentPath != null)
                     hashCode = hashCode * 59 + this.SegmentPath.GetHashCode();
                 return hashCode;

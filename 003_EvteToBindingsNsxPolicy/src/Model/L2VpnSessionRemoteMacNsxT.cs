@@ -120,7 +120,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.DisplayName != null)
                     hashCode = hashCode * 59 + this.DisplayName.GetHashCode();
                 if (this.RemoteMacs != null)
-                    hashCode = hashCode * 59 + this.RemoteMacs.GetHashCode();
+                    foreach (var item in this.RemoteMacs)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

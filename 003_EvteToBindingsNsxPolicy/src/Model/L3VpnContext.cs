@@ -255,11 +255,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 var hashCode = base.GetHashCode();
                 if (this.AvailableLocalAddresses != null)
                 {
-                    hashCode = (hashCode * 59) + this.AvailableLocalAddresses.GetHashCode();
+                    foreach (var item in this.AvailableLocalAddresses)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.BypassRules != null)
                 {
-                    hashCode = (hashCode * 59) + this.BypassRules.GetHashCode();
+                    foreach (var item in this.BypassRules)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 hashCode = (hashCode * 59) + this.Enabled.GetHashCode();
                 hashCode = (hashCode * 59) + this.IkeLogLevel.GetHashCode();

@@ -187,17 +187,18 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // List hashes are taken by reference, so equal entries with separate port lists may
-            // hash differently.
+            // Lists are hashed item by item, in order, as Equals compares them.
             int hashCode = base.GetHashCode();
 
                 if (this.DestinationPorts != null)
-                    hashCode = (hashCode * 59) + this.DestinationPorts.GetHashCode();
+                    foreach (var item in this.DestinationPorts)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
 
                 hashCode = (hashCode * 59) + this.L4Protocol.GetHashCode();
             
                 if (this.SourcePorts != null)
-                    hashCode = (hashCode * 59) + this.SourcePorts.GetHashCode();
+                    foreach (var item in this.SourcePorts)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
 
             return hashCode;
         }

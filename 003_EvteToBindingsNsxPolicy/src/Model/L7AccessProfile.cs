@@ -220,10 +220,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 
                 hashCode = (hashCode * 59) + this.EntryCount.GetHashCode();
             
-                // The list adds its reference hash, so equal profiles with separate entry lists
-                // can hash differently.
+                // Lists are hashed item by item, in order, as Equals compares them.
                 if (this.L7AccessEntries != null)
-                    hashCode = (hashCode * 59) + this.L7AccessEntries.GetHashCode();
+                    foreach (var item in this.L7AccessEntries)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
 
             return hashCode;
         }

@@ -608,17 +608,18 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // the result.
                 int hashCode = base.GetHashCode();
                 hashCode = (hashCode * 59) + CipherGroupLabel.GetHashCode();
-                // Lists add their reference hash, not a content hash, so two profiles that are
-                // equal but hold different list instances can get different hash codes.
+                // Lists are hashed item by item, in order, as Equals compares them.
                 if (Ciphers != null)
-                    hashCode = (hashCode * 59) + Ciphers.GetHashCode();
+                    foreach (var item in Ciphers)
+                        hashCode = (hashCode * 59) + item.GetHashCode();
                 // IsFips and IsSecure count toward the hash even though they are never serialized,
                 // so two profiles that differ only in server-reported fields hash differently.
                 hashCode = (hashCode * 59) + IsFips.GetHashCode();
                 hashCode = (hashCode * 59) + IsSecure.GetHashCode();
                 hashCode = (hashCode * 59) + PreferServerCiphers.GetHashCode();
                 if (Protocols != null)
-                    hashCode = (hashCode * 59) + Protocols.GetHashCode();
+                    foreach (var item in Protocols)
+                        hashCode = (hashCode * 59) + item.GetHashCode();
                 hashCode = (hashCode * 59) + SessionCacheEnabled.GetHashCode();
                 hashCode = (hashCode * 59) + SessionCacheTimeout.GetHashCode();
                 return hashCode;

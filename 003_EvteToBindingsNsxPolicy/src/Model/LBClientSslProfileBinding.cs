@@ -304,13 +304,16 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     // Each null list or string is skipped, so a null field and an absent one add
                     // nothing to the hash.
                     if (ClientAuthCaPaths != null)
-                        hashCode = (hashCode * 59) + ClientAuthCaPaths.GetHashCode();
+                        foreach (var item in ClientAuthCaPaths)
+                            hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                     if (ClientAuthCrlPaths != null)
-                        hashCode = (hashCode * 59) + ClientAuthCrlPaths.GetHashCode();
+                        foreach (var item in ClientAuthCrlPaths)
+                            hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                     if (DefaultCertificatePath != null)
                         hashCode = (hashCode * 59) + DefaultCertificatePath.GetHashCode();
                     if (SniCertificatePaths != null)
-                        hashCode = (hashCode * 59) + SniCertificatePaths.GetHashCode();
+                        foreach (var item in SniCertificatePaths)
+                            hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                     if (SslProfilePath != null)
                         hashCode = (hashCode * 59) + SslProfilePath.GetHashCode();
                 return hashCode;

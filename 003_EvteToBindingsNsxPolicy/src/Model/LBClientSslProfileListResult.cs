@@ -98,10 +98,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = base.GetHashCode();
-                    // Adds the list's reference hash, so two result pages that are equal but hold
-                    // different list instances usually hash differently.
+                    // Lists are hashed item by item, in order, as Equals compares them.
                     if (Results != null)
-                        hashCode = (hashCode * 59) + Results.GetHashCode();
+                        foreach (var item in Results)
+                            hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -309,13 +309,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The lists add their reference hash, not a hash of their items, so two lists equal
-            // per SequenceEqual can hash differently.
+            // Lists are hashed item by item, in order, as Equals compares them.
             int hashCode = base.GetHashCode();
                 if (this.RequestBody != null)
                     hashCode = (hashCode * 59) + this.RequestBody.GetHashCode();
                 if (this.RequestHeaders != null)
-                    hashCode = (hashCode * 59) + this.RequestHeaders.GetHashCode();
+                    foreach (var item in this.RequestHeaders)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 // A null RequestMethod adds a hash of 0, because a nullable without a value hashes
                 // to 0.
                 hashCode = (hashCode * 59) + this.RequestMethod.GetHashCode();
@@ -326,7 +326,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.ResponseBody != null)
                     hashCode = (hashCode * 59) + this.ResponseBody.GetHashCode();
                 if (this.ResponseStatusCodes != null)
-                    hashCode = (hashCode * 59) + this.ResponseStatusCodes.GetHashCode();
+                    foreach (var item in this.ResponseStatusCodes)
+                        hashCode = (hashCode * 59) + item.GetHashCode();
             return hashCode;
         }
 

@@ -656,7 +656,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.ClientCertificateSubjectDn != null)
                     hashCode = hashCode * 59 + this.ClientCertificateSubjectDn.GetHashCode();
                 if (this.ClientSupportedSslCiphers != null)
-                    hashCode = hashCode * 59 + this.ClientSupportedSslCiphers.GetHashCode();
+                    foreach (var item in this.ClientSupportedSslCiphers)
+                        hashCode = hashCode * 59 + item.GetHashCode();
                     hashCode = hashCode * 59 + this.SessionReused.GetHashCode();
                     hashCode = hashCode * 59 + this.UsedProtocol.GetHashCode();
                     hashCode = hashCode * 59 + this.UsedSslCipher.GetHashCode();

@@ -354,7 +354,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.RequestBody != null)
                     hashCode = (hashCode * 59) + this.RequestBody.GetHashCode();
                 if (this.RequestHeaders != null)
-                    hashCode = (hashCode * 59) + this.RequestHeaders.GetHashCode();
+                    foreach (var item in this.RequestHeaders)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 hashCode = (hashCode * 59) + this.RequestMethod.GetHashCode();
                 if (this.RequestUrl != null)
                     hashCode = (hashCode * 59) + this.RequestUrl.GetHashCode();
@@ -362,7 +363,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.ResponseBody != null)
                     hashCode = (hashCode * 59) + this.ResponseBody.GetHashCode();
                 if (this.ResponseStatusCodes != null)
-                    hashCode = (hashCode * 59) + this.ResponseStatusCodes.GetHashCode();
+                    foreach (var item in this.ResponseStatusCodes)
+                        hashCode = (hashCode * 59) + item.GetHashCode();
                 if (this.ServerSslProfileBinding != null)
                     hashCode = (hashCode * 59) + this.ServerSslProfileBinding.GetHashCode();
                 return hashCode;

@@ -189,8 +189,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The list hash is the reference hash, so two equal token lists in different List
-            // instances usually give different hash codes.
+            // Lists are hashed item by item, in order, as Equals compares them.
             int hashCode = base.GetHashCode();
                 if (this.Key != null)
                     hashCode = hashCode * 59 + this.Key.GetHashCode();
@@ -198,7 +197,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.Realm != null)
                     hashCode = hashCode * 59 + this.Realm.GetHashCode();
                 if (this.Tokens != null)
-                    hashCode = hashCode * 59 + this.Tokens.GetHashCode();
+                    foreach (var item in this.Tokens)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             return hashCode;
         }
 

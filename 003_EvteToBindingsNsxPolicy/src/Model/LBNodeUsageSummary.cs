@@ -258,12 +258,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 hashCode = hashCode * 59 + this.CurrentLoadBalancerCredits.GetHashCode();
                 hashCode = hashCode * 59 + this.CurrentPoolMemberCount.GetHashCode();
                 hashCode = hashCode * 59 + this.LoadBalancerCreditCapacity.GetHashCode();
-                // List hashes are reference hashes, so equal summaries held in separate list
-                // instances usually hash differently.
+                // Lists are hashed item by item, in order, as Equals compares them.
                 if (this.NodeCounts != null)
-                    hashCode = hashCode * 59 + this.NodeCounts.GetHashCode();
+                    foreach (var item in this.NodeCounts)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.NodeUsages != null)
-                    hashCode = hashCode * 59 + this.NodeUsages.GetHashCode();
+                    foreach (var item in this.NodeUsages)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 hashCode = hashCode * 59 + this.PoolMemberCapacity.GetHashCode();
                 hashCode = hashCode * 59 + this.Severity.GetHashCode();
                 hashCode = hashCode * 59 + this.UsagePercentage.GetHashCode();

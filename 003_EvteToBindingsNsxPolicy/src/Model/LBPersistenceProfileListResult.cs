@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     public class LBPersistenceProfileListResult : ListResult, IEquatable<LBPersistenceProfileListResult>, IValidatableObject
     {
         /// <summary>
-        /// Results is compared element by element in Equals but hashed by list reference in
+        /// Results is compared element by element in Equals and hashed the same way in
         /// GetHashCode.
         /// </summary>
         private List<LBPersistenceProfile> _Results;
@@ -91,12 +91,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // List.GetHashCode is reference-based, so two lists with the same elements usually
-            // hash differently while Equals says true. This type is not reliable as a dictionary
-            // or set key by content.
+            // Lists are hashed item by item, in order, as Equals compares them.
             int hashCode = base.GetHashCode();
             if (this.Results != null)
-                hashCode = (hashCode * 59) + this.Results.GetHashCode();
+                foreach (var item in this.Results)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             return hashCode;
         }
 

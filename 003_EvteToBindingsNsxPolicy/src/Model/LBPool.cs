@@ -364,18 +364,19 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Fields are hashed in the same set as Equals, but the list fields hash by reference.
-            // Equal pools with distinct but equal lists can get different hashes.
+            // Lists are hashed item by item, in order, as Equals compares them.
             int hashCode = base.GetHashCode();
             if (this.ActiveMonitorPaths != null)
-                hashCode = (hashCode * 59) + this.ActiveMonitorPaths.GetHashCode();
+                foreach (var item in this.ActiveMonitorPaths)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             // Algorithm is hashed even when null. A null Nullable returns 0 from GetHashCode, so
             // no null check is needed.
             hashCode = (hashCode * 59) + this.Algorithm.GetHashCode();
             if (this.MemberGroup != null)
                 hashCode = (hashCode * 59) + this.MemberGroup.GetHashCode();
             if (this.Members != null)
-                hashCode = (hashCode * 59) + this.Members.GetHashCode();
+                foreach (var item in this.Members)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             hashCode = (hashCode * 59) + this.MinActiveMembers.GetHashCode();
             if (this.PassiveMonitorPath != null)
                 hashCode = (hashCode * 59) + this.PassiveMonitorPath.GetHashCode();

@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     public class LBPoolListResult : ListResult, IEquatable<LBPoolListResult>, IValidatableObject
     {
         /// <summary>
-        /// Results is compared element by element in Equals but hashed by list reference in
+        /// Results is compared element by element in Equals and hashed the same way in
         /// GetHashCode.
         /// </summary>
         private List<LBPool> _Results;
@@ -91,11 +91,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // List.GetHashCode is reference-based, so equal lists from different instances usually
-            // give different hashes despite Equals being true.
+            // Lists are hashed item by item, in order, as Equals compares them.
             int hashCode = base.GetHashCode();
             if (this.Results != null)
-                hashCode = (hashCode * 59) + this.Results.GetHashCode();
+                foreach (var item in this.Results)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             return hashCode;
         }
 

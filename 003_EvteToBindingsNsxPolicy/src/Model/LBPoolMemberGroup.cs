@@ -255,10 +255,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
-                // The list adds its reference hash, so two lists with equal elements can hash
-                // differently even though Equals treats them as equal.
+                // Lists are hashed item by item, in order, as Equals compares them.
                 if (this.CustomizedMembers != null)
-                hashCode = (hashCode * 59) + this.CustomizedMembers.GetHashCode();
+                foreach (var item in this.CustomizedMembers)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.GroupPath != null)
                 hashCode = (hashCode * 59) + this.GroupPath.GetHashCode();
                 

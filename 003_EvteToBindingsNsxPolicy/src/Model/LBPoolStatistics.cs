@@ -160,9 +160,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 int hashCode = base.GetHashCode();
                 if (this.LastUpdateTimestamp != null)
                 hashCode = (hashCode * 59) + this.LastUpdateTimestamp.GetHashCode();
-                // The list adds its reference hash, so equal-content lists can hash differently.
+                // Lists are hashed item by item, in order, as Equals compares them.
                 if (this.Members != null)
-                hashCode = (hashCode * 59) + this.Members.GetHashCode();
+                foreach (var item in this.Members)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.PoolPath != null)
                 hashCode = (hashCode * 59) + this.PoolPath.GetHashCode();
                 if (this.Statistics != null)

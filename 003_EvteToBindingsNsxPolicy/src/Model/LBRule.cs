@@ -221,11 +221,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 int hashCode = 41;
                 if (this.Actions != null)
-                    hashCode = (hashCode * 59) + this.Actions.GetHashCode();
+                    foreach (var item in this.Actions)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.DisplayName != null)
                     hashCode = (hashCode * 59) + this.DisplayName.GetHashCode();
                 if (this.MatchConditions != null)
-                    hashCode = (hashCode * 59) + this.MatchConditions.GetHashCode();
+                    foreach (var item in this.MatchConditions)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 hashCode = (hashCode * 59) + this.MatchStrategy.GetHashCode();
                 hashCode = (hashCode * 59) + this.Phase.GetHashCode();
                 return hashCode;

@@ -564,13 +564,15 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = (hashCode * 59) + CipherGroupLabel.GetHashCode();
                 if (Ciphers != null)
                 {
-                    hashCode = (hashCode * 59) + Ciphers.GetHashCode();
+                    foreach (var item in Ciphers)
+                        hashCode = (hashCode * 59) + item.GetHashCode();
                 }
                     hashCode = (hashCode * 59) + IsFips.GetHashCode();
                     hashCode = (hashCode * 59) + IsSecure.GetHashCode();
                 if (Protocols != null)
                 {
-                    hashCode = (hashCode * 59) + Protocols.GetHashCode();
+                    foreach (var item in Protocols)
+                        hashCode = (hashCode * 59) + item.GetHashCode();
                 }
                     hashCode = (hashCode * 59) + SessionCacheEnabled.GetHashCode();
                 return hashCode;

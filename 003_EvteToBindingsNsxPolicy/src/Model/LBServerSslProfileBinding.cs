@@ -348,11 +348,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = (hashCode * 59) + ServerAuth.GetHashCode();
                 if (ServerAuthCaPaths != null)
                 {
-                    hashCode = (hashCode * 59) + ServerAuthCaPaths.GetHashCode();
+                    foreach (var item in ServerAuthCaPaths)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (ServerAuthCrlPaths != null)
                 {
-                    hashCode = (hashCode * 59) + ServerAuthCrlPaths.GetHashCode();
+                    foreach (var item in ServerAuthCrlPaths)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (SslProfilePath != null)
                 {

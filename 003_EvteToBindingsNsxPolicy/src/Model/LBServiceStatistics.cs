@@ -181,16 +181,17 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 int hashCode = base.GetHashCode();
                 // LastUpdateTimestamp is always mixed in, while null reference fields are skipped.
                 hashCode = (hashCode * 59) + this.LastUpdateTimestamp.GetHashCode();
-                // The list hashes are reference-based, so two instances that compare equal can
-                // still produce different hashes.
+                // Lists are hashed item by item, in order, as Equals compares them.
                 if (this.Pools != null)
-                    hashCode = hashCode * 59 + this.Pools.GetHashCode();
+                    foreach (var item in this.Pools)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.ServicePath != null)
                     hashCode = hashCode * 59 + this.ServicePath.GetHashCode();
                 if (this.Statistics != null)
                     hashCode = hashCode * 59 + this.Statistics.GetHashCode();
                 if (this.VirtualServers != null)
-                    hashCode = hashCode * 59 + this.VirtualServers.GetHashCode();
+                    foreach (var item in this.VirtualServers)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -351,25 +351,30 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 			{
 				int hashCode = base.GetHashCode();
 				if (this.ActiveTransportNodes != null)
-					hashCode = hashCode * 59 + this.ActiveTransportNodes.GetHashCode();
+					foreach (var item in this.ActiveTransportNodes)
+						hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 					hashCode = hashCode * 59 + this.CpuUsage.GetHashCode();
 					if (this.ErrorMessage != null)
 					hashCode = hashCode * 59 + this.ErrorMessage.GetHashCode();
 					if (this.InstanceDetailPerTn != null)
-					hashCode = hashCode * 59 + this.InstanceDetailPerTn.GetHashCode();
+					foreach (var item in this.InstanceDetailPerTn)
+						hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 					hashCode = hashCode * 59 + this.LastUpdateTimestamp.GetHashCode();
 					hashCode = hashCode * 59 + this.MemoryUsage.GetHashCode();
 					if (this.Pools != null)
-					hashCode = hashCode * 59 + this.Pools.GetHashCode();
+					foreach (var item in this.Pools)
+						hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 					if (this.ServicePath != null)
 					hashCode = hashCode * 59 + this.ServicePath.GetHashCode();
 					// A null nullable enum hashes to 0, so null and an unset status give the same
 					// contribution.
 					hashCode = hashCode * 59 + this.ServiceStatus.GetHashCode();
 					if (this.StandbyTransportNodes != null)
-					hashCode = hashCode * 59 + this.StandbyTransportNodes.GetHashCode();
+					foreach (var item in this.StandbyTransportNodes)
+						hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 					if (this.VirtualServers != null)
-					hashCode = hashCode * 59 + this.VirtualServers.GetHashCode();
+					foreach (var item in this.VirtualServers)
+						hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 				return hashCode;
 			}
 		}

@@ -430,15 +430,15 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     hashCode = (hashCode * 59) + this.PoolMemberUsagePercentage.GetHashCode();
                     hashCode = (hashCode * 59) + this.PoolSeverity.GetHashCode();
                     hashCode = (hashCode * 59) + this.PoolUsagePercentage.GetHashCode();
-                    // This uses the list's reference hash, while Equals compares contents. Two
-                    // equal summaries holding separate but identical lists can therefore hash
-                    // differently.
+                    // Lists are hashed item by item, in order, as Equals compares them.
                     if (this.ServiceCounts != null)
-                        hashCode = (hashCode * 59) + this.ServiceCounts.GetHashCode();
+                        foreach (var item in this.ServiceCounts)
+                            hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                     // A null list is skipped rather than folded in, so null contributes nothing to
                     // the hash.
                     if (this.ServiceUsages != null)
-                        hashCode = (hashCode * 59) + this.ServiceUsages.GetHashCode();
+                        foreach (var item in this.ServiceUsages)
+                            hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                     hashCode = (hashCode * 59) + this.VirtualServerCapacity.GetHashCode();
                     hashCode = (hashCode * 59) + this.VirtualServerSeverity.GetHashCode();
                     hashCode = (hashCode * 59) + this.VirtualServerUsagePercentage.GetHashCode();

@@ -631,10 +631,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = hashCode * 59 + this.ApplicationProfilePath.GetHashCode();
                 if (this.ClientSslProfileBinding != null)
                     hashCode = hashCode * 59 + this.ClientSslProfileBinding.GetHashCode();
-                // List hashes come from List.GetHashCode, which is by reference, so two servers
-                // that are Equals with distinct but equal lists will usually hash differently.
+                // Lists are hashed item by item, in order, as Equals compares them.
                 if (this.DefaultPoolMemberPorts != null)
-                    hashCode = hashCode * 59 + this.DefaultPoolMemberPorts.GetHashCode();
+                    foreach (var item in this.DefaultPoolMemberPorts)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 hashCode = hashCode * 59 + this.Enabled.GetHashCode();
                 if (this.IpAddress != null)
                     hashCode = hashCode * 59 + this.IpAddress.GetHashCode();
@@ -648,9 +648,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.PoolPath != null)
                     hashCode = hashCode * 59 + this.PoolPath.GetHashCode();
                 if (this.Ports != null)
-                    hashCode = hashCode * 59 + this.Ports.GetHashCode();
+                    foreach (var item in this.Ports)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Rules != null)
-                    hashCode = hashCode * 59 + this.Rules.GetHashCode();
+                    foreach (var item in this.Rules)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.ServerSslProfileBinding != null)
                     hashCode = hashCode * 59 + this.ServerSslProfileBinding.GetHashCode();
                 if (this.SorryPoolPath != null)

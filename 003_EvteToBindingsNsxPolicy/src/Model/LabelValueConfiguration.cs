@@ -191,7 +191,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         if (this.Navigation != null)
           hashCode = hashCode * 59 + this.Navigation.GetHashCode();
         if (this.Properties != null)
-          hashCode = hashCode * 59 + this.Properties.GetHashCode();
+          foreach (var item in this.Properties)
+              hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
           // SubType is mixed in even when null, since the hash of a null Nullable is 0.
           hashCode = hashCode * 59 + this.SubType.GetHashCode();
         return hashCode;

@@ -130,13 +130,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         public override int GetHashCode()
         {
             int hashCode = base.GetHashCode();
-                // The hash uses List.GetHashCode, which is based on the reference, not the
-                // content. Two results that Equals reports as equal can therefore hash
-                // differently, so do not rely on them as dictionary keys.
+                // Lists are hashed item by item, in order, as Equals compares them.
                 if (this.Ciphers != null)
-                    hashCode = hashCode * 59 + this.Ciphers.GetHashCode();
+                    foreach (var item in this.Ciphers)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Protocols != null)
-                    hashCode = hashCode * 59 + this.Protocols.GetHashCode();
+                    foreach (var item in this.Protocols)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
         }
 

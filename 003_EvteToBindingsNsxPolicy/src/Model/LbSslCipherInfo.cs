@@ -413,11 +413,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 int hashCode = 41;
                 hashCode = (hashCode * 59) + this.Cipher.GetHashCode();
-                // Only the labels add is guarded by this if; the indented IsDefault and IsSecure
-                // lines below always run. The labels hash is reference based, so it can differ for
-                // lists that are equal by content.
+                // Only the labels add is guarded by this if. The indented IsDefault and IsSecure
+                // lines below always run. Lists are hashed item by item, in order, as Equals
+                // compares them.
                 if (this.CipherGroupLabels != null)
-                    hashCode = (hashCode * 59) + this.CipherGroupLabels.GetHashCode();
+                    foreach (var item in this.CipherGroupLabels)
+                        hashCode = (hashCode * 59) + item.GetHashCode();
                     hashCode = (hashCode * 59) + this.IsDefault.GetHashCode();
                     hashCode = (hashCode * 59) + this.IsSecure.GetHashCode();
                 return hashCode;

@@ -90,9 +90,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model{
         public override int GetHashCode() {
             unchecked {
                 int hashCode = base.GetHashCode();
-                // The hash uses the list reference, not the items.
+                // Lists are hashed item by item, in order, as Equals compares them.
                 if (this.Results != null)
-                    hashCode = (hashCode * 59) + this.Results.GetHashCode();
+                    foreach (var item in this.Results)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -110,11 +110,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             unchecked // Overflow is fine
             {
                 int hashCode = base.GetHashCode();
-                // List.GetHashCode is the reference hash, so two lists that Equals calls equal can
-                // give different hash codes; keep this in mind before using these as dictionary
-                // keys.
+                // Lists are hashed item by item, in order, as Equals compares them.
                 if (this.Results != null)
-                    hashCode = hashCode * 59 + this.Results.GetHashCode();
+                    foreach (var item in this.Results)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -157,12 +157,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             int hashCode = 41;
                 if (this.Id != null)
                     hashCode = hashCode * 59 + this.Id.GetHashCode();
-                // The lists are hashed by reference, so equal contents in separate list objects
-                // can hash differently; this is the same as in the other list models.
+                // Lists are hashed item by item, in order, as Equals compares them.
                 if (this.PktcapResults != null)
-                    hashCode = hashCode * 59 + this.PktcapResults.GetHashCode();
+                    foreach (var item in this.PktcapResults)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.TraceResults != null)
-                    hashCode = hashCode * 59 + this.TraceResults.GetHashCode();
+                    foreach (var item in this.TraceResults)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 
             return hashCode;
         }

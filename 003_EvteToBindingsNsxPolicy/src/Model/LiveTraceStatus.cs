@@ -398,7 +398,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.Filter != null)
                     hashCode = hashCode * 59 + this.Filter.GetHashCode();
                 if (this.FilterInvalidInfo != null)
-                    hashCode = hashCode * 59 + this.FilterInvalidInfo.GetHashCode();
+                    foreach (var item in this.FilterInvalidInfo)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     // The nullable enums are hashed without a null check; for a null nullable,
                     // GetHashCode returns 0, so it still changes the hash.
                     hashCode = hashCode * 59 + this.InvalidationReason.GetHashCode();

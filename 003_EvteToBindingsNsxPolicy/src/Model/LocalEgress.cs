@@ -101,10 +101,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         public override int GetHashCode()
         {
             int hashCode = 41;
-                // The list is hashed by reference, so two instances that Equals accepts can still
-                // give different hash codes.
+                // Lists are hashed item by item, in order, as Equals compares them.
                 if (this.OptimizedIps != null)
-                    hashCode = hashCode * 59 + this.OptimizedIps.GetHashCode();
+                    foreach (var item in this.OptimizedIps)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 
             return hashCode;
         }

@@ -137,9 +137,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             int hashCode = 41;
                 if (this.NexthopAddress != null)
                     hashCode = hashCode * 59 + this.NexthopAddress.GetHashCode();
-                // The list is hashed by reference, not by its contents.
+                // Lists are hashed item by item, in order, as Equals compares them.
                 if (this.PrefixListPaths != null)
-                    hashCode = hashCode * 59 + this.PrefixListPaths.GetHashCode();
+                    foreach (var item in this.PrefixListPaths)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 
             return hashCode;
         }

@@ -348,17 +348,18 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = hashCode * 59 + this.BfdProfilePath.GetHashCode();
                 if (this.EdgeClusterPath != null)
                     hashCode = hashCode * 59 + this.EdgeClusterPath.GetHashCode();
-                // List hashes use the reference hash, so two lists that are equal by SequenceEqual
-                // may still hash differently; do not rely on this hash for dictionary lookup of
-                // equal values.
+                // Lists are hashed item by item, in order, as Equals compares them.
                 if (this.HaVipConfigs != null)
-                    hashCode = hashCode * 59 + this.HaVipConfigs.GetHashCode();
+                    foreach (var item in this.HaVipConfigs)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.PreferredEdgePaths != null)
-                    hashCode = hashCode * 59 + this.PreferredEdgePaths.GetHashCode();
+                    foreach (var item in this.PreferredEdgePaths)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.RouteRedistributionConfig != null)
                     hashCode = hashCode * 59 + this.RouteRedistributionConfig.GetHashCode();
                 if (this.RouteRedistributionTypes != null)
-                    hashCode = hashCode * 59 + this.RouteRedistributionTypes.GetHashCode();
+                    foreach (var item in this.RouteRedistributionTypes)
+                        hashCode = hashCode * 59 + item.GetHashCode();
             // There is no unchecked block here, so under a checked build context the multiply by
             // 59 can throw on overflow.
             return hashCode;

@@ -118,8 +118,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // The list contributes its reference hash, not its contents. Two instances that
-            // compare equal through SequenceEqual can therefore still hash differently.
+            // Lists are hashed item by item, in order, as Equals compares them.
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
@@ -128,7 +127,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 if (this.LogicalRouterPortId != null)
                     hashCode = hashCode * 59 + this.LogicalRouterPortId.GetHashCode();
                 if (this.PerNodeStatistics != null)
-                    hashCode = hashCode * 59 + this.PerNodeStatistics.GetHashCode();
+                    foreach (var item in this.PerNodeStatistics)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -193,10 +193,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 hashCode = (hashCode * 59) + this.LocaleOperationMode.GetHashCode();
                 if (this.LogicalRouterId != null)
                     hashCode = (hashCode * 59) + this.LogicalRouterId.GetHashCode();
-                // This uses the list's reference hash, not its contents, so two instances that are
-                // equal by SequenceEqual can still hash differently.
+                // Lists are hashed item by item, in order, as Equals compares them.
                 if (this.PerNodeStatus != null)
-                    hashCode = (hashCode * 59) + this.PerNodeStatus.GetHashCode();
+                    foreach (var item in this.PerNodeStatus)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

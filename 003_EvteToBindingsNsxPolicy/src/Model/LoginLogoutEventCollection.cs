@@ -104,10 +104,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
-                // The hash uses the list reference, not the events, so equal collections can hash
-                // differently.
+                // Lists are hashed item by item, in order, as Equals compares them.
                 if (this.LoginLogoutEvents != null)
-                    hashCode = (hashCode * 59) + this.LoginLogoutEvents.GetHashCode();
+                    foreach (var item in this.LoginLogoutEvents)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -276,18 +276,21 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 int hashCode = base.GetHashCode();
                 if (this.CryptoProtocols != null)
-                    hashCode = (hashCode * 59) + this.CryptoProtocols.GetHashCode();
+                    foreach (var item in this.CryptoProtocols)
+                        hashCode = (hashCode * 59) + item.GetHashCode();
                 if (this.EdgeClusterPath != null)
                     hashCode = (hashCode * 59) + this.EdgeClusterPath.GetHashCode();
                 hashCode = (hashCode * 59) + this.EnableStandbyRelocation.GetHashCode();
                 if (this.PreferredEdgePaths != null)
-                    hashCode = (hashCode * 59) + this.PreferredEdgePaths.GetHashCode();
+                    foreach (var item in this.PreferredEdgePaths)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.Secret != null)
                     hashCode = (hashCode * 59) + this.Secret.GetHashCode();
                 if (this.ServerAddress != null)
                     hashCode = (hashCode * 59) + this.ServerAddress.GetHashCode();
                 if (this.ServerCertificates != null)
-                    hashCode = (hashCode * 59) + this.ServerCertificates.GetHashCode();
+                    foreach (var item in this.ServerCertificates)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -194,7 +194,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.MulticastGroup != null)
                     hashCode = hashCode * 59 + this.MulticastGroup.GetHashCode();
                 if (this.OutgoingInterfaces != null)
-                    hashCode = hashCode * 59 + this.OutgoingInterfaces.GetHashCode();
+                    foreach (var item in this.OutgoingInterfaces)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Source != null)
                     hashCode = hashCode * 59 + this.Source.GetHashCode();
                 return hashCode;

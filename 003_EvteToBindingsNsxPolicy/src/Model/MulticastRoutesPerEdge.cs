@@ -158,7 +158,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = hashCode * 59 + this.EdgePath.GetHashCode();
                 // A null route list is skipped and adds nothing to the hash.
                 if (this.McastRoutes != null)
-                    hashCode = hashCode * 59 + this.McastRoutes.GetHashCode();
+                    foreach (var item in this.McastRoutes)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

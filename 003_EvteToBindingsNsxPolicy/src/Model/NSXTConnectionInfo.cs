@@ -231,17 +231,18 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // The hash is built on the base hash, and the lists add their instance hash rather
-                // than a hash of their contents.
+                // Lists are hashed item by item, in order, as Equals compares them.
                 int hashCode = base.GetHashCode();
                 if (this.EdgeClusterIds != null)
-                    hashCode = (hashCode * 59) + this.EdgeClusterIds.GetHashCode();
+                    foreach (var item in this.EdgeClusterIds)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.Password != null)
                     hashCode = (hashCode * 59) + this.Password.GetHashCode();
                 if (this.Thumbprint != null)
                     hashCode = (hashCode * 59) + this.Thumbprint.GetHashCode();
                 if (this.TransportZoneIds != null)
-                    hashCode = (hashCode * 59) + this.TransportZoneIds.GetHashCode();
+                    foreach (var item in this.TransportZoneIds)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.Username != null)
                     hashCode = (hashCode * 59) + this.Username.GetHashCode();
                 return hashCode;

@@ -318,7 +318,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = (hashCode * 59) + this.InterfaceLabel.GetHashCode();
                 hashCode = (hashCode * 59) + this.InterfaceType.GetHashCode();
                 if (this.Transports != null)
-                    hashCode = (hashCode * 59) + this.Transports.GetHashCode();
+                    foreach (var item in this.Transports)
+                        hashCode = (hashCode * 59) + item.GetHashCode();
                 hashCode = (hashCode * 59) + this.UserConfigurable.GetHashCode();
                 return hashCode;
             }

@@ -493,15 +493,18 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 hashCode = (hashCode * 59) + this.DiskSpaceUsed.GetHashCode();
                 hashCode = (hashCode * 59) + this.DpdkCpuCores.GetHashCode();
                 if (this.Dpus != null)
-                    hashCode = (hashCode * 59) + this.Dpus.GetHashCode();
+                    foreach (var item in this.Dpus)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.EdgeMemUsage != null)
                     hashCode = (hashCode * 59) + this.EdgeMemUsage.GetHashCode();
                 if (this.FileSystems != null)
-                    hashCode = (hashCode * 59) + this.FileSystems.GetHashCode();
+                    foreach (var item in this.FileSystems)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.Hostname != null)
                     hashCode = (hashCode * 59) + this.Hostname.GetHashCode();
                 if (this.LoadAverage != null)
-                    hashCode = (hashCode * 59) + this.LoadAverage.GetHashCode();
+                    foreach (var item in this.LoadAverage)
+                        hashCode = (hashCode * 59) + item.GetHashCode();
                 hashCode = (hashCode * 59) + this.MemCache.GetHashCode();
                 hashCode = (hashCode * 59) + this.MemTotal.GetHashCode();
                 hashCode = (hashCode * 59) + this.MemUsed.GetHashCode();

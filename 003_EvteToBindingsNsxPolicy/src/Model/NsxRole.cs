@@ -175,11 +175,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // Permissions hashes by list identity, not contents, so equal roles can produce
-                // different hash codes.
+                // Lists are hashed item by item, in order, as Equals compares them.
                 int hashCode = 41;
                 if (this.Permissions != null)
-                    hashCode = (hashCode * 59) + this.Permissions.GetHashCode();
+                    foreach (var item in this.Permissions)
+                        hashCode = (hashCode * 59) + item.GetHashCode();
                 if (this.Role != null)
                     hashCode = (hashCode * 59) + this.Role.GetHashCode();
                 return hashCode;

@@ -248,10 +248,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // skipped on null.
             int hashCode = base.GetHashCode();
                 hashCode = hashCode * 59 + this.CachedEntries.GetHashCode();
-                // List hashes are by reference, so equal-by-content instances may land in
-                // different hash buckets.
+                // Lists are hashed item by item, in order, as Equals compares them.
                 if (this.ConditionalForwarderStatistics != null)
-                    hashCode = hashCode * 59 + this.ConditionalForwarderStatistics.GetHashCode();
+                    foreach (var item in this.ConditionalForwarderStatistics)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 hashCode = hashCode * 59 + this.ConfiguredCacheSize.GetHashCode();
                 if (this.DefaultForwarderStatistics != null)
                     hashCode = hashCode * 59 + this.DefaultForwarderStatistics.GetHashCode();
@@ -260,7 +260,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 hashCode = hashCode * 59 + this.Timestamp.GetHashCode();
                 hashCode = hashCode * 59 + this.TotalQueries.GetHashCode();
                 if (this.UsedCacheStatistics != null)
-                    hashCode = hashCode * 59 + this.UsedCacheStatistics.GetHashCode();
+                    foreach (var item in this.UsedCacheStatistics)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             return hashCode;
         }
         /// <summary>

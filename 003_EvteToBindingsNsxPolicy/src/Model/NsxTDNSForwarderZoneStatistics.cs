@@ -106,13 +106,15 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Fixed seed 41 since there is no base hash. Lists add reference hashes, so
-            // content-equal instances may hash differently.
+            // Fixed seed 41 since there is no base hash. Lists are hashed item by item, in order,
+            // as Equals compares them.
             int hashCode = 41;
                 if (this.DomainNames != null)
-                    hashCode = hashCode * 59 + this.DomainNames.GetHashCode();
+                    foreach (var item in this.DomainNames)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.UpstreamStatistics != null)
-                    hashCode = hashCode * 59 + this.UpstreamStatistics.GetHashCode();
+                    foreach (var item in this.UpstreamStatistics)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             return hashCode;
         }
         /// <summary>

@@ -185,20 +185,21 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Seeded from the base hash so inherited fields take part. Lists add their reference
-            // hash, not their contents, so two instances that are Equal by SequenceEqual can still
-            // hash differently.
+            // Seeded from the base hash so inherited fields take part. Lists are hashed item by
+            // item, in order, as Equals compares them.
             int hashCode = base.GetHashCode();
                 // Null members are skipped rather than mixed in as zero; the multiply by 59 may
                 // overflow, which wraps in an unchecked context.
                 if (this.AuthoritativeAnswers != null)
-                    hashCode = hashCode * 59 + this.AuthoritativeAnswers.GetHashCode();
+                    foreach (var item in this.AuthoritativeAnswers)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.DnsServer != null)
                     hashCode = hashCode * 59 + this.DnsServer.GetHashCode();
                 if (this.EdgeNodeId != null)
                     hashCode = hashCode * 59 + this.EdgeNodeId.GetHashCode();
                 if (this.NonAuthoritativeAnswers != null)
-                    hashCode = hashCode * 59 + this.NonAuthoritativeAnswers.GetHashCode();
+                    foreach (var item in this.NonAuthoritativeAnswers)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.RawAnswer != null)
                     hashCode = hashCode * 59 + this.RawAnswer.GetHashCode();
             return hashCode;

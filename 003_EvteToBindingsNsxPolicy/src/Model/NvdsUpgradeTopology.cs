@@ -150,7 +150,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 int hashCode = base.GetHashCode();
                 if (this.ComputeManagerTopology != null)
-                    hashCode = (hashCode * 59) + this.ComputeManagerTopology.GetHashCode();
+                    foreach (var item in this.ComputeManagerTopology)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.NvdsId != null)
                     hashCode = (hashCode * 59) + this.NvdsId.GetHashCode();
                 if (this.NvdsName != null)

@@ -147,14 +147,14 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // The list's own GetHashCode is reference-based, so two lists that are equal by
-                // content can still give different hashes.
+                // Lists are hashed item by item, in order, as Equals compares them.
                 int hashCode = base.GetHashCode();
                 if (this.InBandNetworkTelementry != null)
                     hashCode = hashCode * 59 + this.InBandNetworkTelementry.GetHashCode();
 
                 if (this.OperationCollectors != null)
-                    hashCode = hashCode * 59 + this.OperationCollectors.GetHashCode();
+                    foreach (var item in this.OperationCollectors)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 
                 if (this.OperationFeatureDisabled != null)
                     hashCode = hashCode * 59 + this.OperationFeatureDisabled.GetHashCode();

@@ -192,25 +192,31 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // Each non-null field adds one *59 step in declaration order; list terms use
-                // reference hashes, so equal instances may still hash differently.
+                // Each non-null field adds one *59 step in declaration order. Lists are hashed item
+                // by item, in order, as Equals compares them.
                 int hashCode = 41;
                 if (this.AreaId != null)
                     hashCode = hashCode * 59 + this.AreaId.GetHashCode();
                 if (this.AsbrSummaryLinkStates != null)
-                    hashCode = hashCode * 59 + this.AsbrSummaryLinkStates.GetHashCode();
+                    foreach (var item in this.AsbrSummaryLinkStates)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.EdgePath != null)
                     hashCode = hashCode * 59 + this.EdgePath.GetHashCode();
                 if (this.ExternalLinkStates != null)
-                    hashCode = hashCode * 59 + this.ExternalLinkStates.GetHashCode();
+                    foreach (var item in this.ExternalLinkStates)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.NetLinkStates != null)
-                    hashCode = hashCode * 59 + this.NetLinkStates.GetHashCode();
+                    foreach (var item in this.NetLinkStates)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.NssaExternalLinkStates != null)
-                    hashCode = hashCode * 59 + this.NssaExternalLinkStates.GetHashCode();
+                    foreach (var item in this.NssaExternalLinkStates)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.RouterLinkStates != null)
-                    hashCode = hashCode * 59 + this.RouterLinkStates.GetHashCode();
+                    foreach (var item in this.RouterLinkStates)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.SummaryLinkStates != null)
-                    hashCode = hashCode * 59 + this.SummaryLinkStates.GetHashCode();
+                    foreach (var item in this.SummaryLinkStates)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

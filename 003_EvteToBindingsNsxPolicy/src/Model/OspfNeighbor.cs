@@ -190,10 +190,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     hashCode = hashCode * 59 + this.EdgeDisplayName.GetHashCode();
                 if (this.EdgePath != null)
                     hashCode = hashCode * 59 + this.EdgePath.GetHashCode();
-                // This uses the list's reference hash, not its contents, so two lists that are
-                // equal by sequence can still give different hashes.
+                // Lists are hashed item by item, in order, as Equals compares them.
                 if (this.Neighbors != null)
-                    hashCode = hashCode * 59 + this.Neighbors.GetHashCode();
+                    foreach (var item in this.Neighbors)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

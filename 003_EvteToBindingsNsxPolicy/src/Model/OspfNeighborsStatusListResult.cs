@@ -173,7 +173,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 // timestamp contributes 0.GetHashCode().
                 hashCode = hashCode * 59 + this.LastUpdateTimestamp.GetHashCode();
                 if (this.Results != null)
-                    hashCode = hashCode * 59 + this.Results.GetHashCode();
+                    foreach (var item in this.Results)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -214,7 +214,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 // through the multiply by 59.
                 hashCode = hashCode * 59 + this.Cost.GetHashCode();
                 if (this.NextHops != null)
-                    hashCode = hashCode * 59 + this.NextHops.GetHashCode();
+                    foreach (var item in this.NextHops)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.RoutePrefix != null)
                     hashCode = hashCode * 59 + this.RoutePrefix.GetHashCode();
                 if (this.RouteType != null)

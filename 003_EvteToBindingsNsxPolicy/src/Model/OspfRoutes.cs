@@ -181,9 +181,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     hashCode = hashCode * 59 + this.EdgeDisplayName.GetHashCode();
                 if (this.EdgePath != null)
                     hashCode = hashCode * 59 + this.EdgePath.GetHashCode();
-                // This is the list's reference hash, not a hash of its contents.
+                // Lists are hashed item by item, in order, as Equals compares them.
                 if (this.RouteDetails != null)
-                    hashCode = hashCode * 59 + this.RouteDetails.GetHashCode();
+                    foreach (var item in this.RouteDetails)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -161,14 +161,15 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         {
             unchecked // Overflow is fine, just wrap
             {
-                // The hash starts from ListResult's hash so that base fields feed in; the
-                // timestamp is always added, and Results contributes its reference hash.
+                // The hash starts from ListResult's hash so that base fields feed in. Lists are
+                // hashed item by item, in order, as Equals compares them.
                 int hashCode = base.GetHashCode();
                 if (this.GatewayPath != null)
                     hashCode = hashCode * 59 + this.GatewayPath.GetHashCode();
                 hashCode = hashCode * 59 + this.LastUpdateTimestamp.GetHashCode();
                 if (this.Results != null)
-                    hashCode = hashCode * 59 + this.Results.GetHashCode();
+                    foreach (var item in this.Results)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -252,10 +252,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // A null GracefulRestartMode hashes to 0 through Nullable's GetHashCode and does
                 // not throw.
                 hashCode = hashCode * 59 + this.GracefulRestartMode.GetHashCode();
-                // The list hash comes from the List reference, not its elements. Two lists that
-                // Equals treats as equal can therefore hash differently.
+                // Lists are hashed item by item, in order, as Equals compares them.
                 if (this.SummaryAddresses != null)
-                    hashCode = hashCode * 59 + this.SummaryAddresses.GetHashCode();
+                    foreach (var item in this.SummaryAddresses)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -257,10 +257,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 hashCode = (hashCode * 59) + DhcpClientDroppedIpv6.GetHashCode();
                 hashCode = (hashCode * 59) + DhcpServerDroppedIpv4.GetHashCode();
                 hashCode = (hashCode * 59) + DhcpServerDroppedIpv6.GetHashCode();
-                // The list contributes its reference hash, not a hash of its items, so two
-                // instances that compare equal through SequenceEqual can still hash differently.
+                // Lists are hashed item by item, in order, as Equals compares them.
                 if (this.SpoofGuardDropped != null)
-                    hashCode = (hashCode * 59) + this.SpoofGuardDropped.GetHashCode();
+                    foreach (var item in this.SpoofGuardDropped)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -135,7 +135,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.Body != null)
                     hashCode = (hashCode * 59) + this.Body.GetHashCode();
                 if (this.Injections != null)
-                    hashCode = (hashCode * 59) + this.Injections.GetHashCode();
+                    foreach (var item in this.Injections)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

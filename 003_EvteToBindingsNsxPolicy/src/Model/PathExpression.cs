@@ -100,11 +100,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // The list contributes its reference hash, so equal path lists held in different
-                // list objects can hash differently.
+                // Lists are hashed item by item, in order, as Equals compares them.
                 int hashCode = base.GetHashCode();
                 if (this.Paths != null)
-                    hashCode = (hashCode * 59) + this.Paths.GetHashCode();
+                    foreach (var item in this.Paths)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -120,9 +120,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
-                // The details list adds its reference hash, not a hash of its certificates.
+                // Lists are hashed item by item, in order, as Equals compares them.
                 if (this.Details != null)
-                    hashCode = (hashCode * 59) + this.Details.GetHashCode();
+                    foreach (var item in this.Details)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.PemEncoded != null)
                     hashCode = (hashCode * 59) + this.PemEncoded.GetHashCode();
                 return hashCode;

@@ -131,10 +131,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
       int hashCode = base.GetHashCode();
         if (this.GatewayPath != null)
           hashCode = hashCode * 59 + this.GatewayPath.GetHashCode();
-        // Hashes the list reference, not its contents, so two equal lists with different instances
-        // can give different hashes although Equals calls them equal.
+        // Lists are hashed item by item, in order, as Equals compares them.
         if (this.PimRpMappingsPerEdge != null)
-          hashCode = hashCode * 59 + this.PimRpMappingsPerEdge.GetHashCode();
+          foreach (var item in this.PimRpMappingsPerEdge)
+              hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
         return hashCode;
     }
 

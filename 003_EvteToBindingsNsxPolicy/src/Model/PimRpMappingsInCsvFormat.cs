@@ -77,9 +77,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     public override int GetHashCode()
     {
       int hashCode = base.GetHashCode();
-        // Uses the list instance's hash, so content-equal result lists may hash differently.
+        // Lists are hashed item by item, in order, as Equals compares them.
         if (this.Results != null)
-          hashCode = hashCode * 59 + this.Results.GetHashCode();
+          foreach (var item in this.Results)
+              hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
         return hashCode;
     }
 

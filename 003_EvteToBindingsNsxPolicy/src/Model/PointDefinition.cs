@@ -271,9 +271,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = (hashCode * 59) + this.Field.GetHashCode();
                 if (this.Navigation != null)
                     hashCode = (hashCode * 59) + this.Navigation.GetHashCode();
-                // The list's own GetHashCode is used here, not a hash built from its elements.
+                // Lists are hashed item by item, in order, as Equals compares them.
                 if (this.Tooltip != null)
-                    hashCode = (hashCode * 59) + this.Tooltip.GetHashCode();
+                    foreach (var item in this.Tooltip)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.XValue != null)
                     hashCode = (hashCode * 59) + this.XValue.GetHashCode();
                 if (this.YValue != null)

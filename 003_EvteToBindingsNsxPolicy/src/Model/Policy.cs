@@ -542,10 +542,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = (hashCode * 59) + this.RuleCount.GetHashCode();
                 if (this.SchedulerPath != null)
                     hashCode = (hashCode * 59) + this.SchedulerPath.GetHashCode();
-                // Uses the list's reference hash while Equals compares contents, so equal policies
-                // holding different list instances can hash differently.
+                // Lists are hashed item by item, in order, as Equals compares them.
                 if (this.Scope != null)
-                    hashCode = (hashCode * 59) + this.Scope.GetHashCode();
+                    foreach (var item in this.Scope)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 
                     if (this.SequenceNumber != null)
                         hashCode = (hashCode * 59) + this.SequenceNumber.GetHashCode();

@@ -107,10 +107,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             int hashCode = base.GetHashCode();
             
-                // Reference hash of the list, while Equals compares contents, so equal errors may
-                // hash differently.
+                // Lists are hashed item by item, in order, as Equals compares them.
                 if (this.RelatedErrors != null)
-                    hashCode = (hashCode * 59) + this.RelatedErrors.GetHashCode();
+                    foreach (var item in this.RelatedErrors)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                  
             return hashCode;
         }

@@ -112,7 +112,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // fields null hashes to 41.
             int hashCode = 41;
                 if (this.ArpProxyIp != null)
-                    hashCode = (hashCode * 59) + this.ArpProxyIp.GetHashCode();
+                    foreach (var item in this.ArpProxyIp)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.ServiceId != null)
                     hashCode = (hashCode * 59) + this.ServiceId.GetHashCode();
                  

@@ -377,11 +377,14 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 hashCode = (hashCode * 59) + this.IsALGType.GetHashCode();
                 hashCode = (hashCode * 59) + this.Key.GetHashCode();
                 if (this.Metadata != null)
-                    hashCode = (hashCode * 59) + this.Metadata.GetHashCode();
+                    foreach (var item in this.Metadata)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.SubAttributes != null)
-                    hashCode = (hashCode * 59) + this.SubAttributes.GetHashCode();
+                    foreach (var item in this.SubAttributes)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.Value != null)
-                    hashCode = (hashCode * 59) + this.Value.GetHashCode();
+                    foreach (var item in this.Value)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

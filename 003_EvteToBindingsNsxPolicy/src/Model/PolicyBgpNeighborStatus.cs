@@ -725,18 +725,18 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Lists contribute their reference hash, not a hash of their contents. Two equal
-            // objects with distinct but identical lists can therefore hash differently, which
-            // breaks them as keys in a dictionary or set.
+            // Lists are hashed item by item, in order, as Equals compares them.
             unchecked // Overflow is fine, just wrap
             {
                 // Each field folds in as hash * 59 + fieldHash, starting from 41. For example, 41
                 // * 59 + 3 = 2422. Null reference fields are skipped entirely.
                 int hashCode = 41;
                 if (this.AddressFamilies != null)
-                    hashCode = hashCode * 59 + this.AddressFamilies.GetHashCode();
+                    foreach (var item in this.AddressFamilies)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AnnouncedCapabilities != null)
-                    hashCode = hashCode * 59 + this.AnnouncedCapabilities.GetHashCode();
+                    foreach (var item in this.AnnouncedCapabilities)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 hashCode = hashCode * 59 + this.ConnectionDropCount.GetHashCode();
                 hashCode = hashCode * 59 + this.ConnectionState.GetHashCode();
                 if (this.EdgePath != null)
@@ -751,7 +751,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 hashCode = hashCode * 59 + this.MessagesReceived.GetHashCode();
                 hashCode = hashCode * 59 + this.MessagesSent.GetHashCode();
                 if (this.NegotiatedCapability != null)
-                    hashCode = hashCode * 59 + this.NegotiatedCapability.GetHashCode();
+                    foreach (var item in this.NegotiatedCapability)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.NeighborAddress != null)
                     hashCode = hashCode * 59 + this.NeighborAddress.GetHashCode();
                 if (this.NeighborRouterId != null)

@@ -101,10 +101,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             unchecked // Overflow is fine, just wrap
             {
                 // This is seeded from the base class hash rather than 41, so the base class fields
-                // contribute. The list adds only its reference hash.
+                // contribute. Lists are hashed item by item, in order, as Equals compares them.
                 var hashCode = base.GetHashCode();
                 if (this.CapacityUsage != null)
-                    hashCode = hashCode * 59 + this.CapacityUsage.GetHashCode();
+                    foreach (var item in this.CapacityUsage)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -110,9 +110,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 int hashCode = 41;
                 // An absent LastUpdatedTime hashes the same as 0.
                 hashCode = hashCode * 59 + this.LastUpdatedTime.GetHashCode();
-                // The list adds its reference hash, not a hash of its contents.
+                // Lists are hashed item by item, in order, as Equals compares them.
                 if (this.NonCompliantConfigs != null)
-                    hashCode = hashCode * 59 + this.NonCompliantConfigs.GetHashCode();
+                    foreach (var item in this.NonCompliantConfigs)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -146,10 +146,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // This is seeded from the base class hash. Children adds only its reference hash.
+                // This is seeded from the base class hash. Children adds the hashes of its items.
                 var hashCode = base.GetHashCode();
                 if (this.Children != null)
-                    hashCode = hashCode * 59 + this.Children.GetHashCode();
+                    foreach (var item in this.Children)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 hashCode = hashCode * 59 + this.MarkedForDelete.GetHashCode();
                 hashCode = hashCode * 59 + this.Overridden.GetHashCode();
                 return hashCode;

@@ -98,14 +98,14 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash uses the list reference, not its items, so two equal instances with
-            // distinct but matching lists can hash differently.
+            // Lists are hashed item by item, in order, as Equals compares them.
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
 
                 if (this.Cluster != null)
-                    hashCode = hashCode * 59 + this.Cluster.GetHashCode();
+                    foreach (var item in this.Cluster)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 
                 return hashCode;
             }

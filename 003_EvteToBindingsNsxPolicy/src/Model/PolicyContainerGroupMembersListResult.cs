@@ -97,12 +97,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // Starts from the ListResult hash so paging fields feed in; Results adds its list
-                // reference, not its contents.
+                // Starts from the ListResult hash so paging fields feed in. Lists are hashed item
+                // by item, in order, as Equals compares them.
                 int hashCode = base.GetHashCode();
 
                 if (this.Results != null)
-                    hashCode = hashCode * 59 + this.Results.GetHashCode();
+                    foreach (var item in this.Results)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 
                 return hashCode;
             }

@@ -321,7 +321,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = hashCode * 59 + this.CacheSize.GetHashCode();
 
                 if (this.ConditionalForwarderZonePaths != null)
-                    hashCode = hashCode * 59 + this.ConditionalForwarderZonePaths.GetHashCode();
+                    foreach (var item in this.ConditionalForwarderZonePaths)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 
                 if (this.DefaultForwarderZonePath != null)
                     hashCode = hashCode * 59 + this.DefaultForwarderZonePath.GetHashCode();

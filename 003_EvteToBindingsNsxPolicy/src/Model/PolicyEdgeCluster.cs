@@ -178,8 +178,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 hashCode = (hashCode * 59) + NsxId.GetHashCode();
             }
             if (RtepIps != null) {
-                // This hashes the list reference, not the addresses in it.
-                hashCode = (hashCode * 59) + RtepIps.GetHashCode();
+                // Lists are hashed item by item, in order, as Equals compares them.
+                foreach (var item in RtepIps)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
             return hashCode;
         }

@@ -106,9 +106,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 hashCode = (hashCode * 59) + EdgeClusterPath.GetHashCode();
             }
             if (EdgeNodes != null) {
-                // This hashes the list reference, so equal summaries built from different lists
-                // usually hash differently.
-                hashCode = (hashCode * 59) + EdgeNodes.GetHashCode();
+                // Lists are hashed item by item, in order, as Equals compares them.
+                foreach (var item in EdgeNodes)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
             return hashCode;
         }

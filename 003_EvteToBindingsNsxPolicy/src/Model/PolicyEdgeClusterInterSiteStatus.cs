@@ -204,7 +204,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             // halves into an int.
             hashCode = (hashCode * 59) + LastUpdateTimestamp.GetHashCode();
             if (MemberStatus != null) {
-                hashCode = (hashCode * 59) + MemberStatus.GetHashCode();
+                foreach (var item in MemberStatus)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
             // A null OverallStatus contributes zero.
             hashCode = (hashCode * 59) + OverallStatus.GetHashCode();

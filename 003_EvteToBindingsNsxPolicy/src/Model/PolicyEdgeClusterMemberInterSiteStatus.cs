@@ -209,10 +209,10 @@ public partial class PolicyEdgeClusterMemberInterSiteStatus :  IEquatable<Policy
             if (this.EdgeNodePath != null)
                 hashCode = hashCode * 59 + this.EdgeNodePath.GetHashCode();
                 hashCode = hashCode * 59 + this.EstablishedBgpSessions.GetHashCode();
-            // The list's own GetHashCode is reference based, while Equals compares contents, so
-            // two equal objects with separate but matching lists can hash differently.
+            // Lists are hashed item by item, in order, as Equals compares them.
             if (this.NeighborStatus != null)
-                hashCode = hashCode * 59 + this.NeighborStatus.GetHashCode();
+                foreach (var item in this.NeighborStatus)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 // The nullable Status hashes to 0 when unset, so it is always mixed in with no
                 // null check.
                 hashCode = hashCode * 59 + this.Status.GetHashCode();

@@ -129,9 +129,10 @@ public partial class PolicyEdgeNodeInterSiteBgpSummary :  IEquatable<PolicyEdgeN
             if (this.EdgeNodePath != null)
                 hashCode = hashCode * 59 + this.EdgeNodePath.GetHashCode();
                 hashCode = hashCode * 59 + this.LastUpdateTimestamp.GetHashCode();
-            // A list hashes by reference, so equal content does not guarantee an equal hash.
+            // Lists are hashed item by item, in order, as Equals compares them.
             if (this.NeighborStatus != null)
-                hashCode = hashCode * 59 + this.NeighborStatus.GetHashCode();
+                foreach (var item in this.NeighborStatus)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             return hashCode;
         }
     }

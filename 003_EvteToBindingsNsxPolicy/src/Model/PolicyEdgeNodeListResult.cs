@@ -93,9 +93,10 @@ public partial class PolicyEdgeNodeListResult : ListResult,  IEquatable<PolicyEd
         {
             // Inherited fields are folded in first.
             int hashCode = base.GetHashCode();
-            // List hashing is by reference and can differ for lists that are equal by content.
+            // Lists are hashed item by item, in order, as Equals compares them.
             if (this.Results != null)
-                hashCode = hashCode * 59 + this.Results.GetHashCode();
+                foreach (var item in this.Results)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             return hashCode;
         }
     }

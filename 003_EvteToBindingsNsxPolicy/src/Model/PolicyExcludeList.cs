@@ -91,9 +91,10 @@ public partial class PolicyExcludeList : PolicyConfigResource,  IEquatable<Polic
         unchecked // Overflow is fine, just wrap
         {
             int hashCode = base.GetHashCode();
-            // The hash depends on the list's identity, not on its contents.
+            // Lists are hashed item by item, in order, as Equals compares them.
             if (this.Members != null)
-                hashCode = hashCode * 59 + this.Members.GetHashCode();
+                foreach (var item in this.Members)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             return hashCode;
         }
     }

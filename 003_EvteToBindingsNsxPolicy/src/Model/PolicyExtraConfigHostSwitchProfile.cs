@@ -93,9 +93,10 @@ public partial class PolicyExtraConfigHostSwitchProfile : PolicyBaseHostSwitchPr
         unchecked // Overflow is fine, just wrap
         {
             int hashCode = base.GetHashCode();
-            // The list is hashed by reference.
+            // Lists are hashed item by item, in order, as Equals compares them.
             if (this.ExtraConfigs != null)
-                hashCode = hashCode * 59 + this.ExtraConfigs.GetHashCode();
+                foreach (var item in this.ExtraConfigs)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             return hashCode;
         }
     }

@@ -113,10 +113,10 @@ public partial class PolicyFineTuningResourceInfo :  IEquatable<PolicyFineTuning
         unchecked // Overflow is fine, just wrap
         {
             int hashCode = 41;
-            // The reference-based list hash keeps the hash from walking the nested tree, but equal
-            // trees may hash differently.
+            // Lists are hashed item by item, in order, as Equals compares them.
             if (this.Fields != null)
-                hashCode = hashCode * 59 + this.Fields.GetHashCode();
+                foreach (var item in this.Fields)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.ResourceName != null)
                 hashCode = hashCode * 59 + this.ResourceName.GetHashCode();
             return hashCode;

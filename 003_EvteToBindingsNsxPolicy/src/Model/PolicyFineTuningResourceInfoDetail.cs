@@ -116,8 +116,7 @@ public partial class PolicyFineTuningResourceInfoDetail :  IEquatable<PolicyFine
             int hashCode = 41;
             if (this.FieldName != null)
                 hashCode = hashCode * 59 + this.FieldName.GetHashCode();
-            // Hashing SubType recurses into the nested info, which hashes its field list by
-            // reference.
+            // Lists are hashed item by item, in order, as Equals compares them.
             if (this.SubType != null)
                 hashCode = hashCode * 59 + this.SubType.GetHashCode();
             return hashCode;

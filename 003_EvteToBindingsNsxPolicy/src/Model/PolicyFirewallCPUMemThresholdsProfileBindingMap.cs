@@ -119,7 +119,8 @@ public partial class PolicyFirewallCPUMemThresholdsProfileBindingMap : ProfileBi
             if (this.SequenceNumber != null)
                 hashCode = hashCode * 59 + this.SequenceNumber.GetHashCode();
             if (this.TransportNodes != null)
-                hashCode = hashCode * 59 + this.TransportNodes.GetHashCode();
+                foreach (var item in this.TransportNodes)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             return hashCode;
         }
     }

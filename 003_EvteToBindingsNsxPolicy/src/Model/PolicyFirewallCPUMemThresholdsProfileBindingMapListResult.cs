@@ -104,11 +104,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash uses the list reference, not its items, so two instances that are Equal by
-            // SequenceEqual can still hash differently.
+            // Lists are hashed item by item, in order, as Equals compares them.
             int hashCode = base.GetHashCode();
             if (Results != null)
-                hashCode = hashCode * 59 + Results.GetHashCode();
+                foreach (var item in Results)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             return hashCode;
         }
 

@@ -102,11 +102,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The list reference, not its items, feeds the hash, so instances that are Equal may
-            // hash differently.
+            // Lists are hashed item by item, in order, as Equals compares them.
             int hashCode = base.GetHashCode();
             if (Results != null)
-                hashCode = hashCode * 59 + Results.GetHashCode();
+                foreach (var item in Results)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             return hashCode;
         }
 

@@ -396,7 +396,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // which fields are present.
             int hashCode = base.GetHashCode();
             if (this.Days != null)
-                hashCode = hashCode * 59 + this.Days.GetHashCode();
+                foreach (var item in this.Days)
+                    hashCode = hashCode * 59 + item.GetHashCode();
             if (this.EndDate != null)
                 hashCode = hashCode * 59 + this.EndDate.GetHashCode();
             if (this.EndTime != null)
@@ -407,7 +408,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (this.StartTime != null)
                 hashCode = hashCode * 59 + this.StartTime.GetHashCode();
             if (this.TimeInterval != null)
-                hashCode = hashCode * 59 + this.TimeInterval.GetHashCode();
+                foreach (var item in this.TimeInterval)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             // Timezone always adds a step, even when it is unset at 0.
             hashCode = hashCode * 59 + this.Timezone.GetHashCode();
             return hashCode;

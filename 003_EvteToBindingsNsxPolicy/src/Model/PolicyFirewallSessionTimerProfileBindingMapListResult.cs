@@ -101,11 +101,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = base.GetHashCode();
-                // This hashes the List instance, not its items. Two results whose lists are
-                // SequenceEqual but are separate list objects can therefore get different hash
-                // codes.
+                // Lists are hashed item by item, in order, as Equals compares them.
                 if (this.Results != null)
-                    hashCode = (hashCode * 59) + this.Results.GetHashCode();
+                    foreach (var item in this.Results)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -102,10 +102,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = base.GetHashCode();
-                // The list reference is hashed, so two equal result sets held in different List
-                // objects usually hash differently.
+                // Lists are hashed item by item, in order, as Equals compares them.
                 if (this.Results != null)
-                    hashCode = (hashCode * 59) + this.Results.GetHashCode();
+                    foreach (var item in this.Results)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -90,9 +90,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         public override int GetHashCode() {
             int hashCode = 41;
             if (this.Filters != null) {
-                // Hash uses the list reference, so requests built with separate but equal filter
-                // lists usually hash differently.
-                hashCode = (hashCode * 59) + this.Filters.GetHashCode();
+                // Lists are hashed item by item, in order, as Equals compares them.
+                foreach (var item in this.Filters)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
             return hashCode;
         }

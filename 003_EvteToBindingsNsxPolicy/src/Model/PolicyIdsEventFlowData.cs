@@ -419,9 +419,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 hashCode = (hashCode * 59) + this.Gateway.GetHashCode();
             }
             if (this.GatewayTags != null) {
-                // Reference hash of the tag list, so two flows equal by Equals can hash
-                // differently when they hold separate lists.
-                hashCode = (hashCode * 59) + this.GatewayTags.GetHashCode();
+                // Lists are hashed item by item, in order, as Equals compares them.
+                foreach (var item in this.GatewayTags)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
             if (this.Host != null) {
                 hashCode = (hashCode * 59) + this.Host.GetHashCode();

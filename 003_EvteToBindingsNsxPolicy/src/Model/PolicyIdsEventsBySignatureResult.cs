@@ -87,12 +87,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The list adds its reference hash, not a hash of its items. Two instances that Equals
-            // calls equal through SequenceEqual can therefore hash differently.
+            // Lists are hashed item by item, in order, as Equals compares them.
             int hashCode = base.GetHashCode();
             if (this.Results != null)
             {
-                hashCode = (hashCode * 59) + this.Results.GetHashCode();
+                foreach (var item in this.Results)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
             return hashCode;
         }

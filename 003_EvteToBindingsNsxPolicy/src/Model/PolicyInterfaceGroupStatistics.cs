@@ -109,10 +109,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     public override int GetHashCode()
     {
       int hashCode = 41;
-      // List.GetHashCode is the reference hash, so two lists that are equal by SequenceEqual
-      // usually hash differently. Equal objects can then get different hash codes.
+      // Lists are hashed item by item, in order, as Equals compares them.
       if (this.Members != null)
-        hashCode = hashCode * 59 + this.Members.GetHashCode();
+        foreach (var item in this.Members)
+            hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
       if (this.Summary != null)
         hashCode = hashCode * 59 + this.Summary.GetHashCode();
       // Example: with Members null and a Summary hashing to 7, the result is 41 * 59 + 7 = 2426.

@@ -156,9 +156,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
           hashCode = hashCode * 59 + this.LastUpdateTimestamp.GetHashCode();
         if (this.SessionSummary != null)
           hashCode = hashCode * 59 + this.SessionSummary.GetHashCode();
-        // This is the list's reference hash, so lists with equal content can hash differently.
+        // Lists are hashed item by item, in order, as Equals compares them.
         if (this.TrafficSummaryPerSession != null)
-          hashCode = hashCode * 59 + this.TrafficSummaryPerSession.GetHashCode();
+          foreach (var item in this.TrafficSummaryPerSession)
+              hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
         return hashCode;
     }
 

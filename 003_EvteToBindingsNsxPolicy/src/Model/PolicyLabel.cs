@@ -114,10 +114,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// <returns>Hash code</returns>
     public override int GetHashCode()
     {
-      // Refs contributes its reference hash, not a hash of its contents.
+      // Lists are hashed item by item, in order, as Equals compares them.
       int hashCode = base.GetHashCode();
       if (this.Refs != null)
-        hashCode = hashCode * 59 + this.Refs.GetHashCode();
+        foreach (var item in this.Refs)
+            hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
       if (this.Type != null)
         hashCode = hashCode * 59 + this.Type.GetHashCode();
       return hashCode;

@@ -85,9 +85,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     public override int GetHashCode()
     {
       int hashCode = base.GetHashCode();
-      // Results contributes the list's reference hash, so equal result lists can hash differently.
+      // Lists are hashed item by item, in order, as Equals compares them.
       if (this.Results != null)
-        hashCode = hashCode * 59 + this.Results.GetHashCode();
+        foreach (var item in this.Results)
+            hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
       return hashCode;
     }
 

@@ -153,13 +153,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Statistics is hashed through the list reference, so equal copies can hash
-            // differently.
+            // Lists are hashed item by item, in order, as Equals compares them.
             int hashCode = 41;
                 if (this.MetadataProxyPath != null)
                     hashCode = hashCode * 59 + this.MetadataProxyPath.GetHashCode();
                 if (this.Statistics != null)
-                    hashCode = hashCode * 59 + this.Statistics.GetHashCode();
+                    foreach (var item in this.Statistics)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 hashCode = hashCode * 59 + this.Timestamp.GetHashCode();
             return hashCode;
         }

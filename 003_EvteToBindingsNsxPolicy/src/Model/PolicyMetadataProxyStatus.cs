@@ -184,13 +184,14 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         public override int GetHashCode()
         {
             // The field order here has to stay aligned with Equals only in which fields it covers,
-            // not in their order; TransportNodes is hashed by list reference.
+            // not in their order. Lists are hashed item by item, in order, as Equals compares them.
             int hashCode = 41;
                 if (this.ErrorMessage != null)
                     hashCode = hashCode * 59 + this.ErrorMessage.GetHashCode();
                 hashCode = hashCode * 59 + this.ProxyStatus.GetHashCode();
                 if (this.TransportNodes != null)
-                    hashCode = hashCode * 59 + this.TransportNodes.GetHashCode();
+                    foreach (var item in this.TransportNodes)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             return hashCode;
         }
 

@@ -124,12 +124,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The per-edge list is hashed by reference, not by its contents.
+            // Lists are hashed item by item, in order, as Equals compares them.
             int hashCode = base.GetHashCode();
                 if (this.GatewayPath != null)
                     hashCode = hashCode * 59 + this.GatewayPath.GetHashCode();
                 if (this.McastForwardingPerEdge != null)
-                    hashCode = hashCode * 59 + this.McastForwardingPerEdge.GetHashCode();
+                    foreach (var item in this.McastForwardingPerEdge)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             return hashCode;
         }
 

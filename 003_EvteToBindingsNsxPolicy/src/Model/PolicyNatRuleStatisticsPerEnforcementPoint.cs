@@ -154,7 +154,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     if (this.RulePath != null)
                     hashCode = hashCode * 59 + this.RulePath.GetHashCode();
                     if (this.RuleStatistics != null)
-                    hashCode = hashCode * 59 + this.RuleStatistics.GetHashCode();
+                    foreach (var item in this.RuleStatistics)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

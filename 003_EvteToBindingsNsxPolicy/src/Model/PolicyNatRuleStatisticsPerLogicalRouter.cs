@@ -207,7 +207,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     if (this.LastUpdateTimestamp != null)
                     hashCode = hashCode * 59 + this.LastUpdateTimestamp.GetHashCode();
                     if (this.PerNodeStatistics != null)
-                    hashCode = hashCode * 59 + this.PerNodeStatistics.GetHashCode();
+                    foreach (var item in this.PerNodeStatistics)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     if (this.RouterPath != null)
                     hashCode = hashCode * 59 + this.RouterPath.GetHashCode();
                     if (this.Statistics != null)

@@ -134,7 +134,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     if (this.Enabled != null)
                     hashCode = hashCode * 59 + this.Enabled.GetHashCode();
                     if (this.HostInfraTrafficRes != null)
-                    hashCode = hashCode * 59 + this.HostInfraTrafficRes.GetHashCode();
+                    foreach (var item in this.HostInfraTrafficRes)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

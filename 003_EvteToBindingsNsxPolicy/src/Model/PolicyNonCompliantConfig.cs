@@ -157,7 +157,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 int hashCode = 41;
                     if (this.AffectedResources != null)
-                    hashCode = hashCode * 59 + this.AffectedResources.GetHashCode();
+                    foreach (var item in this.AffectedResources)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     if (this.Description != null)
                     hashCode = hashCode * 59 + this.Description.GetHashCode();
                     if (this.NonComplianceCode != null)

@@ -133,7 +133,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     if (this.LastUpdateTimestamp != null)
                     hashCode = hashCode * 59 + this.LastUpdateTimestamp.GetHashCode();
                     if (this.Results != null)
-                    hashCode = hashCode * 59 + this.Results.GetHashCode();
+                    foreach (var item in this.Results)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     if (this.Tier0Path != null)
                     hashCode = hashCode * 59 + this.Tier0Path.GetHashCode();
                 return hashCode;

@@ -170,7 +170,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     if (this.RpAddress != null)
                     hashCode = hashCode * 59 + this.RpAddress.GetHashCode();
                     if (this.RpAddressMulticastRanges != null)
-                    hashCode = hashCode * 59 + this.RpAddressMulticastRanges.GetHashCode();
+                    foreach (var item in this.RpAddressMulticastRanges)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -433,12 +433,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             unchecked {  // Overflow is fine, just wrap
                 // Seeded from the base hash so that the inherited fields take part as well.
                 int hashCode = base.GetHashCode();
-                // List hashes come from List.GetHashCode, which depends on the reference. Two
-                // lists that compare equal element by element can still hash differently.
+                // Lists are hashed item by item, in order, as Equals compares them.
                 if (this.Alarms != null)
-                    hashCode = (hashCode * 59) + this.Alarms.GetHashCode();
+                    foreach (var item in this.Alarms)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.IntentReference != null)
-                    hashCode = (hashCode * 59) + this.IntentReference.GetHashCode();
+                    foreach (var item in this.IntentReference)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.OperationalStatus != null)
                     hashCode = (hashCode * 59) + this.OperationalStatus.GetHashCode();
                 if (this.OperationalStatusError != null)
@@ -449,7 +450,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     hashCode = (hashCode * 59) + this.PublishStatusError.GetHashCode();
                 hashCode = (hashCode * 59) + this.PublishStatusErrorCode.GetHashCode();
                 if (this.PublishStatusErrorDetails != null)
-                    hashCode = (hashCode * 59) + this.PublishStatusErrorDetails.GetHashCode();
+                    foreach (var item in this.PublishStatusErrorDetails)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.RealizationApi != null)
                     hashCode = (hashCode * 59) + this.RealizationApi.GetHashCode();
                 if (this.RealizationSpecificIdentifier != null)

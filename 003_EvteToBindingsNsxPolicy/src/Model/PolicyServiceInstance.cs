@@ -690,7 +690,8 @@ public class PolicyServiceInstance : BasePolicyServiceInstance, System.IEquatabl
             // Null fields are skipped rather than mixed in, so a null field and a field absent
             // from both objects give the same contribution.
             if (this.Attributes != null)
-                hashCode = hashCode * 59 + this.Attributes.GetHashCode();
+                foreach (var item in this.Attributes)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.ComputeId != null)
                 hashCode = hashCode * 59 + this.ComputeId.GetHashCode();
             if (this.ContextId != null)

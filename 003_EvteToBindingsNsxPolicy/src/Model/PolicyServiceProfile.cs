@@ -224,7 +224,8 @@ public class PolicyServiceProfile : PolicyConfigResource, System.IEquatable<Poli
         {
             int hashCode = base.GetHashCode();
             if (this.Attributes != null)
-                hashCode = hashCode * 59 + this.Attributes.GetHashCode();
+                foreach (var item in this.Attributes)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             // A null RedirectionAction hashes to 0 through Nullable, so this step needs no null
             // check.
             hashCode = hashCode * 59 + this.RedirectionAction.GetHashCode();

@@ -212,7 +212,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             hashCode = hashCode * 59 + Datatype.GetHashCode();
             hashCode = hashCode * 59 + Key.GetHashCode();
             if (this.Value != null)
-                hashCode = hashCode * 59 + this.Value.GetHashCode();
+                foreach (var item in this.Value)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 
             return hashCode;
         }

@@ -389,14 +389,16 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             }
             if (this.TransportZoneProfilePaths != null)
             {
-                // This uses the list object's own GetHashCode, not a hash of its elements.
-                hashCode = (hashCode * 59) + this.TransportZoneProfilePaths.GetHashCode();
+                // Lists are hashed item by item, in order, as Equals compares them.
+                foreach (var item in this.TransportZoneProfilePaths)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
             // A nullable enum with no value hashes to 0, so unset still adds a term.
             hashCode = (hashCode * 59) + this.TzType.GetHashCode();
             if (this.UplinkTeamingPolicyNames != null)
             {
-                hashCode = (hashCode * 59) + this.UplinkTeamingPolicyNames.GetHashCode();
+                foreach (var item in this.UplinkTeamingPolicyNames)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
             return hashCode;
         }

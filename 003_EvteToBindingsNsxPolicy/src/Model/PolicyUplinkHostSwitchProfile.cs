@@ -320,12 +320,14 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             int hashCode = base.GetHashCode();
             if (this.Lags != null)
             {
-                hashCode = (hashCode * 59) + this.Lags.GetHashCode();
+                foreach (var item in this.Lags)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
             hashCode = (hashCode * 59) + this.Mtu.GetHashCode();
             if (this.NamedTeamings != null)
             {
-                hashCode = (hashCode * 59) + this.NamedTeamings.GetHashCode();
+                foreach (var item in this.NamedTeamings)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
             // An OverlayEncap with no value contributes 0.
             hashCode = (hashCode * 59) + this.OverlayEncap.GetHashCode();

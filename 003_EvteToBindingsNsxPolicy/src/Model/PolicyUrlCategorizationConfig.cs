@@ -185,7 +185,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             int hashCode = base.GetHashCode();
             if (this.ContextProfiles != null)
             {
-                hashCode = (hashCode * 59) + this.ContextProfiles.GetHashCode();
+                foreach (var item in this.ContextProfiles)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
             hashCode = (hashCode * 59) + this.Enabled.GetHashCode();
             hashCode = (hashCode * 59) + this.UpdateFrequency.GetHashCode();

@@ -108,11 +108,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hash combines the base value with the list reference; a null list is skipped.
+            // A null list is skipped. Lists are hashed item by item, in order, as Equals compares
+            // them.
             int hashCode = base.GetHashCode();
             if (this.Results != null)
             {
-                hashCode = (hashCode * 59) + this.Results.GetHashCode();
+                foreach (var item in this.Results)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
             return hashCode;
         }

@@ -399,10 +399,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 hashCode = hashCode * 59 + this.FilterAction.GetHashCode();
                 if (this.GreKey != null)
                     hashCode = hashCode * 59 + this.GreKey.GetHashCode();
-                // Hashes the list reference, so equal filter lists generally give different
-                // hashes.
+                // Lists are hashed item by item, in order, as Equals compares them.
                 if (this.PortMirroringFilters != null)
-                    hashCode = hashCode * 59 + this.PortMirroringFilters.GetHashCode();
+                    foreach (var item in this.PortMirroringFilters)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 hashCode = hashCode * 59 + this.ProfileType.GetHashCode();
                 hashCode = hashCode * 59 + this.SnapLength.GetHashCode();
                 hashCode = hashCode * 59 + this.TcpIpStack.GetHashCode();

@@ -81,7 +81,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 // With no cluster ids the hash is the fixed seed 41.
                 int hashCode = 41;
                 if (this.ClusterIds != null)
-                    hashCode = (hashCode * 59) + this.ClusterIds.GetHashCode();
+                    foreach (var item in this.ClusterIds)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
 
                 return hashCode;
             }

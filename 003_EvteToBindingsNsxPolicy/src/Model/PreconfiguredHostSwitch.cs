@@ -164,14 +164,15 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 // Fields fold in declaration order from seed 41; a null field is skipped rather
                 // than mixed in.
                 int hashCode = 41;
-                // List hashes are reference based, so two switches that are equal here can still
-                // hash differently.
+                // Lists are hashed item by item, in order, as Equals compares them.
                 if (this.Endpoints != null)
-                    hashCode = (hashCode * 59) + this.Endpoints.GetHashCode();
+                    foreach (var item in this.Endpoints)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.HostSwitchId != null)
                     hashCode = (hashCode * 59) + this.HostSwitchId.GetHashCode();
                 if (this.TransportZoneEndpoints != null)
-                    hashCode = (hashCode * 59) + this.TransportZoneEndpoints.GetHashCode();
+                    foreach (var item in this.TransportZoneEndpoints)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
 
                 return hashCode;
             }

@@ -95,10 +95,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         {
             unchecked // Overflow is fine, just wrap
             {
-                // Keeps inherited fields in the hash before adding the reference-based list hash.
+                // Lists are hashed item by item, in order, as Equals compares them.
                 int hashCode = base.GetHashCode();
                 if (this.HostSwitches != null)
-                    hashCode = (hashCode * 59) + this.HostSwitches.GetHashCode();
+                    foreach (var item in this.HostSwitches)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

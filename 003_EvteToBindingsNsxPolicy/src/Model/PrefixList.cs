@@ -95,9 +95,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = base.GetHashCode();
-                // The list hash is per reference, so equal prefix lists can hash differently.
+                // Lists are hashed item by item, in order, as Equals compares them.
                 if (this.Prefixes != null)
-                    hashCode = (hashCode * 59) + this.Prefixes.GetHashCode();
+                    foreach (var item in this.Prefixes)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -96,10 +96,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         public override int GetHashCode() {
             int hashCode = base.GetHashCode();
             if (this.Results != null) {
-                // This uses the list's reference hash, so two equal instances with different list
-                // objects can hash differently. Keep that in mind before using this type as a
-                // dictionary key.
-                hashCode = (hashCode * 59) + this.Results.GetHashCode();
+                // Lists are hashed item by item, in order, as Equals compares them.
+                foreach (var item in this.Results)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
             return hashCode;
         }

@@ -97,9 +97,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         public override int GetHashCode() {
             int hashCode = 41;
             if (this.Attributes != null) {
-                // The hash is the list's reference hash, not a hash of its contents, so equal
-                // instances built from separate lists need not share a hash code.
-                hashCode = (hashCode * 59) + this.Attributes.GetHashCode();
+                // Lists are hashed item by item, in order, as Equals compares them.
+                foreach (var item in this.Attributes)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
             return hashCode;
         }

@@ -509,9 +509,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 hashCode = (hashCode * 59) + this.Navigation.GetHashCode();
             }
             if (this.RenderConfiguration != null) {
-                // This uses the list's reference hash, so it can differ for two instances whose
-                // lists compare equal element by element.
-                hashCode = (hashCode * 59) + this.RenderConfiguration.GetHashCode();
+                // Lists are hashed item by item, in order, as Equals compares them.
+                foreach (var item in this.RenderConfiguration)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
             hashCode = (hashCode * 59) + this.Rowspan.GetHashCode();
             hashCode = (hashCode * 59) + this.Separator.GetHashCode();

@@ -177,13 +177,15 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 // A fixed seed is used because there is no base hash.
                 int hashCode = 41;
-                // The lists contribute their own GetHashCode value.
+                // Lists are hashed item by item, in order, as Equals compares them.
                 if (this.DnsServer != null)
-                    hashCode = hashCode * 59 + this.DnsServer.GetHashCode();
+                    foreach (var item in this.DnsServer)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.DnsServerLifetime != null)
                     hashCode = hashCode * 59 + this.DnsServerLifetime.GetHashCode();
                 if (this.DomainName != null)
-                    hashCode = hashCode * 59 + this.DomainName.GetHashCode();
+                    foreach (var item in this.DomainName)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.DomainNameLifetime != null)
                     hashCode = hashCode * 59 + this.DomainNameLifetime.GetHashCode();
                 return hashCode;

@@ -231,15 +231,18 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             int hashCode = base.GetHashCode();
                 hashCode = (hashCode * 59) + this.Action.GetHashCode();
                 if (this.Destinations != null)
-                    hashCode = (hashCode * 59) + this.Destinations.GetHashCode();
+                    foreach (var item in this.Destinations)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
 
                 hashCode = (hashCode * 59) + this.Direction.GetHashCode();
                     hashCode = (hashCode * 59) + this.Disabled.GetHashCode();
                     if (this.Services != null)
-                    hashCode = (hashCode * 59) + this.Services.GetHashCode();
+                    foreach (var item in this.Services)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
 
                 if (this.Sources != null)
-                    hashCode = (hashCode * 59) + this.Sources.GetHashCode();
+                    foreach (var item in this.Sources)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
 
             return hashCode;
         }

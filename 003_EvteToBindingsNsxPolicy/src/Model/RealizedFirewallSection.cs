@@ -147,7 +147,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             int hashCode = base.GetHashCode();
                 hashCode = (hashCode * 59) + this.RuleCount.GetHashCode();
                 if (this.Rules != null)
-                    hashCode = (hashCode * 59) + this.Rules.GetHashCode();
+                    foreach (var item in this.Rules)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
 
                 hashCode = (hashCode * 59) + this.SectionType.GetHashCode();
 

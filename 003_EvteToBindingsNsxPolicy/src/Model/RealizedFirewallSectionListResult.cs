@@ -81,10 +81,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The list is hashed by reference, not by its contents.
+            // Lists are hashed item by item, in order, as Equals compares them.
             int hashCode = base.GetHashCode();
                 if (this.Results != null)
-                    hashCode = (hashCode * 59) + this.Results.GetHashCode();
+                    foreach (var item in this.Results)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
 
             return hashCode;
         }

@@ -83,11 +83,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The list is hashed by reference, so equal contents in different list instances
-            // usually hash differently.
+            // Lists are hashed item by item, in order, as Equals compares them.
             int hashCode = base.GetHashCode();
                 if (this._RealizedFirewalls != null)
-                    hashCode = (hashCode * 59) + this._RealizedFirewalls.GetHashCode();
+                    foreach (var item in this._RealizedFirewalls)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
 
             return hashCode;
         }

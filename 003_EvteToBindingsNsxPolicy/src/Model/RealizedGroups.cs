@@ -82,10 +82,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The list is hashed by reference, so this is weaker than equality.
+            // Lists are hashed item by item, in order, as Equals compares them.
             int hashCode = base.GetHashCode();
                 if (this._RealizedGroups != null)
-                    hashCode = (hashCode * 59) + this._RealizedGroups.GetHashCode();
+                    foreach (var item in this._RealizedGroups)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
 
             return hashCode;
         }

@@ -94,11 +94,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The list's own GetHashCode is reference based, so two groups that Equals calls equal
-            // through SequenceEqual on distinct lists can still hash differently.
+            // Lists are hashed item by item, in order, as Equals compares them.
             int hashCode = base.GetHashCode();
                 if (this.Evaluations != null)
-                    hashCode = hashCode * 59 + this.Evaluations.GetHashCode();
+                    foreach (var item in this.Evaluations)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
         }
 

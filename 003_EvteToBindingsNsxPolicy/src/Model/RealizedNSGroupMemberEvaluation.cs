@@ -160,20 +160,22 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The list members contribute reference-based hashes while Equals compares their
-            // elements, so equal evaluations may hash apart.
+            // Lists are hashed item by item, in order, as Equals compares them.
             int hashCode = base.GetHashCode();
                 if (this.LogicalPorts != null)
-                    hashCode = hashCode * 59 + this.LogicalPorts.GetHashCode();
+                    foreach (var item in this.LogicalPorts)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.LogicalSwitches != null)
-                    hashCode = hashCode * 59 + this.LogicalSwitches.GetHashCode();
+                    foreach (var item in this.LogicalSwitches)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 // This null test on a long is always true, so MemberCount is always mixed in; with
                 // no unchecked block here, whether an overflowing multiply throws depends on the
                 // project's checked setting.
                 if (this.MemberCount != null)
                     hashCode = hashCode * 59 + this.MemberCount.GetHashCode();
                 if (this.VirtualMachines != null)
-                    hashCode = hashCode * 59 + this.VirtualMachines.GetHashCode();
+                    foreach (var item in this.VirtualMachines)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
         }
 

@@ -94,7 +94,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // in Equals.
             int hashCode = base.GetHashCode();
                 if (this.Evaluations != null)
-                    hashCode = hashCode * 59 + this.Evaluations.GetHashCode();
+                    foreach (var item in this.Evaluations)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
         }
 

@@ -118,10 +118,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // hash.
                 if (this.MemberCount != null)
                     hashCode = hashCode * 59 + this.MemberCount.GetHashCode();
-                // The list hash is reference based and so does not match the SequenceEqual
-                // comparison in Equals.
+                // Lists are hashed item by item, in order, as Equals compares them.
                 if (this.VirtualMachines != null)
-                    hashCode = hashCode * 59 + this.VirtualMachines.GetHashCode();
+                    foreach (var item in this.VirtualMachines)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
         }
 

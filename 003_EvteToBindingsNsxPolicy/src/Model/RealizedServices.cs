@@ -91,11 +91,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The reference-based list hash can differ between instances that Equals reports as
-            // equal.
+            // Lists are hashed item by item, in order, as Equals compares them.
             int hashCode = base.GetHashCode();
                 if (this._RealizedServices != null)
-                    hashCode = hashCode * 59 + this._RealizedServices.GetHashCode();
+                    foreach (var item in this._RealizedServices)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
         }
 

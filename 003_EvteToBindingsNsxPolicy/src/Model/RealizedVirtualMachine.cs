@@ -189,10 +189,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // With no unchecked block here, whether an overflowing multiply throws depends on the
             // project's checked setting.
             int hashCode = base.GetHashCode();
-                // The list hash is reference based, while Equals compares elements, so equal VMs
-                // may hash apart.
+                // Lists are hashed item by item, in order, as Equals compares them.
                 if (this.ComputeIds != null)
-                    hashCode = hashCode * 59 + this.ComputeIds.GetHashCode();
+                    foreach (var item in this.ComputeIds)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.HostId != null)
                     hashCode = hashCode * 59 + this.HostId.GetHashCode();
                 if (this.LocalIdOnHost != null)

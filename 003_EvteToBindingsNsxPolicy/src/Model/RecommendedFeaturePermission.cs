@@ -161,12 +161,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // The seed 41 gives an instance whose members are all null a hash of 41 rather
                 // than zero.
                 int hashCode = 41;
-                // The list hashes are reference based, so two equal permissions built from
-                // distinct lists usually hash differently.
+                // Lists are hashed item by item, in order, as Equals compares them.
                 if (this.RecommendedPermissions != null)
-                    hashCode = hashCode * 59 + this.RecommendedPermissions.GetHashCode();
+                    foreach (var item in this.RecommendedPermissions)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.SrcFeatures != null)
-                    hashCode = hashCode * 59 + this.SrcFeatures.GetHashCode();
+                    foreach (var item in this.SrcFeatures)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.TargetFeature != null)
                     hashCode = hashCode * 59 + this.TargetFeature.GetHashCode();
                 return hashCode;

@@ -83,10 +83,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         public override int GetHashCode()
         {
             int hashCode = 41;
-            // The list's own hash is by reference, so two instances that compare equal through
-            // SequenceEqual can hash differently.
+            // Lists are hashed item by item, in order, as Equals compares them.
             if (this.Endpoints != null)
-                hashCode = (hashCode * 59) + this.Endpoints.GetHashCode();
+                foreach (var item in this.Endpoints)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             return hashCode;
         }
 

@@ -179,12 +179,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 hashCode = (hashCode * 59) + this.Condition.GetHashCode();
             if (this.DisplayValue != null)
                 hashCode = (hashCode * 59) + this.DisplayValue.GetHashCode();
-            // List hashes are by reference, so equal instances with distinct but matching lists
-            // can hash differently.
+            // Lists are hashed item by item, in order, as Equals compares them.
             if (this.Icons != null)
-                hashCode = (hashCode * 59) + this.Icons.GetHashCode();
+                foreach (var item in this.Icons)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             if (this.Tooltip != null)
-                hashCode = (hashCode * 59) + this.Tooltip.GetHashCode();
+                foreach (var item in this.Tooltip)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             return hashCode;
         }
 

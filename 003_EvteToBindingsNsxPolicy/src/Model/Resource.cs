@@ -134,7 +134,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             int hashCode = 41;
             if (this.Links != null)
-                hashCode = (hashCode * 59) + this.Links.GetHashCode();
+                foreach (var item in this.Links)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             if (this.Schema != null)
                 hashCode = (hashCode * 59) + this.Schema.GetHashCode();
             if (this.Self != null)

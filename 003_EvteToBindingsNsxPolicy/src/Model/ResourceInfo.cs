@@ -108,9 +108,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         public override int GetHashCode()
         {
             int hashCode = 41;
-            // The list is hashed by reference, so equal instances may hash differently.
+            // Lists are hashed item by item, in order, as Equals compares them.
             if (this.ResourceIds != null)
-                hashCode = (hashCode * 59) + this.ResourceIds.GetHashCode();
+                foreach (var item in this.ResourceIds)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             if (this.ResourceType != null)
                 hashCode = (hashCode * 59) + this.ResourceType.GetHashCode();
             return hashCode;

@@ -147,7 +147,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // The hash includes the inherited fields through the base hash.
             int hashCode = base.GetHashCode();
             if (this.OperationTypes != null)
-                hashCode = (hashCode * 59) + this.OperationTypes.GetHashCode();
+                foreach (var item in this.OperationTypes)
+                    hashCode = (hashCode * 59) + item.GetHashCode();
             if (this.ResourcePointer != null)
                 hashCode = (hashCode * 59) + this.ResourcePointer.GetHashCode();
             return hashCode;

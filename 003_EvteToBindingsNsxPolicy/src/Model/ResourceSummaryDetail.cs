@@ -122,9 +122,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 int hashCode = 41;
                 hashCode = (hashCode * 59) + this.ResourceCount.GetHashCode();
-                // The list adds its own object hash, not a hash of its items.
+                // Lists are hashed item by item, in order, as Equals compares them.
                 if (this.ResourceList != null)
-                    hashCode = (hashCode * 59) + this.ResourceList.GetHashCode();
+                    foreach (var item in this.ResourceList)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.ResourceType != null)
                     hashCode = (hashCode * 59) + this.ResourceType.GetHashCode();
                 return hashCode;

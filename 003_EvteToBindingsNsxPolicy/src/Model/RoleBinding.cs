@@ -381,9 +381,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = (hashCode * 59) + this.Name.GetHashCode();
                 hashCode = (hashCode * 59) + this.ReadRolesForPaths.GetHashCode();
                 if (this.Roles != null)
-                    hashCode = (hashCode * 59) + this.Roles.GetHashCode();
+                    foreach (var item in this.Roles)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.RolesForPaths != null)
-                    hashCode = (hashCode * 59) + this.RolesForPaths.GetHashCode();
+                    foreach (var item in this.RolesForPaths)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 hashCode = (hashCode * 59) + this.Stale.GetHashCode();
                 hashCode = (hashCode * 59) + this.Type.GetHashCode();
                 if (this.UserId != null)

@@ -337,9 +337,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // A null PrefixOperator hashes to 0 and still takes part in the mix.
             hashCode = hashCode * 59 + this.PrefixOperator.GetHashCode();
             if (this.RouteAdvertisementTypes != null)
-                hashCode = hashCode * 59 + this.RouteAdvertisementTypes.GetHashCode();
+                foreach (var item in this.RouteAdvertisementTypes)
+                    hashCode = hashCode * 59 + item.GetHashCode();
             if (this.Subnets != null)
-                hashCode = hashCode * 59 + this.Subnets.GetHashCode();
+                foreach (var item in this.Subnets)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             return hashCode;
         }
 

@@ -142,7 +142,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             int hashCode = base.GetHashCode();
             hashCode = hashCode * 59 + this.ForceWhitelisting.GetHashCode();
             if (this.TunnelInterfaces != null)
-                hashCode = hashCode * 59 + this.TunnelInterfaces.GetHashCode();
+                foreach (var item in this.TunnelInterfaces)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             return hashCode;
         }
 

@@ -212,7 +212,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (this.RoutingConfigPath != null)
                 hashCode = hashCode * 59 + this.RoutingConfigPath.GetHashCode();
             if (this.TunnelSubnets != null)
-                hashCode = hashCode * 59 + this.TunnelSubnets.GetHashCode();
+                foreach (var item in this.TunnelSubnets)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             return hashCode;
         }
 

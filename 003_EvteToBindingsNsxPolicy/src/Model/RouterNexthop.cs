@@ -182,10 +182,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 hashCode = (hashCode * 59) + this.AdminDistance.GetHashCode();
                 if (this.IpAddress != null)
                     hashCode = (hashCode * 59) + this.IpAddress.GetHashCode();
-                // This hashes the list reference, so equal Scope contents in separate lists
-                // usually hash differently.
+                // Lists are hashed item by item, in order, as Equals compares them.
                 if (this.Scope != null)
-                    hashCode = (hashCode * 59) + this.Scope.GetHashCode();
+                    foreach (var item in this.Scope)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -142,10 +142,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
-                // The Routes hash is the list reference hash, so content-equal instances can hash
-                // differently.
+                // Lists are hashed item by item, in order, as Equals compares them.
                 if (this.Routes != null)
-                    hashCode = (hashCode * 59) + this.Routes.GetHashCode();
+                    foreach (var item in this.Routes)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.SourceAddress != null)
                     hashCode = (hashCode * 59) + this.SourceAddress.GetHashCode();
                 if (this.TransportNodeId != null)

@@ -223,9 +223,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = (hashCode * 59) + this.EdgeNode.GetHashCode();
                 if (this.ErrorMessage != null)
                     hashCode = (hashCode * 59) + this.ErrorMessage.GetHashCode();
-                // RouteEntries hashes by reference, while Equals compares its contents.
+                // RouteEntries is hashed item by item, as Equals compares its contents.
                 if (this.RouteEntries != null)
-                    hashCode = (hashCode * 59) + this.RouteEntries.GetHashCode();
+                    foreach (var item in this.RouteEntries)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 // This is called even when Status is null; a null Nullable hashes to 0 instead of
                 // throwing.
                 hashCode = (hashCode * 59) + this.Status.GetHashCode();

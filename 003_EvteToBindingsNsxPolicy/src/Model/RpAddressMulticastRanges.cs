@@ -117,11 +117,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             unchecked // Overflow is fine, just wrap
             {
                 int hash = 41;
-                    // The list's own reference hash is used, so two instances that Equals calls
-                    // equal can still hash differently when they hold separate but identical
-                    // lists.
+                    // Lists are hashed item by item, in order, as Equals compares them.
                     if (this.MulticastRanges != null)
-                    hash = hash * 59 + this.MulticastRanges.GetHashCode();
+                    foreach (var item in this.MulticastRanges)
+                        hash = hash * 59 + (item == null ? 0 : item.GetHashCode());
                     if (this.RpAddress != null)
                     hash = hash * 59 + this.RpAddress.GetHashCode();
                 return hash;

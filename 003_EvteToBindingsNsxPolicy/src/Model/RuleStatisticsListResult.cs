@@ -89,10 +89,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             unchecked // Overflow is fine, just wrap
             {
                 int hash = base.GetHashCode();
-                    // The hash uses the list reference, not its contents, unlike the element-wise
-                    // Equals above.
+                    // Lists are hashed item by item, in order, as Equals compares them.
                     if (this.Results != null)
-                    hash = hash * 59 + this.Results.GetHashCode();
+                    foreach (var item in this.Results)
+                        hash = hash * 59 + (item == null ? 0 : item.GetHashCode());
                 return hash;
             }
         }

@@ -280,11 +280,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 hashCode = hashCode * 59 + this.DhcpServerDroppedIpv4.GetHashCode();
                 
                 hashCode = hashCode * 59 + this.DhcpServerDroppedIpv6.GetHashCode();
-                // The list adds its reference hash, not a hash of its elements. Two equal
-                // instances holding different list objects can therefore hash differently, which
-                // matters when they are used as dictionary keys.
+                // Lists are hashed item by item, in order, as Equals compares them.
                 if (this.SpoofGuardDropped != null)
-                    hashCode = hashCode * 59 + this.SpoofGuardDropped.GetHashCode();
+                    foreach (var item in this.SpoofGuardDropped)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

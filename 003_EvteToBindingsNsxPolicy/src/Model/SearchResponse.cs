@@ -88,7 +88,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 int hash = base.GetHashCode();
                     // A null results list leaves the hash equal to the base hash.
                     if (this.Results != null)
-                    hash = hash * 59 + this.Results.GetHashCode();
+                    foreach (var item in this.Results)
+                        hash = hash * 59 + (item == null ? 0 : item.GetHashCode());
                 return hash;
             }
         }

@@ -95,10 +95,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         public override int GetHashCode()
         {
             int hashCode = base.GetHashCode();
-            // The hash uses the list's reference hash, not its contents, so two instances that
-            // Equals calls equal can still hash differently unless they share the same list.
+            // Lists are hashed item by item, in order, as Equals compares them.
             if (Features != null)
-            hashCode = hashCode * 59 + this.Features.GetHashCode();
+            foreach (var item in this.Features)
+                hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             return hashCode;
         }
 

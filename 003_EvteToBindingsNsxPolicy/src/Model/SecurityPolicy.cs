@@ -213,17 +213,18 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         public override int GetHashCode()
         {
             int hashCode = base.GetHashCode();
-            // The list hashes are reference based, so equal policies with separate but matching
-            // lists can give different hash codes.
+            // Lists are hashed item by item, in order, as Equals compares them.
             if (ApplicationConnectivityStrategy != null)
-            hashCode = hashCode * 59 + this.ApplicationConnectivityStrategy.GetHashCode();
+            foreach (var item in this.ApplicationConnectivityStrategy)
+                hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 // A null nullable enum hashes to 0, so it needs no null guard, unlike the lists.
                 hashCode = hashCode * 59 + this.ConnectivityPreference.GetHashCode();
                 hashCode = hashCode * 59 + this.ConnectivityStrategy.GetHashCode();
                 hashCode = hashCode * 59 + this.DefaultRuleId.GetHashCode();
                 hashCode = hashCode * 59 + this.LoggingEnabled.GetHashCode();
             if (Rules != null)
-            hashCode = hashCode * 59 + this.Rules.GetHashCode();
+            foreach (var item in this.Rules)
+                hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             return hashCode;
         }
 

@@ -90,10 +90,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         public override int GetHashCode()
         {
             int hashCode = base.GetHashCode();
-            // The list adds its reference hash, so equal results held in separate lists usually
-            // hash differently.
+            // Lists are hashed item by item, in order, as Equals compares them.
             if (Results != null)
-            hashCode = hashCode * 59 + this.Results.GetHashCode();
+            foreach (var item in this.Results)
+                hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             return hashCode;
         }
 

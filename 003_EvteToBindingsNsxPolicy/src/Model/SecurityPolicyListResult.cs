@@ -90,10 +90,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         public override int GetHashCode()
         {
             int hashCode = base.GetHashCode();
-            // The hash covers only the list reference, so it is consistent with Equals only when
-            // the same list instance is shared.
+            // Lists are hashed item by item, in order, as Equals compares them.
             if (Results != null)
-            hashCode = hashCode * 59 + this.Results.GetHashCode();
+            foreach (var item in this.Results)
+                hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             return hashCode;
         }
 

@@ -151,7 +151,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // ResultCount is always mixed in, since a long cannot be null.
                 hashCode = hashCode * 59 + this.ResultCount.GetHashCode();
             if (Results != null)
-            hashCode = hashCode * 59 + this.Results.GetHashCode();
+            foreach (var item in this.Results)
+                hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             return hashCode;
         }
 

@@ -135,8 +135,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 hashCode = hashCode * 59 + this.ContainerClusterPath.GetHashCode();
             if (this.EnforcementPoint != null)
                 hashCode = hashCode * 59 + this.EnforcementPoint.GetHashCode();
-            // The nested hash uses its list by reference, so equal statistics can give different
-            // hash codes.
+            // Lists are hashed item by item, in order, as Equals compares them.
             if (this.Statistics != null)
                 hashCode = hashCode * 59 + this.Statistics.GetHashCode();
             return hashCode;

@@ -89,9 +89,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         public override int GetHashCode()
         {
             int hashCode = base.GetHashCode();
-            // The hash uses the list reference, not its contents.
+            // Lists are hashed item by item, in order, as Equals compares them.
             if (Results != null)
-            hashCode = hashCode * 59 + this.Results.GetHashCode();
+            foreach (var item in this.Results)
+                hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             return hashCode;
         }
 

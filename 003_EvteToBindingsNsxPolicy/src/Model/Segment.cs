@@ -779,14 +779,16 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 int hashCode = base.GetHashCode();
                 // Lists add the hash of the list object itself, not the hash of their elements.
                 if (this.AddressBindings != null)
-                    hashCode = hashCode * 59 + this.AddressBindings.GetHashCode();
+                    foreach (var item in this.AddressBindings)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 // Nullable enums and nullable structs are hashed without a null check. A null
                 // value has a hash of 0, so it still shifts the running value by one multiply.
                 hashCode = hashCode * 59 + this.AdminState.GetHashCode();
                 if (this.AdvancedConfig != null)
                     hashCode = hashCode * 59 + this.AdvancedConfig.GetHashCode();
                 if (this.BridgeProfiles != null)
-                    hashCode = hashCode * 59 + this.BridgeProfiles.GetHashCode();
+                    foreach (var item in this.BridgeProfiles)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.ConnectivityPath != null)
                     hashCode = hashCode * 59 + this.ConnectivityPath.GetHashCode();
                 if (this.DhcpConfigPath != null)
@@ -799,7 +801,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.EvpnTenantConfigPath != null)
                     hashCode = hashCode * 59 + this.EvpnTenantConfigPath.GetHashCode();
                 if (this.ExtraConfigs != null)
-                    hashCode = hashCode * 59 + this.ExtraConfigs.GetHashCode();
+                    foreach (var item in this.ExtraConfigs)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.FederationConfig != null)
                     hashCode = hashCode * 59 + this.FederationConfig.GetHashCode();
                 if (this.L2Extension != null)
@@ -809,19 +812,22 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.MacPoolId != null)
                     hashCode = hashCode * 59 + this.MacPoolId.GetHashCode();
                 if (this.MetadataProxyPaths != null)
-                    hashCode = hashCode * 59 + this.MetadataProxyPaths.GetHashCode();
+                    foreach (var item in this.MetadataProxyPaths)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.OverlayId != null)
                     hashCode = hashCode * 59 + this.OverlayId.GetHashCode();
                 hashCode = hashCode * 59 + this.ReplicationMode.GetHashCode();
                 if (this.Subnets != null)
-                    hashCode = hashCode * 59 + this.Subnets.GetHashCode();
+                    foreach (var item in this.Subnets)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.TransportZonePath != null)
                     hashCode = hashCode * 59 + this.TransportZonePath.GetHashCode();
                 // Type is included in the hash even though it is never serialized, which matches
                 // its part in Equals.
                 hashCode = hashCode * 59 + this.Type.GetHashCode();
                 if (this.VlanIds != null)
-                    hashCode = hashCode * 59 + this.VlanIds.GetHashCode();
+                    foreach (var item in this.VlanIds)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -593,17 +593,18 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // Starting from the base hash keeps the hash consistent with Equals, which also checks
             // base.Equals.
             int hashCode = base.GetHashCode();
-            // The list hash uses reference identity, so two lists that are equal by SequenceEqual
-            // can give different hash codes.
+            // Lists are hashed item by item, in order, as Equals compares them.
             if (this.AddressPoolPaths != null)
-                hashCode = hashCode * 59 + this.AddressPoolPaths.GetHashCode();
+                foreach (var item in this.AddressPoolPaths)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             // Every step multiplies by 59 and adds; in an unchecked context int overflow simply
             // wraps around, so large values do not throw.
             hashCode = hashCode * 59 + this.Hybrid.GetHashCode();
             hashCode = hashCode * 59 + this.InterRouter.GetHashCode();
             hashCode = hashCode * 59 + this.LocalEgress.GetHashCode();
             if (this.LocalEgressRoutingPolicies != null)
-                hashCode = hashCode * 59 + this.LocalEgressRoutingPolicies.GetHashCode();
+                foreach (var item in this.LocalEgressRoutingPolicies)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             hashCode = hashCode * 59 + this.Multicast.GetHashCode();
             if (this.NdraProfilePath != null)
                 hashCode = hashCode * 59 + this.NdraProfilePath.GetHashCode();

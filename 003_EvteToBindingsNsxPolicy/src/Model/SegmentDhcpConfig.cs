@@ -243,7 +243,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
                 int hashCode = 41;
                 if (this.DnsServers != null)
-                    hashCode = hashCode * 59 + this.DnsServers.GetHashCode();
+                    foreach (var item in this.DnsServers)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     // LeaseTime and ResourceType are always mixed into the hash, because value
                     // types cannot be null.
                     hashCode = hashCode * 59 + this.LeaseTime.GetHashCode();

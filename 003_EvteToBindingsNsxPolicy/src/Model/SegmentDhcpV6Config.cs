@@ -211,18 +211,20 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Lists feed their reference hash rather than their contents, so two instances that
-            // compare equal can still hash differently.
+            // Lists are hashed item by item, in order, as Equals compares them.
             int hashCode = base.GetHashCode();
             if (this.DomainNames != null)
-                hashCode = hashCode * 59 + this.DomainNames.GetHashCode();
+                foreach (var item in this.DomainNames)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.ExcludedRanges != null)
-                hashCode = hashCode * 59 + this.ExcludedRanges.GetHashCode();
+                foreach (var item in this.ExcludedRanges)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 // PreferredTime is a value type and is always mixed in, so an unset 0 still shifts
                 // the hash.
                 hashCode = hashCode * 59 + this.PreferredTime.GetHashCode();
             if (this.SntpServers != null)
-                hashCode = hashCode * 59 + this.SntpServers.GetHashCode();
+                foreach (var item in this.SntpServers)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             return hashCode;
         }
 

@@ -145,7 +145,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // when null.
                 hashCode = hashCode * 59 + this.LastUpdateTimestamp.GetHashCode();
             if (this.Results != null)
-                hashCode = hashCode * 59 + this.Results.GetHashCode();
+                foreach (var item in this.Results)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.TransportNodeId != null)
                 hashCode = hashCode * 59 + this.TransportNodeId.GetHashCode();
             return hashCode;

@@ -317,19 +317,21 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                   // The hash starts from the base hash so that base fields feed in, matching the
                   // base.Equals calls in Equals.
                   var hashCode = base.GetHashCode();
-                  // Lists add their reference hash, not an item-based hash, so two equal lists
-                  // held by different objects usually hash differently.
+                  // Lists are hashed item by item, in order, as Equals compares them.
                   if (this.AddressBindings != null)
-                    hashCode = hashCode * 59 + this.AddressBindings.GetHashCode();
+                    foreach (var item in this.AddressBindings)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     // A null nullable enum gives hash 0, so it still mixes in without a null
                     // check.
                     hashCode = hashCode * 59 + this.AdminState.GetHashCode();
                   if (this.Attachment != null)
                     hashCode = hashCode * 59 + this.Attachment.GetHashCode();
                   if (this.ExtraConfigs != null)
-                    hashCode = hashCode * 59 + this.ExtraConfigs.GetHashCode();
+                    foreach (var item in this.ExtraConfigs)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                   if (this.IgnoredAddressBindings != null)
-                    hashCode = hashCode * 59 + this.IgnoredAddressBindings.GetHashCode();
+                    foreach (var item in this.IgnoredAddressBindings)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     hashCode = hashCode * 59 + this.InitState.GetHashCode();
                   if (this.OriginId != null)
                     hashCode = hashCode * 59 + this.OriginId.GetHashCode();

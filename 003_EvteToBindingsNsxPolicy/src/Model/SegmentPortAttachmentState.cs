@@ -163,7 +163,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                   // hash * 59 + field hash.
                   var hashCode = 41;
                   if (this.Attachers != null)
-                    hashCode = hashCode * 59 + this.Attachers.GetHashCode();
+                    foreach (var item in this.Attachers)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                   if (this.Id != null)
                     hashCode = hashCode * 59 + this.Id.GetHashCode();
                     // State is always mixed in; a null State adds 0.

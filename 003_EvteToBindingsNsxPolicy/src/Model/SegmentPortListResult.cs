@@ -89,10 +89,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
               unchecked // Overflow is fine, just wrap
               {
                   var hashCode = base.GetHashCode();
-                  // The list adds its reference hash, so equal lists in different objects usually
-                  // hash differently.
+                  // Lists are hashed item by item, in order, as Equals compares them.
                   if (this.Results != null)
-                    hashCode = hashCode * 59 + this.Results.GetHashCode();
+                    foreach (var item in this.Results)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                   return hashCode;
               }
         }

@@ -188,19 +188,22 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
               unchecked // Overflow is fine, just wrap
               {
-                  // Lists add their reference hash, so equal instances with separate lists usually
-                  // hash differently.
+                  // Lists are hashed item by item, in order, as Equals compares them.
                   var hashCode = 41;
                   if (this.Attachment != null)
                     hashCode = hashCode * 59 + this.Attachment.GetHashCode();
                   if (this.DiscoveredBindings != null)
-                    hashCode = hashCode * 59 + this.DiscoveredBindings.GetHashCode();
+                    foreach (var item in this.DiscoveredBindings)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                   if (this.DuplicateBindings != null)
-                    hashCode = hashCode * 59 + this.DuplicateBindings.GetHashCode();
+                    foreach (var item in this.DuplicateBindings)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                   if (this.RealizedBindings != null)
-                    hashCode = hashCode * 59 + this.RealizedBindings.GetHashCode();
+                    foreach (var item in this.RealizedBindings)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                   if (this.TransportNodeIds != null)
-                    hashCode = hashCode * 59 + this.TransportNodeIds.GetHashCode();
+                    foreach (var item in this.TransportNodeIds)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                   return hashCode;
               }
         }

@@ -362,7 +362,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
       int s = base.GetHashCode();
       if (this.BpduFilterAllow != null) {
           // Uses the list object's own hash, which List does not derive from its items.
-          s = (s * 59) + this.BpduFilterAllow.GetHashCode();
+          foreach (var item in this.BpduFilterAllow)
+              s = (s * 59) + (item == null ? 0 : item.GetHashCode());
       }
       // Bools are always folded in: true and false hash to different values, and unset hashes as
       // false.

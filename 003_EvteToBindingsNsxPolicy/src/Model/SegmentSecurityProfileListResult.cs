@@ -97,7 +97,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
       int s = base.GetHashCode();
       if (this.Results != null) {
           // The list object's own hash is folded in; List does not derive it from its items.
-          s = (s * 59) + this.Results.GetHashCode();
+          foreach (var item in this.Results)
+              s = (s * 59) + (item == null ? 0 : item.GetHashCode());
       }
       return s;
     }

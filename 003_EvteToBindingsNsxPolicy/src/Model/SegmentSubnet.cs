@@ -185,7 +185,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
       }
       if (this.DhcpRanges != null) {
           // The list object's own hash is used, which List does not derive from its items.
-          s = (s * 59) + this.DhcpRanges.GetHashCode();
+          foreach (var item in this.DhcpRanges)
+              s = (s * 59) + (item == null ? 0 : item.GetHashCode());
       }
       if (this.GatewayAddress != null) {
           s = (s * 59) + this.GatewayAddress.GetHashCode();

@@ -141,9 +141,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             hashCode = (hashCode * 59) + this.Enabled.GetHashCode();
             if (this.SelectedOrgUnits != null)
             {
-                // List<T>.GetHashCode is reference-based, so two lists that compare equal under
-                // SequenceEqual can still hash differently.
-                hashCode = (hashCode * 59) + this.SelectedOrgUnits.GetHashCode();
+                // Lists are hashed item by item, in order, as Equals compares them.
+                foreach (var item in this.SelectedOrgUnits)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
             return hashCode;
         }

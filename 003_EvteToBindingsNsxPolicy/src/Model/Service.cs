@@ -161,9 +161,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             hashCode = (hashCode * 59) + this.IsDefault.GetHashCode();
             if (this.ServiceEntries != null)
             {
-                // ServiceEntries is hashed by list reference, while equality compares the contents
-                // element by element.
-                hashCode = (hashCode * 59) + this.ServiceEntries.GetHashCode();
+                // Lists are hashed item by item, in order, as Equals compares them.
+                foreach (var item in this.ServiceEntries)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
             if (this.ServiceType != null)
             {

@@ -514,17 +514,19 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             int hashCode = base.GetHashCode();
             if (this.AttachmentPoint != null)
             {
-                // This is a reference hash, so it does not agree with the content comparison in
-                // Equals.
-                hashCode = (hashCode * 59) + this.AttachmentPoint.GetHashCode();
+                // Hashed item by item, in order, as Equals compares the list.
+                foreach (var item in this.AttachmentPoint)
+                    hashCode = (hashCode * 59) + item.GetHashCode();
             }
             if (this.Functionalities != null)
             {
-                hashCode = (hashCode * 59) + this.Functionalities.GetHashCode();
+                foreach (var item in this.Functionalities)
+                    hashCode = (hashCode * 59) + item.GetHashCode();
             }
             if (this.Implementations != null)
             {
-                hashCode = (hashCode * 59) + this.Implementations.GetHashCode();
+                foreach (var item in this.Implementations)
+                    hashCode = (hashCode * 59) + item.GetHashCode();
             }
             // A null OnFailurePolicy hashes to 0, so it still changes the hash.
             hashCode = (hashCode * 59) + this.OnFailurePolicy.GetHashCode();
@@ -542,7 +544,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             }
             if (this.Transports != null)
             {
-                hashCode = (hashCode * 59) + this.Transports.GetHashCode();
+                foreach (var item in this.Transports)
+                    hashCode = (hashCode * 59) + item.GetHashCode();
             }
             if (this.VendorId != null)
             {

@@ -187,11 +187,14 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             {
                 int hashCode = 41;
                 if (this.DeploymentSpecs != null)
-                    hashCode = hashCode * 59 + this.DeploymentSpecs.GetHashCode();
+                    foreach (var item in this.DeploymentSpecs)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.DeploymentTemplate != null)
-                    hashCode = hashCode * 59 + this.DeploymentTemplate.GetHashCode();
+                    foreach (var item in this.DeploymentTemplate)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.NicMetadataList != null)
-                    hashCode = hashCode * 59 + this.NicMetadataList.GetHashCode();
+                    foreach (var item in this.NicMetadataList)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.SvmVersion != null)
                     hashCode = hashCode * 59 + this.SvmVersion.GetHashCode();
                 return hashCode;

@@ -88,11 +88,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The list hash is reference based, so instances that compare equal can still give
-            // different hash codes.
+            // Lists are hashed item by item, in order, as Equals compares them.
             int hashCode = base.GetHashCode();
             if (Groups != null)
-                hashCode = hashCode * 59 + this.Groups.GetHashCode();
+                foreach (var item in this.Groups)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             return hashCode;
         }
 

@@ -152,12 +152,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // LrPaths is hashed by list reference. Two segments with equal path lists held in
-            // separate instances usually get different hash codes, even though Equals treats them
-            // as equal.
+            // Lists are hashed item by item, in order, as Equals compares them.
             int hashCode = base.GetHashCode();
             if (LrPaths != null)
-                hashCode = hashCode * 59 + this.LrPaths.GetHashCode();
+                foreach (var item in this.LrPaths)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (TransportZonePath != null)
                 hashCode = hashCode * 59 + this.TransportZonePath.GetHashCode();
             return hashCode;

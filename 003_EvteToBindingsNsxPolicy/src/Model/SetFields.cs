@@ -109,11 +109,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The list is hashed by reference, so equal setting lists in separate instances may
-            // hash differently.
+            // Lists are hashed item by item, in order, as Equals compares them.
             int hashCode = base.GetHashCode();
             if (FieldSettings != null)
-                hashCode = hashCode * 59 + this.FieldSettings.GetHashCode();
+                foreach (var item in this.FieldSettings)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             return hashCode;
         }
 

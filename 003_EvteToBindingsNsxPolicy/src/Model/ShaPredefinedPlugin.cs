@@ -278,13 +278,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     // because the running value is multiplied by 59.
                     hashCode = hashCode * 59 + this.DelayOnReboot.GetHashCode();
                     hashCode = hashCode * 59 + this.Enabled.GetHashCode();
-                // List hashes here come from List<T>.GetHashCode, which is per reference. Two
-                // lists that are SequenceEqual can hash differently, so equal objects may not
-                // share a hash code.
+                // Lists are hashed item by item, in order, as Equals compares them.
                 if (this.PreReqConditions != null)
-                    hashCode = hashCode * 59 + this.PreReqConditions.GetHashCode();
+                    foreach (var item in this.PreReqConditions)
+                        hashCode = hashCode * 59 + item.GetHashCode();
                 if (this.SupportedNodeTypes != null)
-                    hashCode = hashCode * 59 + this.SupportedNodeTypes.GetHashCode();
+                    foreach (var item in this.SupportedNodeTypes)
+                        hashCode = hashCode * 59 + item.GetHashCode();
                 return hashCode;
             }
         }

@@ -272,10 +272,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     hashCode = hashCode * 59 + this.FederationConfig.GetHashCode();
                 if (this.MaximumRtt != null)
                     hashCode = hashCode * 59 + this.MaximumRtt.GetHashCode();
-                // The list is hashed by reference, so equal sites with different list instances
-                // can hash differently.
+                // Lists are hashed item by item, in order, as Equals compares them.
                 if (this.SiteConnectionInfo != null)
-                    hashCode = hashCode * 59 + this.SiteConnectionInfo.GetHashCode();
+                    foreach (var item in this.SiteConnectionInfo)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 
                 // SiteNumber is read-only, yet it still feeds both the hash and equality, so the
                 // server-assigned number affects both.

@@ -141,10 +141,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 int hashCode = 41;
                 
                 hashCode = hashCode * 59 + this.MarkedForDelete.GetHashCode();
-                // The list reference is hashed, not its contents, so equal objects may have
-                // different hashes.
+                // Lists are hashed item by item, in order, as Equals compares them.
                 if (this.PendingSites != null)
-                    hashCode = hashCode * 59 + this.PendingSites.GetHashCode();
+                    foreach (var item in this.PendingSites)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.ResourcePath != null)
                     hashCode = hashCode * 59 + this.ResourcePath.GetHashCode();
                 return hashCode;

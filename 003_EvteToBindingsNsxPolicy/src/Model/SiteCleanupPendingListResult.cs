@@ -91,11 +91,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         {
             unchecked // Overflow is fine, just wrap
             {
-                // This starts from the base hash. Results adds its list reference hash only when
-                // it is non-null.
+                // This starts from the base hash. Lists are hashed item by item, in order, as
+                // Equals compares them.
                 int hashCode = base.GetHashCode();
                 if (this.Results != null)
-                    hashCode = hashCode * 59 + this.Results.GetHashCode();
+                    foreach (var item in this.Results)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

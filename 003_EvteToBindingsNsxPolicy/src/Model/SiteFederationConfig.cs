@@ -159,10 +159,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
-                // The list is hashed by reference, so configs equal under Equals can still hash
-                // differently.
+                // Lists are hashed item by item, in order, as Equals compares them.
                 if (this.RtepIps != null)
-                    hashCode = hashCode * 59 + this.RtepIps.GetHashCode();
+                    foreach (var item in this.RtepIps)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.SiteId != null)
                     hashCode = hashCode * 59 + this.SiteId.GetHashCode();
                 

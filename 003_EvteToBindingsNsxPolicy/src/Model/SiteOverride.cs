@@ -282,10 +282,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     hashCode = hashCode * 59 + this.PeerAddress.GetHashCode();
                     if (this.PeerId != null)
                     hashCode = hashCode * 59 + this.PeerId.GetHashCode();
-                    // The list is hashed by reference. Two lists with equal contents usually hash
-                    // differently, even though Equals calls them equal.
+                    // Lists are hashed item by item, in order, as Equals compares them.
                     if (this.TunnelInterfaces != null)
-                    hashCode = hashCode * 59 + this.TunnelInterfaces.GetHashCode();
+                    foreach (var item in this.TunnelInterfaces)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

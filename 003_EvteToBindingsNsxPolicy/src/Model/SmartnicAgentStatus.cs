@@ -150,7 +150,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     if (this.NodeId != null)
                     hashCode = hashCode * 59 + this.NodeId.GetHashCode();
                     if (this.Statuses != null)
-                    hashCode = hashCode * 59 + this.Statuses.GetHashCode();
+                    foreach (var item in this.Statuses)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -107,10 +107,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
-                    // The hash comes from the list's reference, not its contents. Do not rely on
-                    // it for keys when lists are compared by value.
+                    // Lists are hashed item by item, in order, as Equals compares them.
                     if (this.SoftwareModules != null)
-                    hashCode = hashCode * 59 + this.SoftwareModules.GetHashCode();
+                    foreach (var item in this.SoftwareModules)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -196,11 +196,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Expected adds its reference hash, so lists with equal contents usually give
-            // different hashes. Operator always adds its numeric value, which is 1 or 2.
+            // Operator always adds its numeric value, which is 1 or 2. Lists are hashed item by
+            // item, in order, as Equals compares them.
             int hashCode = base.GetHashCode();
                 if (this.Expected != null)
-                    hashCode = hashCode * 59 + this.Expected.GetHashCode();
+                    foreach (var item in this.Expected)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.FieldPointer != null)
                     hashCode = hashCode * 59 + this.FieldPointer.GetHashCode();
                     // Like SiteOffBoardingState, this arithmetic is outside any unchecked block.

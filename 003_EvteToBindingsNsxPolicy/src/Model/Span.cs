@@ -146,11 +146,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Sites adds only its reference hash. The strings add their content hashes, each step
+            // Sites adds the hashes of its items. The strings add their content hashes, each step
             // being hash * 59 + string hash.
             int hashCode = base.GetHashCode();
                 if (this.Sites != null)
-                    hashCode = hashCode * 59 + this.Sites.GetHashCode();
+                    foreach (var item in this.Sites)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.SpanLeader != null)
                     hashCode = hashCode * 59 + this.SpanLeader.GetHashCode();
                 if (this.SpanResource != null)

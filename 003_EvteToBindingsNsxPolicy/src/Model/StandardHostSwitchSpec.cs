@@ -103,7 +103,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // Base hash, then hash * 59 + list hash. A null list leaves the base hash as it is.
             int hashCode = base.GetHashCode();
                 if (this.HostSwitches != null)
-                    hashCode = hashCode * 59 + this.HostSwitches.GetHashCode();
+                    foreach (var item in this.HostSwitches)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             return hashCode;
         }
 

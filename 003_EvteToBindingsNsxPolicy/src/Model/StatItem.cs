@@ -181,7 +181,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.DrilldownId != null)
                     hashCode = (hashCode * 59) + this.DrilldownId.GetHashCode();
                 if (this.Tooltip != null)
-                    hashCode = (hashCode * 59) + this.Tooltip.GetHashCode();
+                    foreach (var item in this.Tooltip)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.Total != null)
                     hashCode = (hashCode * 59) + this.Total.GetHashCode();
                 if (this.Value != null)

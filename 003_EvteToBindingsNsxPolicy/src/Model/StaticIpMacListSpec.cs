@@ -148,9 +148,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 var hashCode = base.GetHashCode();
                 if (this.DefaultGateway != null)
                     hashCode = hashCode * 59 + this.DefaultGateway.GetHashCode();
-                // This uses the list object's own GetHashCode, not the hashes of its elements.
+                // Lists are hashed item by item, in order, as Equals compares them.
                 if (this.IpMacList != null)
-                    hashCode = hashCode * 59 + this.IpMacList.GetHashCode();
+                    foreach (var item in this.IpMacList)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.SubnetMask != null)
                     hashCode = hashCode * 59 + this.SubnetMask.GetHashCode();
                 return hashCode;

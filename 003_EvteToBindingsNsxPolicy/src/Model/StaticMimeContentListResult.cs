@@ -90,11 +90,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         {
             unchecked // Overflow is fine, just wrap
             {
-                // Results contributes through the list object's own GetHashCode, not through its
-                // items.
+                // Lists are hashed item by item, in order, as Equals compares them.
                 var hashCode = base.GetHashCode();
                 if (this.Results != null)
-                    hashCode = hashCode * 59 + this.Results.GetHashCode();
+                    foreach (var item in this.Results)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

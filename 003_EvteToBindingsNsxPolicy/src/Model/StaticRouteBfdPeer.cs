@@ -210,12 +210,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 hashCode = hashCode * 59 + this.Enabled.GetHashCode();
                 if (this.PeerAddress != null)
                     hashCode = hashCode * 59 + this.PeerAddress.GetHashCode();
-                // Scope and SourceAddresses contribute through the lists' own GetHashCode, not
-                // through their contents.
+                // Lists are hashed item by item, in order, as Equals compares them.
                 if (this.Scope != null)
-                    hashCode = hashCode * 59 + this.Scope.GetHashCode();
+                    foreach (var item in this.Scope)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.SourceAddresses != null)
-                    hashCode = hashCode * 59 + this.SourceAddresses.GetHashCode();
+                    foreach (var item in this.SourceAddresses)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -151,7 +151,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     hashCode = hashCode * 59 + this.Network.GetHashCode();
                 // This hashes the list object itself, not the hops it contains.
                 if (this.NextHops != null)
-                    hashCode = hashCode * 59 + this.NextHops.GetHashCode();
+                    foreach (var item in this.NextHops)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -220,7 +220,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.Navigation != null)
                     hashCode = (hashCode * 59) + this.Navigation.GetHashCode();
                 if (this.Sections != null)
-                    hashCode = (hashCode * 59) + this.Sections.GetHashCode();
+                    foreach (var item in this.Sections)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.Stat != null)
                     hashCode = (hashCode * 59) + this.Stat.GetHashCode();
                 hashCode = (hashCode * 59) + this.SubType.GetHashCode();

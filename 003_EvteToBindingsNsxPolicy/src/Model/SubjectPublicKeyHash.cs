@@ -119,7 +119,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 int hashCode = 41;
                 if (this.PublicKeySha256Hashes != null)
-                    hashCode = (hashCode * 59) + this.PublicKeySha256Hashes.GetHashCode();
+                    foreach (var item in this.PublicKeySha256Hashes)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.Subject != null)
                     hashCode = (hashCode * 59) + this.Subject.GetHashCode();
                 return hashCode;

@@ -263,11 +263,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 int hashCode = 41;
                 if (this.ApplyTo != null)
-                    hashCode = hashCode * 59 + this.ApplyTo.GetHashCode();
+                    foreach (var item in this.ApplyTo)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Path != null)
                     hashCode = hashCode * 59 + this.Path.GetHashCode();
                 if (this.RemoveFrom != null)
-                    hashCode = hashCode * 59 + this.RemoveFrom.GetHashCode();
+                    foreach (var item in this.RemoveFrom)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 hashCode = hashCode * 59 + this.Status.GetHashCode();
                 if (this.Tag != null)
                     hashCode = hashCode * 59 + this.Tag.GetHashCode();

@@ -217,11 +217,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 int hashCode = 41;
                 if (this.ActiveList != null)
-                    hashCode = hashCode * 59 + this.ActiveList.GetHashCode();
+                    foreach (var item in this.ActiveList)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 hashCode = hashCode * 59 + this.Policy.GetHashCode();
                 hashCode = hashCode * 59 + this.RollingOrder.GetHashCode();
                 if (this.StandbyList != null)
-                    hashCode = hashCode * 59 + this.StandbyList.GetHashCode();
+                    foreach (var item in this.StandbyList)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

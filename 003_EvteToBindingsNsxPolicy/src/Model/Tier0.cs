@@ -585,7 +585,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 hashCode = hashCode * 59 + this.ArpLimit.GetHashCode();
                 hashCode = hashCode * 59 + this.DefaultRuleLogging.GetHashCode();
                 if (this.DhcpConfigPaths != null)
-                    hashCode = hashCode * 59 + this.DhcpConfigPaths.GetHashCode();
+                    foreach (var item in this.DhcpConfigPaths)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 hashCode = hashCode * 59 + this.DisableFirewall.GetHashCode();
                 hashCode = hashCode * 59 + this.FailoverMode.GetHashCode();
                 if (this.FederationConfig != null)
@@ -593,15 +594,18 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 hashCode = hashCode * 59 + this.ForceWhitelisting.GetHashCode();
                 hashCode = hashCode * 59 + this.HaMode.GetHashCode();
                 if (this.InternalTransitSubnets != null)
-                    hashCode = hashCode * 59 + this.InternalTransitSubnets.GetHashCode();
+                    foreach (var item in this.InternalTransitSubnets)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.IntersiteConfig != null)
                     hashCode = hashCode * 59 + this.IntersiteConfig.GetHashCode();
                 if (this.Ipv6ProfilePaths != null)
-                    hashCode = hashCode * 59 + this.Ipv6ProfilePaths.GetHashCode();
+                    foreach (var item in this.Ipv6ProfilePaths)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.RdAdminField != null)
                     hashCode = hashCode * 59 + this.RdAdminField.GetHashCode();
                 if (this.TransitSubnets != null)
-                    hashCode = hashCode * 59 + this.TransitSubnets.GetHashCode();
+                    foreach (var item in this.TransitSubnets)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.VrfConfig != null)
                     hashCode = hashCode * 59 + this.VrfConfig.GetHashCode();
                 return hashCode;

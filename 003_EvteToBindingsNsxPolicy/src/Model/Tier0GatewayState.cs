@@ -207,7 +207,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.EnforcementPointPath != null)
                     hashCode = hashCode * 59 + this.EnforcementPointPath.GetHashCode();
                 if (this.Ipv6Status != null)
-                    hashCode = hashCode * 59 + this.Ipv6Status.GetHashCode();
+                    foreach (var item in this.Ipv6Status)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Tier0State != null)
                     hashCode = hashCode * 59 + this.Tier0State.GetHashCode();
                 if (this.Tier0Status != null)

@@ -453,9 +453,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.EdgePath != null)
                     hashCode = hashCode * 59 + this.EdgePath.GetHashCode();
                 if (this.IgmpLocalJoinGroups != null)
-                    hashCode = hashCode * 59 + this.IgmpLocalJoinGroups.GetHashCode();
+                    foreach (var item in this.IgmpLocalJoinGroups)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Ipv6ProfilePaths != null)
-                    hashCode = hashCode * 59 + this.Ipv6ProfilePaths.GetHashCode();
+                    foreach (var item in this.Ipv6ProfilePaths)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.LsId != null)
                     hashCode = hashCode * 59 + this.LsId.GetHashCode();
                     // Mtu is folded in whether or not it was assigned, even though it sits after
@@ -466,7 +468,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.Ospf != null)
                     hashCode = hashCode * 59 + this.Ospf.GetHashCode();
                 if (this.ProxyArpFilters != null)
-                    hashCode = hashCode * 59 + this.ProxyArpFilters.GetHashCode();
+                    foreach (var item in this.ProxyArpFilters)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.SegmentPath != null)
                     hashCode = hashCode * 59 + this.SegmentPath.GetHashCode();
                     // Type and UrpfMode are folded in even when null.

@@ -95,7 +95,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // Starts from the base hash; Results is folded in only when it is not null.
                 int hashCode = base.GetHashCode();
                 if (this.Results != null)
-                    hashCode = hashCode * 59 + this.Results.GetHashCode();
+                    foreach (var item in this.Results)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -100,10 +100,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         public override int GetHashCode()
         {
             int hashCode = base.GetHashCode();
-                // The list's reference hash is mixed in, not its items, so maps that are equal by
-                // content may hash differently.
+                // Lists are hashed item by item, in order, as Equals compares them.
                 if (this.Entries != null)
-                    hashCode = hashCode * 59 + this.Entries.GetHashCode();
+                    foreach (var item in this.Entries)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             return hashCode;
         }
 

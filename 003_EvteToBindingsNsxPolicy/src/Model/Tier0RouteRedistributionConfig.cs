@@ -175,10 +175,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 int hashCode = 41;
                     hashCode = (hashCode * 59) + this.BgpEnabled.GetHashCode();
                     hashCode = (hashCode * 59) + this.OspfEnabled.GetHashCode();
-                // The rule list adds its reference hash, so equal rule lists by content can hash
-                // apart.
+                // Lists are hashed item by item, in order, as Equals compares them.
                 if (this.RedistributionRules != null)
-                    hashCode = hashCode * 59 + this.RedistributionRules.GetHashCode();
+                    foreach (var item in this.RedistributionRules)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -333,16 +333,17 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
-                    // Lists add their reference hash, so rules equal by content can have different
-                    // hashes.
+                    // Lists are hashed item by item, in order, as Equals compares them.
                     if (this.Destinations != null)
-                    hashCode = (hashCode * 59) + this.Destinations.GetHashCode();
+                    foreach (var item in this.Destinations)
+                        hashCode = (hashCode * 59) + item.GetHashCode();
                     if (this.Name != null)
                     hashCode = (hashCode * 59) + this.Name.GetHashCode();
                     if (this.RouteMapPath != null)
                     hashCode = (hashCode * 59) + this.RouteMapPath.GetHashCode();
                     if (this.RouteRedistributionTypes != null)
-                    hashCode = (hashCode * 59) + this.RouteRedistributionTypes.GetHashCode();
+                    foreach (var item in this.RouteRedistributionTypes)
+                        hashCode = (hashCode * 59) + item.GetHashCode();
                 return hashCode;
             }
         }

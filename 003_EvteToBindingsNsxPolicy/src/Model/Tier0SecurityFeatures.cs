@@ -97,10 +97,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         public override int GetHashCode()
         {
             int hashCode = base.GetHashCode();
-                // The list's reference hash is used, so equal-content features may hash
-                // differently.
+                // Lists are hashed item by item, in order, as Equals compares them.
                 if (this.Features != null)
-                    hashCode = hashCode * 59 + this.Features.GetHashCode();
+                    foreach (var item in this.Features)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             return hashCode;
         }
 

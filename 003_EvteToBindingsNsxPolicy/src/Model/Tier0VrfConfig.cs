@@ -242,10 +242,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = (hashCode * 59) + this.EvpnTransitVni.GetHashCode();
                     if (this.RouteDistinguisher != null)
                     hashCode = (hashCode * 59) + this.RouteDistinguisher.GetHashCode();
-                    // Lists add their reference hash, so configs equal by content can hash
-                    // differently.
+                    // Lists are hashed item by item, in order, as Equals compares them.
                     if (this.RouteTargets != null)
-                    hashCode = (hashCode * 59) + this.RouteTargets.GetHashCode();
+                    foreach (var item in this.RouteTargets)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                     if (this.Tier0Path != null)
                     hashCode = (hashCode * 59) + this.Tier0Path.GetHashCode();
                 return hashCode;

@@ -808,11 +808,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             int hashCode = base.GetHashCode();
             hashCode = (hashCode * 59) + this.ArpLimit.GetHashCode();
                 hashCode = (hashCode * 59) + this.DefaultRuleLogging.GetHashCode();
-                // Lists add their reference hash, not a hash of their items. Two lists that
-                // SequenceEqual can therefore give different hash codes, so do not use this type
-                // as a dictionary key while the lists are set.
+                // Lists are hashed item by item, in order, as Equals compares them.
                 if (this.DhcpConfigPaths != null)
-                    hashCode = (hashCode * 59) + this.DhcpConfigPaths.GetHashCode();
+                    foreach (var item in this.DhcpConfigPaths)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 hashCode = (hashCode * 59) + this.DisableFirewall.GetHashCode();
                 hashCode = (hashCode * 59) + this.EnableStandbyRelocation.GetHashCode();
                 // A null nullable enum hashes to 0 and is still folded in, while null reference
@@ -825,14 +824,17 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.IntersiteConfig != null)
                     hashCode = (hashCode * 59) + this.IntersiteConfig.GetHashCode();
                 if (this.Ipv6ProfilePaths != null)
-                    hashCode = (hashCode * 59) + this.Ipv6ProfilePaths.GetHashCode();
+                    foreach (var item in this.Ipv6ProfilePaths)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 hashCode = (hashCode * 59) + this.PoolAllocation.GetHashCode();
                 if (this.QosProfile != null)
                     hashCode = (hashCode * 59) + this.QosProfile.GetHashCode();
                 if (this.RouteAdvertisementRules != null)
-                    hashCode = (hashCode * 59) + this.RouteAdvertisementRules.GetHashCode();
+                    foreach (var item in this.RouteAdvertisementRules)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.RouteAdvertisementTypes != null)
-                    hashCode = (hashCode * 59) + this.RouteAdvertisementTypes.GetHashCode();
+                    foreach (var item in this.RouteAdvertisementTypes)
+                        hashCode = (hashCode * 59) + item.GetHashCode();
                 if (this.Tier0Path != null)
                     hashCode = (hashCode * 59) + this.Tier0Path.GetHashCode();
                 hashCode = (hashCode * 59) + this.Type.GetHashCode();

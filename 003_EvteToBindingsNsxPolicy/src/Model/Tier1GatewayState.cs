@@ -240,10 +240,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             int hashCode = 41;
                 if (this.EnforcementPointPath != null)
                     hashCode = (hashCode * 59) + this.EnforcementPointPath.GetHashCode();
-                // The list adds its reference hash, so equal lists held in different instances
-                // usually give different hashes, which breaks hashing consistency with Equals.
+                // Lists are hashed item by item, in order, as Equals compares them.
                 if (this.Ipv6Status != null)
-                    hashCode = (hashCode * 59) + this.Ipv6Status.GetHashCode();
+                    foreach (var item in this.Ipv6Status)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.Tier1State != null)
                     hashCode = (hashCode * 59) + this.Tier1State.GetHashCode();
                 if (this.Tier1Status != null)

@@ -219,7 +219,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // a *59 step, unset enums adding 0.
             int hashCode = base.GetHashCode();
                 if (this.Details != null)
-                    hashCode = (hashCode * 59) + this.Details.GetHashCode();
+                    foreach (var item in this.Details)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                     // A bool hashes to 1 for true and 0 for false, so this step always adds one
                     // *59 round.
                     hashCode = (hashCode * 59) + this.HasPrivateKey.GetHashCode();

@@ -253,17 +253,18 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         public override int GetHashCode()
         {
             // The multiplier 59 folds each field into the running value, so the order of these
-            // steps matters. Lists add their reference hash, so two equal CRLs holding distinct
-            // but equal lists can hash differently.
+            // steps matters. Lists are hashed item by item, in order, as Equals compares them.
             int hashCode = base.GetHashCode();
                 // CrlType is a nullable enum, so a null value hashes to 0 instead of throwing.
                 hashCode = (hashCode * 59) + this.CrlType.GetHashCode();
                 if (this.Details != null)
                     hashCode = (hashCode * 59) + this.Details.GetHashCode();
                 if (this.DetailsRevokedByIssuerAndSerialNumber != null)
-                    hashCode = (hashCode * 59) + this.DetailsRevokedByIssuerAndSerialNumber.GetHashCode();
+                    foreach (var item in this.DetailsRevokedByIssuerAndSerialNumber)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.DetailsRevokedBySubjectAndPublicKeyHash != null)
-                    hashCode = (hashCode * 59) + this.DetailsRevokedBySubjectAndPublicKeyHash.GetHashCode();
+                    foreach (var item in this.DetailsRevokedBySubjectAndPublicKeyHash)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.OneCrl != null)
                     hashCode = (hashCode * 59) + this.OneCrl.GetHashCode();
                 if (this.PemEncoded != null)

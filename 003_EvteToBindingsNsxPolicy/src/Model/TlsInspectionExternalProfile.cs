@@ -848,7 +848,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 // Reference fields are skipped when null, because calling GetHashCode on a null
                 // reference would throw.
                 if (this.ClientCipherSuite != null)
-                    hashCode = (hashCode * 59) + this.ClientCipherSuite.GetHashCode();
+                    foreach (var item in this.ClientCipherSuite)
+                        hashCode = (hashCode * 59) + item.GetHashCode();
                 // A nullable enum with no value returns 0 from GetHashCode without throwing, so no
                 // null check is needed here.
                 hashCode = (hashCode * 59) + this.ClientMaxTlsVersion.GetHashCode();
@@ -863,7 +864,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 if (this.ProxyUntrustedCaCert != null)
                     hashCode = (hashCode * 59) + this.ProxyUntrustedCaCert.GetHashCode();
                 if (this.ServerCipherSuite != null)
-                    hashCode = (hashCode * 59) + this.ServerCipherSuite.GetHashCode();
+                    foreach (var item in this.ServerCipherSuite)
+                        hashCode = (hashCode * 59) + item.GetHashCode();
                 hashCode = (hashCode * 59) + this.ServerMaxTlsVersion.GetHashCode();
                 hashCode = (hashCode * 59) + this.ServerMinTlsVersion.GetHashCode();
                 hashCode = (hashCode * 59) + this.TlsConfigSetting.GetHashCode();

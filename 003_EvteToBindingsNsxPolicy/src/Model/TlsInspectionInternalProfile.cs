@@ -854,7 +854,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // Null lists add nothing, so leaving a list null keeps the running hash the same
                 // as skipping that step.
                 if (this.ClientCipherSuite != null)
-                    hashCode = (hashCode * 59) + this.ClientCipherSuite.GetHashCode();
+                    foreach (var item in this.ClientCipherSuite)
+                        hashCode = (hashCode * 59) + item.GetHashCode();
                 
                 // A null nullable enum gives a hash of 0, so an unset version and a missing
                 // version add the same amount.
@@ -871,9 +872,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 
                 hashCode = (hashCode * 59) + this.OcspMustStaple.GetHashCode();
                 if (this.ServerCertsKey != null)
-                    hashCode = (hashCode * 59) + this.ServerCertsKey.GetHashCode();
+                    foreach (var item in this.ServerCertsKey)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.ServerCipherSuite != null)
-                    hashCode = (hashCode * 59) + this.ServerCipherSuite.GetHashCode();
+                    foreach (var item in this.ServerCipherSuite)
+                        hashCode = (hashCode * 59) + item.GetHashCode();
                 
                 hashCode = (hashCode * 59) + this.ServerMaxTlsVersion.GetHashCode();
                 

@@ -97,9 +97,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     {
       int hashCode = base.GetHashCode();
         if (this.Results != null) {
-          // Uses the list reference's hash, not its contents, so two instances that are Equals can
-          // still hash differently.
-          hashCode = (hashCode * 59) + this.Results.GetHashCode();
+          // Lists are hashed item by item, in order, as Equals compares them.
+          foreach (var item in this.Results)
+              hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
         }
       
       return hashCode;

@@ -225,7 +225,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
           hashCode = (hashCode * 59) + this.Attention.GetHashCode();
         }
         if (this.Crls != null) {
-          hashCode = (hashCode * 59) + this.Crls.GetHashCode();
+          foreach (var item in this.Crls)
+              hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
         }
         // Value-type fields are always mixed into the hash, even when unset, so an unset timeout
         // contributes 0.
@@ -233,7 +234,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         hashCode = (hashCode * 59) + this.ResourceType.GetHashCode();
       
         if (this.TrustedCaBundles != null) {
-          hashCode = (hashCode * 59) + this.TrustedCaBundles.GetHashCode();
+          foreach (var item in this.TrustedCaBundles)
+              hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
         }
       
       return hashCode;

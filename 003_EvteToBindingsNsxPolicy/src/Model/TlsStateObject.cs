@@ -205,7 +205,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     {
       int hashCode = base.GetHashCode();
         if (this.FailureReasons != null) {
-          hashCode = (hashCode * 59) + this.FailureReasons.GetHashCode();
+          foreach (var item in this.FailureReasons)
+              hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
         }
         if (this.Fqdn != null) {
           hashCode = (hashCode * 59) + this.Fqdn.GetHashCode();

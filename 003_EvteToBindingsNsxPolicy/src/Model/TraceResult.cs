@@ -272,7 +272,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // 2419, then 2419*59 + 0 = 142721.
                 int hashCode = 41;
                 if (this.Analysis != null)
-                    hashCode = hashCode * 59 + this.Analysis.GetHashCode();
+                    foreach (var item in this.Analysis)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Counters != null)
                     hashCode = hashCode * 59 + this.Counters.GetHashCode();
                 // A null Direction hashes to 0 through Nullable, so no null check is needed here.
@@ -280,7 +281,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.LogicalCounters != null)
                     hashCode = hashCode * 59 + this.LogicalCounters.GetHashCode();
                 if (this.Observations != null)
-                    hashCode = hashCode * 59 + this.Observations.GetHashCode();
+                    foreach (var item in this.Observations)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.PacketId != null)
                     hashCode = hashCode * 59 + this.PacketId.GetHashCode();
                 hashCode = hashCode * 59 + this.ResultOverflowed.GetHashCode();

@@ -336,7 +336,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             unchecked {
                 int hashCode = base.GetHashCode();
                 if (this.Analysis != null)
-                    hashCode = hashCode * 59 + this.Analysis.GetHashCode();
+                    foreach (var item in this.Analysis)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Counters != null)
                     hashCode = hashCode * 59 + this.Counters.GetHashCode();
                 if (this.Id != null)

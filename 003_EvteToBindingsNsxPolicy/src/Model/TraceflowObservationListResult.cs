@@ -99,9 +99,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             unchecked {
                 int s = base.GetHashCode();
                 if (this.Results != null) {
-                    // This hashes the list reference rather than its items, so two lists that
-                    // SequenceEqual treats as equal can give different hash codes.
-                    s = s * 59 + this.Results.GetHashCode();
+                    // Lists are hashed item by item, in order, as Equals compares them.
+                    foreach (var item in this.Results)
+                        s = s * 59 + (item == null ? 0 : item.GetHashCode());
                 }
                 return s;
             }

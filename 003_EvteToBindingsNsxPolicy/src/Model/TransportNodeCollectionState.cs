@@ -239,7 +239,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = hashCode * 59 + this.ClusterLevelError.GetHashCode();
                 hashCode = hashCode * 59 + this.State.GetHashCode();
                 if (this.ValidationErrors != null)
-                    hashCode = hashCode * 59 + this.ValidationErrors.GetHashCode();
+                    foreach (var item in this.ValidationErrors)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.VlcmTransitionError != null)
                     hashCode = hashCode * 59 + this.VlcmTransitionError.GetHashCode();
                 return hashCode;

@@ -88,9 +88,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = base.GetHashCode();
-                // The list adds its reference hash, not one based on its contents.
+                // Lists are hashed item by item, in order, as Equals compares them.
                 if (this.EnforcedStatusPerTransportNode != null)
-                    hashCode = hashCode * 59 + this.EnforcedStatusPerTransportNode.GetHashCode();
+                    foreach (var item in this.EnforcedStatusPerTransportNode)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

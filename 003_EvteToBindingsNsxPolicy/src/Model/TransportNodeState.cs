@@ -289,9 +289,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             }
             if (this.HostSwitchStates != null)
             {
-                // List hashing is by reference while Equals compares elements, so equal objects
-                // with separate but equal lists usually hash differently.
-                hashCode = (hashCode * 59) + this.HostSwitchStates.GetHashCode();
+                // Lists are hashed item by item, in order, as Equals compares them.
+                foreach (var item in this.HostSwitchStates)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
             // A null nullable enum hashes to 0, so it still contributes a step to the running
             // value here.

@@ -141,9 +141,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     result = (result * 59) + this.TransportZoneId.GetHashCode();
                 }
                 if (this.TransportZoneProfileIds != null) {
-                    // This uses the list's reference hash, not its contents, so two endpoints that
-                    // compare equal by sequence can still hash differently.
-                    result = (result * 59) + this.TransportZoneProfileIds.GetHashCode();
+                    // Lists are hashed item by item, in order, as Equals compares them.
+                    foreach (var item in this.TransportZoneProfileIds)
+                        result = (result * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 return result;
             }

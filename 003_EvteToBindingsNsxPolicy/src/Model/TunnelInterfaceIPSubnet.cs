@@ -132,9 +132,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             {
                 int result = 41;
                 if (this.IpAddresses != null) {
-                    // The list's reference hash is used, so equal subnets with distinct list
-                    // instances can get different hashes.
-                    result = (result * 59) + this.IpAddresses.GetHashCode();
+                    // Lists are hashed item by item, in order, as Equals compares them.
+                    foreach (var item in this.IpAddresses)
+                        result = (result * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 result = (result * 59) + this.PrefixLength.GetHashCode();
                 return result;

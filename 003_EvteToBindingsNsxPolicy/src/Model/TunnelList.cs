@@ -87,8 +87,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 // list.
                 int result = base.GetHashCode();
                 if (this.Tunnels != null) {
-                    // This is the list's reference hash, not a hash of its elements.
-                    result = (result * 59) + this.Tunnels.GetHashCode();
+                    // Lists are hashed item by item, in order, as Equals compares them.
+                    foreach (var item in this.Tunnels)
+                        result = (result * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 return result;
             }

@@ -134,15 +134,16 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // List hash codes here are reference-based, so two equal lists from SequenceEqual can
-            // still give different hashes.
+            // Lists are hashed item by item, in order, as Equals compares them.
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
                 if (this.Roles != null)
-                    hashCode = hashCode * 59 + this.Roles.GetHashCode();
+                    foreach (var item in this.Roles)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.RolesForPaths != null)
-                    hashCode = hashCode * 59 + this.RolesForPaths.GetHashCode();
+                    foreach (var item in this.RolesForPaths)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.UserName != null)
                     hashCode = hashCode * 59 + this.UserName.GetHashCode();
                 return hashCode;

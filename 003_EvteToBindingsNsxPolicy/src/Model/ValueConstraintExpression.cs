@@ -184,7 +184,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     // 0).
                     hashCode = hashCode * 59 + this.Operator.GetHashCode();
                 if (this.Values != null)
-                    hashCode = hashCode * 59 + this.Values.GetHashCode();
+                    foreach (var item in this.Values)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.ValuesWithType != null)
                     hashCode = hashCode * 59 + this.ValuesWithType.GetHashCode();
                 return hashCode;

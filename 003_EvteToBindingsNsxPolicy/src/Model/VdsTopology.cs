@@ -311,17 +311,18 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // List members hash by reference, so two topologies equal by content may not share
-                // a hash.
+                // Lists are hashed item by item, in order, as Equals compares them.
                 int hashCode = base.GetHashCode();
                 if (this.ClusterId != null)
                     hashCode = hashCode * 59 + this.ClusterId.GetHashCode();
                 if (this.DataCenterId != null)
                     hashCode = hashCode * 59 + this.DataCenterId.GetHashCode();
                 if (this.StatusDetails != null)
-                    hashCode = hashCode * 59 + this.StatusDetails.GetHashCode();
+                    foreach (var item in this.StatusDetails)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.TransportNodeId != null)
-                    hashCode = hashCode * 59 + this.TransportNodeId.GetHashCode();
+                    foreach (var item in this.TransportNodeId)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.VdsConfig != null)
                     hashCode = hashCode * 59 + this.VdsConfig.GetHashCode();
                 if (this.VdsName != null)
@@ -329,7 +330,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     // This line runs unconditionally; a null status contributes 0.
                     hashCode = hashCode * 59 + this.VdsStatus.GetHashCode();
                 if (this.Vmknic != null)
-                    hashCode = hashCode * 59 + this.Vmknic.GetHashCode();
+                    foreach (var item in this.Vmknic)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -90,7 +90,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 int hashCode = base.GetHashCode();
                 if (this.AcceptableVersions != null)
-                    hashCode = (hashCode * 59) + this.AcceptableVersions.GetHashCode();
+                    foreach (var item in this.AcceptableVersions)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

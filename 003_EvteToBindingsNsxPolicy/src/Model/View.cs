@@ -212,7 +212,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 hashCode = (hashCode * 59) + this.Shared.GetHashCode();
                 hashCode = (hashCode * 59) + this.Weight.GetHashCode();
                 if (this.Widgets != null)
-                    hashCode = (hashCode * 59) + this.Widgets.GetHashCode();
+                    foreach (var item in this.Widgets)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

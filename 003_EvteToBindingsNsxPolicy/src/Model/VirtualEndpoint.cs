@@ -90,7 +90,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 int hashCode = base.GetHashCode();
                 if (this.ServiceNames != null)
-                    hashCode = (hashCode * 59) + this.ServiceNames.GetHashCode();
+                    foreach (var item in this.ServiceNames)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

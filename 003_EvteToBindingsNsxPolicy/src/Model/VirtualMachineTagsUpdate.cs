@@ -138,7 +138,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // unchecked context.
             int hashCode = 41;
                 if (this.Tags != null)
-                    hashCode = hashCode * 59 + this.Tags.GetHashCode();
+                    foreach (var item in this.Tags)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.VirtualMachineId != null)
                     hashCode = hashCode * 59 + this.VirtualMachineId.GetHashCode();
             return hashCode;

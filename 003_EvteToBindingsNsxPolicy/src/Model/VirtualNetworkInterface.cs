@@ -434,7 +434,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.HostId != null)
                     hashCode = hashCode * 59 + this.HostId.GetHashCode();
                 if (this.IpAddressInfo != null)
-                    hashCode = hashCode * 59 + this.IpAddressInfo.GetHashCode();
+                    foreach (var item in this.IpAddressInfo)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.LportAttachmentId != null)
                     hashCode = hashCode * 59 + this.LportAttachmentId.GetHashCode();
                 if (this.MacAddress != null)

@@ -100,10 +100,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = base.GetHashCode();
-                // The list's own GetHashCode is reference-based, so two lists that SequenceEqual
-                // treats as equal can hash differently. A null list leaves the hash unchanged.
+                // A null list leaves the hash unchanged. Lists are hashed item by item, in order,
+                // as Equals compares them.
                 if (this.Results != null)
-                    hashCode = (hashCode * 59) + this.Results.GetHashCode();
+                    foreach (var item in this.Results)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

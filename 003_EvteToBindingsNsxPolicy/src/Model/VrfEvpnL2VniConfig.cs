@@ -136,10 +136,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // default false and a null list, the hash is 41 * 59 + false.GetHashCode() = 2419.
                 int hashCode = 41;
                 hashCode = (hashCode * 59) + this.EnableVtepGroups.GetHashCode();
-                // The list hash is reference-based, so equal instances holding different but equal
-                // lists may still hash differently.
+                // Lists are hashed item by item, in order, as Equals compares them.
                 if (this.L2VniConfigs != null)
-                    hashCode = (hashCode * 59) + this.L2VniConfigs.GetHashCode();
+                    foreach (var item in this.L2VniConfigs)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -170,9 +170,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // a missing one hash the same.
                 if (this.RouteDistinguisher != null)
                     hashCode = (hashCode * 59) + this.RouteDistinguisher.GetHashCode();
-                // A list hashes by reference, not content, unlike the comparison in Equals.
+                // Lists are hashed item by item, in order, as Equals compares them.
                 if (this.RouteTargets != null)
-                    hashCode = (hashCode * 59) + this.RouteTargets.GetHashCode();
+                    foreach (var item in this.RouteTargets)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -182,11 +182,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // On a nullable with no value, GetHashCode returns 0, so an unset family adds 0
                 // after the multiply by 59.
                 hashCode = (hashCode * 59) + this.AddressFamily.GetHashCode();
-                // The list hash is taken by reference and does not depend on the strings inside.
+                // Lists are hashed item by item, in order, as Equals compares them.
                 if (this.ExportRouteTargets != null)
-                    hashCode = (hashCode * 59) + this.ExportRouteTargets.GetHashCode();
+                    foreach (var item in this.ExportRouteTargets)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.ImportRouteTargets != null)
-                    hashCode = (hashCode * 59) + this.ImportRouteTargets.GetHashCode();
+                    foreach (var item in this.ImportRouteTargets)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -843,9 +843,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.Condition != null)
                     hashCode = hashCode * 59 + this.Condition.GetHashCode();
                 if (this.Datasources != null)
-                    hashCode = hashCode * 59 + this.Datasources.GetHashCode();
+                    foreach (var item in this.Datasources)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.DefaultFilterValue != null)
-                    hashCode = hashCode * 59 + this.DefaultFilterValue.GetHashCode();
+                    foreach (var item in this.DefaultFilterValue)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.DisplayName != null)
                     hashCode = hashCode * 59 + this.DisplayName.GetHashCode();
                 if (this.DrilldownId != null)
@@ -856,16 +858,19 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = hashCode * 59 + this.Filter.GetHashCode();
                 hashCode = hashCode * 59 + this.FilterValueRequired.GetHashCode();
                 if (this.Filters != null)
-                    hashCode = hashCode * 59 + this.Filters.GetHashCode();
+                    foreach (var item in this.Filters)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Footer != null)
                     hashCode = hashCode * 59 + this.Footer.GetHashCode();
                 if (this.Icons != null)
-                    hashCode = hashCode * 59 + this.Icons.GetHashCode();
+                    foreach (var item in this.Icons)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 hashCode = hashCode * 59 + this.IsDrilldown.GetHashCode();
                 if (this.Legend != null)
                     hashCode = hashCode * 59 + this.Legend.GetHashCode();
                 if (this.PlotConfigs != null)
-                    hashCode = hashCode * 59 + this.PlotConfigs.GetHashCode();
+                    foreach (var item in this.PlotConfigs)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 hashCode = hashCode * 59 + this.ResourceType.GetHashCode();
                 hashCode = hashCode * 59 + this.Rowspan.GetHashCode();
                 hashCode = hashCode * 59 + this.Shared.GetHashCode();

@@ -97,7 +97,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 int hashCode = 41;
                 if (this.Widgetconfigurations != null)
-                    hashCode = hashCode * 59 + this.Widgetconfigurations.GetHashCode();
+                    foreach (var item in this.Widgetconfigurations)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }

@@ -745,10 +745,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     // NotAfter, NotBefore and PublicKeyLength are always folded in, whatever the
                     // indentation suggests. A null nullable enum hashes to 0.
                     hashCode = (hashCode * 59) + this.EcdsaEcField.GetHashCode();
-                // The list's own GetHashCode is used here rather than a combination of its
-                // elements.
+                // Lists are hashed item by item, in order, as Equals compares them.
                 if (this.EcdsaEcFieldF2mks != null)
-                    hashCode = (hashCode * 59) + this.EcdsaEcFieldF2mks.GetHashCode();
+                    foreach (var item in this.EcdsaEcFieldF2mks)
+                        hashCode = (hashCode * 59) + item.GetHashCode();
                     hashCode = (hashCode * 59) + this.EcdsaEcFieldF2mm.GetHashCode();
                 if (this.EcdsaEcFieldF2mrp != null)
                     hashCode = (hashCode * 59) + this.EcdsaEcFieldF2mrp.GetHashCode();
@@ -765,10 +765,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = (hashCode * 59) + this.EcdsaPublicKeyGeneratorY.GetHashCode();
                 if (this.EcdsaPublicKeyOrder != null)
                     hashCode = (hashCode * 59) + this.EcdsaPublicKeyOrder.GetHashCode();
-                // The list's own GetHashCode is used here rather than a combination of its
-                // elements.
+                // Lists are hashed item by item, in order, as Equals compares them.
                 if (this.EcdsaPublicKeySeed != null)
-                    hashCode = (hashCode * 59) + this.EcdsaPublicKeySeed.GetHashCode();
+                    foreach (var item in this.EcdsaPublicKeySeed)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                     hashCode = (hashCode * 59) + this.IsCa.GetHashCode();
                     hashCode = (hashCode * 59) + this.IsValid.GetHashCode();
                 if (this.Issuer != null)

@@ -149,10 +149,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // Starts from 41. Each non-null field does hash = hash * 59 + field hash, so an
                 // instance with every field null hashes to 41.
                 int hashCode = 41;
-                // The list's own GetHashCode is used here rather than a combination of its
-                // entries.
+                // Lists are hashed item by item, in order, as Equals compares them.
                 if (this.CrlEntries != null)
-                    hashCode = (hashCode * 59) + this.CrlEntries.GetHashCode();
+                    foreach (var item in this.CrlEntries)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.Issuer != null)
                     hashCode = (hashCode * 59) + this.Issuer.GetHashCode();
                 if (this.NextUpdate != null)

@@ -110,7 +110,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             int hashCode = base.GetHashCode();
                 
             if (this.Results != null)
-                hashCode = hashCode * 59 + this.Results.GetHashCode();
+                foreach (var item in this.Results)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             
             return hashCode;
         }
@@ -174,7 +175,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             int hashCode = base.GetHashCode();
                 
             if (this.Results != null)
-                hashCode = hashCode * 59 + this.Results.GetHashCode();
+                foreach (var item in this.Results)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             
             return hashCode;
         }
@@ -556,12 +558,15 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 // lists are skipped.
                 hashCode = hashCode * 59 + this.FailurePolicy.GetHashCode();
                 if (this.ForwardPathServiceProfiles != null)
-                    hashCode = hashCode * 59 + this.ForwardPathServiceProfiles.GetHashCode();
+                    foreach (var item in this.ForwardPathServiceProfiles)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 hashCode = hashCode * 59 + this.PathSelectionPolicy.GetHashCode();
                 if (this.ReversePathServiceProfiles != null)
-                    hashCode = hashCode * 59 + this.ReversePathServiceProfiles.GetHashCode();
+                    foreach (var item in this.ReversePathServiceProfiles)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.ServiceSegmentPath != null)
-                    hashCode = hashCode * 59 + this.ServiceSegmentPath.GetHashCode();
+                    foreach (var item in this.ServiceSegmentPath)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             
             return hashCode;
         }
@@ -627,7 +632,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             int hashCode = base.GetHashCode();
                 
             if (this.Results != null)
-                hashCode = hashCode * 59 + this.Results.GetHashCode();
+                foreach (var item in this.Results)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             
             return hashCode;
         }
