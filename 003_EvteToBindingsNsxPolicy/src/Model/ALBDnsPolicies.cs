@@ -45,7 +45,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Sequence number to identify the order of policies
         /// </summary>
         /// <value>Sequence number to identify the order of policies</value>
-        [DataMember(Name = "index", IsRequired = true, EmitDefaultValue = false)]
+        [DataMember(Name = "index", IsRequired = true, EmitDefaultValue = true)]
         public long Index { get { return _Index; } set { _Index = value; _flagIndex = true; } }
         /// <summary>
         /// A non-nullable long, so an unset index reads as 0 and only the flag tells it apart.

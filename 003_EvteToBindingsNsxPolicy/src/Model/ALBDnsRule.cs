@@ -98,7 +98,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// This is a 0 based index that specified relative order in which rule evaluated: 0 means this rule will be evaluated first. Parent object in the replica store (i.e. ALBDnsVirtualService) contains \&quot;net_new_order\&quot; field that should be used to set this property, as it has latest \&quot;order/index\&quot; that was assigned to rule(s) at the time parent object is prepared for replica. Client may skip setting this property and system will automatically assign it the latest order index The allowed value range for ALBDnsRule objects is 0 - 2147483647.
         /// </summary>
         /// <value>This is a 0 based index that specified relative order in which rule evaluated: 0 means this rule will be evaluated first. Parent object in the replica store (i.e. ALBDnsVirtualService) contains \&quot;net_new_order\&quot; field that should be used to set this property, as it has latest \&quot;order/index\&quot; that was assigned to rule(s) at the time parent object is prepared for replica. Client may skip setting this property and system will automatically assign it the latest order index The allowed value range for ALBDnsRule objects is 0 - 2147483647.</value>
-        [DataMember(Name = "index", IsRequired = true, EmitDefaultValue = false)]
+        [DataMember(Name = "index", IsRequired = true, EmitDefaultValue = true)]
         public long Index
         {
             get

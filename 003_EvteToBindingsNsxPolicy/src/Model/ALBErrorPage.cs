@@ -131,7 +131,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <summary>
         /// Gets or Sets Index
         /// </summary>
-        [DataMember(Name = "index", EmitDefaultValue = false)]
+        [DataMember(Name = "index", EmitDefaultValue = true)]
         public long Index
         {
             get

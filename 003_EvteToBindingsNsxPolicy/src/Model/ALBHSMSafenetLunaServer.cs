@@ -24,7 +24,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <summary>
         /// Gets or Sets Index
         /// </summary>
-        [DataMember(Name = "index", IsRequired = true, EmitDefaultValue = false)]
+        [DataMember(Name = "index", IsRequired = true, EmitDefaultValue = true)]
         public long Index { get { return this._Index; } set { this._Index = value; this._flagIndex = true; } }
         private long _Index;
         private bool _flagIndex;

@@ -43,7 +43,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Index of the HTTP policy set.
         /// </summary>
         /// <value>Index of the HTTP policy set.</value>
-        [DataMember(Name = "index", IsRequired = true, EmitDefaultValue = false)]
+        [DataMember(Name = "index", IsRequired = true, EmitDefaultValue = true)]
         public long Index { get { return _Index; } set { _Index = value; _flagIndex = true; } }
         public bool ShouldSerializeIndex() { return _flagIndex; }
 

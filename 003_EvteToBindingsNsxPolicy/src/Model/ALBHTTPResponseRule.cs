@@ -136,7 +136,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Defines the index of the ALB rule.
         /// </summary>
         /// <value>Defines the index of the ALB rule.</value>
-        [DataMember(Name = "index", IsRequired = true, EmitDefaultValue = false)]
+        [DataMember(Name = "index", IsRequired = true, EmitDefaultValue = true)]
         public long Index
         {
             get

@@ -87,7 +87,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Index of the rule defining the order in the rule list
         /// </summary>
         /// <value>Index of the rule defining the order in the rule list</value>
-        [DataMember(Name = "index", IsRequired = true, EmitDefaultValue = false)]
+        [DataMember(Name = "index", IsRequired = true, EmitDefaultValue = true)]
         public long Index
         {
             get{ return _Index;}

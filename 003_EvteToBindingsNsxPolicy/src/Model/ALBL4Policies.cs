@@ -33,7 +33,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// Order is to be preserved while defining L4 policies under a L4 set
         /// </summary>
         /// <value>Order is to be preserved while defining L4 policies under a L4 set</value>
-        [DataMember(Name = "index", IsRequired = true, EmitDefaultValue = false)]
+        [DataMember(Name = "index", IsRequired = true, EmitDefaultValue = true)]
         public long Index {
             get {
                 return _Index;

@@ -162,10 +162,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// Index of the rule
         /// </summary>
         /// <value>Index of the rule</value>
-        [DataMember(Name = "index", IsRequired = true, EmitDefaultValue = false)]
+        [DataMember(Name = "index", IsRequired = true, EmitDefaultValue = true)]
         public long Index {
-            // Returns 0 until assigned. With EmitDefaultValue = false, an Index of 0 is left out
-            // of JSON even after being set.
+            // Returns 0 until assigned. An Index set to 0 is written to the JSON.
             get {
                 return _Index;
             }

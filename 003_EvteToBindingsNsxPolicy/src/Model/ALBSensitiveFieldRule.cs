@@ -111,7 +111,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// The index of this rule in relation to the other rules.
         /// </summary>
         /// <value>The index of this rule in relation to the other rules.</value>
-        [DataMember(Name = "index", EmitDefaultValue = false)]
+        [DataMember(Name = "index", EmitDefaultValue = true)]
         public  long Index
         {
             get{ return _Index;}

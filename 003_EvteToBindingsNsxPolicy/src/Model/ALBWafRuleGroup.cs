@@ -78,10 +78,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <summary>
         /// Gets or Sets Index
         /// </summary>
-        [DataMember(Name = "index", IsRequired = true, EmitDefaultValue = false)]
+        [DataMember(Name = "index", IsRequired = true, EmitDefaultValue = true)]
         public long Index
         {
-            // An Index set to 0 is still omitted from the JSON because EmitDefaultValue is false.
+            // An Index set to 0 is written to the JSON, since EmitDefaultValue is true.
             get { return _Index; }
             set
             {
@@ -225,13 +225,15 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 int hashCode = 41;
                 hashCode = hashCode * 59 + this.Enable.GetHashCode();
                 if (this.ExcludeList != null)
-                    hashCode = hashCode * 59 + this.ExcludeList.GetHashCode();
+                    foreach (var item in this.ExcludeList)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 hashCode = hashCode * 59 + this.Index.GetHashCode();
                 if (this.Name != null)
                     hashCode = hashCode * 59 + this.Name.GetHashCode();
                 // The list's own hash is used, not the hash of its contents.
                 if (this.Rules != null)
-                    hashCode = hashCode * 59 + this.Rules.GetHashCode();
+                    foreach (var item in this.Rules)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }
