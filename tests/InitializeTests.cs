@@ -63,5 +63,17 @@ namespace Tests
             Assert.Equal(new[] { "IpInfo", "IPInfo", "IPSecVpnPolicyTrafficStatistics", "IpSecVpnPolicyTrafficStatistics",
                 "IpSecVpnTunnelTrafficStatistics", "IPSecVpnTunnelTrafficStatistics" }, types);
         }
+
+        [Fact]
+        public void PipedRecords_EachCarriesOnlyItsOwnAndTheCommandLinesProperties()
+        {
+            var json = f.Run("[pscustomobject]@{CloseConnection = $true; Headers = $null}, [pscustomobject]@{Headers = $null}" +
+                " | Initialize-ALBSSLClientCertificateAction | ForEach-Object { $_.ToJson() };" +
+                " [pscustomobject]@{Headers = $null}, [pscustomobject]@{Headers = $null}" +
+                " | Initialize-ALBSSLClientCertificateAction -CloseConnection $false | ForEach-Object { $_.ToJson() }")
+                .Select(o => JsonNode.Parse((string)o.BaseObject).AsObject().ToJsonString()).ToArray();
+
+            Assert.Equal(new[] { "{\"close_connection\":true}", "{}", "{\"close_connection\":false}", "{\"close_connection\":false}" }, json);
+        }
     }
 }

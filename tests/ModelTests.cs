@@ -43,6 +43,30 @@ namespace Tests
             var condition = JObject.Parse(new LBHttpRequestMethodCondition { Inverse = false }.ToJson());
             Assert.Equal(new[] { "inverse" }, Names(condition));
             Assert.False((bool)condition["inverse"]);
+
+            // An index or a size set to 0 is sent too: 0 is the first rule, or turns the cache off.
+            Assert.Equal(0, (long)JObject.Parse(new ALBClientLogFilter { Index = 0 }.ToJson())["index"]);
+            Assert.Equal(0, (long)JObject.Parse(new ALBHTTPRequestRule { Index = 0 }.ToJson())["index"]);
+            Assert.Equal(0, (long)JObject.Parse(new PolicyTlsConfigProfile { SslCacheSize = 0 }.ToJson())["ssl_cache_size"]);
+        }
+
+        [Fact]
+        public void ModelsEqualByTheirListsHashAlike()
+        {
+            var a = new IPAddressList { IpAddresses = new List<string> { "10.0.0.1" } };
+            var b = new IPAddressList { IpAddresses = new List<string> { "10.0.0.1" } };
+            Assert.Equal(a, b);
+            Assert.Single(new HashSet<IPAddressList> { a, b });
+
+            var c = new GenericDhcpOption { Code = 66, Values = new List<string> { "tftp" } };
+            var d = new GenericDhcpOption { Code = 66, Values = new List<string> { "tftp" } };
+            Assert.Equal(c.GetHashCode(), d.GetHashCode());
+        }
+
+        [Fact]
+        public void ValidateSkipsANullRedirectHostInsteadOfThrowing()
+        {
+            Assert.Empty(new ApiServiceConfig { RedirectHost = null }.Validate(null));
         }
 
         private static string[] Names(JObject o)
