@@ -455,7 +455,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         if (this.ComputeCollectionId != null)
           hashCode = hashCode * 59 + this.ComputeCollectionId.GetHashCode();
         if (this.DiscoveredIpAddresses != null)
-          hashCode = hashCode * 59 + this.DiscoveredIpAddresses.GetHashCode();
+          foreach (var item in this.DiscoveredIpAddresses)
+              hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
         if (this.DiscoveredNodeId != null)
           hashCode = hashCode * 59 + this.DiscoveredNodeId.GetHashCode();
         if (this.Fqdn != null)
@@ -463,7 +464,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         if (this.HostCredential != null)
           hashCode = hashCode * 59 + this.HostCredential.GetHashCode();
         if (this.IpAddresses != null)
-          hashCode = hashCode * 59 + this.IpAddresses.GetHashCode();
+          hashCode = hashCode * 59 + this.IpAddresses.Aggregate(0, (h, s) => h * 31 + (s == null ? 0 : s.GetHashCode()));
         // A nullable enum with no value hashes to 0, so no null check is needed here.
         hashCode = hashCode * 59 + this.MaintenanceModeState.GetHashCode();
         if (this.ManagedByServer != null)
