@@ -1,4 +1,4 @@
-// The 003 Api classes that issue 4 completed or wrote, reached as the module reaches them: Invoke-<op> cmdlets in a
+// The 003 Api classes, reached as the module reaches them: Invoke-<op> cmdlets in a
 // runspace with the module imported, connected to the stand-in manager. A PATCH/GET/list/DELETE round trip, a 404
 // made into the ExceptionFactory's ApiException, a required parameter left null, and a path that already holds
 // "?action=" with further query parameters.

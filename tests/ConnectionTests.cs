@@ -1,5 +1,5 @@
 // Connect-/Disconnect-NsxServer and Connect-/Disconnect-NsxVmcServer through the module in a runspace,
-// against the stand-in manager (issues 2, 7 and 11).
+// against the stand-in manager.
 using System.Collections;
 using System.Management.Automation;
 using System.Net;

@@ -1,4 +1,4 @@
-// Initialize-<Model> cmdlets build 003's model objects through the module (issue 3, the module's side): the JSON of
+// Initialize-<Model> cmdlets build 003's model objects through the module: the JSON of
 // what they build carries only the members that were given, under their snake_case names.
 using System.Text.Json.Nodes;
 using Xunit;
@@ -40,7 +40,7 @@ namespace Tests
             Assert.Equal(new[] { "tag" }, tags[1].AsObject().Select(p => p.Key));
         }
 
-        // Issue 11, item 4: a model whose class declares its own ResourceType carries that one only.
+        // A model whose class declares its own ResourceType carries that one only.
         [Fact]
         public void InitializeCondition_ConvertsToJsonWithItsResourceType()
         {
@@ -50,7 +50,7 @@ namespace Tests
             Assert.Equal("Condition", (string)JsonNode.Parse(json)["ResourceType"]);
         }
 
-        // Issue 16: cmdlets whose classes differ only in case both run in one session, in turn.
+        // Cmdlets whose classes differ only in case both run in one session, in turn.
         [Fact]
         public void InitializeCmdletsOfModelsDifferingInCase_BothRunInOneSession()
         {

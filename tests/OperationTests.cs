@@ -1,5 +1,5 @@
 // The module's Invoke-<op> cmdlets and its generic operation cmdlets (Get-NsxOperation, Set-NsxOperationParameter,
-// Invoke-NsxOperation) through the module in a runspace, against the stand-in manager (issues 6 and 11).
+// Invoke-NsxOperation) through the module in a runspace, against the stand-in manager.
 using System.Collections;
 using System.Collections.ObjectModel;
 using System.Management.Automation;
