@@ -68,8 +68,8 @@ namespace StandIn
         static int Int(XElement e, string name) => int.Parse(Str(e, name) ?? "0");
         static List<int> Ints(XElement e, string name) => Kids(e, name).Select(x => int.Parse(x.Value)).ToList();
         static List<string> Strs(XElement e, string name) => Kids(e, name).Select(x => x.Value).ToList();
-        static Mor M(XElement x) => new Mor((string)x.Attribute("type"), x.Value);
-        static List<Mor> Mors(XElement e, string name) => Kids(e, name).Select(M).ToList();
+        static Mor MorOf(XElement x) => new Mor((string)x.Attribute("type"), x.Value);
+        static List<Mor> Mors(XElement e, string name) => Kids(e, name).Select(MorOf).ToList();
 
         // Writing: elements in the order of the client's classes.
         static XElement El(string name, params object[] content) => new XElement(Ns + name, content);
@@ -144,7 +144,7 @@ namespace StandIn
                 {
                     // Property reads.
                     case "RetrieveProperties":
-                        return Kids(r, "specSet").SelectMany(spec => Kids(spec, "objectSet").Select(o => M(Kid(o, "obj"))).Select(obj =>
+                        return Kids(r, "specSet").SelectMany(spec => Kids(spec, "objectSet").Select(o => MorOf(Kid(o, "obj"))).Select(obj =>
                         {
                             if (!objects.TryGetValue(obj.Value, out var known) || known.Type != obj.Type)
                                 throw new Fault("RuntimeFault", "The object " + obj.Value + " has already been deleted or has not been completely created.");
@@ -174,11 +174,11 @@ namespace StandIn
                         return None;
                     case "AssignBaselinesToEntity":
                         foreach (var id in Ints(r, "baselineId")) Baseline(id, "NotFound");
-                        Set(assignedBaselines, M(Kid(r, "entity"))).UnionWith(Ints(r, "baselineId"));
+                        Set(assignedBaselines, MorOf(Kid(r, "entity"))).UnionWith(Ints(r, "baselineId"));
                         return None;
                     case "RemoveBaselinesFromEntity":
                     {
-                        var set = Set(assignedBaselines, M(Kid(r, "entity")));
+                        var set = Set(assignedBaselines, MorOf(Kid(r, "entity")));
                         foreach (var id in Ints(r, "baselineId"))
                             if (!set.Remove(id)) throw new Fault("ManagedObjectNotFound", "Baseline " + id + " is not assigned to the entity.");
                         return None;
@@ -215,10 +215,10 @@ namespace StandIn
                         return None;
                     case "AssignBaselineGroupToEntity":
                         Group(Int(r, "baselineGroupId"), "NotFound");
-                        Set(assignedGroups, M(Kid(r, "entity"))).Add(Int(r, "baselineGroupId"));
+                        Set(assignedGroups, MorOf(Kid(r, "entity"))).Add(Int(r, "baselineGroupId"));
                         return None;
                     case "RemoveBaselineGroupFromEntity":
-                        if (!Set(assignedGroups, M(Kid(r, "entity"))).Remove(Int(r, "baselineGroupId")))
+                        if (!Set(assignedGroups, MorOf(Kid(r, "entity"))).Remove(Int(r, "baselineGroupId")))
                             throw new Fault("ManagedObjectNotFound", "The baseline group is not assigned to the entity.");
                         return None;
                     case "QueryBaselineGroupForEntity":
@@ -230,7 +230,7 @@ namespace StandIn
                     // Compliance.
                     case "GetComplianceStatus":
                     {
-                        var e = M(Kid(r, "entity"));
+                        var e = MorOf(Kid(r, "entity"));
                         var id = Int(r, "baselineId");
                         Baseline(id, "NotFound");
                         if (!compliance.TryGetValue((e, id), out var status))
@@ -241,12 +241,12 @@ namespace StandIn
                     }
                     case "QueryBaselineComplianceStatus":
                     {
-                        var e = M(Kid(r, "entity"));
+                        var e = MorOf(Kid(r, "entity"));
                         return compliance.Where(c => c.Key.Item1 == e).Select(c => Ret(MorEl("entity", e), El("baselineId", c.Key.Item2), El("status", c.Value))).ToList();
                     }
                     case "QueryUpdateStatus":
                     {
-                        var e = M(Kid(r, "entity"));
+                        var e = MorOf(Kid(r, "entity"));
                         var id = Int(r, "baselineId");
                         return Ints(Baseline(id, "NotFound"), "updateId").Select(u => Ret(MorEl("entity", e), El("baselineId", id), El("updateId", u),
                             El("status", Set(installed, e).Contains(u) ? "Installed" : Set(staged, e).Contains(u) ? "Staged" : "Missing"))).ToList();
@@ -293,7 +293,7 @@ namespace StandIn
                     }
                     case "getVUMTaskInfo":
                     {
-                        var task = M(Kid(r, "task"));
+                        var task = MorOf(Kid(r, "task"));
                         if (!tasks.TryGetValue(task.Value, out var info)) throw new Fault("InvalidArgument", "Unknown task " + task.Value + ".");
                         return new[] { Copy("returnval", info) };
                     }
@@ -305,7 +305,7 @@ namespace StandIn
                         var option = Kid(Kid(r, "spec"), "option");
                         foreach (var e in entities) toolsOnPowerCycle[e] = Str(option, "toolsUpgradeOnPowerCycle") == "true";
                         foreach (var o in Kids(option, "entityToolsUpgradeOption"))
-                            toolsOnPowerCycle[M(Kid(o, "entity"))] = Str(o, "toolsUpgradeOnPowerCycle") == "true";
+                            toolsOnPowerCycle[MorOf(Kid(o, "entity"))] = Str(o, "toolsUpgradeOnPowerCycle") == "true";
                         return new[] { Task("ConfigureToolsUpgrade", entities) };
                     }
                     case "QueryVMToolsStatus":
@@ -399,14 +399,14 @@ namespace StandIn
                         return new[] { MorEl("returnval", Schedule(spec)) };
                     }
                     case "GetScheduledIntegrityTask":
-                        return new[] { ScheduleInfo(M(Kid(r, "task")).Value, "RuntimeFault") };
+                        return new[] { ScheduleInfo(MorOf(Kid(r, "task")).Value, "RuntimeFault") };
                     case "GetScheduledDownloadTaskInfo":
                         return new[] { ScheduleInfo(downloadTask.Value, "RuntimeFault") };
                     case "GetScheduledNotificationTaskInfo":
                         return new[] { ScheduleInfo(notificationTask.Value, "RuntimeFault") };
                     case "ReconfigureScheduledIntegrityTask":
                     {
-                        var task = M(Kid(r, "task")).Value;
+                        var task = MorOf(Kid(r, "task")).Value;
                         ScheduleInfo(task, "InvalidArgument");
                         CheckSchedule(Kid(r, "spec"), task);
                         scheduled[task] = Kid(r, "spec");
@@ -549,10 +549,10 @@ namespace StandIn
                 foreach (var u in bundle.Root.Elements("update"))
                 {
                     var key = ++next;
-                    string A(string n) => (string)u.Attribute(n);
-                    updates[key] = El("update", El("key", key), El("id", A("id")), El("name", A("name")), El("description", A("description")),
-                        El("vendor", A("vendor")), El("severity", A("severity")), El("updateType", A("type")), El("targetType", A("targetType")),
-                        A("releaseDate") == null ? null : El("releaseDate", Time(DateTime.Parse(A("releaseDate")).ToUniversalTime())));
+                    string Attr(string n) => (string)u.Attribute(n);
+                    updates[key] = El("update", El("key", key), El("id", Attr("id")), El("name", Attr("name")), El("description", Attr("description")),
+                        El("vendor", Attr("vendor")), El("severity", Attr("severity")), El("updateType", Attr("type")), El("targetType", Attr("targetType")),
+                        Attr("releaseDate") == null ? null : El("releaseDate", Time(DateTime.Parse(Attr("releaseDate")).ToUniversalTime())));
                 }
                 foreach (var release in bundle.Root.Elements("release"))
                 {
