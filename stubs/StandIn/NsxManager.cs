@@ -170,7 +170,7 @@ namespace StandIn
                 if (children.Count == 0 && !collections.Contains(key)) return null;
                 int.TryParse(query["cursor"], out var start);
                 if (!int.TryParse(query["page_size"], out var size) || size <= 0) size = children.Count;
-                var results = new JsonArray(children.Skip(start).Take(size).Select(o => (JsonNode)o.DeepClone()).ToArray());
+                var results = new JsonArray(children.Skip(start).Take(size).Select(o => o.DeepClone()).ToArray());
                 var list = new JsonObject { ["results"] = results, ["result_count"] = children.Count };
                 if (start + size < children.Count) list["cursor"] = (start + size).ToString();
                 return Json(list);
