@@ -98,7 +98,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            ApiResponse<TlsCsrListResult> statusCode = Client.Get<TlsCsrListResult>(localVarPath, localVarRequestOptions, Configuration);
+            ApiResponse<TlsCsrListResult> localVarResponse = Client.Get<TlsCsrListResult>(localVarPath, localVarRequestOptions, Configuration);
             
             // When no ExceptionFactory is set, nothing in this method inspects the response status
             // before returning it.
@@ -106,14 +106,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             {
                 // The factory gets the operation name "ListTlsCsrs" from both the sync and async
                 // variants, so it cannot tell them apart by name.
-                Exception exception = ExceptionFactory("ListTlsCsrs", statusCode);
+                Exception exception = ExceptionFactory("ListTlsCsrs", localVarResponse);
                 // A factory that returns null lets the response through unchanged.
                 if (exception != null) throw exception;
             }
 
-            // Despite its name, statusCode holds the whole ApiResponse, including the deserialized
-            // Data.
-            return statusCode;
+            return localVarResponse;
         }
 
         /// <summary>
@@ -211,18 +209,18 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
             // make the HTTP request
 
-            ApiResponse<TlsCsrListResult> statusCode = await AsynchronousClient.GetAsync<TlsCsrListResult>(localVarPath, localVarRequestOptions, Configuration, cancellationToken).ConfigureAwait(false);
+            ApiResponse<TlsCsrListResult> localVarResponse = await AsynchronousClient.GetAsync<TlsCsrListResult>(localVarPath, localVarRequestOptions, Configuration, cancellationToken).ConfigureAwait(false);
             // The cancellation token is passed only to GetAsync. Once that returns, the factory
             // check runs without looking at the token.
             if (ExceptionFactory != null)
             {
                 // The same "ListTlsCsrs" name is used here, so one factory rule covers both list
                 // variants.
-                Exception exception = ExceptionFactory("ListTlsCsrs", statusCode);
+                Exception exception = ExceptionFactory("ListTlsCsrs", localVarResponse);
                 if (exception != null) throw exception;
             }
 
-            return statusCode;
+            return localVarResponse;
         }
         /// <summary>
         /// Set trust flags for TLS certificate
@@ -308,17 +306,17 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            ApiResponse<Object> statusCode = Client.Patch<Object>(localVarPath, localVarRequestOptions, Configuration);
+            ApiResponse<Object> localVarResponse = Client.Patch<Object>(localVarPath, localVarRequestOptions, Configuration);
             
             // The factory sees "PatchTlsCertificate" for both the sync and async variants.
             if (ExceptionFactory != null)
             {
-                Exception exception = ExceptionFactory("PatchTlsCertificate", statusCode);
+                Exception exception = ExceptionFactory("PatchTlsCertificate", localVarResponse);
                 if (exception != null) throw exception;
             }
 
             // Data is typed Object because this operation has no response model.
-            return statusCode;
+            return localVarResponse;
         }
 
         /// <summary>
@@ -402,19 +400,19 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
             // make the HTTP request
 
-            ApiResponse<Object> statusCode = await AsynchronousClient.PatchAsync<Object>(localVarPath, localVarRequestOptions, Configuration, cancellationToken).ConfigureAwait(false);
+            ApiResponse<Object> localVarResponse = await AsynchronousClient.PatchAsync<Object>(localVarPath, localVarRequestOptions, Configuration, cancellationToken).ConfigureAwait(false);
 
             // The factory check runs after the await completes, on whatever context
             // ConfigureAwait(false) left it.
             if (ExceptionFactory != null)
             {
-                Exception exception = ExceptionFactory("PatchTlsCertificate", statusCode);
+                Exception exception = ExceptionFactory("PatchTlsCertificate", localVarResponse);
                 if (exception != null) throw exception;
             }
 
             // The whole response is returned, so callers can read the status even though the body
             // is untyped.
-            return statusCode;
+            return localVarResponse;
         }
         /// <summary>
         /// Self sign certificate for given CSR
@@ -499,17 +497,17 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            ApiResponse<TlsCertificate> statusCode = Client.Post<TlsCertificate>(localVarPath, localVarRequestOptions, Configuration);
+            ApiResponse<TlsCertificate> localVarResponse = Client.Post<TlsCertificate>(localVarPath, localVarRequestOptions, Configuration);
             
             // The factory sees "SelfSignTlsCertificate" for both the sync and async variants.
             if (ExceptionFactory != null)
             {
-                Exception exception = ExceptionFactory("SelfSignTlsCertificate", statusCode);
+                Exception exception = ExceptionFactory("SelfSignTlsCertificate", localVarResponse);
                 if (exception != null) throw exception;
             }
 
             // The returned Data is the certificate the server created from the CSR.
-            return statusCode;
+            return localVarResponse;
         }
 
         /// <summary>
@@ -593,16 +591,16 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
             // make the HTTP request
 
-            ApiResponse<TlsCertificate> statusCode = await AsynchronousClient.PostAsync<TlsCertificate>(localVarPath, localVarRequestOptions, Configuration, cancellationToken).ConfigureAwait(false);
+            ApiResponse<TlsCertificate> localVarResponse = await AsynchronousClient.PostAsync<TlsCertificate>(localVarPath, localVarRequestOptions, Configuration, cancellationToken).ConfigureAwait(false);
             // The cancellation token reaches only PostAsync. The factory check afterwards does not
             // observe it.
             if (ExceptionFactory != null)
             {
-                Exception exception = ExceptionFactory("SelfSignTlsCertificate", statusCode);
+                Exception exception = ExceptionFactory("SelfSignTlsCertificate", localVarResponse);
                 if (exception != null) throw exception;
             }
 
-            return statusCode;
+            return localVarResponse;
         }
         /// <summary>
         /// Upload PEM encoded signed certificate for given CSR
@@ -697,18 +695,18 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             }
 
             // make the HTTP request
-            ApiResponse<TlsCertificate> statusCode = Client.Post<TlsCertificate>(localVarPath, localVarRequestOptions, Configuration);
+            ApiResponse<TlsCertificate> localVarResponse = Client.Post<TlsCertificate>(localVarPath, localVarRequestOptions, Configuration);
             
             // The factory sees "UploadPemSignedTlsCertificate" for both the sync and async
             // variants.
             if (ExceptionFactory != null)
             {
-                Exception exception = ExceptionFactory("UploadPemSignedTlsCertificate", statusCode);
+                Exception exception = ExceptionFactory("UploadPemSignedTlsCertificate", localVarResponse);
                 if (exception != null) throw exception;
             }
 
             // Data is the certificate the server recorded for this CSR.
-            return statusCode;
+            return localVarResponse;
         }
 
         /// <summary>
@@ -801,16 +799,16 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
             // make the HTTP request
 
-            ApiResponse<TlsCertificate> statusCode = await AsynchronousClient.PostAsync<TlsCertificate>(localVarPath, localVarRequestOptions, Configuration, cancellationToken).ConfigureAwait(false);
+            ApiResponse<TlsCertificate> localVarResponse = await AsynchronousClient.PostAsync<TlsCertificate>(localVarPath, localVarRequestOptions, Configuration, cancellationToken).ConfigureAwait(false);
             // The cancellation token reaches only PostAsync. The factory check afterwards does not
             // observe it.
             if (ExceptionFactory != null)
             {
-                Exception exception = ExceptionFactory("UploadPemSignedTlsCertificate", statusCode);
+                Exception exception = ExceptionFactory("UploadPemSignedTlsCertificate", localVarResponse);
                 if (exception != null) throw exception;
             }
 
-            return statusCode;
+            return localVarResponse;
         }
         /// <summary>
         /// Upload PEM encoded CRL

@@ -331,22 +331,20 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
 
             // make the HTTP request
-            var task_ = this.Client.Delete<Object>("/infra/firewall-session-timer-profiles/{firewall-session-timer-profile-id}", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Delete<Object>("/infra/firewall-session-timer-profiles/{firewall-session-timer-profile-id}", localVarRequestOptions, this.Configuration);
             // ExceptionFactory is read twice, here and in the next statement. Each read repeats
             // the multicast check and sees any reassignment made by another thread in between.
             if (ExceptionFactory != null)
             {
                 // The operation name lets one shared factory tell the calls apart. It must stay
                 // equal to the public method name for factories that switch on it.
-                Exception exception = ExceptionFactory("DeletePolicyFirewallSessionTimerProfile", task_);
+                Exception exception = ExceptionFactory("DeletePolicyFirewallSessionTimerProfile", localVarResponse);
                 // When the factory returns null, the response is treated as a success and returned
                 // unchanged, whatever its status.
                 if (exception != null) throw exception;
             }
 
-            // The variable is named like a task but holds the finished ApiResponse from the
-            // synchronous client.
-            return task_;
+            return localVarResponse;
         }
 
         /// <summary>
@@ -543,19 +541,19 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
 
             // make the HTTP request
-            var task_ = this.Client.Get<EvteTo.Bindings.Nsx.Policy.Model.PolicyFirewallSessionTimerProfile>("/infra/firewall-session-timer-profiles/{firewall-session-timer-profile-id}", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<EvteTo.Bindings.Nsx.Policy.Model.PolicyFirewallSessionTimerProfile>("/infra/firewall-session-timer-profiles/{firewall-session-timer-profile-id}", localVarRequestOptions, this.Configuration);
             // Reading the property can throw if a multicast factory was assigned.
             if (ExceptionFactory != null)
             {
                 // The read operation is reported under its public method name.
-                Exception exception = ExceptionFactory("GetPolicyFirewallSessionTimerProfile", task_);
+                Exception exception = ExceptionFactory("GetPolicyFirewallSessionTimerProfile", localVarResponse);
                 // A null result means the response is returned to the caller unchanged.
                 if (exception != null) throw exception;
             }
 
             // This returns the completed response, including headers and status, for callers that
             // need more than Data.
-            return task_;
+            return localVarResponse;
         }
 
         /// <summary>
@@ -743,18 +741,18 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
 
             // make the HTTP request
-            var task_ = this.Client.Delete<Object>("/global-infra/firewall-session-timer-profiles/{firewall-session-timer-profile-id}", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Delete<Object>("/global-infra/firewall-session-timer-profiles/{firewall-session-timer-profile-id}", localVarRequestOptions, this.Configuration);
             // A multicast factory makes this read throw.
             if (ExceptionFactory != null)
             {
                 // The name identifies the global-infra delete, distinct from the infra delete.
-                Exception exception = ExceptionFactory("GlobalInfraDeletePolicyFirewallSessionTimerProfile", task_);
+                Exception exception = ExceptionFactory("GlobalInfraDeletePolicyFirewallSessionTimerProfile", localVarResponse);
                 // A null result lets the response pass through as success.
                 if (exception != null) throw exception;
             }
 
             // The finished response is returned even though callers of the void wrapper ignore it.
-            return task_;
+            return localVarResponse;
         }
 
         /// <summary>
@@ -936,18 +934,18 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
 
             // make the HTTP request
-            var task_ = this.Client.Get<EvteTo.Bindings.Nsx.Policy.Model.PolicyFirewallSessionTimerProfile>("/global-infra/firewall-session-timer-profiles/{firewall-session-timer-profile-id}", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<EvteTo.Bindings.Nsx.Policy.Model.PolicyFirewallSessionTimerProfile>("/global-infra/firewall-session-timer-profiles/{firewall-session-timer-profile-id}", localVarRequestOptions, this.Configuration);
             // This read can throw for a multicast factory.
             if (ExceptionFactory != null)
             {
                 // The global-infra read is reported under its own name.
-                Exception exception = ExceptionFactory("GlobalInfraGetPolicyFirewallSessionTimerProfile", task_);
+                Exception exception = ExceptionFactory("GlobalInfraGetPolicyFirewallSessionTimerProfile", localVarResponse);
                 // A null result returns the response as success.
                 if (exception != null) throw exception;
             }
 
             // The full response, including status and headers, is returned.
-            return task_;
+            return localVarResponse;
         }
 
         /// <summary>
@@ -1155,18 +1153,18 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
 
             // make the HTTP request
-            var task_ = this.Client.Get<EvteTo.Bindings.Nsx.Policy.Model.PolicyFirewallSessionTimerProfileListResult>("/global-infra/firewall-session-timer-profiles", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<EvteTo.Bindings.Nsx.Policy.Model.PolicyFirewallSessionTimerProfileListResult>("/global-infra/firewall-session-timer-profiles", localVarRequestOptions, this.Configuration);
             // A multicast factory makes this read throw.
             if (ExceptionFactory != null)
             {
                 // The global-infra list is reported under its own name.
-                Exception exception = ExceptionFactory("GlobalInfraListPolicyFirewallSessionTimerProfiles", task_);
+                Exception exception = ExceptionFactory("GlobalInfraListPolicyFirewallSessionTimerProfiles", localVarResponse);
                 // A null result returns the page as success.
                 if (exception != null) throw exception;
             }
 
             // The whole response is returned, including headers and status.
-            return task_;
+            return localVarResponse;
         }
 
         /// <summary>
@@ -1377,19 +1375,19 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
 
             // make the HTTP request
-            var task_ = this.Client.Patch<Object>("/global-infra/firewall-session-timer-profiles/{firewall-session-timer-profile-id}", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Patch<Object>("/global-infra/firewall-session-timer-profiles/{firewall-session-timer-profile-id}", localVarRequestOptions, this.Configuration);
             // A multicast factory makes this read throw.
             if (ExceptionFactory != null)
             {
                 // The global-infra patch is reported under its own name.
-                Exception exception = ExceptionFactory("GlobalInfraPatchPolicyFirewallSessionTimerProfile", task_);
+                Exception exception = ExceptionFactory("GlobalInfraPatchPolicyFirewallSessionTimerProfile", localVarResponse);
                 // A null result returns the response as success.
                 if (exception != null) throw exception;
             }
 
             // PATCH yields Object here, not the updated profile. Callers that need the stored
             // state must read it back.
-            return task_;
+            return localVarResponse;
         }
 
         /// <summary>
@@ -1587,18 +1585,18 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
 
             // make the HTTP request
-            var task_ = this.Client.Put<EvteTo.Bindings.Nsx.Policy.Model.PolicyFirewallSessionTimerProfile>("/global-infra/firewall-session-timer-profiles/{firewall-session-timer-profile-id}", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Put<EvteTo.Bindings.Nsx.Policy.Model.PolicyFirewallSessionTimerProfile>("/global-infra/firewall-session-timer-profiles/{firewall-session-timer-profile-id}", localVarRequestOptions, this.Configuration);
             // A multicast factory makes this read throw.
             if (ExceptionFactory != null)
             {
                 // The global-infra replace is reported under its own name.
-                Exception exception = ExceptionFactory("GlobalInfraUpdatePolicyFirewallSessionTimerProfile", task_);
+                Exception exception = ExceptionFactory("GlobalInfraUpdatePolicyFirewallSessionTimerProfile", localVarResponse);
                 // A null result returns the response as success.
                 if (exception != null) throw exception;
             }
 
             // Unlike PATCH, the response is typed to the profile.
-            return task_;
+            return localVarResponse;
         }
 
         /// <summary>
@@ -1811,18 +1809,18 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
 
             // make the HTTP request
-            var task_ = this.Client.Get<EvteTo.Bindings.Nsx.Policy.Model.PolicyFirewallSessionTimerProfileListResult>("/infra/firewall-session-timer-profiles", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<EvteTo.Bindings.Nsx.Policy.Model.PolicyFirewallSessionTimerProfileListResult>("/infra/firewall-session-timer-profiles", localVarRequestOptions, this.Configuration);
             // A multicast factory makes this read throw.
             if (ExceptionFactory != null)
             {
                 // The infra list is reported under its own name.
-                Exception exception = ExceptionFactory("ListPolicyFirewallSessionTimerProfiles", task_);
+                Exception exception = ExceptionFactory("ListPolicyFirewallSessionTimerProfiles", localVarResponse);
                 // A null result returns the page as success.
                 if (exception != null) throw exception;
             }
 
             // The whole response is returned, including headers.
-            return task_;
+            return localVarResponse;
         }
 
         /// <summary>
@@ -2031,18 +2029,18 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
 
             // make the HTTP request
-            var task_ = this.Client.Patch<Object>("/infra/firewall-session-timer-profiles/{firewall-session-timer-profile-id}", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Patch<Object>("/infra/firewall-session-timer-profiles/{firewall-session-timer-profile-id}", localVarRequestOptions, this.Configuration);
             // A multicast factory makes this read throw.
             if (ExceptionFactory != null)
             {
                 // The infra patch is reported under its own name.
-                Exception exception = ExceptionFactory("PatchPolicyFirewallSessionTimerProfile", task_);
+                Exception exception = ExceptionFactory("PatchPolicyFirewallSessionTimerProfile", localVarResponse);
                 // A null result returns the response as success.
                 if (exception != null) throw exception;
             }
 
             // PATCH yields Object, not the stored profile.
-            return task_;
+            return localVarResponse;
         }
 
         /// <summary>
@@ -2237,18 +2235,18 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
 
             // make the HTTP request
-            var task_ = this.Client.Put<EvteTo.Bindings.Nsx.Policy.Model.PolicyFirewallSessionTimerProfile>("/infra/firewall-session-timer-profiles/{firewall-session-timer-profile-id}", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Put<EvteTo.Bindings.Nsx.Policy.Model.PolicyFirewallSessionTimerProfile>("/infra/firewall-session-timer-profiles/{firewall-session-timer-profile-id}", localVarRequestOptions, this.Configuration);
             // A multicast factory makes this read throw.
             if (ExceptionFactory != null)
             {
                 // The infra replace is reported under its own name.
-                Exception exception = ExceptionFactory("UpdatePolicyFirewallSessionTimerProfile", task_);
+                Exception exception = ExceptionFactory("UpdatePolicyFirewallSessionTimerProfile", localVarResponse);
                 // A null result returns the response as success.
                 if (exception != null) throw exception;
             }
 
             // The response is typed to the profile.
-            return task_;
+            return localVarResponse;
         }
 
         /// <summary>
