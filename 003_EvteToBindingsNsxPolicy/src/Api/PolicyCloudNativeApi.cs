@@ -287,8 +287,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             };
 
             // to determine the Content-Type header
-            String[] _contentType = _contentTypes;
-            String _contentTypeSelected = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderContentType(_contentType);
+            String _contentTypeSelected = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
             if (_contentTypeSelected != null)
                 localVarRequestOptions.HeaderParameters.Add("Content-Type", _contentTypeSelected);
 
@@ -397,8 +396,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             };
 
             // to determine the Content-Type header
-            String[] _contentType = _contentTypes;
-            String _contentTypeSelected = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderContentType(_contentType);
+            String _contentTypeSelected = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
             if (_contentTypeSelected != null)
                 localVarRequestOptions.HeaderParameters.Add("Content-Type", _contentTypeSelected);
 
@@ -483,8 +481,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             };
 
             // to determine the Content-Type header
-            String[] _contentType = _contentTypes;
-            String _contentTypeSelected = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderContentType(_contentType);
+            String _contentTypeSelected = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
             if (_contentTypeSelected != null)
                 localVarRequestOptions.HeaderParameters.Add("Content-Type", _contentTypeSelected);
 
@@ -569,8 +566,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             };
 
             // to determine the Content-Type header
-            String[] _contentType = _contentTypes;
-            String _contentTypeSelected = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderContentType(_contentType);
+            String _contentTypeSelected = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
             if (_contentTypeSelected != null)
                 localVarRequestOptions.HeaderParameters.Add("Content-Type", _contentTypeSelected);
 
@@ -653,8 +649,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             };
 
             // to determine the Content-Type header
-            String[] _contentType = _contentTypes;
-            String _contentTypeSelected = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderContentType(_contentType);
+            String _contentTypeSelected = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
             if (_contentTypeSelected != null)
                 localVarRequestOptions.HeaderParameters.Add("Content-Type", _contentTypeSelected);
 
@@ -739,8 +734,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             };
 
             // to determine the Content-Type header
-            String[] _contentType = _contentTypes;
-            String _contentTypeSelected = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderContentType(_contentType);
+            String _contentTypeSelected = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
             if (_contentTypeSelected != null)
                 localVarRequestOptions.HeaderParameters.Add("Content-Type", _contentTypeSelected);
 
@@ -822,8 +816,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             };
 
             // to determine the Content-Type header
-            String[] _contentType = _contentTypes;
-            String _contentTypeSelected = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderContentType(_contentType);
+            String _contentTypeSelected = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
             if (_contentTypeSelected != null)
                 localVarRequestOptions.HeaderParameters.Add("Content-Type", _contentTypeSelected);
 
@@ -906,8 +899,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             };
 
             // to determine the Content-Type header
-            String[] _contentType = _contentTypes;
-            String _contentTypeSelected = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderContentType(_contentType);
+            String _contentTypeSelected = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
             if (_contentTypeSelected != null)
                 localVarRequestOptions.HeaderParameters.Add("Content-Type", _contentTypeSelected);
 
@@ -993,8 +985,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             };
 
             // to determine the Content-Type header
-            String[] _contentType = _contentTypes;
-            String _contentTypeSelected = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderContentType(_contentType);
+            String _contentTypeSelected = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
             if (_contentTypeSelected != null)
                 localVarRequestOptions.HeaderParameters.Add("Content-Type", _contentTypeSelected);
 
@@ -1085,8 +1076,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             };
 
             // to determine the Content-Type header
-            String[] _contentType = _contentTypes;
-            String _contentTypeSelected = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderContentType(_contentType);
+            String _contentTypeSelected = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
             if (_contentTypeSelected != null)
                 localVarRequestOptions.HeaderParameters.Add("Content-Type", _contentTypeSelected);
 
@@ -1171,8 +1161,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             };
 
             // to determine the Content-Type header
-            String[] _contentType = _contentTypes;
-            String _contentTypeSelected = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderContentType(_contentType);
+            String _contentTypeSelected = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
             if (_contentTypeSelected != null)
                 localVarRequestOptions.HeaderParameters.Add("Content-Type", _contentTypeSelected);
 
@@ -1259,8 +1248,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             };
 
             // to determine the Content-Type header
-            String[] _contentType = _contentTypes;
-            String _contentTypeSelected = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderContentType(_contentType);
+            String _contentTypeSelected = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
             if (_contentTypeSelected != null)
                 localVarRequestOptions.HeaderParameters.Add("Content-Type", _contentTypeSelected);
 
@@ -1348,8 +1336,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 };
 
             // to determine the Content-Type header
-            String[] _contentType = _contentTypes;
-            String _contentTypeSelected = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderContentType(_contentType);
+            String _contentTypeSelected = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
             if (_contentTypeSelected != null)
                 localVarRequestOptions.HeaderParameters.Add("Content-Type", _contentTypeSelected);
 
@@ -1444,8 +1431,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 };
 
             // to determine the Content-Type header
-            String[] _contentType = _contentTypes;
-            String _contentTypeSelected = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderContentType(_contentType);
+            String _contentTypeSelected = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
             if (_contentTypeSelected != null)
                 localVarRequestOptions.HeaderParameters.Add("Content-Type", _contentTypeSelected);
 
@@ -1534,8 +1520,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             };
 
             // to determine the Content-Type header
-            String[] _contentType = _contentTypes;
-            String _contentTypeSelected = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderContentType(_contentType);
+            String _contentTypeSelected = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
             if (_contentTypeSelected != null)
                 localVarRequestOptions.HeaderParameters.Add("Content-Type", _contentTypeSelected);
 
@@ -1628,8 +1613,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             };
 
             // to determine the Content-Type header
-            String[] _contentType = _contentTypes;
-            String _contentTypeSelected = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderContentType(_contentType);
+            String _contentTypeSelected = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
             if (_contentTypeSelected != null)
                 localVarRequestOptions.HeaderParameters.Add("Content-Type", _contentTypeSelected);
 
@@ -1718,8 +1702,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 };
 
             // to determine the Content-Type header
-            String[] _contentType = _contentTypes;
-            String _contentTypeSelected = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderContentType(_contentType);
+            String _contentTypeSelected = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
             if (_contentTypeSelected != null)
                 localVarRequestOptions.HeaderParameters.Add("Content-Type", _contentTypeSelected);
 
@@ -1812,8 +1795,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 };
 
             // to determine the Content-Type header
-            String[] _contentType = _contentTypes;
-            String _contentTypeSelected = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderContentType(_contentType);
+            String _contentTypeSelected = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
             if (_contentTypeSelected != null)
                 localVarRequestOptions.HeaderParameters.Add("Content-Type", _contentTypeSelected);
 
@@ -1901,8 +1883,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             };
 
             // to determine the Content-Type header
-            String[] _contentType = _contentTypes;
-            String _contentTypeSelected = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderContentType(_contentType);
+            String _contentTypeSelected = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
             if (_contentTypeSelected != null)
                 localVarRequestOptions.HeaderParameters.Add("Content-Type", _contentTypeSelected);
 
@@ -1995,8 +1976,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             };
 
             // to determine the Content-Type header
-            String[] _contentType = _contentTypes;
-            String _contentTypeSelected = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderContentType(_contentType);
+            String _contentTypeSelected = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
             if (_contentTypeSelected != null)
                 localVarRequestOptions.HeaderParameters.Add("Content-Type", _contentTypeSelected);
 
