@@ -116,7 +116,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Client
                 foreach (var kvp in c.ApiKeyPrefix) apiKeyPrefix[kvp.Key] = kvp.Value;
             }
 
-            var config = new Configuration
+            return new Configuration
             {
                 ApiKey = apiKey,
                 ApiKeyPrefix = apiKeyPrefix,
@@ -126,7 +126,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Client
                 Password = second.Password ?? first.Password,
                 AccessToken = second.AccessToken ?? first.AccessToken,
             };
-            return config;
         }
     }
 }
