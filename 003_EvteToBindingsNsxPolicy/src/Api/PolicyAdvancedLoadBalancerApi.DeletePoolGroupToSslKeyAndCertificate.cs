@@ -36,7 +36,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             };
 
             // to determine the Content-Type header
-            String[] _contentTypes_ = new String[] {
+            String[] _accepts = new String[] {
                     "application/json"
                 };
             // With an empty candidate list no content type may be chosen. The null check then
@@ -46,11 +46,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 requestOptions.HeaderParameters.Add("Content-Type", _contentType);
 
             // to determine the Accept header
-            String _accepts = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderAccept(_contentTypes_);
+            String _accept = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderAccept(_accepts);
             // The Accept header is built from the JSON list, so any error body the server returns
             // can be read as JSON even though a successful delete returns nothing.
-            if (_accepts != null)
-                requestOptions.HeaderParameters.Add("Accept", _accepts);
+            if (_accept != null)
+                requestOptions.HeaderParameters.Add("Accept", _accept);
 
             // path parameters
             requestOptions.PathParameters.Add("alb-poolgroup-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(albPoolgroupId, null)); // path parameter
@@ -147,7 +147,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             };
 
             // to determine the Content-Type header
-            String[] _contentTypes_ = new String[] {
+            String[] _accepts = new String[] {
                     "application/json"
                 };
             // An empty list may yield no content type. In that case the header is skipped.
@@ -156,10 +156,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 requestOptions.HeaderParameters.Add("Content-Type", _contentType);
 
             // to determine the Accept header
-            String _accepts = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderAccept(_contentTypes_);
+            String _accept = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderAccept(_accepts);
             // JSON is listed as acceptable so that error payloads can be parsed.
-            if (_accepts != null)
-                requestOptions.HeaderParameters.Add("Accept", _accepts);
+            if (_accept != null)
+                requestOptions.HeaderParameters.Add("Accept", _accept);
 
             // path parameters
             requestOptions.PathParameters.Add("alb-poolgroup-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(albPoolgroupId, null)); // path parameter
@@ -249,7 +249,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             };
 
             // to determine the Content-Type header
-            String[] _contentTypes_ = new String[] {
+            String[] _accepts = new String[] {
                     "application/json"
                 };
             // With no candidates, the null check prevents an empty Content-Type header.
@@ -258,10 +258,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 requestOptions.HeaderParameters.Add("Content-Type", _contentType);
 
             // to determine the Accept header
-            String _accepts = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderAccept(_contentTypes_);
+            String _accept = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderAccept(_accepts);
             // Accept is built from the JSON list, so responses are requested as JSON.
-            if (_accepts != null)
-                requestOptions.HeaderParameters.Add("Accept", _accepts);
+            if (_accept != null)
+                requestOptions.HeaderParameters.Add("Accept", _accept);
 
             // path parameters
             requestOptions.PathParameters.Add("alb-poolgroupdeploymentpolicy-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(albPoolgroupdeploymentpolicyId, null)); // path parameter
@@ -353,7 +353,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             };
 
             // to determine the Content-Type header
-            String[] _contentTypes_ = new String[] {
+            String[] _accepts = new String[] {
                     "application/json"
                 };
             // When nothing is selected from the empty list, the header is left off.
@@ -362,10 +362,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 requestOptions.HeaderParameters.Add("Content-Type", _contentType);
 
             // to determine the Accept header
-            String _accepts = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderAccept(_contentTypes_);
+            String _accept = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderAccept(_accepts);
             // JSON is the only Accept type offered.
-            if (_accepts != null)
-                requestOptions.HeaderParameters.Add("Accept", _accepts);
+            if (_accept != null)
+                requestOptions.HeaderParameters.Add("Accept", _accept);
 
             // path parameters
             requestOptions.PathParameters.Add("alb-poolgroupdeploymentpolicy-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(albPoolgroupdeploymentpolicyId, null)); // path parameter
@@ -451,7 +451,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             };
 
             // to determine the Content-Type header
-            String[] _contentTypes_ = new String[] {
+            String[] _accepts = new String[] {
                     "application/json"
                 };
             // The null guard skips Content-Type when none is chosen.
@@ -460,10 +460,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 requestOptions.HeaderParameters.Add("Content-Type", _contentType);
 
             // to determine the Accept header
-            String _accepts = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderAccept(_contentTypes_);
+            String _accept = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderAccept(_accepts);
             // JSON is requested so that error bodies can be parsed.
-            if (_accepts != null)
-                requestOptions.HeaderParameters.Add("Accept", _accepts);
+            if (_accept != null)
+                requestOptions.HeaderParameters.Add("Accept", _accept);
 
             // path parameters
             requestOptions.PathParameters.Add("alb-prioritylabels-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(albPrioritylabelsId, null)); // path parameter
@@ -550,7 +550,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             };
 
             // to determine the Content-Type header
-            String[] _contentTypes_ = new String[] {
+            String[] _accepts = new String[] {
                     "application/json"
                 };
             // An empty list may produce null, and then the header is omitted.
@@ -559,10 +559,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 requestOptions.HeaderParameters.Add("Content-Type", _contentType);
 
             // to determine the Accept header
-            String _accepts = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderAccept(_contentTypes_);
+            String _accept = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderAccept(_accepts);
             // Only JSON is accepted.
-            if (_accepts != null)
-                requestOptions.HeaderParameters.Add("Accept", _accepts);
+            if (_accept != null)
+                requestOptions.HeaderParameters.Add("Accept", _accept);
 
             // path parameters
             requestOptions.PathParameters.Add("alb-prioritylabels-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(albPrioritylabelsId, null)); // path parameter
@@ -647,7 +647,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             };
 
             // to determine the Content-Type header
-            String[] _contentTypes_ = new String[] {
+            String[] _accepts = new String[] {
                     "application/json"
                 };
             // A null selection leaves Content-Type unset.
@@ -656,10 +656,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 requestOptions.HeaderParameters.Add("Content-Type", _contentType);
 
             // to determine the Accept header
-            String _accepts = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderAccept(_contentTypes_);
+            String _accept = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderAccept(_accepts);
             // The Accept header requests JSON.
-            if (_accepts != null)
-                requestOptions.HeaderParameters.Add("Accept", _accepts);
+            if (_accept != null)
+                requestOptions.HeaderParameters.Add("Accept", _accept);
 
             // path parameters
             requestOptions.PathParameters.Add("alb-protocolparser-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(albProtocolparserId, null)); // path parameter
@@ -745,7 +745,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             };
 
             // to determine the Content-Type header
-            String[] _contentTypes_ = new String[] {
+            String[] _accepts = new String[] {
                     "application/json"
                 };
             // The header is skipped when no type is selected.
@@ -754,10 +754,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 requestOptions.HeaderParameters.Add("Content-Type", _contentType);
 
             // to determine the Accept header
-            String _accepts = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderAccept(_contentTypes_);
+            String _accept = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderAccept(_accepts);
             // JSON is the only accepted type.
-            if (_accepts != null)
-                requestOptions.HeaderParameters.Add("Accept", _accepts);
+            if (_accept != null)
+                requestOptions.HeaderParameters.Add("Accept", _accept);
 
             // path parameters
             requestOptions.PathParameters.Add("alb-protocolparser-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(albProtocolparserId, null)); // path parameter
@@ -842,7 +842,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             };
 
             // to determine the Content-Type header
-            String[] _contentTypes_ = new String[] {
+            String[] _accepts = new String[] {
                     "application/json"
                 };
             // No Content-Type header is added when none is selected.
@@ -851,10 +851,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 requestOptions.HeaderParameters.Add("Content-Type", _contentType);
 
             // to determine the Accept header
-            String _accepts = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderAccept(_contentTypes_);
+            String _accept = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderAccept(_accepts);
             // Responses are requested as JSON.
-            if (_accepts != null)
-                requestOptions.HeaderParameters.Add("Accept", _accepts);
+            if (_accept != null)
+                requestOptions.HeaderParameters.Add("Accept", _accept);
 
             // path parameters
             requestOptions.PathParameters.Add("alb-sslkeyandcertificate-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(albSslkeyandcertificateId, null)); // path parameter

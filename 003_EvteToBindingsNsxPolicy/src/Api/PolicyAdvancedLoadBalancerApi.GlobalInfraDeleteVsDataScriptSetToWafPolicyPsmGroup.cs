@@ -35,7 +35,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             };
 
             // to determine the Content-Type header
-            String[] _contentTypes2 = new String[] {
+            String[] _accepts = new String[] {
                 "application/json"
             };
             // A DELETE here sends no body, so the list of content types offered is empty. The
@@ -45,7 +45,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 requestOptions.HeaderParameters.Add("Content-Type", _contentType);
 
             // to determine the Accept header
-            String _accept = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderAccept(_contentTypes2);
+            String _accept = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderAccept(_accepts);
             // The Accept header is picked from the single JSON media type and added only when the
             // selector returns a value.
             if (_accept != null)
@@ -155,7 +155,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             };
 
             // to determine the Content-Type header
-            String[] _contentTypes2 = new String[] {
+            String[] _accepts = new String[] {
                 "application/json"
             };
             // No request body is sent, so the offered content-type list is empty. The header is
@@ -165,7 +165,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 requestOptions.HeaderParameters.Add("Content-Type", _contentType);
 
             // to determine the Accept header
-            String _accept = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderAccept(_contentTypes2);
+            String _accept = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderAccept(_accepts);
             // JSON is the only accepted response type offered.
             if (_accept != null)
                 requestOptions.HeaderParameters.Add("Accept", _accept);
@@ -268,7 +268,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             };
 
             // to determine the Content-Type header
-            String[] _contentTypes2 = new String[] {
+            String[] _accepts = new String[] {
                 "application/json"
             };
             // DELETE carries no body, so the content-type candidate list is empty.
@@ -277,7 +277,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 requestOptions.HeaderParameters.Add("Content-Type", _contentType);
 
             // to determine the Accept header
-            String _accept = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderAccept(_contentTypes2);
+            String _accept = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderAccept(_accepts);
             // Accept is added only if a value is chosen from the JSON list.
             if (_accept != null)
                 requestOptions.HeaderParameters.Add("Accept", _accept);
@@ -377,7 +377,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             };
 
             // to determine the Content-Type header
-            String[] _contentTypes2 = new String[] {
+            String[] _accepts = new String[] {
                 "application/json"
             };
             // Content-Type is set only when the selector yields a value for the empty list.
@@ -386,7 +386,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 requestOptions.HeaderParameters.Add("Content-Type", _contentType);
 
             // to determine the Accept header
-            String _accept = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderAccept(_contentTypes2);
+            String _accept = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderAccept(_accepts);
             // Accept is limited to JSON.
             if (_accept != null)
                 requestOptions.HeaderParameters.Add("Accept", _accept);
@@ -489,7 +489,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             };
 
             // to determine the Content-Type header
-            String[] _contentTypes2 = new String[] {
+            String[] _accepts = new String[] {
                 "application/json"
             };
             // The header is added only if the selector returns non-null.
@@ -498,7 +498,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 requestOptions.HeaderParameters.Add("Content-Type", _contentType);
 
             // to determine the Accept header
-            String _accept = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderAccept(_contentTypes2);
+            String _accept = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderAccept(_accepts);
             // JSON is the only accepted response type.
             if (_accept != null)
                 requestOptions.HeaderParameters.Add("Accept", _accept);
@@ -596,7 +596,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             };
 
             // to determine the Content-Type header
-            String[] _contentTypes2 = new String[] {
+            String[] _accepts = new String[] {
                 "application/json"
             };
             // Content-Type is set only on a non-null selection.
@@ -605,7 +605,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 requestOptions.HeaderParameters.Add("Content-Type", _contentType);
 
             // to determine the Accept header
-            String _accept = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderAccept(_contentTypes2);
+            String _accept = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderAccept(_accepts);
             // Accept is set to JSON when selected.
             if (_accept != null)
                 requestOptions.HeaderParameters.Add("Accept", _accept);
@@ -704,7 +704,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             };
 
             // to determine the Content-Type header
-            String[] _contentTypes2 = new String[] {
+            String[] _accepts = new String[] {
                 "application/json"
             };
             // Content-Type is set only if a value is selected.
@@ -713,7 +713,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 requestOptions.HeaderParameters.Add("Content-Type", _contentType);
 
             // to determine the Accept header
-            String _accept = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderAccept(_contentTypes2);
+            String _accept = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderAccept(_accepts);
             // Accept is limited to JSON.
             if (_accept != null)
                 requestOptions.HeaderParameters.Add("Accept", _accept);
@@ -809,7 +809,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             };
 
             // to determine the Content-Type header
-            String[] _contentTypes2 = new String[] {
+            String[] _accepts = new String[] {
                 "application/json"
             };
             // Content-Type is added only when the selector returns a value.
@@ -818,7 +818,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 requestOptions.HeaderParameters.Add("Content-Type", _contentType);
 
             // to determine the Accept header
-            String _accept = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderAccept(_contentTypes2);
+            String _accept = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderAccept(_accepts);
             // Accept is set to JSON.
             if (_accept != null)
                 requestOptions.HeaderParameters.Add("Accept", _accept);
@@ -917,7 +917,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             };
 
             // to determine the Content-Type header
-            String[] _contentTypes2 = new String[] {
+            String[] _accepts = new String[] {
                 "application/json"
             };
             // Content-Type is set only on a non-null selection.
@@ -926,7 +926,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 requestOptions.HeaderParameters.Add("Content-Type", _contentType);
 
             // to determine the Accept header
-            String _accept = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderAccept(_contentTypes2);
+            String _accept = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderAccept(_accepts);
             // JSON is the only accepted type.
             if (_accept != null)
                 requestOptions.HeaderParameters.Add("Accept", _accept);

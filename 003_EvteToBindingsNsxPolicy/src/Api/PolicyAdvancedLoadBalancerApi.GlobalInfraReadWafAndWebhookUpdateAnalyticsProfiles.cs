@@ -38,7 +38,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
             // This array lists the media types offered for the Accept header. The Content-Type
             // list above is empty because this GET sends no body.
-            string[] _contentTypes2 = new string[] {
+            string[] _accepts = new string[] {
                 "application/json"
             };
             // The Content-Type list is empty, so when the selection yields null the request goes
@@ -48,7 +48,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 requestOptions.HeaderParameters.Add("Content-Type", localVarHttpContentType);
 
             // to determine the Accept header
-            String localVarHttpHeaderAccept = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderAccept(_contentTypes2);
+            String localVarHttpHeaderAccept = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderAccept(_accepts);
             if (localVarHttpHeaderAccept != null)
                 requestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
             // The key must match the {alb-wafpolicypsmgroup-id} placeholder in the path template.
@@ -147,7 +147,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
             // These are the media types offered for the Accept header. The Content-Type list stays
             // empty because the GET carries no body.
-            string[] _contentTypes2 = new string[] {
+            string[] _accepts = new string[] {
                 "application/json"
             };
             // With an empty list, a null selection means no Content-Type header is sent.
@@ -157,7 +157,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 requestOptions.HeaderParameters.Add("Content-Type", localVarHttpContentType);
 
             // to determine the Accept header
-            String localVarHttpHeaderAccept = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderAccept(_contentTypes2);
+            String localVarHttpHeaderAccept = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderAccept(_accepts);
             // If no Accept value is selected, no Accept header is sent.
             if (localVarHttpHeaderAccept != null)
                 requestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
@@ -251,7 +251,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
             // These are the accepted response media types. No request body is sent, so the
             // Content-Type list is empty.
-            string[] _contentTypes2 = new string[] {
+            string[] _accepts = new string[] {
                 "application/json"
             };
             // An empty Content-Type list means no header is added when the selection is null.
@@ -260,7 +260,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 requestOptions.HeaderParameters.Add("Content-Type", localVarHttpContentType);
 
             // to determine the Accept header
-            String localVarHttpHeaderAccept = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderAccept(_contentTypes2);
+            String localVarHttpHeaderAccept = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderAccept(_accepts);
             // The Accept header is only added when a value was selected.
             if (localVarHttpHeaderAccept != null)
                 requestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
@@ -349,7 +349,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
             // These are the accepted response types. The GET sends no body, so the Content-Type
             // list is empty.
-            string[] _contentTypes2 = new string[] {
+            string[] _accepts = new string[] {
                 "application/json"
             };
             // An empty list lets the selection come back null, which skips the Content-Type
@@ -359,7 +359,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 requestOptions.HeaderParameters.Add("Content-Type", localVarHttpContentType);
 
             // to determine the Accept header
-            String localVarHttpHeaderAccept = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderAccept(_contentTypes2);
+            String localVarHttpHeaderAccept = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderAccept(_accepts);
             // The header is skipped when no Accept value was chosen.
             if (localVarHttpHeaderAccept != null)
                 requestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
@@ -450,7 +450,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
             // These are the Accept media types. The GET carries no body, so no Content-Type types
             // are listed.
-            string[] _contentTypes2 = new string[] {
+            string[] _accepts = new string[] {
                 "application/json"
             };
             // The empty list means the Content-Type header is normally absent.
@@ -459,7 +459,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 requestOptions.HeaderParameters.Add("Content-Type", localVarHttpContentType);
 
             // to determine the Accept header
-            String localVarHttpHeaderAccept = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderAccept(_contentTypes2);
+            String localVarHttpHeaderAccept = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderAccept(_accepts);
             // This is added only when a value was selected.
             if (localVarHttpHeaderAccept != null)
                 requestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
@@ -553,7 +553,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             };
 
             // This PUT sends a JSON body, so JSON is listed for both Content-Type and Accept.
-            string[] _contentTypes2 = new string[] {
+            string[] _accepts = new string[] {
                 "application/json"
             };
             // With "application/json" listed, a Content-Type header is expected for the body.
@@ -562,7 +562,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 requestOptions.HeaderParameters.Add("Content-Type", localVarHttpContentType);
 
             // to determine the Accept header
-            String localVarHttpHeaderAccept = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderAccept(_contentTypes2);
+            String localVarHttpHeaderAccept = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderAccept(_accepts);
             // The header is added only when a value was selected.
             if (localVarHttpHeaderAccept != null)
                 requestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
@@ -663,7 +663,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             };
 
             // JSON is used for both the request body and the response.
-            string[] _contentTypes2 = new string[] {
+            string[] _accepts = new string[] {
                 "application/json"
             };
             // A Content-Type header is expected because a body is sent.
@@ -672,7 +672,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 requestOptions.HeaderParameters.Add("Content-Type", localVarHttpContentType);
 
             // to determine the Accept header
-            String localVarHttpHeaderAccept = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderAccept(_contentTypes2);
+            String localVarHttpHeaderAccept = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderAccept(_accepts);
             // The Accept header is only set when a value was selected.
             if (localVarHttpHeaderAccept != null)
                 requestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
@@ -768,7 +768,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             };
 
             // JSON is used for both the body and the response.
-            string[] _contentTypes2 = new string[] {
+            string[] _accepts = new string[] {
                 "application/json"
             };
             // A Content-Type header is expected because a body is sent.
@@ -778,7 +778,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 requestOptions.HeaderParameters.Add("Content-Type", localVarHttpContentType);
 
             // to determine the Accept header
-            String localVarHttpHeaderAccept = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderAccept(_contentTypes2);
+            String localVarHttpHeaderAccept = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderAccept(_accepts);
             // The Accept header is only set when a value was selected.
             if (localVarHttpHeaderAccept != null)
                 requestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);

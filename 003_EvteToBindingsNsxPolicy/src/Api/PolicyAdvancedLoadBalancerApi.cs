@@ -39,11 +39,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             };
 
             // to determine the Content-Type header
-            String localVarHttpContentType1 = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
+            String localVarHttpContentType = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
             // Guarding against null keeps a "Content-Type" entry with no value out of the header
             // collection when nothing was selected.
-            if (localVarHttpContentType1 != null)
-                localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarHttpContentType1);
+            if (localVarHttpContentType != null)
+                localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarHttpContentType);
 
             // to determine the Accept header
             String[] _accepts = new String[] {
@@ -156,10 +156,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             };
 
             // to determine the Content-Type header
-            String localVarHttpContentType1 = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
+            String localVarHttpContentType = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
             // Content-Type is added only when a value was selected.
-            if (localVarHttpContentType1 != null)
-                localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarHttpContentType1);
+            if (localVarHttpContentType != null)
+                localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarHttpContentType);
 
             // to determine the Accept header
             String[] _accepts = new String[] {
@@ -258,10 +258,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             };
 
             // to determine the Content-Type header
-            String localVarHttpContentType1 = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
+            String localVarHttpContentType = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
             // Content-Type is skipped when nothing was selected.
-            if (localVarHttpContentType1 != null)
-                localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarHttpContentType1);
+            if (localVarHttpContentType != null)
+                localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarHttpContentType);
 
             // to determine the Accept header
             String[] _accepts = new String[] {
@@ -357,10 +357,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             };
 
             // to determine the Content-Type header
-            String localVarHttpContentType1 = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
+            String localVarHttpContentType = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
             // Content-Type is only added when selected.
-            if (localVarHttpContentType1 != null)
-                localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarHttpContentType1);
+            if (localVarHttpContentType != null)
+                localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarHttpContentType);
 
             // to determine the Accept header
             String[] _accepts = new String[] {
@@ -452,10 +452,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             };
 
             // to determine the Content-Type header
-            String localVarHttpContentType1 = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
+            String localVarHttpContentType = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
             // Content-Type is added only when a value is selected.
-            if (localVarHttpContentType1 != null)
-                localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarHttpContentType1);
+            if (localVarHttpContentType != null)
+                localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarHttpContentType);
 
             // to determine the Accept header
             String[] _accepts = new String[] {
@@ -549,10 +549,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             };
 
             // to determine the Content-Type header
-            String localVarHttpContentType1 = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
+            String localVarHttpContentType = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
             // Content-Type is guarded against a null selection.
-            if (localVarHttpContentType1 != null)
-                localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarHttpContentType1);
+            if (localVarHttpContentType != null)
+                localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarHttpContentType);
 
             // to determine the Accept header
             String[] _accepts = new String[] {
@@ -644,10 +644,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             };
 
             // to determine the Content-Type header
-            String localVarHttpContentType1 = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
+            String localVarHttpContentType = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
             // Content-Type is only added when non-null.
-            if (localVarHttpContentType1 != null)
-                localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarHttpContentType1);
+            if (localVarHttpContentType != null)
+                localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarHttpContentType);
 
             // to determine the Accept header
             String[] _accepts = new String[] {
@@ -741,10 +741,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             };
 
             // to determine the Content-Type header
-            String localVarHttpContentType1 = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
+            String localVarHttpContentType = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
             // Content-Type is guarded against null.
-            if (localVarHttpContentType1 != null)
-                localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarHttpContentType1);
+            if (localVarHttpContentType != null)
+                localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarHttpContentType);
 
             // to determine the Accept header
             String[] _accepts = new String[] {
@@ -836,10 +836,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             };
 
             // to determine the Content-Type header
-            String localVarHttpContentType1 = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
+            String localVarHttpContentType = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
             // Content-Type is added only when selected.
-            if (localVarHttpContentType1 != null)
-                localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarHttpContentType1);
+            if (localVarHttpContentType != null)
+                localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarHttpContentType);
 
             // to determine the Accept header
             String[] _accepts = new String[] {

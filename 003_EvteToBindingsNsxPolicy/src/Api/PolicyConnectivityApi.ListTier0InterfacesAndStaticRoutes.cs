@@ -53,9 +53,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
 
             // Only JSON is accepted, because the response is deserialized into
             // StaticRouteBfdPeerListResult.
-            var localVarHttpSignedHeader = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderAccept(_accepts);
-            if (localVarHttpSignedHeader != null)
-                localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpSignedHeader);
+            var localVarHttpHeaderAccept = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderAccept(_accepts);
+            if (localVarHttpHeaderAccept != null)
+                localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
 
             // The key "tier-0-id" must match the {tier-0-id} placeholder in the request path, or
@@ -209,9 +209,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (localVarContentType != null) localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarContentType);
 
             // Only JSON is accepted, to match the result type being deserialized.
-            var localVarHttpSignedHeader = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderAccept(_accepts);
-            if (localVarHttpSignedHeader != null)
-                localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpSignedHeader);
+            var localVarHttpHeaderAccept = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderAccept(_accepts);
+            if (localVarHttpHeaderAccept != null)
+                localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
 
             // The key must match the {tier-0-id} placeholder in the path template.
@@ -356,9 +356,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (localVarContentType != null) localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarContentType);
 
             // JSON only, matching Tier0InterfaceListResult.
-            var localVarHttpSignedHeader = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderAccept(_accepts);
-            if (localVarHttpSignedHeader != null)
-                localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpSignedHeader);
+            var localVarHttpHeaderAccept = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderAccept(_accepts);
+            if (localVarHttpHeaderAccept != null)
+                localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
 
             // Both path keys must match the placeholders {tier-0-id} and {locale-service-id} in
@@ -508,9 +508,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (localVarContentType != null) localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarContentType);
 
             // JSON only.
-            var localVarHttpSignedHeader = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderAccept(_accepts);
-            if (localVarHttpSignedHeader != null)
-                localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpSignedHeader);
+            var localVarHttpHeaderAccept = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderAccept(_accepts);
+            if (localVarHttpHeaderAccept != null)
+                localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
 
             // The keys must match the two placeholders in the path template.
@@ -645,9 +645,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (localVarContentType != null) localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarContentType);
 
             // JSON only, matching LocaleServicesListResult.
-            var localVarHttpSignedHeader = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderAccept(_accepts);
-            if (localVarHttpSignedHeader != null)
-                localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpSignedHeader);
+            var localVarHttpHeaderAccept = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderAccept(_accepts);
+            if (localVarHttpHeaderAccept != null)
+                localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
 
             // The key must equal the {tier-0-id} placeholder.
@@ -785,9 +785,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (localVarContentType != null) localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarContentType);
 
             // JSON only.
-            var localVarHttpSignedHeader = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderAccept(_accepts);
-            if (localVarHttpSignedHeader != null)
-                localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpSignedHeader);
+            var localVarHttpHeaderAccept = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderAccept(_accepts);
+            if (localVarHttpHeaderAccept != null)
+                localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
 
             // The key must match {tier-0-id}.

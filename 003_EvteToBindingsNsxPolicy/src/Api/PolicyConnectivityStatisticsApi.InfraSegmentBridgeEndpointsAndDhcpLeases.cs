@@ -59,9 +59,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             };
             // The only acceptable response type is JSON, which the typed deserialization into
             // BridgeEndpointStatistics relies on.
-            var _accept_contentType = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderAccept(_accepts);
-            if (_accept_contentType != null)
-                requestOptions.HeaderParameters.Add("Accept", _accept_contentType);
+            var _accept = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderAccept(_accepts);
+            if (_accept != null)
+                requestOptions.HeaderParameters.Add("Accept", _accept);
 
             // The key "segment-id" must match the placeholder in the
             // "/infra/segments/{segment-id}/bep-statistics" template exactly, or the placeholder
@@ -190,9 +190,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             };
             // JSON is the only accepted response type, matching the BridgeEndpointStatus
             // deserialization.
-            var _accept_contentType = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderAccept(_accepts);
-            if (_accept_contentType != null)
-                localVarRequestOptions.HeaderParameters.Add("Accept", _accept_contentType);
+            var _accept = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderAccept(_accepts);
+            if (_accept != null)
+                localVarRequestOptions.HeaderParameters.Add("Accept", _accept);
 
             // "segment-id" must match the placeholder in
             // "/infra/segments/{segment-id}/bep-status"; segmentId cannot be null here because the
@@ -311,9 +311,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                     "application/json"
             };
             // JSON is the only accepted response type.
-            var _accept_contentType = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderAccept(_accepts);
-            if (_accept_contentType != null)
-                requestOptions.HeaderParameters.Add("Accept", _accept_contentType);
+            var _accept = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderAccept(_accepts);
+            if (_accept != null)
+                requestOptions.HeaderParameters.Add("Accept", _accept);
 
             // The key must match the "{segment-id}" placeholder in the request path; segmentId is
             // already known to be non-null.
@@ -447,9 +447,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             };
             // JSON is the only accepted response type, matching the DhcpLeasesResult
             // deserialization.
-            var _accept_contentType = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderAccept(_accepts);
-            if (_accept_contentType != null)
-                localVarRequestOptions.HeaderParameters.Add("Accept", _accept_contentType);
+            var _accept = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderAccept(_accepts);
+            if (_accept != null)
+                localVarRequestOptions.HeaderParameters.Add("Accept", _accept);
 
             // "config-id" must match the placeholder in
             // "/infra/dhcp-server-configs/{config-id}/leases"; configId is already known to be
@@ -613,9 +613,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                     "application/json"
             };
             // JSON is the only accepted response type.
-            var _accept_contentType = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderAccept(_accepts);
-            if (_accept_contentType != null)
-                requestOptions.HeaderParameters.Add("Accept", _accept_contentType);
+            var _accept = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderAccept(_accepts);
+            if (_accept != null)
+                requestOptions.HeaderParameters.Add("Accept", _accept);
 
             // Must match the "{config-id}" placeholder; configId is already known to be non-null.
             if (configId != null) requestOptions.PathParameters.Add("config-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(configId, null)); // path parameter
@@ -765,9 +765,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             };
             // JSON is the only accepted response type, matching the DhcpServerState
             // deserialization.
-            var _accept_contentType = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderAccept(_accepts);
-            if (_accept_contentType != null)
-                localVarRequestOptions.HeaderParameters.Add("Accept", _accept_contentType);
+            var _accept = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderAccept(_accepts);
+            if (_accept != null)
+                localVarRequestOptions.HeaderParameters.Add("Accept", _accept);
 
             // Must match the placeholder in "/infra/dhcp-server-configs/{config-id}/state";
             // configId is already known to be non-null.

@@ -47,7 +47,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             };
 
             // to determine the Content-Type header
-            string[] _contentTypes2 = new string[] {
+            string[] _accepts = new string[] {
                 "application/json"
             };
             // A null result leaves Content-Type out of the request entirely.
@@ -56,7 +56,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 requestOptions.HeaderParameters.Add("Content-Type", localVarHttpContentType);
 
             // to determine the Accept header
-            String localVarHttpHeaderAccept = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderAccept(_contentTypes2);
+            String localVarHttpHeaderAccept = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderAccept(_accepts);
             // Every call here asks for JSON in the response.
             if (localVarHttpHeaderAccept != null)
                 requestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
@@ -162,7 +162,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             };
 
             // to determine the Content-Type header
-            string[] _contentTypes2 = new string[] {
+            string[] _accepts = new string[] {
                 "application/json"
             };
             // A null result leaves Content-Type out of the request.
@@ -171,7 +171,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 requestOptions.HeaderParameters.Add("Content-Type", localVarHttpContentType);
 
             // to determine the Accept header
-            String localVarHttpHeaderAccept = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderAccept(_contentTypes2);
+            String localVarHttpHeaderAccept = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderAccept(_accepts);
             if (localVarHttpHeaderAccept != null)
                 requestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
@@ -269,7 +269,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             };
 
             // to determine the Content-Type header
-            string[] _contentTypes2 = new string[] {
+            string[] _accepts = new string[] {
                 "application/json"
             };
             // A null result leaves Content-Type out of the request.
@@ -278,7 +278,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 requestOptions.HeaderParameters.Add("Content-Type", localVarHttpContentType);
 
             // to determine the Accept header
-            String localVarHttpHeaderAccept = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderAccept(_contentTypes2);
+            String localVarHttpHeaderAccept = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderAccept(_accepts);
             // The response is requested as JSON.
             if (localVarHttpHeaderAccept != null)
                 requestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
@@ -375,7 +375,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             };
 
             // to determine the Content-Type header
-            string[] _contentTypes2 = new string[] {
+            string[] _accepts = new string[] {
                 "application/json"
             };
             // A null result leaves Content-Type out of the request.
@@ -384,7 +384,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 requestOptions.HeaderParameters.Add("Content-Type", localVarHttpContentType);
 
             // to determine the Accept header
-            String localVarHttpHeaderAccept = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderAccept(_contentTypes2);
+            String localVarHttpHeaderAccept = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderAccept(_accepts);
             // The body is requested as JSON so it can be deserialized into the binding map model.
             if (localVarHttpHeaderAccept != null)
                 requestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
@@ -485,7 +485,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             };
 
             // to determine the Content-Type header
-            string[] _contentTypes2 = new string[] {
+            string[] _accepts = new string[] {
                 "application/json"
             };
             // A null result leaves Content-Type out of the request.
@@ -494,7 +494,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 requestOptions.HeaderParameters.Add("Content-Type", localVarHttpContentType);
 
             // to determine the Accept header
-            String localVarHttpHeaderAccept = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderAccept(_contentTypes2);
+            String localVarHttpHeaderAccept = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderAccept(_accepts);
             // The body is requested as JSON for deserialization.
             if (localVarHttpHeaderAccept != null)
                 requestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
@@ -592,7 +592,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             };
 
             // to determine the Content-Type header
-            string[] _contentTypes2 = new string[] {
+            string[] _accepts = new string[] {
                 "application/json"
             };
             // A null result leaves Content-Type out of the request.
@@ -601,7 +601,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 requestOptions.HeaderParameters.Add("Content-Type", localVarHttpContentType);
 
             // to determine the Accept header
-            String localVarHttpHeaderAccept = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderAccept(_contentTypes2);
+            String localVarHttpHeaderAccept = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderAccept(_accepts);
             // The body is requested as JSON for deserialization.
             if (localVarHttpHeaderAccept != null)
                 requestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
@@ -701,7 +701,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             };
 
             // to determine the Content-Type header
-            string[] _contentTypes2 = new string[] {
+            string[] _accepts = new string[] {
                 "application/json"
             };
             // A null result leaves Content-Type out of the request.
@@ -710,7 +710,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 requestOptions.HeaderParameters.Add("Content-Type", localVarHttpContentType);
 
             // to determine the Accept header
-            String localVarHttpHeaderAccept = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderAccept(_contentTypes2);
+            String localVarHttpHeaderAccept = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderAccept(_accepts);
             // The body is requested as JSON for deserialization.
             if (localVarHttpHeaderAccept != null)
                 requestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);

@@ -46,11 +46,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 };
 
 
-            // The selected Accept value is stored under the name localVarContentType even though
-            // it fills the Accept header. Don't confuse it with the Content-Type variable above.
-            var localVarContentType = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderAccept(_accepts);
-            if (localVarContentType != null)
-                localVarRequestOptions.HeaderParameters.Add("Accept", localVarContentType);
+            var localVarAccept = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderAccept(_accepts);
+            if (localVarAccept != null)
+                localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
 
             // Each optional query parameter is added only when it is non-null, so omitted
@@ -175,9 +173,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 };
 
 
-            var localVarContentType = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderAccept(_accepts);
-            if (localVarContentType != null)
-                localVarRequestOptions.HeaderParameters.Add("Accept", localVarContentType);
+            var localVarAccept = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderAccept(_accepts);
+            if (localVarAccept != null)
+                localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
 
             if (cursor != null)
@@ -267,9 +265,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 };
 
 
-            var localVarContentType = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderAccept(_accepts);
-            if (localVarContentType != null)
-                localVarRequestOptions.HeaderParameters.Add("Accept", localVarContentType);
+            var localVarAccept = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderAccept(_accepts);
+            if (localVarAccept != null)
+                localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
 
             // The id fills the {tier-0-id} placeholder in the route below. The key must match the
@@ -360,9 +358,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 };
 
 
-            var localVarContentType = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderAccept(_accepts);
-            if (localVarContentType != null)
-                localVarRequestOptions.HeaderParameters.Add("Accept", localVarContentType);
+            var localVarAccept = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderAccept(_accepts);
+            if (localVarAccept != null)
+                localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
 
             // The path parameter key must match the {tier-0-id} placeholder in the GetAsync route.
@@ -444,9 +442,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 };
 
 
-            var localVarContentType = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderAccept(_accepts);
-            if (localVarContentType != null)
-                localVarRequestOptions.HeaderParameters.Add("Accept", localVarContentType);
+            var localVarAccept = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderAccept(_accepts);
+            if (localVarAccept != null)
+                localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
 
             // The key "tier-1-id" fills the {tier-1-id} placeholder in the Tier-1 route below, not
@@ -533,9 +531,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 };
 
 
-            var localVarContentType = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderAccept(_accepts);
-            if (localVarContentType != null)
-                localVarRequestOptions.HeaderParameters.Add("Accept", localVarContentType);
+            var localVarAccept = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderAccept(_accepts);
+            if (localVarAccept != null)
+                localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
 
             // This must match the {tier-1-id} placeholder used in the GetAsync route below.
@@ -620,9 +618,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 };
 
 
-            var localVarContentType = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderAccept(_accepts);
-            if (localVarContentType != null)
-                localVarRequestOptions.HeaderParameters.Add("Accept", localVarContentType);
+            var localVarAccept = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderAccept(_accepts);
+            if (localVarAccept != null)
+                localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
 
             // The key fills the {tier-0-id} placeholder in the PATCH route.
@@ -710,9 +708,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 };
 
 
-            var localVarContentType = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderAccept(_accepts);
-            if (localVarContentType != null)
-                localVarRequestOptions.HeaderParameters.Add("Accept", localVarContentType);
+            var localVarAccept = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderAccept(_accepts);
+            if (localVarAccept != null)
+                localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
 
             localVarRequestOptions.PathParameters.Add("tier-0-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(tier0Id)); // path parameter

@@ -30,7 +30,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             };
 
             // to determine the Content-Type header
-            string[] _contentTypes2 = new string[] {
+            string[] _accepts = new string[] {
                     "application/json"
                 };
             // This GET sends no body, so the list of content types is empty. Content-Type is added
@@ -39,7 +39,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (localVarHttpContentType != null) localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarHttpContentType);
 
             // to determine the Accept header
-            String localVarHttpHeaderAccept = ClientUtils.SelectHeaderAccept(_contentTypes2);
+            String localVarHttpHeaderAccept = ClientUtils.SelectHeaderAccept(_accepts);
             // Accept is built from the single JSON media type. The header is skipped if the
             // selector returns null.
             if (localVarHttpHeaderAccept != null)
@@ -154,7 +154,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             };
 
             // to determine the Content-Type header
-            string[] _contentTypes2 = new string[] {
+            string[] _accepts = new string[] {
                     "application/json"
                 };
             String localVarHttpContentType = ClientUtils.SelectHeaderContentType(_contentTypes);
@@ -163,7 +163,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             if (localVarHttpContentType != null) localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarHttpContentType);
 
             // to determine the Accept header
-            String localVarHttpHeaderAccept = ClientUtils.SelectHeaderAccept(_contentTypes2);
+            String localVarHttpHeaderAccept = ClientUtils.SelectHeaderAccept(_accepts);
             if (localVarHttpHeaderAccept != null)
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
@@ -258,14 +258,14 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             };
 
             // to determine the Content-Type header
-            string[] _contentTypes2 = new string[] {
+            string[] _accepts = new string[] {
                     "application/json"
                 };
             String localVarHttpContentType = ClientUtils.SelectHeaderContentType(_contentTypes);
             if (localVarHttpContentType != null) localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarHttpContentType);
 
             // to determine the Accept header
-            String localVarHttpHeaderAccept = ClientUtils.SelectHeaderAccept(_contentTypes2);
+            String localVarHttpHeaderAccept = ClientUtils.SelectHeaderAccept(_accepts);
             if (localVarHttpHeaderAccept != null)
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
@@ -359,14 +359,14 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             };
 
             // to determine the Content-Type header
-            string[] _contentTypes2 = new string[] {
+            string[] _accepts = new string[] {
                     "application/json"
                 };
             String localVarHttpContentType = ClientUtils.SelectHeaderContentType(_contentTypes);
             if (localVarHttpContentType != null) localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarHttpContentType);
 
             // to determine the Accept header
-            String localVarHttpHeaderAccept = ClientUtils.SelectHeaderAccept(_contentTypes2);
+            String localVarHttpHeaderAccept = ClientUtils.SelectHeaderAccept(_accepts);
             if (localVarHttpHeaderAccept != null)
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
@@ -458,14 +458,14 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             };
 
             // to determine the Content-Type header
-            string[] _contentTypes2 = new string[] {
+            string[] _accepts = new string[] {
                     "application/json"
                 };
             String localVarHttpContentType = ClientUtils.SelectHeaderContentType(_contentTypes);
             if (localVarHttpContentType != null) localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarHttpContentType);
 
             // to determine the Accept header
-            String localVarHttpHeaderAccept = ClientUtils.SelectHeaderAccept(_contentTypes2);
+            String localVarHttpHeaderAccept = ClientUtils.SelectHeaderAccept(_accepts);
             if (localVarHttpHeaderAccept != null)
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
@@ -555,14 +555,14 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             };
 
             // to determine the Content-Type header
-            string[] _contentTypes2 = new string[] {
+            string[] _accepts = new string[] {
                     "application/json"
                 };
             String localVarHttpContentType = ClientUtils.SelectHeaderContentType(_contentTypes);
             if (localVarHttpContentType != null) localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarHttpContentType);
 
             // to determine the Accept header
-            String localVarHttpHeaderAccept = ClientUtils.SelectHeaderAccept(_contentTypes2);
+            String localVarHttpHeaderAccept = ClientUtils.SelectHeaderAccept(_accepts);
             if (localVarHttpHeaderAccept != null)
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
@@ -651,14 +651,14 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             };
 
             // to determine the Content-Type header
-            string[] _contentTypes2 = new string[] {
+            string[] _accepts = new string[] {
                     "application/json"
                 };
             String localVarHttpContentType = ClientUtils.SelectHeaderContentType(_contentTypes);
             if (localVarHttpContentType != null) localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarHttpContentType);
 
             // to determine the Accept header
-            String localVarHttpHeaderAccept = ClientUtils.SelectHeaderAccept(_contentTypes2);
+            String localVarHttpHeaderAccept = ClientUtils.SelectHeaderAccept(_accepts);
             if (localVarHttpHeaderAccept != null)
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 

@@ -271,10 +271,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarContentType);
 
             // to determine the Accept header
-            var localVarHttpHeaderAccepts = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderAccept(_accepts);
+            var localVarHttpHeaderAccept = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderAccept(_accepts);
             // Accept is only added when the selector returns a value for the listed types.
-            if (localVarHttpHeaderAccepts != null)
-                localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccepts);
+            if (localVarHttpHeaderAccept != null)
+                localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
             // Keys must match the braces in the route template exactly, or the placeholder is left
             // unreplaced in the URL.
@@ -372,10 +372,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarContentType);
 
             // to determine the Accept header
-            var localVarHttpHeaderAccepts = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderAccept(_accepts);
+            var localVarHttpHeaderAccept = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderAccept(_accepts);
             // Accept is added only when selection yields a non-null value.
-            if (localVarHttpHeaderAccepts != null)
-                localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccepts);
+            if (localVarHttpHeaderAccept != null)
+                localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
             // Path keys match the placeholders in the DELETE route below.
             localVarRequestOptions.PathParameters.Add("domain-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(domainId)); // path parameter
@@ -465,10 +465,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarContentType);
 
             // to determine the Accept header
-            var localVarHttpHeaderAccepts = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderAccept(_accepts);
+            var localVarHttpHeaderAccept = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderAccept(_accepts);
             // Accept is only set when selection returns a value.
-            if (localVarHttpHeaderAccepts != null)
-                localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccepts);
+            if (localVarHttpHeaderAccept != null)
+                localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
             // Keys must match the braces in the segment/port route used below.
             localVarRequestOptions.PathParameters.Add("infra-segment-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(infraSegmentId)); // path parameter
@@ -558,10 +558,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarContentType);
 
             // to determine the Accept header
-            var localVarHttpHeaderAccepts = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderAccept(_accepts);
+            var localVarHttpHeaderAccept = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderAccept(_accepts);
             // Accept is added only for a non-null selection.
-            if (localVarHttpHeaderAccepts != null)
-                localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccepts);
+            if (localVarHttpHeaderAccept != null)
+                localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
             // Placeholders in the async route must match these keys exactly.
             localVarRequestOptions.PathParameters.Add("infra-segment-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(infraSegmentId)); // path parameter
@@ -646,10 +646,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarContentType);
 
             // to determine the Accept header
-            var localVarHttpHeaderAccepts = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderAccept(_accepts);
+            var localVarHttpHeaderAccept = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderAccept(_accepts);
             // Accept only when selection returns a value.
-            if (localVarHttpHeaderAccepts != null)
-                localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccepts);
+            if (localVarHttpHeaderAccept != null)
+                localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
             // Keys match the two placeholders in the segment binding route.
             localVarRequestOptions.PathParameters.Add("infra-segment-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(infraSegmentId)); // path parameter
@@ -734,10 +734,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
                 localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarContentType);
 
             // to determine the Accept header
-            var localVarHttpHeaderAccepts = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderAccept(_accepts);
+            var localVarHttpHeaderAccept = EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.SelectHeaderAccept(_accepts);
             // Accept only for a non-null selection.
-            if (localVarHttpHeaderAccepts != null)
-                localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccepts);
+            if (localVarHttpHeaderAccept != null)
+                localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
             // Must match the placeholders in the async segment route.
             localVarRequestOptions.PathParameters.Add("infra-segment-id", EvteTo.Bindings.Nsx.Policy.Client.ClientUtils.ParameterToString(infraSegmentId)); // path parameter

@@ -52,23 +52,23 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             };
 
             // to determine the Content-Type header
-            string _contentType0 = ClientUtils.SelectHeaderContentType(_contentTypes);
+            string _contentType = ClientUtils.SelectHeaderContentType(_contentTypes);
             // Content-Type is added only when the helper returns a value for the empty list above,
             // so no null header value is stored.
-            if (_contentType0 != null)
-                requestOptions.HeaderParameters.Add("Content-Type", _contentType0);
+            if (_contentType != null)
+                requestOptions.HeaderParameters.Add("Content-Type", _contentType);
 
             // to determine the Accept header
-            string[] _accepts0 = new string[] {
+            string[] _accepts = new string[] {
                     "application/json"
                 };
             // Only JSON is offered, matching the list result type the response is deserialized
             // into.
-            string _accept0 = ClientUtils.SelectHeaderAccept(_accepts0);
+            string _accept = ClientUtils.SelectHeaderAccept(_accepts);
             // The Accept header is added only when the helper returns a value, mirroring the
             // Content-Type guard.
-            if (_accept0 != null)
-                requestOptions.HeaderParameters.Add("Accept", _accept0);
+            if (_accept != null)
+                requestOptions.HeaderParameters.Add("Accept", _accept);
 
             // Each optional argument is added only when set, so a null reference or an unset
             // nullable leaves that query parameter out and the server applies its own default. An
@@ -187,17 +187,17 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             };
 
             // to determine the Content-Type header
-            string _contentType0 = ClientUtils.SelectHeaderContentType(_contentTypes);
-            if (_contentType0 != null)
-                requestOptions.HeaderParameters.Add("Content-Type", _contentType0);
+            string _contentType = ClientUtils.SelectHeaderContentType(_contentTypes);
+            if (_contentType != null)
+                requestOptions.HeaderParameters.Add("Content-Type", _contentType);
 
             // to determine the Accept header
-            string[] _accepts0 = new string[] {
+            string[] _accepts = new string[] {
                     "application/json"
                 };
-            string _accept0 = ClientUtils.SelectHeaderAccept(_accepts0);
-            if (_accept0 != null)
-                requestOptions.HeaderParameters.Add("Accept", _accept0);
+            string _accept = ClientUtils.SelectHeaderAccept(_accepts);
+            if (_accept != null)
+                requestOptions.HeaderParameters.Add("Accept", _accept);
 
             // Pass back the cursor from the current result page unchanged to fetch the next one.
             // It is opaque and is never parsed here.
@@ -306,17 +306,17 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             };
 
             // to determine the Content-Type header
-            string _contentType0 = ClientUtils.SelectHeaderContentType(_contentTypes);
-            if (_contentType0 != null)
-                requestOptions.HeaderParameters.Add("Content-Type", _contentType0);
+            string _contentType = ClientUtils.SelectHeaderContentType(_contentTypes);
+            if (_contentType != null)
+                requestOptions.HeaderParameters.Add("Content-Type", _contentType);
 
             // to determine the Accept header
-            string[] _accepts0 = new string[] {
+            string[] _accepts = new string[] {
                     "application/json"
                 };
-            string _accept0 = ClientUtils.SelectHeaderAccept(_accepts0);
-            if (_accept0 != null)
-                requestOptions.HeaderParameters.Add("Accept", _accept0);
+            string _accept = ClientUtils.SelectHeaderAccept(_accepts);
+            if (_accept != null)
+                requestOptions.HeaderParameters.Add("Accept", _accept);
 
             if (cursor != null)
                 requestOptions.QueryParameters.Add(ClientUtils.ParameterToMultiMap("", "cursor", cursor));
@@ -418,17 +418,17 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             };
 
             // to determine the Content-Type header
-            string _contentType0 = ClientUtils.SelectHeaderContentType(_contentTypes);
-            if (_contentType0 != null)
-                requestOptions.HeaderParameters.Add("Content-Type", _contentType0);
+            string _contentType = ClientUtils.SelectHeaderContentType(_contentTypes);
+            if (_contentType != null)
+                requestOptions.HeaderParameters.Add("Content-Type", _contentType);
 
             // to determine the Accept header
-            string[] _accepts0 = new string[] {
+            string[] _accepts = new string[] {
                     "application/json"
                 };
-            string _accept0 = ClientUtils.SelectHeaderAccept(_accepts0);
-            if (_accept0 != null)
-                requestOptions.HeaderParameters.Add("Accept", _accept0);
+            string _accept = ClientUtils.SelectHeaderAccept(_accepts);
+            if (_accept != null)
+                requestOptions.HeaderParameters.Add("Accept", _accept);
 
             // This key must match the {flood-protection-profile-id} placeholder in the path passed
             // to Get below. An empty ID passes the null check above and is still added here.
@@ -539,17 +539,17 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             };
 
             // to determine the Content-Type header
-            string _contentType0 = ClientUtils.SelectHeaderContentType(_contentTypes);
-            if (_contentType0 != null)
-                requestOptions.HeaderParameters.Add("Content-Type", _contentType0);
+            string _contentType = ClientUtils.SelectHeaderContentType(_contentTypes);
+            if (_contentType != null)
+                requestOptions.HeaderParameters.Add("Content-Type", _contentType);
 
             // to determine the Accept header
-            string[] _accepts0 = new string[] {
+            string[] _accepts = new string[] {
                     "application/json"
                 };
-            string _accept0 = ClientUtils.SelectHeaderAccept(_accepts0);
-            if (_accept0 != null)
-                requestOptions.HeaderParameters.Add("Accept", _accept0);
+            string _accept = ClientUtils.SelectHeaderAccept(_accepts);
+            if (_accept != null)
+                requestOptions.HeaderParameters.Add("Accept", _accept);
 
             // The ID is substituted into the path, not sent as a query parameter. Keep this name
             // identical to the placeholder in the GetAsync path below.
@@ -649,17 +649,17 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             };
 
             // to determine the Content-Type header
-            string _contentType0 = ClientUtils.SelectHeaderContentType(_contentTypes);
-            if (_contentType0 != null)
-                requestOptions.HeaderParameters.Add("Content-Type", _contentType0);
+            string _contentType = ClientUtils.SelectHeaderContentType(_contentTypes);
+            if (_contentType != null)
+                requestOptions.HeaderParameters.Add("Content-Type", _contentType);
 
             // to determine the Accept header
-            string[] _accepts0 = new string[] {
+            string[] _accepts = new string[] {
                     "application/json"
                 };
-            string _accept0 = ClientUtils.SelectHeaderAccept(_accepts0);
-            if (_accept0 != null)
-                requestOptions.HeaderParameters.Add("Accept", _accept0);
+            string _accept = ClientUtils.SelectHeaderAccept(_accepts);
+            if (_accept != null)
+                requestOptions.HeaderParameters.Add("Accept", _accept);
 
             if (cursor != null)
                 requestOptions.QueryParameters.Add(ClientUtils.ParameterToMultiMap("", "cursor", cursor));

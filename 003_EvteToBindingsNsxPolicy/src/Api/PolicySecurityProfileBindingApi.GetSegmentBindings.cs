@@ -27,17 +27,17 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             // The options object is built fresh for every call, so headers and path values never
             // carry over from one request to the next.
             RequestOptions _request_options = new RequestOptions();
-            string[] _cookie_parameters = new string[] {};
-            string[] _header_accept_content_types = new string[] {
+            string[] _content_types = new string[] {};
+            string[] _accepts = new string[] {
                 "application/json"
             };
             // A GET sends no body, so the list handed to the content-type selector here is empty;
             // a Content-Type header is added only if the selector still returns a value.
-            string _header_accept_content_type = ClientUtils.SelectHeaderContentType(_cookie_parameters);
-            if (_header_accept_content_type != null)
-                _request_options.HeaderParameters.Add("Content-Type", _header_accept_content_type);
+            string _content_type = ClientUtils.SelectHeaderContentType(_content_types);
+            if (_content_type != null)
+                _request_options.HeaderParameters.Add("Content-Type", _content_type);
             // to determine the Accept header
-            string _header_accept = ClientUtils.SelectHeaderAccept(_header_accept_content_types);
+            string _header_accept = ClientUtils.SelectHeaderAccept(_accepts);
             // Accept is chosen from the single JSON entry above, so a non-null value is expected
             // here and the response is read as JSON.
             if (_header_accept != null)
@@ -135,19 +135,19 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             RequestOptions _request_options = new RequestOptions();
 
             // The list is empty because a GET has no body to describe.
-            string[] _cookie_parameters = new string[] {};
+            string[] _content_types = new string[] {};
             // The response is asked for as JSON only.
-            string[] _header_accept_content_types = new string[] {
+            string[] _accepts = new string[] {
                 "application/json"
             };
             // The selector receives the empty list above, so Content-Type is added only if it
             // returns a value for empty input.
-            string _header_accept_content_type = ClientUtils.SelectHeaderContentType(_cookie_parameters);
-            if (_header_accept_content_type != null)
-                _request_options.HeaderParameters.Add("Content-Type", _header_accept_content_type);
+            string _content_type = ClientUtils.SelectHeaderContentType(_content_types);
+            if (_content_type != null)
+                _request_options.HeaderParameters.Add("Content-Type", _content_type);
 
             // to determine the Accept header
-            string _header_accept = ClientUtils.SelectHeaderAccept(_header_accept_content_types);
+            string _header_accept = ClientUtils.SelectHeaderAccept(_accepts);
             // The Accept header is added only when the selector returns a value for the JSON list.
             if (_header_accept != null)
                 _request_options.HeaderParameters.Add("Accept", _header_accept);
@@ -245,19 +245,19 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             RequestOptions _request_options = new RequestOptions();
 
             // The list is empty because a GET has no body.
-            string[] _cookie_parameters = new string[] {};
+            string[] _content_types = new string[] {};
             // The response is asked for as JSON only.
-            string[] _header_accept_content_types = new string[] {
+            string[] _accepts = new string[] {
                 "application/json"
             };
             // The selector receives an empty list here, so Content-Type depends on what it returns
             // for empty input.
-            string _header_accept_content_type = ClientUtils.SelectHeaderContentType(_cookie_parameters);
-            if (_header_accept_content_type != null)
-                _request_options.HeaderParameters.Add("Content-Type", _header_accept_content_type);
+            string _content_type = ClientUtils.SelectHeaderContentType(_content_types);
+            if (_content_type != null)
+                _request_options.HeaderParameters.Add("Content-Type", _content_type);
 
             // to determine the Accept header
-            string _header_accept = ClientUtils.SelectHeaderAccept(_header_accept_content_types);
+            string _header_accept = ClientUtils.SelectHeaderAccept(_accepts);
             // The Accept header is added only when the selector returns a value.
             if (_header_accept != null)
                 _request_options.HeaderParameters.Add("Accept", _header_accept);
@@ -344,19 +344,19 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             RequestOptions _request_options = new RequestOptions();
 
             // The list is empty because a GET has no body.
-            string[] _cookie_parameters = new string[] {};
+            string[] _content_types = new string[] {};
             // The response is asked for as JSON only.
-            string[] _header_accept_content_types = new string[] {
+            string[] _accepts = new string[] {
                 "application/json"
             };
             // The selector gets an empty list, so Content-Type depends on what it returns for
             // empty input.
-            string _header_accept_content_type = ClientUtils.SelectHeaderContentType(_cookie_parameters);
-            if (_header_accept_content_type != null)
-                _request_options.HeaderParameters.Add("Content-Type", _header_accept_content_type);
+            string _content_type = ClientUtils.SelectHeaderContentType(_content_types);
+            if (_content_type != null)
+                _request_options.HeaderParameters.Add("Content-Type", _content_type);
 
             // to determine the Accept header
-            string _header_accept = ClientUtils.SelectHeaderAccept(_header_accept_content_types);
+            string _header_accept = ClientUtils.SelectHeaderAccept(_accepts);
             // The Accept header is added only when the selector returns a value.
             if (_header_accept != null)
                 _request_options.HeaderParameters.Add("Accept", _header_accept);
@@ -443,19 +443,19 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             RequestOptions _request_options = new RequestOptions();
 
             // The list is empty because a GET has no body.
-            string[] _cookie_parameters = new string[] {};
+            string[] _content_types = new string[] {};
             // The response is asked for as JSON only.
-            string[] _header_accept_content_types = new string[] {
+            string[] _accepts = new string[] {
                 "application/json"
             };
             // The selector gets an empty list, so Content-Type depends on what it returns for
             // empty input.
-            string _header_accept_content_type = ClientUtils.SelectHeaderContentType(_cookie_parameters);
-            if (_header_accept_content_type != null)
-                _request_options.HeaderParameters.Add("Content-Type", _header_accept_content_type);
+            string _content_type = ClientUtils.SelectHeaderContentType(_content_types);
+            if (_content_type != null)
+                _request_options.HeaderParameters.Add("Content-Type", _content_type);
 
             // to determine the Accept header
-            string _header_accept = ClientUtils.SelectHeaderAccept(_header_accept_content_types);
+            string _header_accept = ClientUtils.SelectHeaderAccept(_accepts);
             // The Accept header is added only when the selector returns a value.
             if (_header_accept != null)
                 _request_options.HeaderParameters.Add("Accept", _header_accept);
@@ -564,20 +564,20 @@ namespace EvteTo.Bindings.Nsx.Policy.Api
             RequestOptions _request_options = new RequestOptions();
 
             // Unlike the GET methods, this list is not empty, because the PUT sends a JSON body.
-            string[] _header_content_type = new string[] {
+            string[] _content_types = new string[] {
                 "application/json"
             };
             // The response is asked for as JSON only.
-            string[] _header_accept_content_types = new string[] {
+            string[] _accepts = new string[] {
                 "application/json"
             };
             // Content-Type is chosen from the JSON list above, so the body is declared as JSON.
-            string _header_accept_content_type = ClientUtils.SelectHeaderContentType(_header_content_type);
-            if (_header_accept_content_type != null)
-                _request_options.HeaderParameters.Add("Content-Type", _header_accept_content_type);
+            string _content_type = ClientUtils.SelectHeaderContentType(_content_types);
+            if (_content_type != null)
+                _request_options.HeaderParameters.Add("Content-Type", _content_type);
 
             // to determine the Accept header
-            string _header_accept = ClientUtils.SelectHeaderAccept(_header_accept_content_types);
+            string _header_accept = ClientUtils.SelectHeaderAccept(_accepts);
             // The Accept header is added only when the selector returns a value.
             if (_header_accept != null)
                 _request_options.HeaderParameters.Add("Accept", _header_accept);
