@@ -178,7 +178,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
         // Each check runs only when its flag is raised, so unset fields pass. Allowed ranges:
         // MatchNumber 1..500, SamplingInterval 1..30000, SamplingRate 1..65535.
-        if (_flagMatchNumber && (long)MatchNumber > 500)
+        if (_flagMatchNumber && MatchNumber > 500)
             {
               // A value that breaks a limit yields one result naming the property; for example,
               // MatchNumber = 600 gives one error, and MatchNumber = 0 gives the lower-bound error
@@ -186,27 +186,27 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
               yield return new ValidationResult("Invalid value for MatchNumber, must be a value less than or equal to 500.", new [] { "MatchNumber" });
             }
 
-        if (_flagMatchNumber && (long)MatchNumber < 1)
+        if (_flagMatchNumber && MatchNumber < 1)
             {
               yield return new ValidationResult("Invalid value for MatchNumber, must be a value greater than or equal to 1.", new [] { "MatchNumber" });
             }
 
-        if (_flagSamplingInterval && (long)SamplingInterval > 30000)
+        if (_flagSamplingInterval && SamplingInterval > 30000)
             {
               yield return new ValidationResult("Invalid value for SamplingInterval, must be a value less than or equal to 30000.", new [] { "SamplingInterval" });
             }
 
-        if (_flagSamplingInterval && (long)SamplingInterval < 1)
+        if (_flagSamplingInterval && SamplingInterval < 1)
             {
               yield return new ValidationResult("Invalid value for SamplingInterval, must be a value greater than or equal to 1.", new [] { "SamplingInterval" });
             }
 
-        if (_flagSamplingRate && (long)SamplingRate > 65535)
+        if (_flagSamplingRate && SamplingRate > 65535)
             {
               yield return new ValidationResult("Invalid value for SamplingRate, must be a value less than or equal to 65535.", new [] { "SamplingRate" });
             }
 
-        if (_flagSamplingRate && (long)SamplingRate < 1)
+        if (_flagSamplingRate && SamplingRate < 1)
             {
               yield return new ValidationResult("Invalid value for SamplingRate, must be a value greater than or equal to 1.", new [] { "SamplingRate" });
             }
