@@ -114,9 +114,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 return false;
             }
             // The ListResult part must match before the fields declared here are compared.
-            if (base.Equals((ListResult)input)) {
+            if (base.Equals(input)) {
                 if ((this.Count == input.Count) || (this.Count.Equals(input.Count))) {
-                    if (base.Equals((ListResult)input)) {
+                    if (base.Equals(input)) {
                         // Results are equal when both are null, or when both are non-null with the
                         // same elements in the same order. A null list never equals an empty list.
                         if ((this.Results == input.Results) || (this.Results != null && input.Results != null && this.Results.SequenceEqual(input.Results))) {

@@ -157,19 +157,19 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            return base.Equals((PolicyConfigResource)input) &&
+            return base.Equals(input) &&
                 (
                     this.EnableHub == input.EnableHub ||
                     this.EnableHub.Equals(input.EnableHub)
                 ) &&
-                base.Equals((PolicyConfigResource)input) &&
+                base.Equals(input) &&
                 (
                     this.EncapIpPool == input.EncapIpPool ||
                     this.EncapIpPool != null &&
                     input.EncapIpPool != null &&
                     this.EncapIpPool.SequenceEqual(input.EncapIpPool)
                 ) &&
-                base.Equals((PolicyConfigResource)input) &&
+                base.Equals(input) &&
                 (
                     this.Mode == input.Mode ||
                     this.Mode.Equals(input.Mode)

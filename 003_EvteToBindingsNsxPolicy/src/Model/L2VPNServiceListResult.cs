@@ -80,7 +80,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            return base.Equals((ListResult)input) &&
+            return base.Equals(input) &&
                 (
                     this.Results == input.Results ||
                     this.Results != null &&

@@ -166,25 +166,25 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            return base.Equals((PolicyConfigResource)input) &&
+            return base.Equals(input) &&
                 (
                     this.Enabled == input.Enabled ||
                     this.Enabled.Equals(input.Enabled)
                 ) &&
-                base.Equals((PolicyConfigResource)input) &&
+                base.Equals(input) &&
                 (
                     this.TcpMssClamping == input.TcpMssClamping ||
                     (this.TcpMssClamping != null &&
                     this.TcpMssClamping.Equals(input.TcpMssClamping))
                 ) &&
-                base.Equals((PolicyConfigResource)input) &&
+                base.Equals(input) &&
                 (
                     this.TransportTunnels == input.TransportTunnels ||
                     this.TransportTunnels != null &&
                     input.TransportTunnels != null &&
                     this.TransportTunnels.SequenceEqual(input.TransportTunnels)
                 ) &&
-                base.Equals((PolicyConfigResource)input) &&
+                base.Equals(input) &&
                 (
                     this.TunnelEncapsulation == input.TunnelEncapsulation ||
                     (this.TunnelEncapsulation != null &&

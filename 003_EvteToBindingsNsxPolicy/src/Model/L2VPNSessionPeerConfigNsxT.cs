@@ -69,7 +69,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            return base.Equals((L2VPNSessionPeerConfigPerEP)input) &&
+            return base.Equals(input) &&
                 (
                     this.PeerCodes == input.PeerCodes ||
                     this.PeerCodes != null &&

@@ -97,7 +97,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            return base.Equals((PolicyRuntimeInfoPerEP)input) &&
+            return base.Equals(input) &&
                 (
                     this.ResourceType == input.ResourceType ||
                     this.ResourceType.Equals(input.ResourceType)

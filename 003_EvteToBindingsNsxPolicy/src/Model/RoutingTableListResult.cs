@@ -93,7 +93,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
             // Base members are compared first through ListResult equality; the cast selects the
             // base overload instead of recursing into this one.
-            return base.Equals((ListResult)input) && 
+            return base.Equals(input) && 
                 (
                     this.Results == input.Results ||
                     this.Results != null &&
