@@ -9,12 +9,12 @@ using System.Management.Automation;
 
 namespace EvteTo.Sdk.Nsx.Policy.Model
 {
-    using Library = EvteTo.Bindings.Nsx.Policy.Model;
+    using BindingsModel = EvteTo.Bindings.Nsx.Policy.Model;
 
     /// <summary>Initialize a Flood Protection Profile object</summary>
     /// <remarks>Cmdlet to initialize an object of type FloodProtectionProfile with default values. Users are recommended to pipe the cmdlet with required parameters to create an object of type the FloodProtectionProfile. <br /><h1>&nbsp;</h1> A Flood Protection Profile contains configuration to protect various resources like VMs, groups against a flood attack. Settings in a Flood Protection Profile are applied to targeted resources, groups or VMs, using a Packet Status Check security policy. A Flood Protection Profile can be used in subsequent rules of a Packet Status Check policy<br>  Example - <br> <p>&nbsp; &nbsp; &nbsp; &nbsp; create a Flood Protection profile<br>&nbsp; &nbsp; &nbsp; &nbsp; PATCH https://&lt;policy-mgr&gt;/policy/api/v1/infra/flood-protection-profiles/ fpp2<br>&nbsp; &nbsp; &nbsp; &nbsp; {<br> &nbsp; &nbsp; &nbsp; &nbsp; &nbsp; &nbsp; &quot;resource_type&quot;: &quot;FloodProtectionProfile&quot;,<br> &nbsp; &nbsp; &nbsp; &nbsp; &nbsp; &nbsp; &quot;id&quot;: &quot; fpp2&quot;,<br> &nbsp; &nbsp; &nbsp; &nbsp; &nbsp; &nbsp; &quot;tcp_half_open_conn_limit&quot;: 10000,<br> &nbsp; &nbsp; &nbsp; &nbsp; &nbsp; &nbsp; &quot;udp_active_flow_limit&quot;: 10000,<br> &nbsp; &nbsp; &nbsp; &nbsp; &nbsp; &nbsp; &quot;other_active_conn_limit&quot;: 1000,<br> &nbsp; &nbsp; &nbsp; &nbsp; &nbsp; &nbsp; &quot;icmp_active_flow_limit&quot;: 10000,  </p></remarks>
     [Cmdlet(VerbsData.Initialize, "FloodProtectionProfile", ConfirmImpact = ConfirmImpact.None)]
-    [OutputType(typeof(Library.FloodProtectionProfile))]
+    [OutputType(typeof(BindingsModel.FloodProtectionProfile))]
 
     public class InitializeFloodProtectionProfile : PSCmdlet
     {
@@ -24,10 +24,10 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
         /// receives only the values the caller actually bound. Without the flag, an unset parameter
         /// would overwrite the model's own default with null or zero.
         /// </summary>
-        Library.SelfResourceLink _Self;
+        BindingsModel.SelfResourceLink _Self;
         private bool _SelfSpecified;
         [Parameter(Mandatory = false, ValueFromPipelineByPropertyName = true)]
-        public Library.SelfResourceLink Self
+        public BindingsModel.SelfResourceLink Self
         {
             get { return _Self; }
             set { _Self = value; _SelfSpecified = true; }
@@ -73,32 +73,32 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
             set { _Id = value; _IdSpecified = true; }
         }
 
-        Library.FloodProtectionProfile.ResourceTypeEnum _ResourceType;
+        BindingsModel.FloodProtectionProfile.ResourceTypeEnum _ResourceType;
         private bool _ResourceTypeSpecified;
         /// <summary>
         /// ResourceType is the only mandatory parameter here. PowerShell refuses to run the cmdlet
         /// without it, so its Specified flag is always true by the time ProcessRecord runs.
         /// </summary>
         [Parameter(Mandatory = true, ValueFromPipelineByPropertyName = true)]
-        public Library.FloodProtectionProfile.ResourceTypeEnum ResourceType
+        public BindingsModel.FloodProtectionProfile.ResourceTypeEnum ResourceType
         {
             get { return _ResourceType; }
             set { _ResourceType = value; _ResourceTypeSpecified = true; }
         }
 
-        List<Library.Tag> _Tags;
+        List<BindingsModel.Tag> _Tags;
         private bool _TagsSpecified;
         [Parameter(Mandatory = false, ValueFromPipelineByPropertyName = true)]
-        public List<Library.Tag> Tags
+        public List<BindingsModel.Tag> Tags
         {
             get { return _Tags; }
             set { _Tags = value; _TagsSpecified = true; }
         }
 
-        List<Library.ChildPolicyConfigResource> _Children;
+        List<BindingsModel.ChildPolicyConfigResource> _Children;
         private bool _ChildrenSpecified;
         [Parameter(Mandatory = false, ValueFromPipelineByPropertyName = true)]
-        public List<Library.ChildPolicyConfigResource> Children
+        public List<BindingsModel.ChildPolicyConfigResource> Children
         {
             get { return _Children; }
             set { _Children = value; _ChildrenSpecified = true; }
@@ -154,7 +154,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy => EvteTo.Bindings.Nsx.Policy.Model.FloodProtectionProfile");
             // The model is created first, and only the given values are copied onto it afterwards,
             // so any default set by the model's constructor survives for every omitted parameter.
-            Library.FloodProtectionProfile result = new Library.FloodProtectionProfile();
+            BindingsModel.FloodProtectionProfile result = new BindingsModel.FloodProtectionProfile();
             if (_SelfSpecified)
             {
                 result.Self = Self;

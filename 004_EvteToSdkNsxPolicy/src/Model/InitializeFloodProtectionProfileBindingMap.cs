@@ -9,12 +9,12 @@ using System.Management.Automation;
 
 namespace EvteTo.Sdk.Nsx.Policy.Model
 {
-    using Library = EvteTo.Bindings.Nsx.Policy.Model;
+    using BindingsModel = EvteTo.Bindings.Nsx.Policy.Model;
 
     /// <summary>Initialize a FloodProtectionProfileBindingMap object</summary>
     /// <remarks>Cmdlet to initialize an object of type FloodProtectionProfileBindingMap with default values. Users are recommended to pipe the cmdlet with required parameters to create an object of type the FloodProtectionProfileBindingMap. <br /><h1>&nbsp;</h1> A map for a Flood Protection Profiles to resources, groups or VMs using a Packet Status Check security policy.</remarks>
     [Cmdlet(VerbsData.Initialize, "FloodProtectionProfileBindingMap", ConfirmImpact = ConfirmImpact.None)]
-    [OutputType(typeof(Library.FloodProtectionProfileBindingMap))]
+    [OutputType(typeof(BindingsModel.FloodProtectionProfileBindingMap))]
 
     public class InitializeFloodProtectionProfileBindingMap : PSCmdlet
     {
@@ -23,10 +23,10 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
         /// Same pattern as the other cmdlets here: a value reaches the output only when its
         /// Specified flag was set by parameter binding.
         /// </summary>
-        Library.SelfResourceLink _Self;
+        BindingsModel.SelfResourceLink _Self;
         private bool _SelfSpecified;
         [Parameter(Mandatory = false, ValueFromPipelineByPropertyName = true)]
-        public Library.SelfResourceLink Self
+        public BindingsModel.SelfResourceLink Self
         {
             get { return _Self; }
             set { _Self = value; _SelfSpecified = true; }
@@ -81,19 +81,19 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
             set { _ResourceType = value; _ResourceTypeSpecified = true; }
         }
 
-        List<Library.Tag> _Tags;
+        List<BindingsModel.Tag> _Tags;
         private bool _TagsSpecified;
         [Parameter(Mandatory = false, ValueFromPipelineByPropertyName = true)]
-        public List<Library.Tag> Tags
+        public List<BindingsModel.Tag> Tags
         {
             get { return _Tags; }
             set { _Tags = value; _TagsSpecified = true; }
         }
 
-        List<Library.ChildPolicyConfigResource> _Children;
+        List<BindingsModel.ChildPolicyConfigResource> _Children;
         private bool _ChildrenSpecified;
         [Parameter(Mandatory = false, ValueFromPipelineByPropertyName = true)]
-        public List<Library.ChildPolicyConfigResource> Children
+        public List<BindingsModel.ChildPolicyConfigResource> Children
         {
             get { return _Children; }
             set { _Children = value; _ChildrenSpecified = true; }
@@ -115,7 +115,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
         protected override void ProcessRecord()
         {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy => EvteTo.Bindings.Nsx.Policy.Model.FloodProtectionProfileBindingMap");
-            Library.FloodProtectionProfileBindingMap result = new Library.FloodProtectionProfileBindingMap();
+            BindingsModel.FloodProtectionProfileBindingMap result = new BindingsModel.FloodProtectionProfileBindingMap();
             if (_SelfSpecified)
             {
                 result.Self = Self;

@@ -9,12 +9,12 @@ using System.Management.Automation;
 
 namespace EvteTo.Sdk.Nsx.Policy.Model
 {
-    using Library = EvteTo.Bindings.Nsx.Policy.Model;
+    using BindingsModel = EvteTo.Bindings.Nsx.Policy.Model;
 
     /// <summary>Initialize a Footer object</summary>
     /// <remarks>Cmdlet to initialize an object of type Footer with default values. Users are recommended to pipe the cmdlet with required parameters to create an object of type the Footer. <br /><h1>&nbsp;</h1> Unresolved API</remarks>
     [Cmdlet(VerbsData.Initialize, "Footer", ConfirmImpact = ConfirmImpact.None)]
-    [OutputType(typeof(Library.Footer))]
+    [OutputType(typeof(BindingsModel.Footer))]
 
     public class InitializeFooter : PSCmdlet
     {
@@ -23,10 +23,10 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
         /// Neither Actions nor Condition is mandatory, so the cmdlet can run with no parameters.
         /// The output is then whatever the model's constructor sets, unless Validate rejects it.
         /// </summary>
-        List<Library.FooterAction> _Actions;
+        List<BindingsModel.FooterAction> _Actions;
         private bool _ActionsSpecified;
         [Parameter(Mandatory = false, ValueFromPipelineByPropertyName = true)]
-        public List<Library.FooterAction> Actions
+        public List<BindingsModel.FooterAction> Actions
         {
             get { return _Actions; }
             set { _Actions = value; _ActionsSpecified = true; }
@@ -44,7 +44,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
         protected override void ProcessRecord()
         {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy => EvteTo.Bindings.Nsx.Policy.Model.Footer");
-            Library.Footer result = new Library.Footer();
+            BindingsModel.Footer result = new BindingsModel.Footer();
             // The Actions list is assigned by reference; FooterAction objects built by
             // Initialize-FooterAction can be collected into it.
             if (_ActionsSpecified)

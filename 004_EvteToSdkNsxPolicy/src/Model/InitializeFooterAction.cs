@@ -9,12 +9,12 @@ using System.Management.Automation;
 
 namespace EvteTo.Sdk.Nsx.Policy.Model
 {
-    using Library = EvteTo.Bindings.Nsx.Policy.Model;
+    using BindingsModel = EvteTo.Bindings.Nsx.Policy.Model;
 
     /// <summary>Initialize a FooterAction object</summary>
     /// <remarks>Cmdlet to initialize an object of type FooterAction with default values. Users are recommended to pipe the cmdlet with required parameters to create an object of type the FooterAction. <br /><h1>&nbsp;</h1> Unresolved API</remarks>
     [Cmdlet(VerbsData.Initialize, "FooterAction", ConfirmImpact = ConfirmImpact.None)]
-    [OutputType(typeof(Library.FooterAction))]
+    [OutputType(typeof(BindingsModel.FooterAction))]
 
     public class InitializeFooterAction : PSCmdlet
     {
@@ -32,14 +32,14 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
             set { _DockToContainerFooter = value; _DockToContainerFooterSpecified = true; }
         }
 
-        Library.Label _Label;
+        BindingsModel.Label _Label;
         private bool _LabelSpecified;
         /// <summary>
         /// Label is mandatory, so binding fails before ProcessRecord runs if it is missing. A null
         /// Label can still be bound explicitly and is then left to Validate.
         /// </summary>
         [Parameter(Mandatory = true, ValueFromPipelineByPropertyName = true)]
-        public Library.Label Label
+        public BindingsModel.Label Label
         {
             get { return _Label; }
             set { _Label = value; _LabelSpecified = true; }
@@ -60,7 +60,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
         protected override void ProcessRecord()
         {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy => EvteTo.Bindings.Nsx.Policy.Model.FooterAction");
-            Library.FooterAction result = new Library.FooterAction();
+            BindingsModel.FooterAction result = new BindingsModel.FooterAction();
             if (_DockToContainerFooterSpecified)
             {
                 result.DockToContainerFooter = DockToContainerFooter;

@@ -9,20 +9,20 @@ using System.Management.Automation;
 
 namespace EvteTo.Sdk.Nsx.Policy.Model
 {
-    using Library = EvteTo.Bindings.Nsx.Policy.Model;
+    using BindingsModel = EvteTo.Bindings.Nsx.Policy.Model;
 
     /// <summary>Initialize a Forwarding Policy object</summary>
     /// <remarks>Cmdlet to initialize an object of type ForwardingPolicy with default values. Users are recommended to pipe the cmdlet with required parameters to create an object of type the ForwardingPolicy. <br /><h1>&nbsp;</h1> Unresolved API</remarks>
     [Cmdlet(VerbsData.Initialize, "ForwardingPolicy", ConfirmImpact = ConfirmImpact.None)]
-    [OutputType(typeof(Library.ForwardingPolicy))]
+    [OutputType(typeof(BindingsModel.ForwardingPolicy))]
 
     public class InitializeForwardingPolicy : PSCmdlet
     {
 
-        Library.SelfResourceLink _Self;
+        BindingsModel.SelfResourceLink _Self;
         private bool _SelfSpecified;
         [Parameter(Mandatory = false, ValueFromPipelineByPropertyName = true)]
-        public Library.SelfResourceLink Self
+        public BindingsModel.SelfResourceLink Self
         {
             get { return _Self; }
             set { _Self = value; _SelfSpecified = true; }
@@ -77,19 +77,19 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
             set { _ResourceType = value; _ResourceTypeSpecified = true; }
         }
 
-        List<Library.Tag> _Tags;
+        List<BindingsModel.Tag> _Tags;
         private bool _TagsSpecified;
         [Parameter(Mandatory = false, ValueFromPipelineByPropertyName = true)]
-        public List<Library.Tag> Tags
+        public List<BindingsModel.Tag> Tags
         {
             get { return _Tags; }
             set { _Tags = value; _TagsSpecified = true; }
         }
 
-        List<Library.ChildPolicyConfigResource> _Children;
+        List<BindingsModel.ChildPolicyConfigResource> _Children;
         private bool _ChildrenSpecified;
         [Parameter(Mandatory = false, ValueFromPipelineByPropertyName = true)]
-        public List<Library.ChildPolicyConfigResource> Children
+        public List<BindingsModel.ChildPolicyConfigResource> Children
         {
             get { return _Children; }
             set { _Children = value; _ChildrenSpecified = true; }
@@ -183,10 +183,10 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
         /// Forwarding rules are passed through whole; they are checked only as far as the
         /// ForwardingPolicy's Validate goes.
         /// </summary>
-        List<Library.ForwardingRule> _Rules;
+        List<BindingsModel.ForwardingRule> _Rules;
         private bool _RulesSpecified;
         [Parameter(Mandatory = false, ValueFromPipelineByPropertyName = true)]
-        public List<Library.ForwardingRule> Rules
+        public List<BindingsModel.ForwardingRule> Rules
         {
             get { return _Rules; }
             set { _Rules = value; _RulesSpecified = true; }
@@ -199,7 +199,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
         protected override void ProcessRecord()
         {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy => EvteTo.Bindings.Nsx.Policy.Model.ForwardingPolicy");
-            Library.ForwardingPolicy result = new Library.ForwardingPolicy();
+            BindingsModel.ForwardingPolicy result = new BindingsModel.ForwardingPolicy();
             if (_SelfSpecified)
             {
                 result.Self = Self;

@@ -7,7 +7,7 @@ using System.ComponentModel.DataAnnotations;
 using Newtonsoft.Json;
 
 
-using A = EvteTo.Bindings.Nsx.Policy;
+using PolicyBindings = EvteTo.Bindings.Nsx.Policy;
 
 namespace EvteTo.Sdk.Nsx.Policy.Model
 {
@@ -16,13 +16,13 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// property keeps the value the model's constructor gives it.
     /// </summary>
     [Cmdlet(VerbsData.Initialize, "PolicyIdsEventFlowData", ConfirmImpact = ConfirmImpact.None)]
-    [OutputType(new Type[]{typeof(A.Model.PolicyIdsEventFlowData)})]
+    [OutputType(new Type[]{typeof(PolicyBindings.Model.PolicyIdsEventFlowData)})]
     public class InitializePolicyIdsEventFlowData : PSCmdlet
     {
         protected override void ProcessRecord()
         {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy => EvteTo.Bindings.Nsx.Policy.Model.PolicyIdsEventFlowData");
-            var outputObject = new A.Model.PolicyIdsEventFlowData();
+            var outputObject = new PolicyBindings.Model.PolicyIdsEventFlowData();
             ValidationContext valCtx = new ValidationContext(outputObject);
             IEnumerable<ValidationResult> valRes = outputObject.Validate(valCtx);
             if (valRes != null && valRes.Any()) {

@@ -7,7 +7,7 @@ using System.ComponentModel.DataAnnotations;
 using Newtonsoft.Json;
 
 
-using A = EvteTo.Bindings.Nsx.Policy;
+using PolicyBindings = EvteTo.Bindings.Nsx.Policy;
 
 namespace EvteTo.Sdk.Nsx.Policy.Model
 {
@@ -16,13 +16,13 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// depends only on the model's constructor defaults.
     /// </summary>
     [Cmdlet(VerbsData.Initialize, "PolicyIdsUserStats", ConfirmImpact = ConfirmImpact.None)]
-    [OutputType(new Type[]{typeof(A.Model.PolicyIdsUserStats)})]
+    [OutputType(new Type[]{typeof(PolicyBindings.Model.PolicyIdsUserStats)})]
     public class InitializePolicyIdsUserStats : PSCmdlet
     {
         protected override void ProcessRecord()
         {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy => EvteTo.Bindings.Nsx.Policy.Model.PolicyIdsUserStats");
-            var outputObject = new A.Model.PolicyIdsUserStats();
+            var outputObject = new PolicyBindings.Model.PolicyIdsUserStats();
             ValidationContext valCtx = new ValidationContext(outputObject);
             IEnumerable<ValidationResult> valRes = outputObject.Validate(valCtx);
             if (valRes != null && valRes.Any()) {

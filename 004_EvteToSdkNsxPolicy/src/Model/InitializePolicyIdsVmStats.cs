@@ -7,7 +7,7 @@ using System.ComponentModel.DataAnnotations;
 using Newtonsoft.Json;
 
 
-using A = EvteTo.Bindings.Nsx.Policy;
+using PolicyBindings = EvteTo.Bindings.Nsx.Policy;
 
 namespace EvteTo.Sdk.Nsx.Policy.Model
 {
@@ -16,13 +16,13 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// reflects only constructor defaults.
     /// </summary>
     [Cmdlet(VerbsData.Initialize, "PolicyIdsVmStats", ConfirmImpact = ConfirmImpact.None)]
-    [OutputType(new Type[]{typeof(A.Model.PolicyIdsVmStats)})]
+    [OutputType(new Type[]{typeof(PolicyBindings.Model.PolicyIdsVmStats)})]
     public class InitializePolicyIdsVmStats : PSCmdlet
     {
         protected override void ProcessRecord()
         {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy => EvteTo.Bindings.Nsx.Policy.Model.PolicyIdsVmStats");
-            var outputObject = new A.Model.PolicyIdsVmStats();
+            var outputObject = new PolicyBindings.Model.PolicyIdsVmStats();
             ValidationContext valCtx = new ValidationContext(outputObject);
             IEnumerable<ValidationResult> valRes = outputObject.Validate(valCtx);
             if (valRes != null && valRes.Any()) {

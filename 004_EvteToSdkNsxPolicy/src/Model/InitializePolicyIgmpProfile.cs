@@ -7,7 +7,7 @@ using System.ComponentModel.DataAnnotations;
 using Newtonsoft.Json;
 
 
-using A = EvteTo.Bindings.Nsx.Policy;
+using PolicyBindings = EvteTo.Bindings.Nsx.Policy;
 
 namespace EvteTo.Sdk.Nsx.Policy.Model
 {
@@ -16,11 +16,11 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// model's own defaults in place.
     /// </summary>
     [Cmdlet(VerbsData.Initialize, "PolicyIgmpProfile", ConfirmImpact = ConfirmImpact.None)]
-    [OutputType(new Type[]{typeof(A.Model.PolicyIgmpProfile)})]
+    [OutputType(new Type[]{typeof(PolicyBindings.Model.PolicyIgmpProfile)})]
     public class InitializePolicyIgmpProfile : PSCmdlet
     {
         [Parameter(Mandatory = false, ValueFromPipelineByPropertyName = true)]
-        public A.Model.SelfResourceLink Self
+        public PolicyBindings.Model.SelfResourceLink Self
         {
             get
             {
@@ -34,7 +34,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
                 _SelfSpecified = true;
             }
         }
-        private A.Model.SelfResourceLink _Self;
+        private PolicyBindings.Model.SelfResourceLink _Self;
         private bool _SelfSpecified;
 
         // Value types like int cannot signal absence on their own; the flag separates an explicit
@@ -122,7 +122,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
         // The list reference is passed through as is; ProcessRecord assigns the same instance to
         // the output object.
         [Parameter(Mandatory = false, ValueFromPipelineByPropertyName = true)]
-        public List<A.Model.Tag> Tags
+        public List<PolicyBindings.Model.Tag> Tags
         {
             get
             {
@@ -134,11 +134,11 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
                 _TagsSpecified = true;
             }
         }
-        private List<A.Model.Tag> _Tags;
+        private List<PolicyBindings.Model.Tag> _Tags;
         private bool _TagsSpecified;
 
         [Parameter(Mandatory = false, ValueFromPipelineByPropertyName = true)]
-        public List<A.Model.ChildPolicyConfigResource> Children
+        public List<PolicyBindings.Model.ChildPolicyConfigResource> Children
         {
             get
             {
@@ -150,7 +150,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
                 _ChildrenSpecified = true;
             }
         }
-        private List<A.Model.ChildPolicyConfigResource> _Children;
+        private List<PolicyBindings.Model.ChildPolicyConfigResource> _Children;
         private bool _ChildrenSpecified;
 
         // As with the other int parameters, 0 here is copied only when the caller bound it
@@ -224,7 +224,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
         protected override void ProcessRecord()
         {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy => EvteTo.Bindings.Nsx.Policy.Model.PolicyIgmpProfile");
-            var outputObject = new A.Model.PolicyIgmpProfile();
+            var outputObject = new PolicyBindings.Model.PolicyIgmpProfile();
             // Guarding each assignment with its flag keeps the model's default for anything the
             // caller omitted, instead of overwriting it with the field's zero or null.
             if(_SelfSpecified)

@@ -7,7 +7,7 @@ using System.ComponentModel.DataAnnotations;
 using Newtonsoft.Json;
 
 
-using A = EvteTo.Bindings.Nsx.Policy;
+using PolicyBindings = EvteTo.Bindings.Nsx.Policy;
 
 namespace EvteTo.Sdk.Nsx.Policy.Model
 {
@@ -16,7 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// unbound.
     /// </summary>
     [Cmdlet(VerbsData.Initialize, "PolicyInsertParameters", ConfirmImpact = ConfirmImpact.None)]
-    [OutputType(new Type[]{typeof(A.Model.PolicyInsertParameters)})]
+    [OutputType(new Type[]{typeof(PolicyBindings.Model.PolicyInsertParameters)})]
     public class InitializePolicyInsertParameters : PSCmdlet
     {
         [Parameter(Mandatory = false, ValueFromPipelineByPropertyName = true)]
@@ -38,7 +38,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
         // An enum defaults to its zero member, so the flag is what shows whether the caller
         // actually chose an operation.
         [Parameter(Mandatory = false, ValueFromPipelineByPropertyName = true)]
-        public A.Model.PolicyInsertParameters.OperationEnum Operation
+        public PolicyBindings.Model.PolicyInsertParameters.OperationEnum Operation
         {
             get
             {
@@ -50,7 +50,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
                 _OperationSpecified = true;
             }
         }
-        private A.Model.PolicyInsertParameters.OperationEnum _Operation;
+        private PolicyBindings.Model.PolicyInsertParameters.OperationEnum _Operation;
         private bool _OperationSpecified;
 
         // Sets only the bound values, then validates; an omitted operation keeps the model's
@@ -58,7 +58,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
         protected override void ProcessRecord()
         {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy => EvteTo.Bindings.Nsx.Policy.Model.PolicyInsertParameters");
-            var outputObject = new A.Model.PolicyInsertParameters();
+            var outputObject = new PolicyBindings.Model.PolicyInsertParameters();
             if(_AnchorPathSpecified)
             {
                 outputObject.AnchorPath = AnchorPath;

@@ -7,7 +7,7 @@ using System.ComponentModel.DataAnnotations;
 using Newtonsoft.Json;
 
 
-using A = EvteTo.Bindings.Nsx.Policy;
+using PolicyBindings = EvteTo.Bindings.Nsx.Policy;
 
 namespace EvteTo.Sdk.Nsx.Policy.Model
 {
@@ -16,7 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// are copied only when bound.
     /// </summary>
     [Cmdlet(VerbsData.Initialize, "PolicyInterfaceOspfConfig", ConfirmImpact = ConfirmImpact.None)]
-    [OutputType(new Type[]{typeof(A.Model.PolicyInterfaceOspfConfig)})]
+    [OutputType(new Type[]{typeof(PolicyBindings.Model.PolicyInterfaceOspfConfig)})]
     public class InitializePolicyInterfaceOspfConfig : PSCmdlet
     {
         [Parameter(Mandatory = false, ValueFromPipelineByPropertyName = true)]
@@ -104,7 +104,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
         // The flag keeps an unbound enum from overwriting the model's default with the enum's zero
         // member.
         [Parameter(Mandatory = false, ValueFromPipelineByPropertyName = true)]
-        public A.Model.PolicyInterfaceOspfConfig.NetworkTypeEnum NetworkType
+        public PolicyBindings.Model.PolicyInterfaceOspfConfig.NetworkTypeEnum NetworkType
         {
             get
             {
@@ -116,7 +116,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
                 _NetworkTypeSpecified = true;
             }
         }
-        private A.Model.PolicyInterfaceOspfConfig.NetworkTypeEnum _NetworkType;
+        private PolicyBindings.Model.PolicyInterfaceOspfConfig.NetworkTypeEnum _NetworkType;
         private bool _NetworkTypeSpecified;
 
         // Mandatory, so PowerShell prompts or fails binding when it is absent; its Specified flag
@@ -142,7 +142,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
         protected override void ProcessRecord()
         {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy => EvteTo.Bindings.Nsx.Policy.Model.PolicyInterfaceOspfConfig");
-            var outputObject = new A.Model.PolicyInterfaceOspfConfig();
+            var outputObject = new PolicyBindings.Model.PolicyInterfaceOspfConfig();
             if(_BfdPathSpecified)
             {
                 outputObject.BfdPath = BfdPath;

@@ -7,7 +7,7 @@ using System.ComponentModel.DataAnnotations;
 using Newtonsoft.Json;
 
 
-using A = EvteTo.Bindings.Nsx.Policy;
+using PolicyBindings = EvteTo.Bindings.Nsx.Policy;
 
 namespace EvteTo.Sdk.Nsx.Policy.Model
 {
@@ -16,11 +16,11 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// caller bound it.
     /// </summary>
     [Cmdlet(VerbsData.Initialize, "PolicyLabel", ConfirmImpact = ConfirmImpact.None)]
-    [OutputType(new Type[]{typeof(A.Model.PolicyLabel)})]
+    [OutputType(new Type[]{typeof(PolicyBindings.Model.PolicyLabel)})]
     public class InitializePolicyLabel : PSCmdlet
     {
         [Parameter(Mandatory = false, ValueFromPipelineByPropertyName = true)]
-        public A.Model.SelfResourceLink Self
+        public PolicyBindings.Model.SelfResourceLink Self
         {
             get
             {
@@ -34,7 +34,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
                 _SelfSpecified = true;
             }
         }
-        private A.Model.SelfResourceLink _Self;
+        private PolicyBindings.Model.SelfResourceLink _Self;
         private bool _SelfSpecified;
 
         // Without the flag, an unbound Revision would be indistinguishable from an explicit 0.
@@ -119,7 +119,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
         private bool _ResourceTypeSpecified;
 
         [Parameter(Mandatory = false, ValueFromPipelineByPropertyName = true)]
-        public List<A.Model.Tag> Tags
+        public List<PolicyBindings.Model.Tag> Tags
         {
             get
             {
@@ -131,11 +131,11 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
                 _TagsSpecified = true;
             }
         }
-        private List<A.Model.Tag> _Tags;
+        private List<PolicyBindings.Model.Tag> _Tags;
         private bool _TagsSpecified;
 
         [Parameter(Mandatory = false, ValueFromPipelineByPropertyName = true)]
-        public List<A.Model.ChildPolicyConfigResource> Children
+        public List<PolicyBindings.Model.ChildPolicyConfigResource> Children
         {
             get
             {
@@ -147,7 +147,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
                 _ChildrenSpecified = true;
             }
         }
-        private List<A.Model.ChildPolicyConfigResource> _Children;
+        private List<PolicyBindings.Model.ChildPolicyConfigResource> _Children;
         private bool _ChildrenSpecified;
 
         // The caller's list instance is assigned directly, not copied.
@@ -190,7 +190,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
         protected override void ProcessRecord()
         {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy => EvteTo.Bindings.Nsx.Policy.Model.PolicyLabel");
-            var outputObject = new A.Model.PolicyLabel();
+            var outputObject = new PolicyBindings.Model.PolicyLabel();
             if(_SelfSpecified)
             {
                 outputObject.Self = Self;

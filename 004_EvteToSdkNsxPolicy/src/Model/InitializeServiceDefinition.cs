@@ -4,7 +4,7 @@ using System.Collections.Generic;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using System.Management.Automation;
-using F = EvteTo.Bindings.Nsx.Policy.Model;
+using BindingsModel = EvteTo.Bindings.Nsx.Policy.Model;
 namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// <summary>
     /// Builds one ServiceDefinition from the bound parameters, validates it, and writes it to the
@@ -37,13 +37,13 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
         private bool _ResourceTypeSpecified;
         private List<EvteTo.Bindings.Nsx.Policy.Model.Tag> _Tags;
         private bool _TagsSpecified;
-        private List<F.ServiceDefinition.AttachmentPointEnum> _AttachmentPoint;
+        private List<BindingsModel.ServiceDefinition.AttachmentPointEnum> _AttachmentPoint;
         private bool _AttachmentPointSpecified;
-        private List<F.ServiceDefinition.FunctionalitiesEnum> _Functionalities;
+        private List<BindingsModel.ServiceDefinition.FunctionalitiesEnum> _Functionalities;
         private bool _FunctionalitiesSpecified;
-        private List<F.ServiceDefinition.ImplementationsEnum> _Implementations;
+        private List<BindingsModel.ServiceDefinition.ImplementationsEnum> _Implementations;
         private bool _ImplementationsSpecified;
-        private F.ServiceDefinition.OnFailurePolicyEnum _OnFailurePolicy;
+        private BindingsModel.ServiceDefinition.OnFailurePolicyEnum _OnFailurePolicy;
         /// <summary>
         /// OnFailurePolicy is an enum, so it can never be null; only this flag tells an omitted
         /// value from the enum's first member.
@@ -53,7 +53,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
         private bool _ServiceCapabilitySpecified;
         private EvteTo.Bindings.Nsx.Policy.Model.ServiceDeploymentSpec _ServiceDeploymentSpec;
         private bool _ServiceDeploymentSpecSpecified;
-        private List<F.ServiceDefinition.TransportsEnum> _Transports;
+        private List<BindingsModel.ServiceDefinition.TransportsEnum> _Transports;
         private bool _TransportsSpecified;
         private string _VendorId;
         private bool _VendorIdSpecified;
@@ -99,7 +99,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
             set {_Tags = value; _TagsSpecified = true;}    
         }
         [System.Management.Automation.Parameter(Mandatory = false, ValueFromPipelineByPropertyName = true)]
-       public List<F.ServiceDefinition.AttachmentPointEnum> AttachmentPoint { 
+       public List<BindingsModel.ServiceDefinition.AttachmentPointEnum> AttachmentPoint { 
             get {return _AttachmentPoint;} 
             set {_AttachmentPoint = value; _AttachmentPointSpecified = true;}    
         }
@@ -108,17 +108,17 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
         /// or rejects a call that omits them before ProcessRecord runs.
         /// </summary>
         [System.Management.Automation.Parameter(Mandatory = true, ValueFromPipelineByPropertyName = true)]
-       public List<F.ServiceDefinition.FunctionalitiesEnum> Functionalities { 
+       public List<BindingsModel.ServiceDefinition.FunctionalitiesEnum> Functionalities { 
             get {return _Functionalities;} 
             set {_Functionalities = value; _FunctionalitiesSpecified = true;}    
         }
         [System.Management.Automation.Parameter(Mandatory = true, ValueFromPipelineByPropertyName = true)]
-       public List<F.ServiceDefinition.ImplementationsEnum> Implementations { 
+       public List<BindingsModel.ServiceDefinition.ImplementationsEnum> Implementations { 
             get {return _Implementations;} 
             set {_Implementations = value; _ImplementationsSpecified = true;}    
         }
         [System.Management.Automation.Parameter(Mandatory = false, ValueFromPipelineByPropertyName = true)]
-       public F.ServiceDefinition.OnFailurePolicyEnum OnFailurePolicy { 
+       public BindingsModel.ServiceDefinition.OnFailurePolicyEnum OnFailurePolicy { 
             get {return _OnFailurePolicy;} 
             set {_OnFailurePolicy = value; _OnFailurePolicySpecified = true;}    
         }
@@ -133,7 +133,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
             set {_ServiceDeploymentSpec = value; _ServiceDeploymentSpecSpecified = true;}    
         }
         [System.Management.Automation.Parameter(Mandatory = false, ValueFromPipelineByPropertyName = true)]
-       public List<F.ServiceDefinition.TransportsEnum> Transports { 
+       public List<BindingsModel.ServiceDefinition.TransportsEnum> Transports { 
             get {return _Transports;} 
             set {_Transports = value; _TransportsSpecified = true;}    
         }
@@ -149,7 +149,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
         /// </summary>
         protected override void ProcessRecord() {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy => EvteTo.Bindings.Nsx.Policy.Model.ServiceDefinition");
-            F.ServiceDefinition instance = new F.ServiceDefinition();
+            BindingsModel.ServiceDefinition instance = new BindingsModel.ServiceDefinition();
             // Only flagged values are copied, so an explicitly passed null is still assigned,
             // while an omitted parameter is not assigned at all.
             if (_SelfSpecified) {
@@ -202,7 +202,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
             var ValidationContext = new System.ComponentModel.DataAnnotations.ValidationContext(instance);
             // The cast to Resource selects the Validate implementation declared on Resource; the
             // rules it applies depend on that type.
-            var results = ((F.Resource)instance).Validate(ValidationContext);
+            var results = ((BindingsModel.Resource)instance).Validate(ValidationContext);
             // A null or empty result means the instance passed validation.
             if (results != null && results.Any()) {
                 foreach (var result in results) {

@@ -4,7 +4,7 @@ using System.Collections.Generic;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using System.Management.Automation;
-using F = EvteTo.Bindings.Nsx.Policy.Model;
+using BindingsModel = EvteTo.Bindings.Nsx.Policy.Model;
 namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// <summary>
     /// Builds one ServiceDeploymentSpec from the bound parameters and validates it before output.
@@ -51,7 +51,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
         }
         protected override void ProcessRecord() {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy => EvteTo.Bindings.Nsx.Policy.Model.ServiceDeploymentSpec");
-            F.ServiceDeploymentSpec instance = new F.ServiceDeploymentSpec();
+            BindingsModel.ServiceDeploymentSpec instance = new BindingsModel.ServiceDeploymentSpec();
             // Omitted parameters are never assigned, so the model keeps its own defaults for them.
             if (_DeploymentSpecsSpecified) {
                 instance.DeploymentSpecs = DeploymentSpecs;

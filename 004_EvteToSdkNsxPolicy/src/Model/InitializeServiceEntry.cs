@@ -4,7 +4,7 @@ using System.Collections.Generic;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using System.Management.Automation;
-using F = EvteTo.Bindings.Nsx.Policy.Model;
+using BindingsModel = EvteTo.Bindings.Nsx.Policy.Model;
 namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// <summary>
     /// Builds one ServiceEntry from the bound parameters, validates it, and writes it out. The
@@ -26,7 +26,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
         private bool _DisplayNameSpecified;
         private string _Id;
         private bool _IdSpecified;
-        private F.ServiceEntry.ResourceTypeEnum _ResourceType;
+        private BindingsModel.ServiceEntry.ResourceTypeEnum _ResourceType;
         /// <summary>
         /// ResourceType is typed by ServiceEntry's own enum, so only that enum's names bind. Any
         /// other string fails parameter binding before this code runs.
@@ -65,7 +65,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
         /// ResourceType is mandatory, so binding always sets this flag on a successful call.
         /// </summary>
         [System.Management.Automation.Parameter(Mandatory = true, ValueFromPipelineByPropertyName = true)]
-       public F.ServiceEntry.ResourceTypeEnum ResourceType { 
+       public BindingsModel.ServiceEntry.ResourceTypeEnum ResourceType { 
             get {return _ResourceType;} 
             set {_ResourceType = value; _ResourceTypeSpecified = true;}    
         }
@@ -85,7 +85,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
         /// </summary>
         protected override void ProcessRecord() {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy => EvteTo.Bindings.Nsx.Policy.Model.ServiceEntry");
-            F.ServiceEntry instance = new F.ServiceEntry();
+            BindingsModel.ServiceEntry instance = new BindingsModel.ServiceEntry();
             if (_SelfSpecified) {
                 instance.Self = Self;
             }
@@ -115,7 +115,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
             var ValidationContext = new System.ComponentModel.DataAnnotations.ValidationContext(instance);
             // The cast to Resource selects the Validate implementation declared on that type for
             // this entry.
-            var results = ((F.Resource)instance).Validate(ValidationContext);
+            var results = ((BindingsModel.Resource)instance).Validate(ValidationContext);
             // Every violation is written as an InvalidArgument error, then the throw aborts the
             // command. An entry that fails any rule is never output.
             if (results != null && results.Any()) {

@@ -4,7 +4,7 @@ using System.Collections.Generic;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using System.Management.Automation;
-using F = EvteTo.Bindings.Nsx.Policy.Model;
+using BindingsModel = EvteTo.Bindings.Nsx.Policy.Model;
 namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// <summary>
     /// Builds one ServiceInstanceEndpoint from the bound parameters and validates it. The command
@@ -23,7 +23,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
         private bool _DisplayNameSpecified;
         private string _Id;
         private bool _IdSpecified;
-        private F.BaseEndpoint.ResourceTypeEnum _ResourceType;
+        private BindingsModel.BaseEndpoint.ResourceTypeEnum _ResourceType;
         /// <summary>
         /// ResourceType here uses BaseEndpoint's enum rather than a type of this class's own, so
         /// the accepted names come from BaseEndpoint.
@@ -71,7 +71,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
         /// during binding.
         /// </summary>
         [System.Management.Automation.Parameter(Mandatory = true, ValueFromPipelineByPropertyName = true)]
-       public F.BaseEndpoint.ResourceTypeEnum ResourceType { 
+       public BindingsModel.BaseEndpoint.ResourceTypeEnum ResourceType { 
             get {return _ResourceType;} 
             set {_ResourceType = value; _ResourceTypeSpecified = true;}    
         }
@@ -101,7 +101,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
         /// </summary>
         protected override void ProcessRecord() {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy => EvteTo.Bindings.Nsx.Policy.Model.ServiceInstanceEndpoint");
-            F.ServiceInstanceEndpoint instance = new F.ServiceInstanceEndpoint();
+            BindingsModel.ServiceInstanceEndpoint instance = new BindingsModel.ServiceInstanceEndpoint();
             if (_SelfSpecified) {
                 instance.Self = Self;
             }
@@ -136,7 +136,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
             }
             var ValidationContext = new System.ComponentModel.DataAnnotations.ValidationContext(instance);
             // The cast to Resource selects the Validate implementation declared on that type.
-            var results = ((F.Resource)instance).Validate(ValidationContext);
+            var results = ((BindingsModel.Resource)instance).Validate(ValidationContext);
             // A null result is treated the same as an empty one: both count as valid.
             if (results != null && results.Any()) {
                 foreach (var result in results) {

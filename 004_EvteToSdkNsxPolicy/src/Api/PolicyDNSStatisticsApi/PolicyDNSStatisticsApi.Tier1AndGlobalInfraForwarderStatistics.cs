@@ -9,7 +9,7 @@ using Newtonsoft.Json.Linq;
 
 #pragma warning disable CS0426 // Type name does not exist in type
 
-using CmdletsNS = EvteTo.Bindings.Nsx.Policy.Api;
+using BindingsApi = EvteTo.Bindings.Nsx.Policy.Api;
 using ModelNS = EvteTo.Bindings.Nsx.Policy.Model;
 
 #region Type: InvokeGetTier1DNSForwarderStatistics
@@ -122,7 +122,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDNSStatisticsApi
         private void ProcessSingleServer(IServerConnection server)
         {
             // Setup the Cmdlets API service and configuration
-            var apiService = new CmdletsNS.PolicyDNSStatisticsApi(
+            var apiService = new BindingsApi.PolicyDNSStatisticsApi(
                 server.GetClient(),
                 server.GetConfigucation()
             );
@@ -233,7 +233,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDNSStatisticsApi
         private void ProcessSingleServer(IServerConnection server)
         {
             // Setup the Cmdlets API service and configuration
-            var apiService = new CmdletsNS.PolicyDNSStatisticsApi(
+            var apiService = new BindingsApi.PolicyDNSStatisticsApi(
                 server.GetClient(),
                 server.GetConfigucation()
             );
@@ -338,7 +338,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDNSStatisticsApi
         private void ProcessSingleServer(IServerConnection server)
         {
             // Setup the Cmdlets API service and configuration
-            var apiService = new CmdletsNS.PolicyDNSStatisticsApi(
+            var apiService = new BindingsApi.PolicyDNSStatisticsApi(
                 server.GetClient(),
                 server.GetConfigucation()
             );
@@ -439,7 +439,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDNSStatisticsApi
         private void ProcessSingleServer(IServerConnection server)
         {
             // Setup the Cmdlets API service and configuration
-            var apiService = new CmdletsNS.PolicyDNSStatisticsApi(
+            var apiService = new BindingsApi.PolicyDNSStatisticsApi(
                 server.GetClient(),
                 server.GetConfigucation()
             );
@@ -540,7 +540,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDNSStatisticsApi
         private void ProcessSingleServer(IServerConnection server)
         {
             // Setup the Cmdlets API service and configuration
-            var apiService = new CmdletsNS.PolicyDNSStatisticsApi(
+            var apiService = new BindingsApi.PolicyDNSStatisticsApi(
                 server.GetClient(),
                 server.GetConfigucation()
             );
@@ -640,7 +640,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDNSStatisticsApi
         private void ProcessSingleServer(IServerConnection server)
         {
             // Setup the Cmdlets API service and configuration
-            var apiService = new CmdletsNS.PolicyDNSStatisticsApi(
+            var apiService = new BindingsApi.PolicyDNSStatisticsApi(
                 server.GetClient(),
                 server.GetConfigucation()
             );

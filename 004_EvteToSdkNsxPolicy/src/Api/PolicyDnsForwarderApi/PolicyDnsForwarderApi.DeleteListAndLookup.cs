@@ -9,7 +9,7 @@ using Newtonsoft.Json.Linq;
 
 #pragma warning disable CS0426 // Type name does not exist in type
 
-using CmdletsNS = EvteTo.Bindings.Nsx.Policy.Api;
+using BindingsApi = EvteTo.Bindings.Nsx.Policy.Api;
 using ModelNS = EvteTo.Bindings.Nsx.Policy.Model;
 
 #region Type: InvokeDeletePolicyDnsForwarderOnTier0
@@ -98,7 +98,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDnsForwarderApi
         private void ProcessSingleServer(IServerConnection server)
         {
             // Setup the Cmdlets API service and configuration
-            var apiService = new CmdletsNS.PolicyDnsForwarderApi(
+            var apiService = new BindingsApi.PolicyDnsForwarderApi(
                 server.GetClient(),
                 server.GetConfigucation()
             );
@@ -193,7 +193,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDnsForwarderApi
         private void ProcessSingleServer(IServerConnection server)
         {
             // Setup the Cmdlets API service and configuration
-            var apiService = new CmdletsNS.PolicyDnsForwarderApi(
+            var apiService = new BindingsApi.PolicyDnsForwarderApi(
                 server.GetClient(),
                 server.GetConfigucation()
             );
@@ -288,7 +288,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDnsForwarderApi
         private void ProcessSingleServer(IServerConnection server)
         {
             // Setup the Cmdlets API service and configuration
-            var apiService = new CmdletsNS.PolicyDnsForwarderApi(
+            var apiService = new BindingsApi.PolicyDnsForwarderApi(
                 server.GetClient(),
                 server.GetConfigucation()
             );
@@ -379,7 +379,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDnsForwarderApi
         private void ProcessSingleServer(IServerConnection server)
         {
             // Setup the Cmdlets API service and configuration
-            var apiService = new CmdletsNS.PolicyDnsForwarderApi(
+            var apiService = new BindingsApi.PolicyDnsForwarderApi(
                 server.GetClient(),
                 server.GetConfigucation()
             );
@@ -471,7 +471,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDnsForwarderApi
         private void ProcessSingleServer(IServerConnection server)
         {
             // Setup the Cmdlets API service and configuration
-            var apiService = new CmdletsNS.PolicyDnsForwarderApi(
+            var apiService = new BindingsApi.PolicyDnsForwarderApi(
                 server.GetClient(),
                 server.GetConfigucation()
             );
@@ -562,7 +562,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDnsForwarderApi
         private void ProcessSingleServer(IServerConnection server)
         {
             // Setup the Cmdlets API service and configuration
-            var apiService = new CmdletsNS.PolicyDnsForwarderApi(
+            var apiService = new BindingsApi.PolicyDnsForwarderApi(
                 server.GetClient(),
                 server.GetConfigucation()
             );
@@ -703,7 +703,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDnsForwarderApi
         private void ProcessSingleServer(IServerConnection server)
         {
             // Setup the Cmdlets API service and configuration
-            var apiService = new CmdletsNS.PolicyDnsForwarderApi(
+            var apiService = new BindingsApi.PolicyDnsForwarderApi(
                 server.GetClient(),
                 server.GetConfigucation()
             );
@@ -826,7 +826,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDnsForwarderApi
         private void ProcessSingleServer(IServerConnection server)
         {
             // Setup the Cmdlets API service and configuration
-            var apiService = new CmdletsNS.PolicyDnsForwarderApi(
+            var apiService = new BindingsApi.PolicyDnsForwarderApi(
                 server.GetClient(),
                 server.GetConfigucation()
             );
