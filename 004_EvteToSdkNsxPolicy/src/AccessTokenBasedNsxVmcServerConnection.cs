@@ -20,8 +20,7 @@ namespace EvteTo.Sdk.Nsx.Policy
             // so the certificate setting applies to both.
             var client = CreateHttpClient(server, ignoreInvalidCertificate);
             var serverUrl = GetVmcNsxApiPublicEndpointUrl(client, accessToken, orgId, sddcId);
-            var apiServerConnection = new AccessTokenBasedNsxVmcServerConnection(client, serverUrl, accessToken);
-            return apiServerConnection;
+            return new AccessTokenBasedNsxVmcServerConnection(client, serverUrl, accessToken);
         }
     }
 }

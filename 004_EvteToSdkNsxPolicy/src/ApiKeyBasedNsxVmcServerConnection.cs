@@ -21,10 +21,8 @@ namespace EvteTo.Sdk.Nsx.Policy
             string sddcId, bool ignoreInvalidCertificate)
         {
             var accessToken = GetAccessToken(server, ignoreInvalidCertificate, apiKey);
-            var apiServerConnection =
-                AccessTokenBasedNsxVmcServerConnection.GetNew(accessToken, server, orgId, sddcId,
+            return AccessTokenBasedNsxVmcServerConnection.GetNew(accessToken, server, orgId, sddcId,
                     ignoreInvalidCertificate);
-            return apiServerConnection;
         }
 
         private static SecureString GetAccessToken(string server, bool ignoreInvalidCertificate,

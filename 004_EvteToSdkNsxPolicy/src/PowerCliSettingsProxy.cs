@@ -70,8 +70,7 @@ namespace EvteTo.Sdk.Nsx.Policy
         /// </summary>
         public static PowerCliSettingsProxy GetSettingsProxy()
         {
-            var proxy = new PowerCliSettingsProxy();
-            return proxy;
+            return new PowerCliSettingsProxy();
         }
 
         /// <summary>
