@@ -1,4 +1,3 @@
-using go = System;
 using nsxModel = EvteTo.Bindings.Nsx.Policy.Model;
 using pwsh = System.Management.Automation;
 using scg = System.Collections.Generic;
@@ -17,7 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// object is written only if validation passes.
     /// </summary>
     [pwsh::CmdletAttribute("Initialize", "ChildStaticRouteBfdPeer", ConfirmImpact=pwsh.ConfirmImpact.None)]
-    [pwsh::OutputTypeAttribute(new go::Type[] {typeof(nsxModel.ChildStaticRouteBfdPeer)})]
+    [pwsh::OutputTypeAttribute(new sys::Type[] {typeof(nsxModel.ChildStaticRouteBfdPeer)})]
     public class InitializeChildStaticRouteBfdPeer : pwsh::PSCmdlet
     {
         // Each Specified flag is set only by the matching property setter. An explicit value such

@@ -1,4 +1,3 @@
-using go = System;
 using nsxModel = EvteTo.Bindings.Nsx.Policy.Model;
 using pwsh = System.Management.Automation;
 using scg = System.Collections.Generic;
@@ -16,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// onto a new object, which is validated and then written to the pipeline.
     /// </summary>
     [pwsh::CmdletAttribute("Initialize", "ChildStaticRoutes", ConfirmImpact=pwsh.ConfirmImpact.None)]
-    [pwsh::OutputTypeAttribute(new go::Type[] {typeof(nsxModel.ChildStaticRoutes)})]
+    [pwsh::OutputTypeAttribute(new sys::Type[] {typeof(nsxModel.ChildStaticRoutes)})]
     public class InitializeChildStaticRoutes : pwsh::PSCmdlet
     {
         // The setter raises the flag, so the member is copied even when the bound value is null, 0

@@ -1,4 +1,3 @@
-using go = System;
 using nsxModel = EvteTo.Bindings.Nsx.Policy.Model;
 using pwsh = System.Management.Automation;
 using scg = System.Collections.Generic;
@@ -16,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// validates the object, and outputs it only when no rule fails.
     /// </summary>
     [pwsh::CmdletAttribute("Initialize", "ChildTagBulkOperation", ConfirmImpact=pwsh.ConfirmImpact.None)]
-    [pwsh::OutputTypeAttribute(new go::Type[] {typeof(nsxModel.ChildTagBulkOperation)})]
+    [pwsh::OutputTypeAttribute(new sys::Type[] {typeof(nsxModel.ChildTagBulkOperation)})]
     public class InitializeChildTagBulkOperation : pwsh::PSCmdlet
     {
         // The paired flag records that a setter ran, which separates an explicit null, 0 or false

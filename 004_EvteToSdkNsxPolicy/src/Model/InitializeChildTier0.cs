@@ -1,4 +1,3 @@
-using go = System;
 using nsxModel = EvteTo.Bindings.Nsx.Policy.Model;
 using pwsh = System.Management.Automation;
 using scg = System.Collections.Generic;
@@ -16,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// then validating and outputting the object.
     /// </summary>
     [pwsh::CmdletAttribute("Initialize", "ChildTier0", ConfirmImpact=pwsh.ConfirmImpact.None)]
-    [pwsh::OutputTypeAttribute(new go::Type[] {typeof(nsxModel.ChildTier0)})]
+    [pwsh::OutputTypeAttribute(new sys::Type[] {typeof(nsxModel.ChildTier0)})]
     public class InitializeChildTier0 : pwsh::PSCmdlet
     {
         // Setters raise these flags, so even a bound null, 0 or false is copied. Members that were
