@@ -75,5 +75,13 @@ namespace Tests
 
             Assert.Equal(new[] { "{\"close_connection\":true}", "{}", "{\"close_connection\":false}", "{\"close_connection\":false}" }, json);
         }
+
+        [Fact]
+        public void PipedAddress_FillsTheNameServersIpAddress()
+        {
+            var record = Json("Initialize-ALBIpAddr -Addr 10.0.0.53 -Type V4 | Initialize-ALBDnsNsRdata -Nsname ns1");
+
+            Assert.Equal(new[] { "ip_address", "nsname" }, record.Select(p => p.Key).OrderBy(k => k));
+        }
     }
 }

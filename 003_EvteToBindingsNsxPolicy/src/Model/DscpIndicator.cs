@@ -8,7 +8,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     using System.Collections.Generic;
 
     /// <summary>
-    /// Base type for DSCP indicators. JsonSubtypes reads "IndicatorType" to pick DscpBit or
+    /// Base type for DSCP indicators. JsonSubtypes reads "indicator_type" to pick DscpBit or
     /// DscpValue when deserializing.
     /// </summary>
     [DataContract(Name = "DscpIndicator")]

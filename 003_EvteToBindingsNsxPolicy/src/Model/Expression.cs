@@ -10,7 +10,7 @@ using PolymorphicTypes = JsonSubTypes;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// <summary>
-    /// This is the base of all group membership expressions. JsonSubTypes reads the "ResourceType"
+    /// This is the base of all group membership expressions. JsonSubTypes reads the "resource_type"
     /// property from the JSON to pick which listed subclass to build. A new subclass needs both a
     /// KnownSubType entry here and an enum member.
     /// </summary>

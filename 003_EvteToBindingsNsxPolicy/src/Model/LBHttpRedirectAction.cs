@@ -23,7 +23,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         [DataMember(Name = "redirect_status", IsRequired = true, EmitDefaultValue = false)]
         public string RedirectStatus { get { return this._RedirectStatus; } set { this._RedirectStatus = value; this._flagRedirectStatus = true; } }
         /// <summary>
-        /// The JSON subtype is chosen by "Type" here, while the profiles above use "ResourceType".
+        /// The JSON subtype is chosen by "type" here, while the profiles above use "resource_type".
         /// </summary>
         private string _RedirectStatus;
         /// <summary>

@@ -9,7 +9,7 @@ using JsonSubTypes;
 namespace EvteTo.Bindings.Nsx.Policy.Model
 {
     /// <summary>
-    /// Polymorphic base. The JsonSubtypes converter reads "ResourceType" to pick a concrete type,
+    /// Polymorphic base. The JsonSubtypes converter reads "resource_type" to pick a concrete type,
     /// with LBPoolStatistics registered as the subtype.
     /// </summary>
     [DataContract(Name = "LBPoolStatisticsPerEP")]

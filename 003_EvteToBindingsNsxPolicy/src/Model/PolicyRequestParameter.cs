@@ -8,7 +8,7 @@ using JsonSubTypes;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// <summary>
-    /// Polymorphic base. JsonSubtypes reads the ResourceType property to choose
+    /// Polymorphic base. JsonSubtypes reads the resource_type member to choose
     /// SegmentRequestParameter or TraceflowRequestParameter when deserializing, so ResourceType has
     /// to carry one of those names for the subtype to be chosen.
     /// </summary>

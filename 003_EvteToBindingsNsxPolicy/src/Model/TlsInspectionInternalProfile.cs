@@ -10,7 +10,7 @@ using System.ComponentModel.DataAnnotations;
 namespace EvteTo.Bindings.Nsx.Policy.Model
 {
     /// <summary>
-    /// Concrete TLS inspection profile. The JsonSubtypes converter reads the "ResourceType"
+    /// Concrete TLS inspection profile. The JsonSubtypes converter reads the "resource_type"
     /// property to choose which subclass to build when JSON is deserialized. Each property keeps a
     /// private "set" flag, and Newtonsoft calls the matching ShouldSerializeX method, so only
     /// properties that were assigned are written out.

@@ -15,8 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     public class InitializeALBDnsNsRdata : PSCmdlet {
         
         /// <summary>
-        /// Ip6Address also binds from the pipeline by value, so a piped address object fills the
-        /// IPv6 slot, not IpAddress.
+        /// Ip6Address binds only by property name; a piped address object fills IpAddress.
         /// </summary>
         private EvteTo.Bindings.Nsx.Policy.Model.ALBIpAddr _Ip6Address;
 
@@ -37,7 +36,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
         /// <summary>
         /// <para type="description">IPv6 address. Mutually exclusive with IP address.</para>
         /// </summary>
-        [Parameter(Mandatory = false, ValueFromPipeline = true, ValueFromPipelineByPropertyName = true)]
+        [Parameter(Mandatory = false, ValueFromPipelineByPropertyName = true)]
         public EvteTo.Bindings.Nsx.Policy.Model.ALBIpAddr Ip6Address {
             get {
                 return _Ip6Address;
@@ -51,7 +50,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
         /// <summary>
         /// <para type="description">IP Address. Mutually exclusive with IPv6 address.</para>
         /// </summary>
-        [Parameter(Mandatory = false, ValueFromPipelineByPropertyName = true)]
+        [Parameter(Mandatory = false, ValueFromPipeline = true, ValueFromPipelineByPropertyName = true)]
         public EvteTo.Bindings.Nsx.Policy.Model.ALBIpAddr IpAddress {
             get {
                 return _IpAddress;
